@@ -1,0 +1,19 @@
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.Common.WinForms; 
+
+namespace IS.GTNExpert.UI.EPGU.UI.WinForms
+{
+    /// <summary>
+    /// Форма списка документов для регистрации
+    /// </summary>
+    public class FakeEPGURegisterMFCDocumentsaDataWinForm : AbstractDataWinForm<EPGUStatementView>
+    {
+        /// <summary>
+        /// Конструктор по умолчанию
+        /// </summary>
+        public FakeEPGURegisterMFCDocumentsaDataWinForm()
+           : base()
+        {
+        }
+    }
+}

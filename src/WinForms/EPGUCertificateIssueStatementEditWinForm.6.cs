@@ -1,0 +1,586 @@
+using System;
+using System.Windows.Forms;
+using IS.GTNExpert.UI.EPGU.Views;
+
+namespace IS.GTNExpert.UI.EPGU.WinForms
+{
+    public partial class EPGUCertificateIssueStatementEditWinForm : FakeEPGUCertificateIssueStatementEditWinForm, IEPGUCertificateIssueStatementEditView
+    {
+         /// <summary>
+         /// Group heights stack: 0+110+87+135+135 ends at 467, where the spacer starts.
+         /// </summary>
+         private void InitializeComponentPart11()
+        {
+            this.currentDateEdit14.StyleController = this.layoutControl10;
+            this.currentDateEdit14.TabIndex = 44;
+            this.dataTextEdit38.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "LicenseEducationIssued", true));
+            this.dataTextEdit38.Location = new System.Drawing.Point(219, 419);
+            this.dataTextEdit38.Name = "dataTextEdit38";
+            this.dataTextEdit38.Size = new System.Drawing.Size(381, 20);
+            this.dataTextEdit38.StyleController = this.layoutControl10;
+            this.dataTextEdit38.TabIndex = 68;
+            this.dataTextEdit37.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "LicenseEducationNumber", true));
+            this.dataTextEdit37.Location = new System.Drawing.Point(105, 419);
+            this.dataTextEdit37.Name = "dataTextEdit37";
+            this.dataTextEdit37.Size = new System.Drawing.Size(110, 20);
+            this.dataTextEdit37.StyleController = this.layoutControl10;
+            this.dataTextEdit37.TabIndex = 68;
+            this.dataTextEdit36.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "LicenseEducationSerie", true));
+            this.dataTextEdit36.Location = new System.Drawing.Point(24, 419);
+            this.dataTextEdit36.Name = "dataTextEdit36";
+            this.dataTextEdit36.Size = new System.Drawing.Size(77, 20);
+            this.dataTextEdit36.StyleController = this.layoutControl10;
+            this.dataTextEdit36.TabIndex = 68;
+            this.checkEdit14.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "LicenseEducationDocReceived", true));
+            this.checkEdit14.EditValue = true;
+            this.checkEdit14.Location = new System.Drawing.Point(24, 375);
+            this.checkEdit14.Name = "checkEdit14";
+            this.checkEdit14.Properties.Caption = "Документ принесен заявителем";
+            this.checkEdit14.Size = new System.Drawing.Size(703, 19);
+            this.checkEdit14.StyleController = this.layoutControl10;
+            this.checkEdit14.TabIndex = 40;
+            this.currentDateEdit13.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NetpravaDateRequest", true));
+            this.currentDateEdit13.EditValue = null;
+            this.currentDateEdit13.Location = new System.Drawing.Point(609, 308);
+            this.currentDateEdit13.Name = "currentDateEdit13";
+            this.currentDateEdit13.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.currentDateEdit13.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.currentDateEdit13.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.currentDateEdit13.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.currentDateEdit13.Properties.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+            this.currentDateEdit13.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.currentDateEdit13.Size = new System.Drawing.Size(145, 20);
+            this.currentDateEdit13.StyleController = this.layoutControl10;
+            this.currentDateEdit13.TabIndex = 43;
+            this.dataTextEdit35.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NetpravaNumberRequest", true));
+            this.dataTextEdit35.Location = new System.Drawing.Point(221, 308);
+            this.dataTextEdit35.Name = "dataTextEdit35";
+            this.dataTextEdit35.Size = new System.Drawing.Size(310, 20);
+            this.dataTextEdit35.StyleController = this.layoutControl10;
+            this.dataTextEdit35.TabIndex = 69;
+            this.checkEdit13.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NetpravaIsExecuted", true));
+            this.checkEdit13.EditValue = true;
+            this.checkEdit13.Location = new System.Drawing.Point(24, 308);
+            this.checkEdit13.Name = "checkEdit13";
+            this.checkEdit13.Properties.Caption = "Запрос выполнен";
+            this.checkEdit13.Size = new System.Drawing.Size(114, 19);
+            this.checkEdit13.StyleController = this.layoutControl10;
+            this.checkEdit13.TabIndex = 40;
+            this.checkEdit10.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NetpravaDocReceived", true));
+            this.checkEdit10.EditValue = true;
+            this.checkEdit10.Location = new System.Drawing.Point(24, 240);
+            this.checkEdit10.Name = "checkEdit10";
+            this.checkEdit10.Properties.Caption = "Документ принесен заявителем";
+            this.checkEdit10.Size = new System.Drawing.Size(703, 19);
+            this.checkEdit10.StyleController = this.layoutControl10;
+            this.checkEdit10.TabIndex = 39;
+            this.imageControl3.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
+            this.imageControl3.DataBindings.Add(new System.Windows.Forms.Binding("ViewModel", this.viewModelBindingSource, "ImageControlModelDeprivationInfo", true));
+            this.imageControl3.Location = new System.Drawing.Point(731, 240);
+            this.imageControl3.Margin = new System.Windows.Forms.Padding(0);
+            this.imageControl3.MinimumSize = new System.Drawing.Size(22, 22);
+            this.imageControl3.Name = "imageControl3";
+            this.imageControl3.Size = new System.Drawing.Size(23, 22);
+            this.imageControl3.TabIndex = 38;
+            this.imageControl3.ViewModel = null;
+            this.currentDateEdit12.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NetpravaIssueDate", true));
+            this.currentDateEdit12.EditValue = null;
+            this.currentDateEdit12.Location = new System.Drawing.Point(608, 284);
+            this.currentDateEdit12.Name = "currentDateEdit12";
+            this.currentDateEdit12.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.currentDateEdit12.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.currentDateEdit12.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.currentDateEdit12.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.currentDateEdit12.Properties.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+            this.currentDateEdit12.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.currentDateEdit12.Size = new System.Drawing.Size(146, 20);
+            this.currentDateEdit12.StyleController = this.layoutControl10;
+            this.currentDateEdit12.TabIndex = 42;
+            this.dataTextEdit34.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NetpravaIssued", true));
+            this.dataTextEdit34.Location = new System.Drawing.Point(221, 284);
+            this.dataTextEdit34.Name = "dataTextEdit34";
+            this.dataTextEdit34.Size = new System.Drawing.Size(383, 20);
+            this.dataTextEdit34.StyleController = this.layoutControl10;
+            this.dataTextEdit34.TabIndex = 68;
+            this.dataTextEdit33.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NetpravaNumber", true));
+            this.dataTextEdit33.Location = new System.Drawing.Point(105, 284);
+            this.dataTextEdit33.Name = "dataTextEdit33";
+            this.dataTextEdit33.Size = new System.Drawing.Size(112, 20);
+            this.dataTextEdit33.StyleController = this.layoutControl10;
+            this.dataTextEdit33.TabIndex = 68;
+            this.dataTextEdit32.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NetpravaSerie", true));
+            this.dataTextEdit32.Location = new System.Drawing.Point(24, 284);
+            this.dataTextEdit32.Name = "dataTextEdit32";
+            this.dataTextEdit32.Size = new System.Drawing.Size(77, 20);
+            this.dataTextEdit32.StyleController = this.layoutControl10;
+            this.dataTextEdit32.TabIndex = 67;
+            this.imageControl2.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
+            this.imageControl2.DataBindings.Add(new System.Windows.Forms.Binding("ViewModel", this.viewModelBindingSource, "ImageControlModelPersonalCard", true));
+            this.imageControl2.Location = new System.Drawing.Point(731, 171);
+            this.imageControl2.Margin = new System.Windows.Forms.Padding(0);
+            this.imageControl2.MinimumSize = new System.Drawing.Size(22, 22);
+            this.imageControl2.Name = "imageControl2";
+            this.imageControl2.Size = new System.Drawing.Size(23, 22);
+            this.imageControl2.TabIndex = 41;
+            this.imageControl2.ViewModel = null;
+            this.currentDateEdit11.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "IndividKartaIssueDate", true));
+            this.currentDateEdit11.EditValue = null;
+            this.currentDateEdit11.Location = new System.Drawing.Point(611, 171);
+            this.currentDateEdit11.Name = "currentDateEdit11";
+            this.currentDateEdit11.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.currentDateEdit11.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.currentDateEdit11.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.currentDateEdit11.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.currentDateEdit11.Properties.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+            this.currentDateEdit11.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.currentDateEdit11.Size = new System.Drawing.Size(116, 20);
+            this.currentDateEdit11.StyleController = this.layoutControl10;
+            this.currentDateEdit11.TabIndex = 41;
+            this.dataTextEdit31.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "IndividKartaIssued", true));
+            this.dataTextEdit31.Location = new System.Drawing.Point(222, 171);
+            this.dataTextEdit31.Name = "dataTextEdit31";
+            this.dataTextEdit31.Size = new System.Drawing.Size(385, 20);
+            this.dataTextEdit31.StyleController = this.layoutControl10;
+            this.dataTextEdit31.TabIndex = 67;
+            this.dataTextEdit30.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "IndividKartaNumber", true));
+            this.dataTextEdit30.Location = new System.Drawing.Point(106, 171);
+            this.dataTextEdit30.Name = "dataTextEdit30";
+            this.dataTextEdit30.Size = new System.Drawing.Size(112, 20);
+            this.dataTextEdit30.StyleController = this.layoutControl10;
+            this.dataTextEdit30.TabIndex = 67;
+            this.dataTextEdit29.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "IndividKartaSerie", true));
+            this.dataTextEdit29.Location = new System.Drawing.Point(24, 171);
+            this.dataTextEdit29.Name = "dataTextEdit29";
+            this.dataTextEdit29.Size = new System.Drawing.Size(78, 20);
+            this.dataTextEdit29.StyleController = this.layoutControl10;
+            this.dataTextEdit29.TabIndex = 66;
+            this.imageControl1.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
+            this.imageControl1.DataBindings.Add(new System.Windows.Forms.Binding("ViewModel", this.viewModelBindingSource, "ImageControlModelExamProtocol", true));
+            this.imageControl1.Location = new System.Drawing.Point(731, 84);
+            this.imageControl1.Margin = new System.Windows.Forms.Padding(0);
+            this.imageControl1.MinimumSize = new System.Drawing.Size(22, 22);
+            this.imageControl1.Name = "imageControl1";
+            this.imageControl1.Size = new System.Drawing.Size(23, 22);
+            this.imageControl1.TabIndex = 58;
+            this.imageControl1.ViewModel = null;
+            this.currentDateEdit16.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NotesIssueDate", true));
+            this.currentDateEdit16.EditValue = null;
+            this.currentDateEdit16.Location = new System.Drawing.Point(611, 84);
+            this.currentDateEdit16.Name = "currentDateEdit16";
+            this.currentDateEdit16.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.currentDateEdit16.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.currentDateEdit16.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.currentDateEdit16.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.currentDateEdit16.Properties.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
+            this.currentDateEdit16.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.currentDateEdit16.Size = new System.Drawing.Size(116, 20);
+            this.currentDateEdit16.StyleController = this.layoutControl10;
+            this.currentDateEdit16.TabIndex = 40;
+            this.dataTextEdit28.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NotesIssued", true));
+            this.dataTextEdit28.Location = new System.Drawing.Point(223, 84);
+            this.dataTextEdit28.Name = "dataTextEdit28";
+            this.dataTextEdit28.Size = new System.Drawing.Size(384, 20);
+            this.dataTextEdit28.StyleController = this.layoutControl10;
+            this.dataTextEdit28.TabIndex = 65;
+            this.dataTextEdit27.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NotesNumber", true));
+            this.dataTextEdit27.Location = new System.Drawing.Point(108, 84);
+            this.dataTextEdit27.Name = "dataTextEdit27";
+            this.dataTextEdit27.Size = new System.Drawing.Size(111, 20);
+            this.dataTextEdit27.StyleController = this.layoutControl10;
+            this.dataTextEdit27.TabIndex = 65;
+            this.dataTextEdit16.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NotesSerie", true));
+            this.dataTextEdit16.Location = new System.Drawing.Point(24, 84);
+            this.dataTextEdit16.Name = "dataTextEdit16";
+            this.dataTextEdit16.Size = new System.Drawing.Size(80, 20);
+            this.dataTextEdit16.StyleController = this.layoutControl10;
+            this.dataTextEdit16.TabIndex = 65;
+            this.ceUploadData.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "NotesProvide", true));
+            this.ceUploadData.EditValue = true;
+            this.ceUploadData.Location = new System.Drawing.Point(24, 43);
+            this.ceUploadData.Name = "ceUploadData";
+            this.ceUploadData.Properties.Caption = "Сдача вне места жительства";
+            this.ceUploadData.Size = new System.Drawing.Size(730, 19);
+            this.ceUploadData.StyleController = this.layoutControl10;
+            this.ceUploadData.TabIndex = 38;
+            this.layoutControlGroup50.CustomizationFormText = "layoutControlGroup50";
+            this.layoutControlGroup50.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup50.GroupBordersVisible = false;
+            this.layoutControlGroup50.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.emptySpaceItem1,
+            this.layoutControlGroup17,
+            this.layoutControlGroup18,
+            this.layoutControlGroup19,
+            this.layoutControlGroup20});
+            this.layoutControlGroup50.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup50.Name = "Root";
+            this.layoutControlGroup50.Size = new System.Drawing.Size(778, 512);
+            this.layoutControlGroup50.Text = "Root";
+            this.layoutControlGroup50.TextVisible = false;
+            this.emptySpaceItem1.AllowHotTrack = false;
+            this.emptySpaceItem1.CustomizationFormText = "emptySpaceItem1";
+            this.emptySpaceItem1.Location = new System.Drawing.Point(0, 467);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(758, 25);
+            this.emptySpaceItem1.Text = "emptySpaceItem1";
+            this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlGroup17.CustomizationFormText = "Выписка из протокола о сдаче экзаменов";
+            this.layoutControlGroup17.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem94,
+            this.layoutControlItem95,
+            this.layoutControlItem96,
+            this.layoutControlItem97,
+            this.layoutControlItem98,
+            this.layoutControlItem99});
+            this.layoutControlGroup17.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup17.Name = "layoutControlGroup17";
+            this.layoutControlGroup17.Size = new System.Drawing.Size(758, 110);
+            this.layoutControlGroup17.Text = "Выписка из протокола о сдаче экзаменов";
+            this.layoutControlItem94.Control = this.ceUploadData;
+            this.layoutControlItem94.CustomizationFormText = "layoutControlItem94";
+            this.layoutControlItem94.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem94.Name = "layoutControlItem94";
+            this.layoutControlItem94.Size = new System.Drawing.Size(734, 23);
+            this.layoutControlItem94.Text = "layoutControlItem94";
+            this.layoutControlItem94.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem94.TextToControlDistance = 0;
+            this.layoutControlItem94.TextVisible = false;
+            this.layoutControlItem95.Control = this.dataTextEdit16;
+            this.layoutControlItem95.CustomizationFormText = "Серия";
+            this.layoutControlItem95.Location = new System.Drawing.Point(0, 23);
+            this.layoutControlItem95.Name = "layoutControlItem95";
+            this.layoutControlItem95.Size = new System.Drawing.Size(84, 44);
+            this.layoutControlItem95.Text = "Серия";
+            this.layoutControlItem95.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem95.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem95.TextSize = new System.Drawing.Size(31, 13);
+            this.layoutControlItem95.TextToControlDistance = 5;
+            this.layoutControlItem96.Control = this.dataTextEdit27;
+            this.layoutControlItem96.CustomizationFormText = "Номер";
+            this.layoutControlItem96.Location = new System.Drawing.Point(84, 23);
+            this.layoutControlItem96.Name = "layoutControlItem96";
+            this.layoutControlItem96.Size = new System.Drawing.Size(115, 44);
+            this.layoutControlItem96.Text = "Номер";
+            this.layoutControlItem96.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem96.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem96.TextSize = new System.Drawing.Size(31, 13);
+            this.layoutControlItem96.TextToControlDistance = 5;
+            this.layoutControlItem97.Control = this.dataTextEdit28;
+            this.layoutControlItem97.CustomizationFormText = "Кем выдана";
+            this.layoutControlItem97.Location = new System.Drawing.Point(199, 23);
+            this.layoutControlItem97.Name = "layoutControlItem97";
+            this.layoutControlItem97.Size = new System.Drawing.Size(388, 44);
+            this.layoutControlItem97.Text = "Кем выдана";
+            this.layoutControlItem97.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem97.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem97.TextSize = new System.Drawing.Size(61, 13);
+            this.layoutControlItem97.TextToControlDistance = 5;
+            this.layoutControlItem98.Control = this.currentDateEdit16;
+            this.layoutControlItem98.CustomizationFormText = "Дата выдачи";
+            this.layoutControlItem98.Location = new System.Drawing.Point(587, 23);
+            this.layoutControlItem98.Name = "layoutControlItem98";
+            this.layoutControlItem98.Size = new System.Drawing.Size(120, 44);
+            this.layoutControlItem98.Text = "Дата выдачи";
+            this.layoutControlItem98.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem98.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem98.TextSize = new System.Drawing.Size(68, 13);
+            this.layoutControlItem98.TextToControlDistance = 5;
+            this.layoutControlItem99.Control = this.imageControl1;
+            this.layoutControlItem99.CustomizationFormText = " ";
+            this.layoutControlItem99.Location = new System.Drawing.Point(707, 23);
+            this.layoutControlItem99.Name = "layoutControlItem99";
+            this.layoutControlItem99.Size = new System.Drawing.Size(27, 44);
+            this.layoutControlItem99.Text = " ";
+            this.layoutControlItem99.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem99.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem99.TextSize = new System.Drawing.Size(3, 13);
+            this.layoutControlItem99.TextToControlDistance = 5;
+            this.layoutControlGroup18.CustomizationFormText = "Индивидуальная карточка";
+            this.layoutControlGroup18.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem100,
+            this.layoutControlItem101,
+            this.layoutControlItem102,
+            this.layoutControlItem103,
+            this.layoutControlItem104});
+            this.layoutControlGroup18.Location = new System.Drawing.Point(0, 110);
+            this.layoutControlGroup18.Name = "layoutControlGroup18";
+            this.layoutControlGroup18.Size = new System.Drawing.Size(758, 87);
+            this.layoutControlGroup18.Text = "Индивидуальная карточка";
+            this.layoutControlItem100.Control = this.dataTextEdit29;
+            this.layoutControlItem100.CustomizationFormText = "Серия";
+            this.layoutControlItem100.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem100.Name = "layoutControlItem100";
+            this.layoutControlItem100.Size = new System.Drawing.Size(82, 44);
+            this.layoutControlItem100.Text = "Серия";
+            this.layoutControlItem100.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem100.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem100.TextSize = new System.Drawing.Size(31, 13);
+            this.layoutControlItem100.TextToControlDistance = 5;
+            this.layoutControlItem101.Control = this.dataTextEdit30;
+            this.layoutControlItem101.CustomizationFormText = "Номер";
+            this.layoutControlItem101.Location = new System.Drawing.Point(82, 0);
+            this.layoutControlItem101.Name = "layoutControlItem101";
+            this.layoutControlItem101.Size = new System.Drawing.Size(116, 44);
+            this.layoutControlItem101.Text = "Номер";
+            this.layoutControlItem101.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem101.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem101.TextSize = new System.Drawing.Size(31, 13);
+            this.layoutControlItem101.TextToControlDistance = 5;
+            this.layoutControlItem102.Control = this.dataTextEdit31;
+            this.layoutControlItem102.CustomizationFormText = "Кем выдана";
+            this.layoutControlItem102.Location = new System.Drawing.Point(198, 0);
+            this.layoutControlItem102.Name = "layoutControlItem102";
+            this.layoutControlItem102.Size = new System.Drawing.Size(389, 44);
+            this.layoutControlItem102.Text = "Кем выдана";
+            this.layoutControlItem102.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem102.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem102.TextSize = new System.Drawing.Size(61, 13);
+            this.layoutControlItem102.TextToControlDistance = 5;
+            this.layoutControlItem103.Control = this.currentDateEdit11;
+            this.layoutControlItem103.CustomizationFormText = "Дата выдачи";
+            this.layoutControlItem103.Location = new System.Drawing.Point(587, 0);
+            this.layoutControlItem103.Name = "layoutControlItem103";
+            this.layoutControlItem103.Size = new System.Drawing.Size(120, 44);
+            this.layoutControlItem103.Text = "Дата выдачи";
+            this.layoutControlItem103.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem103.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem103.TextSize = new System.Drawing.Size(68, 13);
+            this.layoutControlItem103.TextToControlDistance = 5;
+            this.layoutControlItem104.Control = this.imageControl2;
+            this.layoutControlItem104.CustomizationFormText = " ";
+            this.layoutControlItem104.Location = new System.Drawing.Point(707, 0);
+            this.layoutControlItem104.Name = "layoutControlItem104";
+            this.layoutControlItem104.Size = new System.Drawing.Size(27, 44);
+            this.layoutControlItem104.Text = " ";
+            this.layoutControlItem104.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem104.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem104.TextSize = new System.Drawing.Size(3, 13);
+            this.layoutControlItem104.TextToControlDistance = 5;
+            this.layoutControlGroup19.CustomizationFormText = "Сведения об отсутствии у заявителя лишения права управления самоходными машинами " +
+                "и другими транспортными средствами";
+            this.layoutControlGroup19.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem105,
+            this.layoutControlItem106,
+            this.layoutControlItem107,
+            this.layoutControlItem108,
+            this.layoutControlItem110,
+            this.layoutControlItem109,
+            this.layoutControlItem111,
+            this.layoutControlItem112,
+            this.layoutControlItem113});
+            this.layoutControlGroup19.Location = new System.Drawing.Point(0, 197);
+            this.layoutControlGroup19.Name = "layoutControlGroup19";
+            this.layoutControlGroup19.Size = new System.Drawing.Size(758, 135);
+            this.layoutControlGroup19.Text = "Сведения об отсутствии у заявителя лишения права управления самоходными машинами" +
+                " и другими транспортными средствами";
+            this.layoutControlItem105.Control = this.dataTextEdit32;
+            this.layoutControlItem105.CustomizationFormText = "Серия";
+            this.layoutControlItem105.Location = new System.Drawing.Point(0, 26);
+            this.layoutControlItem105.Name = "layoutControlItem105";
+            this.layoutControlItem105.Size = new System.Drawing.Size(81, 42);
+            this.layoutControlItem105.Text = "Серия";
+            this.layoutControlItem105.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem105.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem105.TextSize = new System.Drawing.Size(31, 13);
+            this.layoutControlItem105.TextToControlDistance = 5;
+            this.layoutControlItem106.Control = this.dataTextEdit33;
+            this.layoutControlItem106.CustomizationFormText = "Номер";
+            this.layoutControlItem106.Location = new System.Drawing.Point(81, 26);
+            this.layoutControlItem106.Name = "layoutControlItem106";
+            this.layoutControlItem106.Size = new System.Drawing.Size(116, 42);
+            this.layoutControlItem106.Text = "Номер";
+            this.layoutControlItem106.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem106.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem106.TextSize = new System.Drawing.Size(31, 13);
+            this.layoutControlItem106.TextToControlDistance = 5;
+            this.layoutControlItem107.Control = this.dataTextEdit34;
+            this.layoutControlItem107.CustomizationFormText = "Кем выданы";
+            this.layoutControlItem107.Location = new System.Drawing.Point(197, 26);
+            this.layoutControlItem107.Name = "layoutControlItem107";
+            this.layoutControlItem107.Size = new System.Drawing.Size(387, 42);
+            this.layoutControlItem107.Text = "Кем выданы";
+            this.layoutControlItem107.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem107.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem107.TextSize = new System.Drawing.Size(63, 13);
+            this.layoutControlItem107.TextToControlDistance = 5;
+            this.layoutControlItem108.Control = this.currentDateEdit12;
+            this.layoutControlItem108.CustomizationFormText = "Дата выдачи";
+            this.layoutControlItem108.Location = new System.Drawing.Point(584, 26);
+            this.layoutControlItem108.Name = "layoutControlItem108";
+            this.layoutControlItem108.Size = new System.Drawing.Size(150, 42);
+            this.layoutControlItem108.Text = "Дата выдачи";
+            this.layoutControlItem108.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem108.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem108.TextSize = new System.Drawing.Size(68, 13);
+            this.layoutControlItem108.TextToControlDistance = 5;
+            this.layoutControlItem110.Control = this.checkEdit10;
+            this.layoutControlItem110.CustomizationFormText = "layoutControlItem110";
+            this.layoutControlItem110.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem110.Name = "layoutControlItem110";
+            this.layoutControlItem110.Size = new System.Drawing.Size(707, 26);
+            this.layoutControlItem110.Text = "layoutControlItem110";
+            this.layoutControlItem110.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem110.TextToControlDistance = 0;
+            this.layoutControlItem110.TextVisible = false;
+            this.layoutControlItem109.Control = this.imageControl3;
+            this.layoutControlItem109.CustomizationFormText = "layoutControlItem109";
+            this.layoutControlItem109.Location = new System.Drawing.Point(707, 0);
+            this.layoutControlItem109.Name = "layoutControlItem109";
+            this.layoutControlItem109.Size = new System.Drawing.Size(27, 26);
+            this.layoutControlItem109.Text = "layoutControlItem109";
+            this.layoutControlItem109.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem109.TextLocation = DevExpress.Utils.Locations.Default;
+            this.layoutControlItem109.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem109.TextToControlDistance = 0;
+            this.layoutControlItem109.TextVisible = false;
+            this.layoutControlItem111.Control = this.checkEdit13;
+            this.layoutControlItem111.CustomizationFormText = "layoutControlItem111";
+            this.layoutControlItem111.Location = new System.Drawing.Point(0, 68);
+            this.layoutControlItem111.Name = "layoutControlItem111";
+            this.layoutControlItem111.Size = new System.Drawing.Size(118, 24);
+            this.layoutControlItem111.Text = "layoutControlItem111";
+            this.layoutControlItem111.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem111.TextToControlDistance = 0;
+            this.layoutControlItem111.TextVisible = false;
+            this.layoutControlItem112.Control = this.dataTextEdit35;
+            this.layoutControlItem112.CustomizationFormText = "Номер запроса";
+            this.layoutControlItem112.Location = new System.Drawing.Point(118, 68);
+            this.layoutControlItem112.Name = "layoutControlItem112";
+            this.layoutControlItem112.Size = new System.Drawing.Size(393, 24);
+            this.layoutControlItem112.Text = "Номер запроса";
+            this.layoutControlItem112.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem112.TextSize = new System.Drawing.Size(74, 13);
+            this.layoutControlItem112.TextToControlDistance = 5;
+            this.layoutControlItem113.Control = this.currentDateEdit13;
+            this.layoutControlItem113.CustomizationFormText = "Дата запроса";
+            this.layoutControlItem113.Location = new System.Drawing.Point(511, 68);
+            this.layoutControlItem113.Name = "layoutControlItem113";
+            this.layoutControlItem113.Size = new System.Drawing.Size(223, 24);
+            this.layoutControlItem113.Text = "Дата запроса";
+            this.layoutControlItem113.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem113.TextSize = new System.Drawing.Size(69, 13);
+            this.layoutControlItem113.TextToControlDistance = 5;
+            this.layoutControlGroup20.CustomizationFormText = "Сведения о лицензии образовательного учреждения";
+            this.layoutControlGroup20.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem114,
+            this.layoutControlItem115,
+            this.layoutControlItem116,
+            this.layoutControlItem117,
+            this.layoutControlItem118,
+            this.layoutControlItem120,
+            this.layoutControlItem121,
+            this.layoutControlItem122,
+            this.layoutControlItem119});
+            this.layoutControlGroup20.Location = new System.Drawing.Point(0, 332);
+            this.layoutControlGroup20.Name = "layoutControlGroup20";
+            this.layoutControlGroup20.Size = new System.Drawing.Size(758, 135);
+            this.layoutControlGroup20.Text = "Сведения о лицензии образовательного учреждения";
+            this.layoutControlItem114.Control = this.checkEdit14;
+            this.layoutControlItem114.CustomizationFormText = "layoutControlItem114";
+            this.layoutControlItem114.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem114.Name = "layoutControlItem114";
+            this.layoutControlItem114.Size = new System.Drawing.Size(707, 26);
+            this.layoutControlItem114.Text = "layoutControlItem114";
+            this.layoutControlItem114.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem114.TextToControlDistance = 0;
+            this.layoutControlItem114.TextVisible = false;
+            this.layoutControlItem115.Control = this.dataTextEdit36;
+            this.layoutControlItem115.CustomizationFormText = "Серия";
+            this.layoutControlItem115.Location = new System.Drawing.Point(0, 26);
+            this.layoutControlItem115.Name = "layoutControlItem115";
+            this.layoutControlItem115.Size = new System.Drawing.Size(81, 42);
+            this.layoutControlItem115.Text = "Серия";
+            this.layoutControlItem115.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem115.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem115.TextSize = new System.Drawing.Size(31, 13);
+            this.layoutControlItem115.TextToControlDistance = 5;
+            this.layoutControlItem116.Control = this.dataTextEdit37;
+            this.layoutControlItem116.CustomizationFormText = "Номер";
+            this.layoutControlItem116.Location = new System.Drawing.Point(81, 26);
+            this.layoutControlItem116.Name = "layoutControlItem116";
+            this.layoutControlItem116.Size = new System.Drawing.Size(114, 42);
+            this.layoutControlItem116.Text = "Номер";
+            this.layoutControlItem116.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem116.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem116.TextSize = new System.Drawing.Size(31, 13);
+            this.layoutControlItem116.TextToControlDistance = 5;
+            this.layoutControlItem117.Control = this.dataTextEdit38;
+            this.layoutControlItem117.CustomizationFormText = "Кем выданы";
+            this.layoutControlItem117.Location = new System.Drawing.Point(195, 26);
+            this.layoutControlItem117.Name = "layoutControlItem117";
+            this.layoutControlItem117.Size = new System.Drawing.Size(385, 42);
+            this.layoutControlItem117.Text = "Кем выданы";
+            this.layoutControlItem117.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem117.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem117.TextSize = new System.Drawing.Size(63, 13);
+            this.layoutControlItem117.TextToControlDistance = 5;
+            this.layoutControlItem118.Control = this.currentDateEdit14;
+            this.layoutControlItem118.CustomizationFormText = "Дата выдачи";
+            this.layoutControlItem118.Location = new System.Drawing.Point(580, 26);
+            this.layoutControlItem118.Name = "layoutControlItem118";
+            this.layoutControlItem118.Size = new System.Drawing.Size(154, 42);
+            this.layoutControlItem118.Text = "Дата выдачи";
+            this.layoutControlItem118.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem118.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem118.TextSize = new System.Drawing.Size(68, 13);
+            this.layoutControlItem118.TextToControlDistance = 5;
+            this.layoutControlItem120.Control = this.checkEdit15;
+            this.layoutControlItem120.CustomizationFormText = "layoutControlItem120";
+            this.layoutControlItem120.Location = new System.Drawing.Point(0, 68);
+            this.layoutControlItem120.Name = "layoutControlItem120";
+            this.layoutControlItem120.Size = new System.Drawing.Size(118, 24);
+            this.layoutControlItem120.Text = "layoutControlItem120";
+            this.layoutControlItem120.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem120.TextToControlDistance = 0;
+            this.layoutControlItem120.TextVisible = false;
+            this.layoutControlItem121.Control = this.dataTextEdit39;
+            this.layoutControlItem121.CustomizationFormText = "Номер запроса";
+            this.layoutControlItem121.Location = new System.Drawing.Point(118, 68);
+            this.layoutControlItem121.Name = "layoutControlItem121";
+            this.layoutControlItem121.Size = new System.Drawing.Size(389, 24);
+            this.layoutControlItem121.Text = "Номер запроса";
+            this.layoutControlItem121.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem121.TextSize = new System.Drawing.Size(74, 13);
+            this.layoutControlItem121.TextToControlDistance = 5;
+            this.layoutControlItem122.Control = this.currentDateEdit15;
+            this.layoutControlItem122.CustomizationFormText = "Дата запроса";
+            this.layoutControlItem122.Location = new System.Drawing.Point(507, 68);
+            this.layoutControlItem122.Name = "layoutControlItem122";
+            this.layoutControlItem122.Size = new System.Drawing.Size(227, 24);
+            this.layoutControlItem122.Text = "Дата запроса";
+            this.layoutControlItem122.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem122.TextSize = new System.Drawing.Size(69, 13);
+            this.layoutControlItem122.TextToControlDistance = 5;
+            this.layoutControlItem119.Control = this.imageControl4;
+            this.layoutControlItem119.CustomizationFormText = "layoutControlItem119";
+            this.layoutControlItem119.Location = new System.Drawing.Point(707, 0);
+            this.layoutControlItem119.Name = "layoutControlItem119";
+            this.layoutControlItem119.Size = new System.Drawing.Size(27, 26);
+            this.layoutControlItem119.Text = "layoutControlItem119";
+            this.layoutControlItem119.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem119.TextLocation = DevExpress.Utils.Locations.Left;
+            this.layoutControlItem119.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem119.TextToControlDistance = 0;
+            this.layoutControlItem119.TextVisible = false;
+            this.xtraTabPage5.Controls.Add(this.layoutControl11);
+            this.xtraTabPage5.Name = "xtraTabPage5";
+            this.xtraTabPage5.Size = new System.Drawing.Size(778, 512);
+            this.xtraTabPage5.Text = "Проверки";
+            this.layoutControl11.Controls.Add(this.label5);
+            this.layoutControl11.Controls.Add(this.btnAll);
+            this.layoutControl11.Controls.Add(this.linkLabel7);
+            this.layoutControl11.Controls.Add(this.btnGibdd);
+            this.layoutControl11.Controls.Add(this.linkLabel6);
+            this.layoutControl11.Controls.Add(this.btnAdministration);
+            this.layoutControl11.Controls.Add(this.linkLabel5);
+            this.layoutControl11.Controls.Add(this.btnCertificate);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.Common.WinForms;
+
+namespace IS.GTNExpert.UI.EPGU.WinForms
+{
+    /// <summary>
+    /// Класс Windows-формы редактирования данных автотранспорта {фейк}
+    /// </summary>
+    public class FakeEPGUCheckupCarEditWinForm : AbstractEditWinForm<EPGUCheckupCar>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using IS.GTNExpert.UI.Common.WinForms;
+
+namespace IS.GTNExpert.UI.EPGU.WinForms
+{
+    /// <summary>
+    /// Empty subclass; all editing behaviour comes from AbstractEditWinForm for this record type.
+    /// </summary>
+    public class FakeEPGUMortgageStatementEditWinForm : AbstractEditWinForm<Core.Data.EPGUMortgageStatement>
+    {
+
+    }
+}

@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.Common.WinForms;
+
+
+namespace IS.GTNExpert.UI.EPGU.WinForms
+{
+	/// <summary>
+	/// Adds no members; all editing behaviour comes from AbstractEditWinForm.
+	/// </summary>
+	public class FakeEPGUPretentionComissionEditWinForm:AbstractEditWinForm<EPGUPretentionComission>
+	{
+
+
+
+
+		public FakeEPGUPretentionComissionEditWinForm():base()
+		{
+
+		}
+	}
+}
