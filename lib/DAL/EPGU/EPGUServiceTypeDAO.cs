@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.DAL.Common;
+
+namespace IS.GTNExpert.DAL.EPGU
+{
+    public class EPGUServiceTypeDAO : AbstractDAO<EPGUServiceType>
+    {
+        public EPGUServiceTypeDAO(UnitOfWorkBase context)
+            : base(context)
+        {
+        }
+
+        public List<EPGUServiceType> GetByRegion(Int64 regionCode)
+        {
+            return Set.Where(x => x.RegionCode == regionCode).ToList();
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace IS.GTNExpert.Platform.Common.Delegates
+{
+    public delegate void CallBackDelegate(object[] args);
+}

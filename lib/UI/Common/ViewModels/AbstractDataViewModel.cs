@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Windows;
+using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.Common.ViewModels.Controls;
+
+namespace IS.GTNExpert.UI.Common.ViewModels
+{
+    /// <summary>
+    /// A list of records whose rows are the records themselves.
+    /// </summary>
+    public abstract class AbstractDataViewModel<T, TDAO, TView> : AbstractDataViewModel<T, T, TDAO, TView>
+        where T : DomainObject, new()
+        where TView : IDataView<T>
+    {
+        protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
+            : base(executeType, view)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A list of rows (TItem) that stand for records (T): the toolbar with its standard commands,
+    /// the rows, the selected row, and the edit form the view opens.
+    /// </summary>
+    public abstract class AbstractDataViewModel<TItem, T, TDAO, TView> : AbstractViewModel, IAbstractDataViewModel
+        where TItem : DomainObject
+        where T : DomainObject, new()
+        where TView : IDataView<T>
+    {
+        protected TView _view;
+        private TItem _selectedItem;
+
+        protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
+        {
+            _view = view;
+            Client = GetDAO<TDAO>();
+            Bars = new ObservableCollection<BarModel>();
+            DataCollection = new RangeListCollectionView(new List<TItem>());
+            AddCommand = new MyCommand(Add) { Caption = "Добавить" };
+            EditCommand = new MyCommand(() => { if (SelectedItem != null) Edit(); }) { Caption = "Изменить" };
+            DeleteCommand = new MyCommand(() => { if (SelectedItem != null) Delete(); }) { Caption = "Удалить" };
+            ShowCommand = new MyCommand(() => { if (SelectedItem != null) Show(); }) { Caption = "Просмотр" };
+            RefreshCommand = new MyCommand(RefreshCollection) { Caption = "Обновить" };
+        }
+
+        protected TDAO Client { get; private set; }
+
+        public ObservableCollection<BarModel> Bars { get; private set; }
+
+        public RangeListCollectionView DataCollection { get; private set; }
+
+        public MyCommand AddCommand { get; private set; }
+        public MyCommand EditCommand { get; private set; }
+        public MyCommand DeleteCommand { get; private set; }
+        public MyCommand ShowCommand { get; private set; }
+        public MyCommand RefreshCommand { get; private set; }
+
+        public TItem SelectedItem
+        {
+            get { return _selectedItem; }
+            set
+            {
+                _selectedItem = value;
+                if (value != null)
+                    EditCommand.IsEnabled = CheckCanEdit(value);
+                OnPropertyChanged();
+            }
+        }
+
+        Object IAbstractDataViewModel.SelectedObject
+        {
+            get { return SelectedItem; }
+            set { SelectedItem = value as TItem; }
+        }
+
+        public event EventHandler ToolbarCreated;
+
+        /// <summary>
+        /// What the edit form gets as its properties.
+        /// </summary>
+        protected virtual Object[] EditFormProperties
+        {
+            get { return null; }
+        }
+
+        protected abstract void CreateToolBar();
+
+        protected void OnToolbarCreated()
+        {
+            ToolbarCreated?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected virtual Boolean CheckCanEdit(DomainObject operation)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the list again in a fresh unit of work, so that what other forms saved shows.
+        /// </summary>
+        public void RefreshCollection()
+        {
+            _context.Dispose();
+            _context = new DAL.Common.UnitOfWork(false);
+            Client = GetDAO<TDAO>();
+            RefreshCollection(null);
+        }
+
+        protected abstract void RefreshCollection(TItem item);
+
+        /// <summary>
+        /// Reads the list again and selects the row of the given record.
+        /// </summary>
+        protected void RefreshCollectionById(DomainObject item)
+        {
+            RefreshCollection();
+            if (item == null)
+                return;
+            foreach (TItem row in DataCollection.SourceCollection)
+            {
+                if (row.Id == item.Id)
+                {
+                    DataCollection.MoveCurrentTo(row);
+                    SelectedItem = row;
+                    return;
+                }
+            }
+        }
+
+        protected virtual void Add()
+        {
+            _view.EditForm.Execute(ExecuteType.Insert, null, item => RefreshCollectionById(item), EditFormProperties);
+        }
+
+        protected virtual void Edit()
+        {
+            _view.EditForm.Execute(ExecuteType.Update, new T { Id = SelectedItem.Id }, item => RefreshCollectionById(item), EditFormProperties);
+        }
+
+        protected virtual void Show()
+        {
+            _view.EditForm.Execute(ExecuteType.Read, new T { Id = SelectedItem.Id }, null, EditFormProperties);
+        }
+
+        protected virtual void Delete()
+        {
+            if (_view.ShowMessage("Удалить выбранную запись?", MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
+                return;
+            T stored = _context.DbSet<T>().Find(SelectedItem.Id);
+            if (stored != null)
+            {
+                _context.DbSet<T>().Remove(stored);
+                _context.SaveChanges();
+            }
+            RefreshCollection();
+        }
+
+        public void DefaultAction()
+        {
+            if (EditCommand.IsEnabled && Bars.Count > 0 && Bars[0].Commands.Contains(EditCommand))
+                EditCommand.Execute(null);
+            else
+                ShowCommand.Execute(null);
+        }
+    }
+}

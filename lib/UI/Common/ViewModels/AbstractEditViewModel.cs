@@ -1,0 +1,113 @@
+using System;
+using System.Linq.Expressions;
+using System.Windows.Input;
+using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Platform.DAL.Common;
+
+namespace IS.GTNExpert.UI.Common.ViewModels
+{
+    /// <summary>
+    /// Edits one record: reads it, lets the form change it, validates and saves it.
+    /// </summary>
+    public abstract class AbstractEditViewModel<T, TDAO, TView> : AbstractViewModel, IAbstractEditViewModel<T>
+        where T : DomainObject, new()
+        where TDAO : AbstractDAO<T>
+        where TView : IEditView
+    {
+        protected TView _view;
+        private T _model;
+
+        protected AbstractEditViewModel(ExecuteType executeType, T item, TView view)
+        {
+            _view = view;
+            ExecuteType = executeType;
+            Client = GetDAO<TDAO>();
+            if (executeType == ExecuteType.Insert)
+                Model = item ?? new T();
+            else
+                ReloadAndFill(item);
+            LoadData();
+            SaveAndExitCommand = new MyCommand(SaveAndExit, !IsReadOnly) { Caption = "Сохранить" };
+            CancelCommand = new MyCommand(Cancel) { Caption = IsReadOnly ? "Закрыть" : "Отмена" };
+        }
+
+        public ExecuteType ExecuteType { get; private set; }
+
+        protected TDAO Client { get; private set; }
+
+        public T Model
+        {
+            get { return _model; }
+            protected set
+            {
+                _model = value;
+                OnPropertyChanged();
+            }
+        }
+
+        public Boolean IsReadOnly
+        {
+            get { return ExecuteType == ExecuteType.Read; }
+        }
+
+        public Boolean IsSaved { get; private set; }
+
+        public ICommand SaveAndExitCommand { get; private set; }
+
+        public virtual ICommand CancelCommand { get; private set; }
+
+        protected String GetPropertyName<TProperty>(Expression<Func<T, TProperty>> property)
+        {
+            return ((MemberExpression)property.Body).Member.Name;
+        }
+
+        /// <summary>
+        /// Reads the record again from the database by its Id.
+        /// </summary>
+        protected virtual void ReloadAndFill(T item)
+        {
+            Model = Client.GetById(item.Id);
+        }
+
+        /// <summary>
+        /// Fills the lists the form offers.
+        /// </summary>
+        protected virtual void LoadData()
+        {
+        }
+
+        protected virtual Boolean IsValidate()
+        {
+            return true;
+        }
+
+        protected virtual void SaveChanges()
+        {
+            if (ExecuteType == ExecuteType.Insert && Model.Id == 0)
+                Client.Create(Model);
+            _context.SaveChanges();
+        }
+
+        protected virtual Boolean Save(Boolean exit)
+        {
+            if (IsReadOnly || !IsValidate())
+                return false;
+            SaveChanges();
+            IsSaved = true;
+            if (exit)
+                _view.Close();
+            return true;
+        }
+
+        protected virtual void SaveAndExit()
+        {
+            Save(true);
+        }
+
+        protected virtual void Cancel()
+        {
+            _view.Close();
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IS.GTNExpert.DAL.Common;
+
+namespace IS.GTNExpert.UI.Common.ViewModels
+{
+    /// <summary>
+    /// Base of the view models: change notification and a unit of work of their own.
+    /// </summary>
+    public abstract class AbstractViewModel : INotifyPropertyChanged, IDisposable
+    {
+        protected UnitOfWork _context;
+
+        protected AbstractViewModel()
+        {
+            _context = new UnitOfWork(false);
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged([CallerMemberName] String propertyName = null)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        /// <summary>
+        /// A DAO of the given type on this view model's unit of work.
+        /// </summary>
+        public TDAO GetDAO<TDAO>()
+        {
+            return (TDAO)Activator.CreateInstance(typeof(TDAO), _context);
+        }
+
+        public virtual void Dispose()
+        {
+            _context.Dispose();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using IS.GTNExpert.Platform.Core.Data.Enum;
+
+namespace IS.GTNExpert.UI.Common.ViewModels
+{
+    /// <summary>
+    /// An edit form that can be opened on a record.
+    /// </summary>
+    public interface IExecutableForm<T>
+    {
+        void Execute(ExecuteType executeType, T item, AfterExecuteAction<T> afterExecute = null, params object[] properties);
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using System.Windows.Data;
+
+namespace IS.GTNExpert.UI.Common.ViewModels
+{
+    /// <summary>
+    /// A list view over a plain list that can take many rows at once and tell its listeners
+    /// only when asked to.
+    /// </summary>
+    public class RangeListCollectionView : ListCollectionView
+    {
+        private readonly IList _list;
+
+        public RangeListCollectionView(IList list)
+            : base(list)
+        {
+            _list = list;
+            CollectionChangedEnabled = true;
+        }
+
+        /// <summary>
+        /// While false, changes are not announced; RaiseCollectionChangedEvent announces them.
+        /// </summary>
+        public Boolean CollectionChangedEnabled { get; set; }
+
+        public void AddRange(IEnumerable items)
+        {
+            foreach (Object item in items)
+            {
+                _list.Add(item);
+            }
+            Announce();
+        }
+
+        public void Clear()
+        {
+            _list.Clear();
+            Announce();
+        }
+
+        /// <summary>
+        /// Puts newItem in the place of oldItem, or at the top when oldItem is not in the list.
+        /// </summary>
+        public void InsertItem(Object oldItem, Object newItem)
+        {
+            Int32 index = oldItem == null ? -1 : _list.IndexOf(oldItem);
+            if (index >= 0)
+                _list[index] = newItem;
+            else
+                _list.Insert(0, newItem);
+            Announce();
+        }
+
+        public void RaiseCollectionChangedEvent(NotifyCollectionChangedAction action, Object item = null)
+        {
+            Refresh();
+        }
+
+        private void Announce()
+        {
+            if (CollectionChangedEnabled)
+                Refresh();
+        }
+    }
+}

@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Specialized;
+using System.Windows.Forms;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.Common.ViewModels.Controls;
+
+namespace IS.GTNExpert.UI.Common.WinForms
+{
+    /// <summary>
+    /// A list form: the view model's toolbar above a grid of its rows. Opened as a page it stays
+    /// open beside the others; opened to select, it returns the chosen row.
+    /// </summary>
+    public abstract class AbstractDataWinForm<T> : AbstractWinForm, IExecutableDataForm<T>
+    {
+        private readonly ToolStrip _toolStrip;
+        private readonly BindingSource _rows;
+        private IAbstractDataViewModel _viewModel;
+        private Boolean _selecting;
+
+        protected readonly DataGridView Grid;
+
+        protected AbstractDataWinForm()
+        {
+            Width = 900;
+            Height = 600;
+            _rows = new BindingSource();
+            Grid = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                ReadOnly = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                AutoGenerateColumns = true,
+                DataSource = _rows,
+            };
+            Grid.CurrentCellChanged += (s, e) => { if (_viewModel != null && Grid.CurrentRow != null) _viewModel.SelectedObject = Grid.CurrentRow.DataBoundItem; };
+            Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OnRowChosen(); };
+            _toolStrip = new ToolStrip { Dock = DockStyle.Top };
+            Controls.Add(Grid);
+            Controls.Add(_toolStrip);
+        }
+
+        protected abstract IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties);
+
+        protected IAbstractDataViewModel ViewModel
+        {
+            get { return _viewModel; }
+        }
+
+        public void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecute = null, params object[] properties)
+        {
+            _selecting = executeType == DataFormExecuteType.Select;
+            _viewModel = CreateDataViewModel(executeType, properties);
+            _viewModel.ToolbarCreated += (s, e) => BuildToolbar();
+            ((INotifyCollectionChanged)_viewModel.DataCollection).CollectionChanged += DataCollection_CollectionChanged;
+            _viewModel.DataCollection.CurrentChanged += (s, e) => SelectRow(_viewModel.DataCollection.CurrentItem);
+            BuildToolbar();
+            ShowRows();
+            if (_selecting)
+            {
+                ToolStripButton choose = new ToolStripButton("Выбрать");
+                choose.Click += (s, e) => OnRowChosen();
+                _toolStrip.Items.Add(choose);
+                if (ShowDialog() == DialogResult.OK && afterExecute != null)
+                    afterExecute((T)_viewModel.SelectedObject);
+            }
+            else
+            {
+                Show();
+            }
+        }
+
+        private void OnRowChosen()
+        {
+            if (_selecting)
+            {
+                if (_viewModel.SelectedObject != null)
+                    DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                _viewModel.DefaultAction();
+            }
+        }
+
+        private void DataCollection_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            ShowRows();
+        }
+
+        private void ShowRows()
+        {
+            Object selected = _viewModel.DataCollection.CurrentItem ?? _viewModel.SelectedObject;
+            _rows.DataSource = _viewModel.DataCollection.SourceCollection;
+            _rows.ResetBindings(false);
+            SelectRow(selected);
+        }
+
+        private void SelectRow(Object item)
+        {
+            if (item == null)
+                return;
+            Int32 index = _rows.IndexOf(item);
+            if (index >= 0 && index < Grid.Rows.Count)
+            {
+                Grid.ClearSelection();
+                Grid.Rows[index].Selected = true;
+                if (Grid.Columns.Count > 0 && Grid.Rows[index].Cells.Count > 0)
+                    Grid.CurrentCell = Grid.Rows[index].Cells[0];
+                _rows.Position = index;
+                _viewModel.SelectedObject = item;
+            }
+        }
+
+        private void BuildToolbar()
+        {
+            _toolStrip.Items.Clear();
+            foreach (BarModel bar in _viewModel.Bars)
+            {
+                if (_toolStrip.Items.Count > 0)
+                    _toolStrip.Items.Add(new ToolStripSeparator());
+                foreach (MyCommand command in bar.Commands)
+                {
+                    MyCommand current = command;
+                    ToolStripButton button = new ToolStripButton(current.Caption, current.SmallGlyph) { Enabled = current.IsEnabled };
+                    button.Click += (s, e) => current.Execute(null);
+                    current.CanExecuteChanged += (s, e) => button.Enabled = current.IsEnabled;
+                    _toolStrip.Items.Add(button);
+                }
+            }
+        }
+    }
+}

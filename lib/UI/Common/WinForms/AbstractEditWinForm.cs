@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.Common.ViewModels;
+
+namespace IS.GTNExpert.UI.Common.WinForms
+{
+    /// <summary>
+    /// An edit form: opens as a dialog on one record through the view model it creates, and hands
+    /// the saved record to the caller.
+    /// </summary>
+    public abstract class AbstractEditWinForm<T> : AbstractWinForm, IExecutableForm<T>, IEditView
+    {
+        protected abstract IAbstractEditViewModel<T> CreateEditViewModel(ExecuteType executeType, T item, object[] properties);
+
+        public void Execute(ExecuteType executeType, T item, AfterExecuteAction<T> afterExecute = null, params object[] properties)
+        {
+            IAbstractEditViewModel<T> viewModel = CreateEditViewModel(executeType, item, properties);
+            ShowDialog();
+            if (viewModel.IsSaved && afterExecute != null)
+                afterExecute(viewModel.Model);
+        }
+    }
+}

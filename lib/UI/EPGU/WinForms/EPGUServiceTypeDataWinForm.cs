@@ -1,0 +1,26 @@
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.Common.WinForms;
+using IS.GTNExpert.UI.EPGU.ViewModels;
+
+namespace IS.GTNExpert.UI.EPGU.WinForms
+{
+    public class EPGUServiceTypeDataWinForm : AbstractDataWinForm<EPGUServiceType>, IDataView<EPGUServiceType>
+    {
+        public EPGUServiceTypeDataWinForm()
+        {
+            Text = "Виды услуг ЕПГУ";
+        }
+
+        public IExecutableForm<EPGUServiceType> EditForm
+        {
+            get { return new EPGUServiceTypeEditWinForm(); }
+        }
+
+        protected override IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
+        {
+            return new EPGUServiceTypeDataViewModel(executeType, this, properties);
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.Common.WinControls;
+using IS.GTNExpert.UI.EPGU.WinForms;
+using Xunit;
+
+namespace IS.GTNExpert.Tests
+{
+    /// <summary>
+    /// The three dictionaries of the start's menu: service groups, service types and the
+    /// inspectorate mapping, each through its list and edit form.
+    /// </summary>
+    [Collection("Database")]
+    public class DictionaryTests
+    {
+        private static DataGridView Rows(Form form)
+        {
+            return Dialogs.Find<DataGridView>(form);
+        }
+
+        private static void Select(Form form, Func<object, bool> row)
+        {
+            DataGridView grid = Rows(form);
+            DataGridViewRow found = grid.Rows.Cast<DataGridViewRow>().First(r => row(r.DataBoundItem));
+            grid.CurrentCell = found.Cells[0];
+        }
+
+        [Fact]
+        public void ServiceGroupsListAndShowReadOnly()
+        {
+            var form = new EPGUServiceGroupDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Assert.Equal(11, Rows(form).Rows.Count);
+            Select(form, r => ((EPGUServiceGroup)r).Code == 4);
+
+            Boolean saveShown = true;
+            String shownName = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            {
+                saveShown = Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.Visible;
+                shownName = Dialogs.Find<TextBox>(dialog, "Name").Text;
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            Assert.False(saveShown);
+            Assert.Equal("Выдача удостоверений", shownName);
+            form.Close();
+        }
+
+        [Fact]
+        public void ServiceTypesOfTheRegionAreEditedAndTheRowRefreshed()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUServiceType>().Add(new EPGUServiceType { ServiceCode = "Other", Name = "Другой регион", RegionCode = 48, ServiceGroup = 1, ConsiderationPeriod = 1, ImplementationPeriod = 1 });
+                context.SaveChanges();
+            }
+            var form = new EPGUServiceTypeDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Assert.DoesNotContain(Rows(form).Rows.Cast<DataGridViewRow>(), r => ((EPGUServiceType)r.DataBoundItem).RegionCode != Database.RegionCode);
+            Select(form, r => ((EPGUServiceType)r).ServiceCode == "TimeResolution");
+
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            {
+                Dialogs.Find<TextBox>(dialog, "ConsiderationPeriod").Text = "7";
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(7, context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "TimeResolution").ConsiderationPeriod);
+            Assert.Contains(Rows(form).Rows.Cast<DataGridViewRow>(), r => ((EPGUServiceType)r.DataBoundItem).ConsiderationPeriod == 7);
+            form.Close();
+        }
+
+        [Fact]
+        public void InspectorateMappingIsAddedForTheCurrentInspectorateAndDeleted()
+        {
+            var form = new EPGUInspectorateMappingDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Int32 before = Rows(form).Rows.Count;
+
+            Dialogs.Run(() => Dialogs.Click(form, "Добавить"), dialog =>
+            {
+                Dialogs.Find<TextBox>(dialog, "EPGUCode").Text = "20000002";
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            Assert.Equal(before + 1, Rows(form).Rows.Count);
+            EPGUInspectorateMapping added;
+            using (UnitOfWork context = new UnitOfWork())
+                added = context.DbSet<EPGUInspectorateMapping>().Single(x => x.EPGUCode == "20000002");
+            Assert.Equal(Platform.DAL.Common.Current.Inspectorate_Id, added.Inspectorate_Id);
+
+            Select(form, r => ((EPGUInspectorateMapping)r).Id == added.Id);
+            Dialogs.Click(form, "Удалить");
+            Assert.Equal(before, Rows(form).Rows.Count);
+            form.Close();
+        }
+    }
+}
