@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.Data.ColumnSortOrder.
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder
+    {
+        None,
+        Ascending,
+        Descending
+    }
+}

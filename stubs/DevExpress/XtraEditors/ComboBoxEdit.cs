@@ -1,0 +1,53 @@
+// Stand-in for DevExpress.XtraEditors.ComboBoxEdit: a text editor whose drop-down offers Properties.Items.
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        public new RepositoryItemComboBox Properties
+        {
+            get { return (RepositoryItemComboBox)base.Properties; }
+        }
+
+        public int SelectedIndex
+        {
+            get { return EditValue == null ? -1 : Properties.Items.IndexOf(EditValue); }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
+        }
+
+        public object SelectedItem
+        {
+            get { return SelectedIndex >= 0 ? EditValue : null; }
+            set { EditValue = value; }
+        }
+
+        public event EventHandler SelectedIndexChanged;
+
+        public event EventHandler SelectedValueChanged;
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemComboBox();
+        }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override Control CreatePopupControl()
+        {
+            PopupListView list = new PopupListView(new[] { string.Empty }, false, Width);
+            foreach (object item in Properties.Items)
+                list.AddRow(new[] { Properties.Mask.Format(item) }, item, Equals(item, EditValue));
+            list.FitSize(Width);
+            list.ValueChosen += AcceptPopupValue;
+            return list;
+        }
+    }
+}

@@ -1,0 +1,110 @@
+// Stand-in for DevExpress.XtraEditors.PopupBaseEdit: a button editor that opens a drop-down under itself (its Combo button, Alt+Down or F4).
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class PopupBaseEdit : ButtonEdit
+    {
+        private ToolStripDropDown dropDown;
+
+        public new RepositoryItemPopupBase Properties
+        {
+            get { return (RepositoryItemPopupBase)base.Properties; }
+        }
+
+        public bool IsPopupOpen
+        {
+            get { return dropDown != null && dropDown.Visible; }
+        }
+
+        public event EventHandler QueryPopUp;
+
+        public event EventHandler Closed;
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemPopupBase();
+        }
+
+        /// <summary>The control the drop-down shows; null when there is nothing to show.</summary>
+        protected virtual Control CreatePopupControl()
+        {
+            return null;
+        }
+
+        /// <summary>Whether the drop-down may open while the editor is read-only.</summary>
+        protected virtual bool PopupWhenReadOnly
+        {
+            get { return false; }
+        }
+
+        public virtual void ShowPopup()
+        {
+            if (!Enabled || (IsReadOnly && !PopupWhenReadOnly) || IsPopupOpen)
+                return;
+            QueryPopUp?.Invoke(this, EventArgs.Empty);
+            Control content = CreatePopupControl();
+            if (content == null)
+                return;
+            ClosePopup();
+            dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
+            ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
+            dropDown.Items.Add(host);
+            dropDown.Closed += (s, e) => Closed?.Invoke(this, EventArgs.Empty);
+            dropDown.Show(this, new Point(0, Height));
+            content.Focus();
+        }
+
+        public virtual void ClosePopup()
+        {
+            if (dropDown == null)
+                return;
+            ToolStripDropDown old = dropDown;
+            dropDown = null;
+            old.Close();
+            old.Dispose();
+        }
+
+        /// <summary>Takes a value chosen in the drop-down and closes it.</summary>
+        protected void AcceptPopupValue(object value)
+        {
+            ClosePopup();
+            SetEditValueByUser(value);
+            Focus();
+        }
+
+        protected override void OnButtonClick(ButtonPressedEventArgs e)
+        {
+            base.OnButtonClick(e);
+            if (e.Button.Kind == ButtonPredefines.Combo || e.Button.Kind == ButtonPredefines.DropDown)
+                ShowPopup();
+        }
+
+        protected override void OnTextBoxClick()
+        {
+            if (!TextEditable)
+                ShowPopup();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down))
+            {
+                ShowPopup();
+                e.Handled = true;
+            }
+            base.OnKeyDown(e);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                ClosePopup();
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit: the range of a numeric editor.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        public decimal MinValue { get; set; }
+
+        public decimal MaxValue { get; set; }
+
+        public bool IsFloatValue { get; set; } = true;
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs and RowStyleEventHandler: lets a handler colour a row.
+using System;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle, AppearanceObject appearance)
+        {
+            RowHandle = rowHandle;
+            Appearance = appearance;
+        }
+
+        public int RowHandle { get; }
+
+        public AppearanceObject Appearance { get; }
+    }
+}
