@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         private ContextMenuStrip menu;
 
@@ -34,6 +34,14 @@ namespace DevExpress.XtraBars
         public void ShowPopup(Control control, Point point)
         {
             BuildMenu().Show(control, point);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         public void HidePopup()

@@ -21,7 +21,7 @@ namespace DevExpress.XtraEditors
 
         protected override bool PopupWhenReadOnly
         {
-            get { return Properties.AllowDropDownWhenReadOnly; }
+            get { return Properties.AllowDropDownWhenReadOnly == Utils.DefaultBoolean.True; }
         }
 
         protected override Control CreatePopupControl()

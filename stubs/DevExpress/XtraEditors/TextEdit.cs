@@ -110,6 +110,12 @@ namespace DevExpress.XtraEditors
                 textBox.ReadOnly = !TextEditable;
                 textBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
                 textBox.CharacterCasing = p.CharacterCasing;
+                if (!Enabled && p.AppearanceDisabled.Options.UseBackColor)
+                    textBox.BackColor = p.AppearanceDisabled.BackColor;
+                else if (p.Appearance.Options.UseBackColor)
+                    textBox.BackColor = p.Appearance.BackColor;
+                else
+                    textBox.BackColor = SystemColors.Window;
                 if (p.Appearance.Options.UseTextOptions)
                     textBox.TextAlign = ToHorizontalAlignment(p.Appearance.TextOptions.HAlignment);
                 if (!typing)
@@ -134,11 +140,10 @@ namespace DevExpress.XtraEditors
                 textBox.ForeColor = ForeColor;
         }
 
-        protected override void OnBackColorChanged(EventArgs e)
+        protected override void OnEnabledChanged(EventArgs e)
         {
-            base.OnBackColorChanged(e);
-            if (textBox != null)
-                textBox.BackColor = BackColor;
+            base.OnEnabledChanged(e);
+            UpdateDisplay();
         }
 
         protected override void OnFontChanged(EventArgs e)

@@ -2,16 +2,19 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
 {
-    public class BaseLayoutItem : Component, ISupportInitialize
+    public class BaseLayoutItem : Component, ISupportInitialize, IBindableComponent
     {
         private string text = string.Empty;
         private bool textVisible = true;
         private LayoutVisibility visibility = LayoutVisibility.Always;
+        private ControlBindingsCollection dataBindings;
+        private BindingContext bindingContext;
 
         public BaseLayoutItem()
         {
@@ -33,6 +36,32 @@ namespace DevExpress.XtraLayout
         public Point Location { get; set; }
 
         public Size Size { get; set; }
+
+        public int Width
+        {
+            get { return Size.Width; }
+            set { Size = new Size(value, Size.Height); OnLayoutChanged(); }
+        }
+
+        public int Height
+        {
+            get { return Size.Height; }
+            set { Size = new Size(Size.Width, value); OnLayoutChanged(); }
+        }
+
+        public bool ShowInCustomizationForm { get; set; } = true;
+
+        /// <summary>Bindings of the item's own properties (such as its caption texts).</summary>
+        public ControlBindingsCollection DataBindings
+        {
+            get { return dataBindings ?? (dataBindings = new ControlBindingsCollection(this)); }
+        }
+
+        public BindingContext BindingContext
+        {
+            get { return bindingContext ?? (bindingContext = Owner?.BindingContext ?? new BindingContext()); }
+            set { bindingContext = value; }
+        }
 
         public Size MinSize { get; set; }
 
@@ -66,6 +95,9 @@ namespace DevExpress.XtraLayout
 
         public Image Image { get; set; }
 
+        /// <summary>Whether the item was put among the layout control's hidden items.</summary>
+        internal bool IsHiddenItem { get; set; }
+
         public LayoutVisibility Visibility
         {
             get { return visibility; }
@@ -81,7 +113,7 @@ namespace DevExpress.XtraLayout
         {
             get
             {
-                bool own = visibility == LayoutVisibility.Always || visibility == LayoutVisibility.OnlyInRuntime;
+                bool own = !IsHiddenItem && (visibility == LayoutVisibility.Always || visibility == LayoutVisibility.OnlyInRuntime);
                 return own && (Parent == null || Parent.IsVisible);
             }
         }

@@ -1,7 +1,7 @@
-// Stand-in for DevExpress.XtraLayout.EmptySpaceItem: a blank layout item.
+// Stand-in for DevExpress.XtraLayout.EmptySpaceItem: a blank layout item (a control item without a control).
 namespace DevExpress.XtraLayout
 {
-    public class EmptySpaceItem : BaseLayoutItem
+    public class EmptySpaceItem : LayoutControlItem
     {
         public EmptySpaceItem()
         {

@@ -20,6 +20,8 @@ namespace DevExpress.XtraLayout
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint, true);
             AutoScroll = true;
             OptionsView = new LayoutOptionsView(this);
+            HiddenItems = new HiddenItemsCollection(this);
+            Appearance.DisabledLayoutItem.Changed += (s, e) => Invalidate();
             Root = new LayoutControlGroup { Name = "Root", Text = "Root", GroupBordersVisible = false, TextVisible = false };
         }
 
@@ -43,6 +45,10 @@ namespace DevExpress.XtraLayout
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
 
         public LayoutOptionsView OptionsView { get; }
+
+        public HiddenItemsCollection HiddenItems { get; }
+
+        public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
 
         public bool AllowCustomizationMenu { get; set; }
 
@@ -134,7 +140,10 @@ namespace DevExpress.XtraLayout
                     flags |= TextFormatFlags.VerticalCenter;
                     break;
             }
-            TextRenderer.DrawText(graphics, item.Text, font, bounds, CaptionColor(item), flags);
+            Color color = CaptionColor(item);
+            if (!control.Enabled && Appearance.DisabledLayoutItem.Options.UseForeColor)
+                color = Appearance.DisabledLayoutItem.ForeColor;
+            TextRenderer.DrawText(graphics, item.Text, font, bounds, color, flags);
         }
 
         private void DrawGroupFrame(Graphics graphics, LayoutGroup group, Point scroll)

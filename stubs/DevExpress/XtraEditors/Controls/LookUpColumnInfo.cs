@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.Controls.LookUpColumnInfo and LookUpColumnInfoCollection: the columns a look-up editor's drop-down list shows.
 using System.Collections.ObjectModel;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
@@ -28,6 +29,15 @@ namespace DevExpress.XtraEditors.Controls
             Width = width;
         }
 
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
+            : this(fieldName, caption, width)
+        {
+            FormatType = formatType;
+            FormatString = formatString;
+            Visible = visible;
+            Alignment = alignment;
+        }
+
         public string FieldName { get; set; }
 
         public string Caption { get; set; }
@@ -35,6 +45,12 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get; set; }
 
         public bool Visible { get; set; }
+
+        public FormatType FormatType { get; set; }
+
+        public string FormatString { get; set; }
+
+        public HorzAlignment Alignment { get; set; }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>

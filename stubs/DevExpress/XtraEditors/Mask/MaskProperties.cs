@@ -17,6 +17,8 @@ namespace DevExpress.XtraEditors.Mask
 
         public bool SaveLiteral { get; set; } = true;
 
+        public bool ShowPlaceHolders { get; set; } = true;
+
         internal bool IsDateMask
         {
             get { return MaskType == MaskType.DateTime || MaskType == MaskType.DateTimeAdvancingCaret; }

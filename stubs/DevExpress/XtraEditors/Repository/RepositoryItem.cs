@@ -14,6 +14,8 @@ namespace DevExpress.XtraEditors.Repository
         {
             Appearance = new AppearanceObject();
             Appearance.Changed += (s, e) => OnPropertiesChanged();
+            AppearanceDisabled = new AppearanceObject();
+            AppearanceDisabled.Changed += (s, e) => OnPropertiesChanged();
         }
 
         /// <summary>Raised when a setting changes.</summary>
@@ -22,6 +24,9 @@ namespace DevExpress.XtraEditors.Repository
         public BaseEdit OwnerEdit { get; internal set; }
 
         public AppearanceObject Appearance { get; }
+
+        /// <summary>Colours of the editor while it is disabled.</summary>
+        public AppearanceObject AppearanceDisabled { get; }
 
         public bool ReadOnly
         {

@@ -13,6 +13,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool Sorted { get; set; }
 
-        public bool AllowDropDownWhenReadOnly { get; set; }
+        public Utils.DefaultBoolean AllowDropDownWhenReadOnly { get; set; } = Utils.DefaultBoolean.Default;
     }
 }
