@@ -7,6 +7,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         private Control control;
+        private bool shown = true;
 
         public Control Control
         {
@@ -20,6 +21,7 @@ namespace DevExpress.XtraLayout
                     control.VisibleChanged -= ControlMoved;
                 }
                 control = value;
+                shown = true;
                 if (control != null)
                 {
                     control.LocationChanged += ControlMoved;
@@ -32,8 +34,11 @@ namespace DevExpress.XtraLayout
 
         protected internal override void OnVisibilityChanged()
         {
-            if (control != null)
-                control.Visible = IsVisible;
+            // Only a change of the item's visibility touches the control, so that code hiding the control itself is not undone.
+            bool visible = IsVisible;
+            if (control != null && visible != shown)
+                control.Visible = visible;
+            shown = visible;
             base.OnVisibilityChanged();
         }
 

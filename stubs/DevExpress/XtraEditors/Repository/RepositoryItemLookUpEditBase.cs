@@ -44,7 +44,8 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (dataSource == null)
                 return new object[0];
-            return ListBindingHelper.GetList(dataSource) as IList ?? new object[0];
+            object list = dataSource is IListSource listSource ? listSource.GetList() : dataSource;
+            return list as IList ?? new object[0];
         }
 
         /// <summary>The value of a member of a row; the row itself when the member is empty.</summary>

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
@@ -182,10 +183,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private static PropertyDescriptorCollection ItemProperties(DataGridView grid)
         {
-            object source = grid.DataSource;
-            if (source == null)
-                return null;
-            return ListBindingHelper.GetListItemProperties(source, grid.DataMember, null);
+            object list = grid.DataSource is IListSource listSource ? listSource.GetList() : grid.DataSource;
+            if (list is ITypedList typed)
+                return typed.GetItemProperties(null);
+            if (list is System.Collections.IList items && items.Count > 0 && items[0] != null)
+                return TypeDescriptor.GetProperties(items[0]);
+            PropertyInfo indexer = list?.GetType().GetProperty("Item", new[] { typeof(int) });
+            return indexer == null || indexer.PropertyType == typeof(object) ? null : TypeDescriptor.GetProperties(indexer.PropertyType);
         }
 
         private static DataGridViewColumn FirstShownColumn(DataGridView grid)
