@@ -20,8 +20,6 @@ namespace DevExpress.XtraBars
 
         public BarManager Manager { get; set; }
 
-        public object Tag { get; set; }
-
         public string Caption
         {
             get { return caption; }

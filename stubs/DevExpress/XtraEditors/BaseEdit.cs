@@ -35,11 +35,6 @@ namespace DevExpress.XtraEditors
             set { SetEditValue(value); }
         }
 
-        /// <summary>The error text shown beside the editor.</summary>
-        public string ErrorText { get; set; }
-
-        public bool IsModified { get; set; }
-
         /// <summary>Whether the user may not change the value: the editor's own setting or a read-only layout control around it.</summary>
         protected bool IsReadOnly
         {
@@ -95,7 +90,6 @@ namespace DevExpress.XtraEditors
             }
             if (SetEditValue(value))
             {
-                IsModified = true;
                 foreach (Binding binding in DataBindings)
                 {
                     if (binding.PropertyName == "EditValue" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never && binding.IsBinding)

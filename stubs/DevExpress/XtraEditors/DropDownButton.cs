@@ -22,15 +22,12 @@ namespace DevExpress.XtraEditors
             set { showArrowButton = value; Invalidate(); }
         }
 
-        public event EventHandler ArrowButtonClick;
-
         protected override void OnMouseUp(MouseEventArgs e)
         {
             bool onArrow = showArrowButton && e.X >= Width - ArrowWidth;
             base.OnMouseUp(e);
             if (onArrow && e.Button == MouseButtons.Left && ClientRectangle.Contains(e.Location))
             {
-                ArrowButtonClick?.Invoke(this, EventArgs.Empty);
                 ShowDropDown();
             }
         }

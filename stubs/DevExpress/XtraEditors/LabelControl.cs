@@ -27,8 +27,6 @@ namespace DevExpress.XtraEditors
             set { autoSizeMode = value; FitText(); }
         }
 
-        public bool AllowHtmlString { get; set; }
-
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);

@@ -12,12 +12,6 @@ namespace DevExpress.XtraEditors
             get { return (RepositoryItemLookUpEditBase)base.Properties; }
         }
 
-        /// <summary>The row whose value member equals EditValue.</summary>
-        public object GetSelectedDataRow()
-        {
-            return Properties.GetRowByKeyValue(EditValue);
-        }
-
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemLookUpEditBase();

@@ -21,10 +21,6 @@ namespace DevExpress.XtraEditors
             get { return dropDown != null && dropDown.Visible; }
         }
 
-        public event EventHandler QueryPopUp;
-
-        public event EventHandler Closed;
-
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemPopupBase();
@@ -46,7 +42,6 @@ namespace DevExpress.XtraEditors
         {
             if (!Enabled || (IsReadOnly && !PopupWhenReadOnly) || IsPopupOpen)
                 return;
-            QueryPopUp?.Invoke(this, EventArgs.Empty);
             Control content = CreatePopupControl();
             if (content == null)
                 return;
@@ -54,7 +49,6 @@ namespace DevExpress.XtraEditors
             dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => Closed?.Invoke(this, EventArgs.Empty);
             dropDown.Show(this, new Point(0, Height));
             content.Focus();
         }

@@ -47,23 +47,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public int SelectionStart
-        {
-            get { return textBox.SelectionStart; }
-            set { textBox.SelectionStart = value; }
-        }
-
-        public int SelectionLength
-        {
-            get { return textBox.SelectionLength; }
-            set { textBox.SelectionLength = value; }
-        }
-
-        public void SelectAll()
-        {
-            textBox.SelectAll();
-        }
-
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemTextEdit();

@@ -38,12 +38,6 @@ namespace DevExpress.XtraGrid
             set { Grid.DataSource = value; mainView?.OnGridControlChanged(); }
         }
 
-        public string DataMember
-        {
-            get { return Grid.DataMember; }
-            set { Grid.DataMember = value; }
-        }
-
         public BaseView MainView
         {
             get { return mainView; }

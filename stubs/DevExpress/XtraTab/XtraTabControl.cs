@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.XtraTab.XtraTabControl: a tab control whose TabPages keeps every page and shows those with PageVisible set.
-using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -25,8 +24,6 @@ namespace DevExpress.XtraTab
                     SelectedTab = value;
             }
         }
-
-        public event TabPageChangedEventHandler SelectedPageChanged;
 
         public void BeginInit()
         {
@@ -70,24 +67,5 @@ namespace DevExpress.XtraTab
                 syncing = false;
             }
         }
-
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            if (!syncing)
-                SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(SelectedTabPage));
-        }
-    }
-
-    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage page)
-        {
-            Page = page;
-        }
-
-        public XtraTabPage Page { get; }
     }
 }

@@ -25,11 +25,5 @@ namespace DevExpress.XtraTab
                 TabControlOwner?.SyncPages();
             }
         }
-
-        public bool PageEnabled
-        {
-            get { return Enabled; }
-            set { Enabled = value; }
-        }
     }
 }

@@ -54,8 +54,6 @@ namespace DevExpress.XtraEditors.Controls
             set { image = value; OnChanged(); }
         }
 
-        public object Tag { get; set; }
-
         /// <summary>The text drawn on the button for its kind.</summary>
         internal string DisplayText
         {

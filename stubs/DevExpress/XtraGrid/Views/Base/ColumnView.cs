@@ -70,14 +70,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return GetRow(focusedRowHandle);
         }
 
-        public object GetRowCellValue(int rowHandle, string fieldName)
-        {
-            object row = GetRow(rowHandle);
-            if (row == null)
-                return null;
-            return TypeDescriptor.GetProperties(row).Find(fieldName, true)?.GetValue(row);
-        }
-
         public void RefreshData()
         {
             Grid?.Refresh();

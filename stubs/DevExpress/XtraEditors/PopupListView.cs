@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors
             MultiSelect = false;
             HideSelection = false;
             HeaderStyle = showHeader ? ColumnHeaderStyle.Nonclickable : ColumnHeaderStyle.None;
-            int columnWidth = Math.Max(60, (width - 4) / Math.Max(1, headers.Length));
+            int columnWidth = Math.Max(60, (Math.Max(width, 120) - 6 - SystemInformation.VerticalScrollBarWidth) / Math.Max(1, headers.Length));
             foreach (string header in headers)
                 Columns.Add(header, columnWidth);
         }
@@ -40,10 +40,10 @@ namespace DevExpress.XtraEditors
         /// <summary>Sizes the list to show up to twelve rows.</summary>
         public void FitSize(int width)
         {
-            int rowHeight = Font.Height + 6;
+            int rowHeight = Items.Count > 0 ? Math.Max(GetItemRect(0).Height, Font.Height + 4) : Font.Height + 4;
             int rows = Math.Min(Math.Max(Items.Count, 1), 12);
-            int header = HeaderStyle == ColumnHeaderStyle.None ? 0 : rowHeight;
-            Size = new Size(Math.Max(width, 120), rows * rowHeight + header + 6);
+            int header = HeaderStyle == ColumnHeaderStyle.None ? 0 : rowHeight + 8;
+            Size = new Size(Math.Max(width, 120), rows * rowHeight + header + 8);
             if (SelectedItems.Count > 0)
                 SelectedItems[0].EnsureVisible();
         }
