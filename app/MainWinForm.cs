@@ -10,7 +10,7 @@ namespace IS.GTNExpert.Start
     /// The main window: a menu item for each list or tool of the module, each opening the
     /// module's form through its own Execute.
     /// </summary>
-    public class MainWinForm : Form
+    public partial class MainWinForm : Form
     {
         private readonly MenuStrip _menu = new MenuStrip();
 
@@ -21,7 +21,24 @@ namespace IS.GTNExpert.Start
             Height = 700;
             IsMdiContainer = false;
 
-            ToolStripMenuItem dictionaries = AddMenu("Справочники");
+            AddApplicationItems();
+            AddCarRegistrationItems();
+            AddCarCheckupItems();
+            AddCertificateIssueItems();
+            AddTempCertificateItems();
+            AddEducationLicenseItems();
+            AddMortgageItems();
+            AddTimeResolutionItems();
+            AddTechnicalEstimationItems();
+            AddPretentionComissionItems();
+            AddIssueBlankToManufacturerItems();
+            AddAttractionItems();
+            AddReportItems();
+            AddChargeItems();
+            AddSmevItems();
+            AddSlotsScheduleItems();
+
+            ToolStripMenuItem dictionaries = Menu("Справочники");
             AddItem(dictionaries, "Группы услуг", () => new EPGUServiceGroupDataWinForm().Execute(DataFormExecuteType.Page));
             AddItem(dictionaries, "Виды услуг", () => new EPGUServiceTypeDataWinForm().Execute(DataFormExecuteType.Page));
             AddItem(dictionaries, "Сопоставление территориальных органов", () => new EPGUInspectorateMappingDataWinForm().Execute(DataFormExecuteType.Page));
@@ -30,8 +47,34 @@ namespace IS.GTNExpert.Start
             Controls.Add(_menu);
         }
 
-        private ToolStripMenuItem AddMenu(String caption)
+        // Each part of the module adds its items in a file of its own (MainWinForm.Part.cs).
+        partial void AddApplicationItems();
+        partial void AddCarRegistrationItems();
+        partial void AddCarCheckupItems();
+        partial void AddCertificateIssueItems();
+        partial void AddTempCertificateItems();
+        partial void AddEducationLicenseItems();
+        partial void AddMortgageItems();
+        partial void AddTimeResolutionItems();
+        partial void AddTechnicalEstimationItems();
+        partial void AddPretentionComissionItems();
+        partial void AddIssueBlankToManufacturerItems();
+        partial void AddAttractionItems();
+        partial void AddReportItems();
+        partial void AddChargeItems();
+        partial void AddSmevItems();
+        partial void AddSlotsScheduleItems();
+
+        /// <summary>
+        /// The top menu of that caption, made when it is not there yet.
+        /// </summary>
+        private ToolStripMenuItem Menu(String caption)
         {
+            foreach (ToolStripMenuItem item in _menu.Items)
+            {
+                if (item.Text == caption)
+                    return item;
+            }
             ToolStripMenuItem menu = new ToolStripMenuItem(caption);
             _menu.Items.Add(menu);
             return menu;

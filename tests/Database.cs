@@ -17,7 +17,8 @@ namespace IS.GTNExpert.Tests
 
         public Database()
         {
-            String connectionString = Server + ";database=epgu_test";
+            // A name of this checkout's own, so that several checkouts can test at once.
+            String connectionString = Server + ";database=epgu_test_" + (AppDomain.CurrentDomain.BaseDirectory.GetHashCode() & 0xFFFF);
             UnitOfWorkBase.ConnectionString = connectionString;
             using (UnitOfWork context = new UnitOfWork())
                 context.Context.Database.Delete();

@@ -23,7 +23,7 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             _view = view;
             ExecuteType = executeType;
             Client = GetDAO<TDAO>();
-            if (executeType == ExecuteType.Insert)
+            if (executeType == ExecuteType.Insert || item == null)
                 Model = item ?? new T();
             else
                 ReloadAndFill(item);
