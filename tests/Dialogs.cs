@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace IS.GTNExpert.Tests
@@ -22,7 +23,9 @@ namespace IS.GTNExpert.Tests
                 if (dialog == null || pending.Count == 0)
                     return;
                 seen.Add(dialog);
-                pending.Dequeue()(dialog);
+                Action<Form> handler = pending.Dequeue();
+                // Later, from the dialog's own loop, so that a dialog it opens in turn is handled too.
+                dialog.BeginInvoke((Action)(() => handler(dialog)));
             };
             timer.Start();
             try
@@ -42,6 +45,15 @@ namespace IS.GTNExpert.Tests
             return parent.Controls.Cast<Control>()
                 .SelectMany(c => new[] { c as T }.Concat(new[] { Find<T>(c, name) }))
                 .FirstOrDefault(c => c != null && (name == null || c.Name == name));
+        }
+
+        /// <summary>
+        /// The text of a message box: Mono draws it itself and keeps it in a field of the form.
+        /// </summary>
+        public static String Message(Form messageBox)
+        {
+            return String.Join(" ", messageBox.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Where(f => f.FieldType == typeof(String)).Select(f => (String)f.GetValue(messageBox)));
         }
 
         public static void Click(Form form, String caption)

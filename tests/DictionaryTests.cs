@@ -76,6 +76,33 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Theory]
+        [InlineData("ConsiderationPeriod", "Период рассмотрения должен быть больше 0.")]
+        [InlineData("ImplementationPeriod", "Период оказания услуги должен быть больше 0.")]
+        public void ServiceTypeWithoutAPositivePeriodIsNotSaved(String period, String message)
+        {
+            var form = new EPGUServiceTypeDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Select(form, r => ((EPGUServiceType)r).ServiceCode == "CarCheckup");
+            String shown = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"),
+                dialog =>
+                {
+                    Dialogs.Find<TextBox>(dialog, period).Text = "0";
+                    Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                    Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+                },
+                messageBox =>
+                {
+                    shown = Dialogs.Message(messageBox);
+                    messageBox.Close();
+                });
+            Assert.Contains(message, shown);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(5, context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "CarCheckup").ConsiderationPeriod);
+            form.Close();
+        }
+
         [Fact]
         public void InspectorateMappingIsAddedForTheCurrentInspectorateAndDeleted()
         {
