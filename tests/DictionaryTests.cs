@@ -31,7 +31,7 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
-        public void ServiceGroupsListAndShowReadOnly()
+        public void ServiceGroupsAreShownReadOnlyAndEdited()
         {
             var form = new EPGUServiceGroupDataWinForm();
             form.Execute(DataFormExecuteType.Page);
@@ -39,15 +39,21 @@ namespace IS.GTNExpert.Tests
             Select(form, r => ((EPGUServiceGroup)r).Code == 4);
 
             Boolean saveShown = true;
-            String shownName = null;
-            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog =>
             {
                 saveShown = Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.Visible;
-                shownName = Dialogs.Find<TextBox>(dialog, "Name").Text;
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
             });
             Assert.False(saveShown);
-            Assert.Equal("Выдача удостоверений", shownName);
+
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            {
+                Dialogs.Find<TextBox>(dialog, "Name").Text = "Удостоверения";
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("Удостоверения", context.DbSet<EPGUServiceGroup>().Single(x => x.Code == 4).Name);
+            Assert.Contains(Rows(form).Rows.Cast<DataGridViewRow>(), r => ((EPGUServiceGroup)r.DataBoundItem).Name == "Удостоверения");
             form.Close();
         }
 

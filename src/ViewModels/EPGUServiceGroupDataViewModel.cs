@@ -50,9 +50,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         protected override void Edit()
         {
-            // Opens the edit form in read mode with a stub holding only the id; the form loads the
-            // full record, and on return only that row is refreshed.
-            _view.EditForm.Execute(ExecuteType.Read, new EPGUServiceGroup() { Id = SelectedItem.Id }, item => { RefreshCollectionById(item); });
+            // Opens the edit form with a stub holding only the id; the form loads the full record,
+            // and on return only that row is refreshed.
+            _view.EditForm.Execute(ExecuteType.Edit, new EPGUServiceGroup() { Id = SelectedItem.Id }, item => { RefreshCollectionById(item); });
         }
 
 
