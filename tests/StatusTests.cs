@@ -1,9 +1,13 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Platform.DAL.Common;
+using IS.GTNExpert.UI.Common.WinControls;
+using IS.GTNExpert.UI.EPGU.WinForms;
 using Xunit;
 
 namespace IS.GTNExpert.Tests
@@ -15,22 +19,35 @@ namespace IS.GTNExpert.Tests
     [Collection("Database")]
     public class StatusTests
     {
+        private static DataGridView Rows(Form form)
+        {
+            return Dialogs.Find<DataGridView>(form);
+        }
+
+        private static Object[] Items(Form form)
+        {
+            return Rows(form).Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToArray();
+        }
+
         [Fact]
-        public void HistoryIsInOrderAndTheLastRowIsTheCurrentStatus()
+        public void HistoryListsTheStatusesInOrderAndTheLastIsTheCurrentOne()
         {
             using (UnitOfWork context = new UnitOfWork())
             {
                 var dao = new EPGUStatementStatusDAO(context);
                 dao.Add(new EPGUStatementStatus { Object_Id = "H-1", StatusCode = 2, StatusChangeDate = new DateTime(2024, 1, 2), Inspector = Current.Inspector_Id });
                 dao.Add(new EPGUStatementStatus { Object_Id = "H-1", StatusCode = 1, StatusChangeDate = new DateTime(2024, 1, 1), Inspector = Current.Inspector_Id });
+                dao.Add(new EPGUStatementStatus { Object_Id = "H-2", StatusCode = 4, StatusChangeDate = new DateTime(2024, 1, 3), Inspector = Current.Inspector_Id });
                 context.SaveChanges();
             }
+            var form = new EPGUStatementStatusHistoryDataWinForm();
+            form.Execute(DataFormExecuteType.Page, null, "H-1");
+            var rows = Items(form).Cast<EPGUStatementStatusView>().ToArray();
+            Assert.Equal(new[] { "Заявление получено ведомством", "Заявление зарегистрировано" }, rows.Select(x => x.StatusName));
+            Assert.Equal(Current.Inspector.FullName, rows[0].InspectorName);
+            form.Close();
             using (UnitOfWork context = new UnitOfWork())
-            {
-                Assert.Equal(new Int64?[] { 1, 2 }, new EPGUStatementStatusViewDAO(context).GetHistory("H-1").Select(x => x.StatusCode));
-                Assert.Equal("Заявление зарегистрировано", new EPGUStatementStatusViewDAO(context).GetLast("H-1").StatusName);
                 Assert.Equal(2, new EPGUStatementStatusDAO(context).GetByPguId("H-1").StatusCode);
-            }
         }
 
         [Fact]
@@ -43,6 +60,41 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal(6, dao.GetOneByServiceTypeAfterNumber(serviceTypeId, 2).Id);
                 Assert.Equal(new Int64[] { 1, 2, 6 }, dao.GetForServiceType(serviceTypeId, Current.RegionCode).Take(3).Select(x => x.Id));
             }
+        }
+
+        [Fact]
+        public void StatusNoteIsAddedForAServiceAndStatus()
+        {
+            var form = new EPGUStatementStatusNoteDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Int32 before = Rows(form).Rows.Count;
+
+            Dialogs.Run(() => Dialogs.Click(form, "Добавить"), dialog =>
+            {
+                Dialogs.Find<TextBox>(dialog, "Name").Text = "Не пройден осмотр";
+                ComboBox service = Dialogs.Find<ComboBox>(dialog, "EPGUServiceType");
+                service.SelectedItem = service.Items.Cast<EPGUServiceType>().Single(x => x.ServiceCode == "TimeResolution");
+                ComboBox status = Dialogs.Find<ComboBox>(dialog, "EPGUStatementStatusType");
+                status.SelectedItem = status.Items.Cast<EPGUStatementStatusType>().Single(x => x.Id == 44);
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+
+            Assert.Equal(before + 1, Rows(form).Rows.Count);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var note = new EPGUStatementStatusNoteViewDAO(context).GetByStatusCodeAndServiceCode(44, "TimeResolution", Current.RegionCode).Single();
+                Assert.Equal("Не пройден осмотр", note.Name);
+            }
+            form.Close();
+        }
+
+        [Fact]
+        public void StatusNotesOpenedForAStatusAndServiceShowOnlyTheirOwn()
+        {
+            var form = new EPGUStatementStatusNoteDataWinForm();
+            form.Execute(DataFormExecuteType.Page, null, (Int64?)4, "CarRegistrationMain");
+            Assert.Equal(new[] { "Представлен неполный комплект документов" }, Items(form).Cast<EPGUStatementStatusNoteView>().Select(x => x.Name));
+            form.Close();
         }
     }
 }

@@ -44,8 +44,10 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         protected void AddTextField(String caption, String property)
         {
             TextBox box = new TextBox { Name = property, Dock = DockStyle.Fill };
-            box.DataBindings.Add("Text", modelBindingSource, property, true, DataSourceUpdateMode.OnPropertyChanged, "");
+            // On the form first: a binding made before stays idle under Mono once other editors of
+            // the record are bound.
             AddField(caption, box);
+            box.DataBindings.Add("Text", modelBindingSource, property, true, DataSourceUpdateMode.OnPropertyChanged, "");
         }
 
         protected void AddLookUpField(String caption, String property, IList items, String displayMember, String valueMember)
@@ -57,6 +59,22 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             box.DisplayMember = displayMember;
             box.ValueMember = valueMember;
             box.DataBindings.Add("SelectedValue", modelBindingSource, property, true, DataSourceUpdateMode.OnPropertyChanged);
+        }
+
+        /// <summary>
+        /// A look-up whose choice is the record itself (a reference of the record), not its id.
+        /// </summary>
+        protected ComboBox AddItemField(String caption, String property, IList items, String displayMember)
+        {
+            ComboBox box = new ComboBox { Name = property, Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
+            AddField(caption, box);
+            box.DisplayMember = displayMember;
+            box.DataSource = items;
+            Binding binding = box.DataBindings.Add("SelectedItem", modelBindingSource, property, true, DataSourceUpdateMode.Never);
+            // A combo box tells no change of SelectedItem by an event of that name: write it back on
+            // each change of the choice.
+            box.SelectedIndexChanged += (s, e) => binding.WriteValue();
+            return box;
         }
 
         private void AddField(String caption, Control editor)

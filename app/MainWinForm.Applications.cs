@@ -1,0 +1,13 @@
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.EPGU.WinForms;
+
+namespace IS.GTNExpert.Start
+{
+    public partial class MainWinForm
+    {
+        partial void AddApplicationItems()
+        {
+            AddItem(Menu("Справочники"), "Примечания к статусам заявлений", () => new EPGUStatementStatusNoteDataWinForm().Execute(DataFormExecuteType.Page));
+        }
+    }
+}
