@@ -93,6 +93,13 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             ToolbarCreated?.Invoke(this, EventArgs.Empty);
         }
 
+        public event EventHandler CollectionRefreshed;
+
+        protected void OnCollectionRefreshed()
+        {
+            CollectionRefreshed?.Invoke(this, EventArgs.Empty);
+        }
+
         protected virtual Boolean CheckCanEdit(DomainObject operation)
         {
             return true;
