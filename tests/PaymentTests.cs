@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GisGmpService;
+using IS.GTNExpert.BLL.GISGMP;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.GISGMP;
+using IS.GTNExpert.DAL.SMEV;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Platform.DAL.Common;
+using IS.GTNExpert.UI.EPGU.WinForms;
+using IS.GTNExpert.UI.GISGMP.WinForms;
+using Xunit;
+
+namespace IS.GTNExpert.Tests
+{
+    /// <summary>
+    /// Charges of an application registered with the payments service, and their payments.
+    /// </summary>
+    [Collection("Database")]
+    public class PaymentTests
+    {
+        public class Statement : IEPGUStatement, IEPGUStatementForGISGMP
+        {
+            public String PguId { get; set; }
+            public String ServiceCode { get; set; }
+            public Boolean IsPhysical { get; set; }
+            public String Surname { get; set; }
+            public String FirstName { get; set; }
+            public String IdentityDocumentSerie { get; set; }
+            public String IdentityDocumentNumber { get; set; }
+        }
+
+        public PaymentTests()
+        {
+            GisGmpServer.StorePath = Path.Combine(Path.GetTempPath(), "gisgmp-test-" + Guid.NewGuid().ToString("N") + ".xml");
+            using (var context = new UnitOfWork())
+            {
+                if (!context.DbSet<Kbk>().Any(x => x.Code == "18810807141011000110"))
+                {
+                    context.DbSet<Kbk>().Add(new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу удостоверения", PaymentGroup_Id = 3, ServiceCode = "CertificateIssue", Price = 2000 });
+                    context.DbSet<Kbk>().Add(new Kbk { Code = "18811302991016000130", Name = "Сбор за приём экзамена", PaymentGroup_Id = 2, ServiceCode = "CertificateIssue", Price = 400 });
+                    context.SaveChanges();
+                }
+            }
+        }
+
+        private static GISGMPCharge SaveThroughChargeForm(Statement statement, Int64 paymentGroup)
+        {
+            GISGMPCharge charge;
+            using (var context = new UnitOfWork())
+                charge = new GISGMPChargeDAO(context).CreateCharge(statement, null, null);
+            Dialogs.Run(() => new GISGMPChargeEditWinForm().Execute(ExecuteType.Add, null, null, charge, null, null, paymentGroup),
+                dialog => Dialogs.Find<Button>(dialog, "btnSave").PerformClick());
+            using (var context = new UnitOfWork())
+                return new GISGMPChargeDAO(context).GetById(charge.Id);
+        }
+
+        [Fact]
+        public void ChargeIsRegisteredUnderAUinAndItsPaymentsAreLoadedAndListed()
+        {
+            var statement = new Statement { PguId = "900001", ServiceCode = "CertificateIssue", IsPhysical = true, Surname = "Петров", FirstName = "Иван", IdentityDocumentSerie = "78 01", IdentityDocumentNumber = "123456" };
+            GISGMPCharge charge = SaveThroughChargeForm(statement, 2);
+            Assert.True(charge.IsSended);
+            Assert.True(GisGmpServer.IsValidUin(charge.BillSupplierBillID));
+            Assert.Equal(40000, charge.BillTotalAmount);
+            Assert.Equal("18811302991016000130", charge.KBK);
+            Assert.Equal("1017801123456", charge.PayerIdentifier);
+            Assert.Equal("Петров Иван", charge.PayerName);
+            using (var context = new UnitOfWork())
+                Assert.Equal(charge.BillSupplierBillID, new GISGMPChargeViewDAO(context).GetByPguId("900001").Single().BillSupplierBillID);
+
+            new GisGmpServer().RecordPayment(charge.BillSupplierBillID, charge.PayerIdentifier, "Петров Иван", 40000, new DateTime(2026, 12, 1));
+            List<GISGMPPayment> payments;
+            using (var context = new UnitOfWork())
+            {
+                List<GISGMPQuittance> quittances;
+                Int32 created;
+                new GISGMPPaymentBLL(Current.UserRights, context, new RegionOptionDAO(context))
+                    .LoadGISGMPPaymentByCharge(null, null, charge.BillSupplierBillID, false, out quittances, out payments, out created, null, false);
+                Assert.Single(quittances);
+            }
+            using (var context = new UnitOfWork())
+            {
+                Assert.Equal("Сквитировано", new GISGMPChargeDAO(context).GetById(charge.Id).QuittanceStatusText);
+                Assert.Equal(400m, new GISGMPPaymentDAO(context).GetAll(charge.PayerIdentifier).Single().Payment);
+            }
+
+            var form = new EPGUStatementGISGMPPaymentDataWinForm();
+            form.Execute(DataFormExecuteType.Information, null, payments);
+            var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (GISGMPPaymentView)r.DataBoundItem).ToList();
+            Assert.Equal(charge.BillSupplierBillID, rows.Single().SupplierBillID);
+            form.Close();
+        }
+
+        [Fact]
+        public void ChargeWithoutPaymentStaysUnpaidAndARefusedChargeKeepsTheReason()
+        {
+            var statement = new Statement { PguId = "900002", ServiceCode = "CertificateIssue", IsPhysical = true, Surname = "Сидоров", IdentityDocumentSerie = "78 02", IdentityDocumentNumber = "654321" };
+            GISGMPCharge charge = SaveThroughChargeForm(statement, 3);
+            using (var context = new UnitOfWork())
+            {
+                List<GISGMPQuittance> quittances;
+                List<GISGMPPayment> payments;
+                Int32 created;
+                new GISGMPPaymentBLL(Current.UserRights, context, new RegionOptionDAO(context))
+                    .LoadGISGMPPaymentByCharge(null, null, charge.BillSupplierBillID, false, out quittances, out payments, out created, null, false);
+                Assert.Empty(payments);
+                Assert.Equal("Не сквитировано", new GISGMPChargeDAO(context).GetById(charge.Id).QuittanceStatusText);
+            }
+
+            var refused = new GISGMPCharge { PguId = "900002", PayerIdentifier = "1017802654321", BillTotalAmount = 100, KBK = "1881" };
+            using (var context = new UnitOfWork())
+            {
+                new GISGMPChargeDAO(context).Create(refused);
+                context.SaveChanges();
+            }
+            Assert.False(new SMEVAgent().AddCharge(refused));
+            Assert.StartsWith("Ошибка: Неверный КБК", refused.ChangeStatusText);
+            Assert.Null(refused.BillSupplierBillID);
+        }
+
+        [Fact]
+        public void UinCheckDigitFollowsTheWeightsAndTheirShift()
+        {
+            // Weights 1..10 then 1..9 over 1234567890123456789: sum 240, remainder 9.
+            Assert.Equal(9, GisGmpServer.CheckDigit("1234567890123456789"));
+            // A remainder of 10 is counted again with the weights shifted by two.
+            Assert.Equal(6, GisGmpServer.CheckDigit("0000000000000000006"));
+            Assert.False(GisGmpServer.IsValidUin("12345678901234567890"));
+        }
+    }
+}
