@@ -96,5 +96,26 @@ namespace IS.GTNExpert.Tests
             Assert.Equal(new[] { "Представлен неполный комплект документов" }, Items(form).Cast<EPGUStatementStatusNoteView>().Select(x => x.Name));
             form.Close();
         }
+
+        [Fact]
+        public void ApplicationRowsCarryTheirServiceAndCurrentStatus()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "V-1", ServiceCode = "CarRegistrationMain", Inspectorate_Id = Current.Inspectorate_Id });
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "V-2", ServiceCode = "CarDeregistration", Inspectorate_Id = Current.Inspectorate_Id });
+                new EPGUStatementStatusDAO(context).Add(new EPGUStatementStatus { Object_Id = "V-1", StatusCode = 6, StatusChangeDate = DateTime.Now, Inspector = Current.Inspector_Id });
+                context.SaveChanges();
+            }
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var rows = new EPGUStatementViewDAO(context).Get(null, null, null, 0, Current.Inspectorate);
+                EPGUStatementView first = rows.Single(x => x.PguId == "V-1");
+                Assert.Equal("Заявление принято к рассмотрению", first.StatusName);
+                Assert.Equal(1, first.ServiceGroup);
+                Assert.Null(rows.Single(x => x.PguId == "V-2").StatusCode);
+                Assert.Equal("V-2", new EPGUStatementViewDAO(context).GetByIdAndServiceCode(rows.Single(x => x.PguId == "V-2").Id, "CarDeregistration").PguId);
+            }
+        }
     }
 }

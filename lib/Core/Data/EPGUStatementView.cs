@@ -1,0 +1,45 @@
+using System;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// An application of any kind, as the combined list and the registers show it: the kind's row
+    /// (Id is the Id in the kind's own table), its service, its current status and its deadlines.
+    /// Built by EPGUStatementViewDAO from the kinds' tables.
+    /// </summary>
+    public class EPGUStatementView : DomainObject, IEpguStatus
+    {
+        public String PguId { get; set; }
+        public String ServiceCode { get; set; }
+        public String ServiceName { get; set; }
+        /// <summary>
+        /// EPGUServiceGroup.Code of the service: the kind of the application.
+        /// </summary>
+        public Int64? ServiceGroup { get; set; }
+        public Int64 ServiceTypeId { get; set; }
+        public DateTime? StatementDate { get; set; }
+        public Int64? Inspectorate_Id { get; set; }
+        public String InspectorateName { get; set; }
+        public String FullName { get; set; }
+        public Boolean IsPhysical { get; set; }
+        public Boolean? NotFromPortal { get; set; }
+        public String RequestId { get; set; }
+        public Boolean HasOperation { get; set; }
+        /// <summary>
+        /// The MFC the application was filed through, if any.
+        /// </summary>
+        public String MFC { get; set; }
+        public Int64? StatusCode { get; set; }
+        public String StatusName { get; set; }
+        public DateTime? StatusChangeDate { get; set; }
+        public Int32? OrderNumber { get; set; }
+        public Boolean? MissedConsideration { get; set; }
+        public Boolean? MissedImplementation { get; set; }
+        public Boolean? MissedWarning { get; set; }
+        /// <summary>
+        /// Отметка строки в реестре (not stored).
+        /// </summary>
+        public Boolean IsSelection { get; set; }
+    }
+}
