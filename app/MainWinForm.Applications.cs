@@ -7,6 +7,7 @@ namespace IS.GTNExpert.Start
     {
         partial void AddApplicationItems()
         {
+            AddItem(Menu("Заявления"), "Отправленные заявления", () => new EPGUSentStatementDataWinForm().Execute(DataFormExecuteType.Page));
             AddItem(Menu("Справочники"), "Примечания к статусам заявлений", () => new EPGUStatementStatusNoteDataWinForm().Execute(DataFormExecuteType.Page));
         }
     }

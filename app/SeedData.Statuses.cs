@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Consts.EPGU;
 using IS.GTNExpert.DAL.Common;
 
 namespace IS.GTNExpert.Start
@@ -40,6 +41,11 @@ namespace IS.GTNExpert.Start
             context.DbSet<EPGUStatementStatusNoteType>().Add(documents);
             context.DbSet<EPGUStatementStatusNote>().Add(new EPGUStatementStatusNote { EPGUServiceType = registration, EPGUStatementStatusType = statuses[8], EPGUStatementStatusNoteType = documents, Name = "Представлен неполный комплект документов" });
             context.DbSet<EPGUStatementStatusNote>().Add(new EPGUStatementStatusNote { EPGUServiceType = registration, EPGUStatementStatusType = statuses[6], Name = "Заявление готово к выдаче по адресу: {АДРЕС ИНСПЕКЦИИ}" });
+
+            SMEVQuestion question = new SMEVQuestion { PguId = "0000000002", CreateDate = DateTime.Now.AddDays(-3), RequestXml = "<Request><PguId>0000000002</PguId></Request>", ResultText = "Сведения не найдены", ResultDate = DateTime.Now.AddDays(-3), IsGotResult = true };
+            context.DbSet<SMEVQuestion>().Add(question);
+            context.DbSet<EPGUSentStatement>().Add(new EPGUSentStatement { PguId = "0000000001", ServiceCode = "CarRegistrationMain", CreateDate = DateTime.Now.AddDays(-2), SendDate = DateTime.Now.AddDays(-2), SendStatus = StatementSendStatusConsts.Sent });
+            context.DbSet<EPGUSentStatement>().Add(new EPGUSentStatement { PguId = "0000000002", ServiceCode = "CarCheckup", CreateDate = DateTime.Now.AddDays(-3), SendStatus = StatementSendStatusConsts.Error, ErrorText = "Сервис не ответил", SMEVQuestion = question });
             context.SaveChanges();
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Consts.EPGU;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -22,6 +23,12 @@ namespace IS.GTNExpert.Tests
         private static DataGridView Rows(Form form)
         {
             return Dialogs.Find<DataGridView>(form);
+        }
+
+        private static void DoubleClick(DataGridView grid, Int32 row)
+        {
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(grid, new Object[] { new DataGridViewCellEventArgs(0, row) });
         }
 
         private static Object[] Items(Form form)
@@ -116,6 +123,39 @@ namespace IS.GTNExpert.Tests
                 Assert.Null(rows.Single(x => x.PguId == "V-2").StatusCode);
                 Assert.Equal("V-2", new EPGUStatementViewDAO(context).GetByIdAndServiceCode(rows.Single(x => x.PguId == "V-2").Id, "CarDeregistration").PguId);
             }
+        }
+    
+        [Fact]
+        public void SentRecordWithAnErrorIsMarkedForResendAndShowsItsRequest()
+        {
+            var form = new EPGUSentStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Rows(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUSentStatementView)r.DataBoundItem).PguId == "0000000001").Cells[0];
+            String refused = null;
+            Dialogs.Run(() => Dialogs.Find<Button>(form, "btnMark").PerformClick(), box => { refused = Dialogs.Message(box); box.Close(); });
+            Assert.Contains("запрещено помечать", refused);
+
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUSentStatementView)r.DataBoundItem).PguId == "0000000002").Cells[0];
+            Dialogs.Find<Button>(form, "btnMark").PerformClick();
+            Dialogs.Run(() => Dialogs.Find<Button>(form, "btnSave").PerformClick(), box => box.Close());
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(StatementSendStatusConsts.ForResend, context.DbSet<EPGUSentStatement>().Single(x => x.PguId == "0000000002").SendStatus);
+
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUSentStatementView)r.DataBoundItem).PguId == "0000000002").Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            String status = null, request = null;
+            Dialogs.Run(() => DoubleClick(grid, row),
+                dialog =>
+                {
+                    status = Dialogs.Find<TextBox>(dialog, "SendStatusName").Text;
+                    Dialogs.Find<Button>(dialog, "btnSmevQuestion").PerformClick();
+                    dialog.Close();
+                },
+                question => { request = Dialogs.Find<TextBox>(question, "Question").Text; question.Close(); });
+            Assert.Equal("Ожидает повторной отправки", status);
+            Assert.Contains("Сведения не найдены", request);
+            form.Close();
         }
     }
 }

@@ -19,6 +19,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             : base(executeType, view)
         {
         }
+
+        protected AbstractDataViewModel(TView view)
+            : base(view)
+        {
+        }
     }
 
     /// <summary>
@@ -32,6 +37,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     {
         protected TView _view;
         private TItem _selectedItem;
+
+        protected AbstractDataViewModel(TView view)
+            : this(DataFormExecuteType.Page, view)
+        {
+        }
 
         protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
         {
@@ -156,6 +166,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
                 _context.SaveChanges();
             }
             RefreshCollection();
+        }
+
+        /// <summary>
+        /// The name of the row's property that the expression reads (x => x.Name).
+        /// </summary>
+        protected String GetPropertyName<TProperty>(System.Linq.Expressions.Expression<Func<TItem, TProperty>> property)
+        {
+            return ((System.Linq.Expressions.MemberExpression)property.Body).Member.Name;
         }
 
         public void DefaultAction()
