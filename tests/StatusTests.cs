@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Consts.EPGU;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -22,6 +23,12 @@ namespace IS.GTNExpert.Tests
         private static DataGridView Rows(Form form)
         {
             return Dialogs.Find<DataGridView>(form);
+        }
+
+        private static void DoubleClick(DataGridView grid, Int32 row)
+        {
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(grid, new Object[] { new DataGridViewCellEventArgs(0, row) });
         }
 
         private static Object[] Items(Form form)
@@ -94,6 +101,60 @@ namespace IS.GTNExpert.Tests
             var form = new EPGUStatementStatusNoteDataWinForm();
             form.Execute(DataFormExecuteType.Page, null, (Int64?)4, "CarRegistrationMain");
             Assert.Equal(new[] { "Представлен неполный комплект документов" }, Items(form).Cast<EPGUStatementStatusNoteView>().Select(x => x.Name));
+            form.Close();
+        }
+
+        [Fact]
+        public void ApplicationRowsCarryTheirServiceAndCurrentStatus()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "V-1", ServiceCode = "CarRegistrationMain", Inspectorate_Id = Current.Inspectorate_Id });
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "V-2", ServiceCode = "CarDeregistration", Inspectorate_Id = Current.Inspectorate_Id });
+                new EPGUStatementStatusDAO(context).Add(new EPGUStatementStatus { Object_Id = "V-1", StatusCode = 6, StatusChangeDate = DateTime.Now, Inspector = Current.Inspector_Id });
+                context.SaveChanges();
+            }
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var rows = new EPGUStatementViewDAO(context).Get(null, null, null, 0, Current.Inspectorate);
+                EPGUStatementView first = rows.Single(x => x.PguId == "V-1");
+                Assert.Equal("Заявление принято к рассмотрению", first.StatusName);
+                Assert.Equal(1, first.ServiceGroup);
+                Assert.Null(rows.Single(x => x.PguId == "V-2").StatusCode);
+                Assert.Equal("V-2", new EPGUStatementViewDAO(context).GetByIdAndServiceCode(rows.Single(x => x.PguId == "V-2").Id, "CarDeregistration").PguId);
+            }
+        }
+    
+        [Fact]
+        public void SentRecordWithAnErrorIsMarkedForResendAndShowsItsRequest()
+        {
+            var form = new EPGUSentStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Rows(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUSentStatementView)r.DataBoundItem).PguId == "0000000001").Cells[0];
+            String refused = null;
+            Dialogs.Run(() => Dialogs.Find<Button>(form, "btnMark").PerformClick(), box => { refused = Dialogs.Message(box); box.Close(); });
+            Assert.Contains("запрещено помечать", refused);
+
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUSentStatementView)r.DataBoundItem).PguId == "0000000002").Cells[0];
+            Dialogs.Find<Button>(form, "btnMark").PerformClick();
+            Dialogs.Run(() => Dialogs.Find<Button>(form, "btnSave").PerformClick(), box => box.Close());
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(StatementSendStatusConsts.ForResend, context.DbSet<EPGUSentStatement>().Single(x => x.PguId == "0000000002").SendStatus);
+
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUSentStatementView)r.DataBoundItem).PguId == "0000000002").Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            String status = null, request = null;
+            Dialogs.Run(() => DoubleClick(grid, row),
+                dialog =>
+                {
+                    status = Dialogs.Find<TextBox>(dialog, "SendStatusName").Text;
+                    Dialogs.Find<Button>(dialog, "btnSmevQuestion").PerformClick();
+                    dialog.Close();
+                },
+                question => { request = Dialogs.Find<TextBox>(question, "Question").Text; question.Close(); });
+            Assert.Equal("Ожидает повторной отправки", status);
+            Assert.Contains("Сведения не найдены", request);
             form.Close();
         }
     }
