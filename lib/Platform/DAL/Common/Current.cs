@@ -34,9 +34,9 @@ namespace IS.GTNExpert.Platform.DAL.Common
             get { return Inspectorate == null ? 0 : Inspectorate.Id; }
         }
 
-        public static String InspectorateCode
+        public static Int32 InspectorateCode
         {
-            get { return Inspectorate == null ? null : Inspectorate.Code; }
+            get { return Inspectorate == null ? 0 : Inspectorate.Code; }
         }
 
         public static Boolean IsMain

@@ -1,0 +1,48 @@
+using System;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// A row of the temporary certificate statements' list: the statement with its current status,
+    /// operation, charges, slot and lateness; built by EPGUTempCertificateIssueStatementViewDAO
+    /// from the tables.
+    /// </summary>
+    public class EPGUTempCertificateIssueStatementView : DomainObject
+    {
+        public String PguId { get; set; }
+        public String CustomPguId { get; set; }
+        public String ServiceCode { get; set; }
+        public String ServiceName { get; set; }
+        public Int64? ServiceType_Id { get; set; }
+        public String RequestId { get; set; }
+        public String TypePGU { get; set; }
+        public Boolean? NotFromPortal { get; set; }
+        public Int32? Inspectorate { get; set; }
+        public String InspectorateName { get; set; }
+        public DateTime? StatementDate { get; set; }
+        public Int64? StatusCode { get; set; }
+        public String StatusName { get; set; }
+        public String StatusNote { get; set; }
+        public DateTime? StatusChangeDate { get; set; }
+        public Int32? OrderNumber { get; set; }
+        public Boolean? HasOperation { get; set; }
+        public String Charges { get; set; }
+        public DateTime? SlotDateTime { get; set; }
+        public Boolean? MissedConsideration { get; set; }
+        public Boolean? MissedImplementation { get; set; }
+        public Boolean? MissedWarning { get; set; }
+        public Int32? PaymentType { get; set; }
+        public String PaymentSum { get; set; }
+        public DateTime? PaymentDate { get; set; }
+        public String PaymentNumber { get; set; }
+        public Int64? PhysicalPersonGroup { get; set; }
+        public String PhysicalSurname { get; set; }
+        public String PhysicalFirstname { get; set; }
+        public String PhysicalMiddlename { get; set; }
+        public DateTime? PhysicalBirthDate { get; set; }
+        public Int64? PhysicalIdentityDocumentType { get; set; }
+        public String PhysicalIdentityDocumentNumber { get; set; }
+        public String PhysicalInn { get; set; }
+    }
+}
