@@ -127,7 +127,7 @@ namespace IS.GTNExpert.Core.Data
         private Int64? _physicalIdentityDocumentType;
         private Int64? _empoweredIdentityDocumentType;
         private Int64? _physicalActivityType;
-        private Int64? _physicalCitizenship;
+        private String _physicalCitizenship;
         private Int64? _typeCertificateBefore;
         private Int32? _paymentType;
         private Int32? _inspectorate;
@@ -835,7 +835,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _physicalActivityType, value); }
         }
 
-        public Int64? PhysicalCitizenship
+        public String PhysicalCitizenship
         {
             get { return _physicalCitizenship; }
             set { Set(ref _physicalCitizenship, value); }

@@ -24,6 +24,11 @@ namespace IS.GTNExpert.Platform.DAL.Common
         /// </summary>
         public static List<String> UserRights { get; set; } = new List<String>();
 
+        /// <summary>
+        /// The owner last chosen in the owners' list form.
+        /// </summary>
+        public static Object SelectedPersonInPersonDataForm { get; set; }
+
         public static Int64 Inspector_Id
         {
             get { return Inspector == null ? 0 : Inspector.Id; }

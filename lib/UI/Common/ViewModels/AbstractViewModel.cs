@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using IS.GTNExpert.DAL.Common;
 
@@ -25,11 +26,27 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Raises the change of the property the expression names (() => Property).
+        /// </summary>
+        protected void OnPropertyChanged<TProperty>(Expression<Func<TProperty>> property)
+        {
+            OnPropertyChanged(((MemberExpression)property.Body).Member.Name);
+        }
+
+        /// <summary>
         /// A DAO of the given type on this view model's unit of work.
         /// </summary>
         public TDAO GetDAO<TDAO>()
         {
             return (TDAO)Activator.CreateInstance(typeof(TDAO), _context);
+        }
+
+        /// <summary>
+        /// Whether the signed-in user holds the right of that code.
+        /// </summary>
+        protected Boolean UserHasRights(String right)
+        {
+            return Platform.DAL.Common.Current.UserRights.Contains(right);
         }
 
         public virtual void Dispose()

@@ -1,0 +1,54 @@
+using System;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// Операция с удостоверением тракториста-машиниста: the certificate's serie and number, its owner and the medical certificate it was issued on.
+    /// </summary>
+    public class CommonCertificateOperation : DomainObject
+    {
+        private String _serie;
+        private Int32? _number;
+        private Int64? _person_Id;
+        private String _medicalCertificateNumber;
+        private String _medicalCertificateIssued;
+        private DateTime? _medicalCertificateIssueDate;
+
+        public String Serie
+        {
+            get { return _serie; }
+            set { Set(ref _serie, value); }
+        }
+
+        public Int32? Number
+        {
+            get { return _number; }
+            set { Set(ref _number, value); }
+        }
+
+        public Int64? Person_Id
+        {
+            get { return _person_Id; }
+            set { Set(ref _person_Id, value); }
+        }
+
+        public String MedicalCertificateNumber
+        {
+            get { return _medicalCertificateNumber; }
+            set { Set(ref _medicalCertificateNumber, value); }
+        }
+
+        public String MedicalCertificateIssued
+        {
+            get { return _medicalCertificateIssued; }
+            set { Set(ref _medicalCertificateIssued, value); }
+        }
+
+        public DateTime? MedicalCertificateIssueDate
+        {
+            get { return _medicalCertificateIssueDate; }
+            set { Set(ref _medicalCertificateIssueDate, value); }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// Страна (гражданство) by its code.
+    /// </summary>
+    public class Country : DomainObject
+    {
+        private String _countryCode;
+        private String _fullName;
+
+        public String CountryCode
+        {
+            get { return _countryCode; }
+            set { Set(ref _countryCode, value); }
+        }
+
+        public String FullName
+        {
+            get { return _fullName; }
+            set { Set(ref _fullName, value); }
+        }
+    }
+}
