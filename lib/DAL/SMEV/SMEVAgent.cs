@@ -176,7 +176,7 @@ namespace IS.GTNExpert.DAL.SMEV
         /// </summary>
         private static String ParticipantCode()
         {
-            String digits = new String((Current.InspectorateCode ?? "").Where(Char.IsDigit).ToArray());
+            String digits = new String(Current.InspectorateCode.ToString().Where(Char.IsDigit).ToArray());
             return digits.PadLeft(8, '0').Substring(Math.Max(0, digits.Length - 8));
         }
 
