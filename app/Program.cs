@@ -58,6 +58,9 @@ namespace IS.GTNExpert.Start
                 Current.Inspector = inspector;
                 Current.Inspectorate = inspector.Inspectorate;
                 Current.RegionCode = regionCode;
+                // The stand-in sign-in grants the rights the module's commands ask for: IN (add and
+                // change applications) and UP (redirect them).
+                Current.UserRights = new System.Collections.Generic.List<String> { "IN", "UP" };
             }
         }
     }

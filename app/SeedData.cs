@@ -9,19 +9,19 @@ namespace IS.GTNExpert.Start
     /// What an empty database gets: the inspectorate, its inspector, the dictionaries the forms
     /// look up, and a few applications of each kind.
     /// </summary>
-    public static class SeedData
+    public static partial class SeedData
     {
         public static void Load(UnitOfWork context, Int64 regionCode)
         {
             Inspectorate main = new Inspectorate
             {
-                Code = "00", Name = "Гостехнадзор области", ShortPrintName = "Гостехнадзор", LongPrintName = "Инспекция гостехнадзора области",
+                Code = 1, Name = "Гостехнадзор области", ShortPrintName = "Гостехнадзор", LongPrintName = "Инспекция гостехнадзора области",
                 Address = "ул. Советская, 1", PhoneNumber = "(000) 000-00-00", BossPost = "Начальник инспекции", InitialBossName = "Петров П.П.",
                 RegionCode = regionCode, IsMain = true,
             };
             Inspectorate district = new Inspectorate
             {
-                Code = "01", Name = "Гостехнадзор района", ShortPrintName = "Гостехнадзор района", LongPrintName = "Инспекция гостехнадзора района",
+                Code = 2, Name = "Гостехнадзор района", ShortPrintName = "Гостехнадзор района", LongPrintName = "Инспекция гостехнадзора района",
                 Address = "ул. Ленина, 5", PhoneNumber = "(000) 000-00-01", BossPost = "Главный инспектор", InitialBossName = "Сидоров С.С.",
                 RegionCode = regionCode,
             };
@@ -60,6 +60,7 @@ namespace IS.GTNExpert.Start
             AddServiceType(context, regionCode, 9, "PretentionComission", "Претензионная комиссия", null);
             AddServiceType(context, regionCode, 10, "IssueBlankToManufacturer", "Выдача бланков ПСМ изготовителю", null);
             AddServiceType(context, regionCode, 11, "AttractionRegistration", "Регистрация аттракциона", registration);
+            LoadEducation(context, regionCode);
 
             context.SaveChanges();
             SeedDataStatuses.Load(context, regionCode);

@@ -6,3 +6,5 @@ namespace IS.GTNExpert.Platform.Core.Data.Classes.System { }
 namespace IS.GTNExpert.Platform.Core.Data.Enum.AccessRights { }
 namespace IS.GTNExpert.UI.Common.Views { }
 namespace IS.GTNExpert.Core.Data.Enum { }
+namespace IS.GTNExpert.Core.Data.Domain.EPGU { }
+namespace IS.GTNExpert.Platform.Core.Data.Consts { }

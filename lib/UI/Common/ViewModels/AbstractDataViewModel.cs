@@ -158,6 +158,25 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             RefreshCollection();
         }
 
+        protected String PrintCaption
+        {
+            get { return "Печать"; }
+        }
+
+        protected virtual MyCommand CreatePrintCommand(Action action, Boolean withCaption)
+        {
+            return new MyCommand(action, true) { Caption = withCaption ? PrintCaption : null };
+        }
+
+        /// <summary>
+        /// Whether the owner is under a restriction that forbids operations; restrictions belong to
+        /// another module, none is recorded here.
+        /// </summary>
+        protected virtual Boolean CheckGuardControlByPerson(Int64 personId)
+        {
+            return false;
+        }
+
         public void DefaultAction()
         {
             if (EditCommand.IsEnabled && Bars.Count > 0 && Bars[0].Commands.Contains(EditCommand))

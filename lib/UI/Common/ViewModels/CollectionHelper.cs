@@ -6,6 +6,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     public static class CollectionHelper
     {
         /// <summary>
+        /// Replaces the rows of the list with items.
+        /// </summary>
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items)
+        {
+            Refresh(collection, items, default(T));
+        }
+
+        /// <summary>
         /// Replaces the rows of the list with items and makes the row with the Id of item current.
         /// </summary>
         public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item)

@@ -115,6 +115,15 @@ namespace IS.GTNExpert.UI.Common.WinForms
             }
         }
 
+        /// <summary>
+        /// Runs a command of the toolbar; a list form runs the commands that carry data of their
+        /// own (and no action) through its view model.
+        /// </summary>
+        protected virtual void RunCommand(MyCommand command)
+        {
+            command.Execute(null);
+        }
+
         private void BuildToolbar()
         {
             _toolStrip.Items.Clear();
@@ -125,8 +134,27 @@ namespace IS.GTNExpert.UI.Common.WinForms
                 foreach (MyCommand command in bar.Commands)
                 {
                     MyCommand current = command;
+                    MyGroupCommand group = current as MyGroupCommand;
+                    if (group != null)
+                    {
+                        // A group is a drop-down of its commands; one without a caption shows "...".
+                        ToolStripDropDownButton menu = new ToolStripDropDownButton(String.IsNullOrEmpty(group.Caption) ? "..." : group.Caption, group.SmallGlyph) { Enabled = group.IsEnabled };
+                        foreach (MyCommand item in group.Commands)
+                        {
+                            MyCommand sub = item;
+                            ToolStripMenuItem entry = new ToolStripMenuItem(sub.Caption, sub.SmallGlyph) { Enabled = sub.IsEnabled };
+                            MyParentCommand legend = sub as MyParentCommand;
+                            if (legend != null && legend.CommandType == MyParentCommandType.ImageWithText)
+                                entry.BackColor = legend.Color;
+                            entry.Click += (s, e) => RunCommand(sub);
+                            menu.DropDownItems.Add(entry);
+                        }
+                        group.CanExecuteChanged += (s, e) => menu.Enabled = group.IsEnabled;
+                        _toolStrip.Items.Add(menu);
+                        continue;
+                    }
                     ToolStripButton button = new ToolStripButton(current.Caption, current.SmallGlyph) { Enabled = current.IsEnabled };
-                    button.Click += (s, e) => current.Execute(null);
+                    button.Click += (s, e) => RunCommand(current);
                     current.CanExecuteChanged += (s, e) => button.Enabled = current.IsEnabled;
                     _toolStrip.Items.Add(button);
                 }

@@ -1,12 +1,12 @@
-using IS.DaldeNia.UI.Common.WinForms;
-using IS.DaldeNia.Core.Data;
+using IS.GTNExpert.UI.Common.WinForms;
+using IS.GTNExpert.Core.Data;
 
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     /// <summary>
     /// Closes the generic data form over the licence statement view; adds no members.
     /// </summary>
-    public class FakeEPGUEducationLicenseStatementDataWinForm:AbstractDataWinForm<EPGUEducationLicenseStatementView>
+    public abstract class FakeEPGUEducationLicenseStatementDataWinForm:AbstractDataWinForm<EPGUEducationLicenseStatementView>
     {
 
     }

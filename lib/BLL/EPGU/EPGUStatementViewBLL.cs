@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.Platform.DAL.Common;
+
+namespace IS.GTNExpert.BLL.EPGU
+{
+    /// <summary>
+    /// Правила статусов заявлений. A status type's order number tells its place in the handling:
+    /// 8 is the completion (the document is issued), 10 the refusal; status code 100 is a
+    /// cancelled application.
+    /// </summary>
+    public class EPGUStatementViewBLL
+    {
+        public const Int32 CompleteOrderNumber = 8;
+        public const Int32 FailureOrderNumber = 10;
+        public const Int64 CancelledStatusCode = 100;
+
+        private readonly UnitOfWorkBase _context;
+        private readonly List<String> _userRights;
+
+        public EPGUStatementViewBLL(List<String> userRights, UnitOfWorkBase context)
+        {
+            _userRights = userRights;
+            _context = context;
+        }
+
+        private Int32? GetOrderNumber(Int64? statusCode)
+        {
+            if (statusCode == null)
+                return null;
+            EPGUStatementStatusType type = new EPGUStatementStatusTypeDAO(_context).GetStatementStatusByCode(statusCode.Value);
+            return type == null ? null : type.OrderNumber;
+        }
+
+        /// <summary>
+        /// Whether the status completes the service.
+        /// </summary>
+        public Boolean CheckCompleteStatus(Int64? statusCode, String statusName, Int64 regionCode)
+        {
+            return GetOrderNumber(statusCode) == CompleteOrderNumber;
+        }
+
+        /// <summary>
+        /// Whether the status refuses the service; the order number is looked up when not given.
+        /// </summary>
+        public Boolean CheckFailureStatus(Int64? statusCode, Int32? orderNumber = null, String statusName = null)
+        {
+            return (orderNumber ?? GetOrderNumber(statusCode)) == FailureOrderNumber;
+        }
+
+        /// <summary>
+        /// Whether the handling of the application has ended: completed, refused or cancelled.
+        /// </summary>
+        public Boolean CheckEndStatus(IEpguStatus statement, Int64 regionCode)
+        {
+            return statement.StatusCode == CancelledStatusCode
+                || CheckCompleteStatus(statement.StatusCode, null, regionCode)
+                || CheckFailureStatus(statement.StatusCode);
+        }
+
+        /// <summary>
+        /// Whether the application's status may still change: it has not ended.
+        /// </summary>
+        public Boolean CanChangeStatus(String pguId, Int64 regionCode)
+        {
+            EPGUStatementStatus last = new EPGUStatementStatusDAO(_context).GetLastByPguId(pguId);
+            if (last == null)
+                return true;
+            return last.StatusCode != CancelledStatusCode && !CheckCompleteStatus(last.StatusCode, null, regionCode) && !CheckFailureStatus(last.StatusCode);
+        }
+
+        /// <summary>
+        /// The current status of the application.
+        /// </summary>
+        public EPGUStatementStatus GetByPguId(String pguId)
+        {
+            return new EPGUStatementStatusDAO(_context).GetLastByPguId(pguId);
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
+
+namespace IS.GTNExpert.BLL.EPGU
+{
+    /// <summary>
+    /// Statuses set with a date the inspector enters (e.g. the inspection date of step 7): the
+    /// date may lie no later than the service's implementation period after the application.
+    /// </summary>
+    public class GenerateFirstStatusesAfterCreateStatement
+    {
+        private readonly Int64 _regionCode;
+
+        public GenerateFirstStatusesAfterCreateStatement(Int64 regionCode)
+        {
+            _regionCode = regionCode;
+        }
+
+        /// <summary>
+        /// The latest date allowed for the status of that order number, with the labels of the
+        /// date form; null when the application has no date.
+        /// </summary>
+        public DateTime? GetLimitSpecialDateAndLabel(Int32 orderNumber, DateTime? statementDate, ref String info, ref String info2)
+        {
+            info = "Введите дату и время";
+            if (statementDate == null)
+                return null;
+            DateTime limit = statementDate.Value.Date.AddDays(30).AddDays(1).AddSeconds(-1);
+            info2 = "Не позднее " + limit.ToString("dd.MM.yyyy");
+            return limit;
+        }
+
+        /// <summary>
+        /// Sets the application's status of that order number with the entered date.
+        /// </summary>
+        public void ActionsWithSpecialDate(Int32 orderNumber, Int64 statementId, String pguId, String serviceCode, Int64 regionCode, Int64 inspectorId, DateTime date)
+        {
+            using (var uow = new UnitOfWork(false))
+            {
+                EPGUServiceType serviceType = new EPGUServiceTypeDAO(uow).GetByServiceCode(serviceCode, regionCode);
+                EPGUStatementStatusType statusType = serviceType == null ? null
+                    : new EPGUStatementStatusTypeDAO(uow).GetForServiceType(serviceType.Id, regionCode).FirstOrDefault(x => x.OrderNumber == orderNumber);
+                if (statusType == null)
+                    return;
+                new EPGUStatementStatusDAO(uow).Add(new EPGUStatementStatus
+                {
+                    Object_Id = pguId, StatusCode = statusType.Id, StatusChangeDate = date, Inspector = inspectorId,
+                });
+                uow.SaveChanges();
+            }
+        }
+    }
+}

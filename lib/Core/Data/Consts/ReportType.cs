@@ -1,0 +1,10 @@
+namespace IS.GTNExpert.Core.Data.Consts
+{
+    /// <summary>
+    /// Виды отчётов модуля.
+    /// </summary>
+    public enum ReportType
+    {
+        expertStatementList,
+    }
+}

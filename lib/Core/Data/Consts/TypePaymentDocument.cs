@@ -1,0 +1,10 @@
+namespace IS.GTNExpert.Core.Data.Consts
+{
+    /// <summary>
+    /// Виды платёжных документов.
+    /// </summary>
+    public static class TypePaymentDocument
+    {
+        public const int Debet = 1;
+    }
+}

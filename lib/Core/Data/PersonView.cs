@@ -1,0 +1,47 @@
+using System;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// Владелец as the owners' register lists it; not a table, PersonViewDAO builds it from the juridical persons.
+    /// </summary>
+    public class PersonView : DomainObject
+    {
+        private Int64? _number;
+        private String _name;
+        private String _inn;
+        private String _address;
+        private Int64 _inspectorate_Id;
+
+        public Int64? Number
+        {
+            get { return _number; }
+            set { Set(ref _number, value); }
+        }
+
+        public String Name
+        {
+            get { return _name; }
+            set { Set(ref _name, value); }
+        }
+
+        public String Inn
+        {
+            get { return _inn; }
+            set { Set(ref _inn, value); }
+        }
+
+        public String Address
+        {
+            get { return _address; }
+            set { Set(ref _address, value); }
+        }
+
+        public Int64 Inspectorate_Id
+        {
+            get { return _inspectorate_Id; }
+            set { Set(ref _inspectorate_Id, value); }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace SMEVServiceLicense
+{
+    /// <summary>
+    /// Регионы, которым лицензией разрешены запросы СМЭВ и платежи. The licence list comes from the
+    /// vendor's licence service, which this project does not have: no region is allowed.
+    /// </summary>
+    public static class AllowUseSMEV
+    {
+        public enum IsUsedPayment
+        {
+            Off,
+            On,
+        }
+
+        public class PortalPermission
+        {
+            public IsUsedPayment IsUsedPayment { get; set; }
+        }
+
+        public static readonly Dictionary<int, PortalPermission> ListAllowPortal = new Dictionary<int, PortalPermission>();
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using IS.GTNExpert.Core.Data;
+
+namespace IS.GTNExpert.UI.EPGU.WinForms
+{
+    /// <summary>
+    /// The owners found for an application: the user picks one, reported through
+    /// GetPersonViewMethod; a new owner is made in the owners module, which this program lacks.
+    /// </summary>
+    public class FoundPersonWinForm : Form
+    {
+        private readonly DataGridView _grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AllowUserToAddRows = false };
+        private readonly Button _ok = new Button { Text = "Выбрать", Dock = DockStyle.Bottom };
+
+        public FoundPersonWinForm(List<PersonView> persons, String pguId, Object statement, Boolean isPhysical)
+        {
+            Text = "Найденные владельцы по заявлению " + pguId;
+            Width = 700;
+            Height = 400;
+            StartPosition = FormStartPosition.CenterParent;
+            _grid.DataSource = persons;
+            Controls.Add(_grid);
+            Controls.Add(_ok);
+            _ok.Click += (s, e) =>
+            {
+                if (_grid.CurrentRow == null)
+                    return;
+                PersonView = (PersonView)_grid.CurrentRow.DataBoundItem;
+                if (GetPersonViewMethod != null)
+                    GetPersonViewMethod();
+                DialogResult = DialogResult.OK;
+            };
+        }
+
+        public Action GetPersonViewMethod { get; set; }
+
+        public PersonView PersonView { get; private set; }
+    }
+}
