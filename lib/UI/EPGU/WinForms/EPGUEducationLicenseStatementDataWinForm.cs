@@ -37,7 +37,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableDataForm<EPGUStatementStatusView> EPGUStatementStatusHistoryDataForm
         {
-            get { throw new InvalidOperationException("Форму истории статусов приносит часть статусов."); }
+            get { return new EPGUStatementStatusHistoryDataWinForm(); }
         }
 
         public IExecutableForm<PhysicalPerson> PhysicalPersonEditForm
