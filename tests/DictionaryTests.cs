@@ -8,6 +8,7 @@ using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using Xunit;
+using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace IS.GTNExpert.Tests
 {

@@ -69,7 +69,7 @@ namespace IS.GTNExpert.DAL.EPGU
             EPGUServiceType serviceType = _context.DbSet<EPGUServiceType>().FirstOrDefault(t => t.ServiceCode == x.ServiceCode && t.RegionCode == Current.RegionCode);
             EPGUSlotsSchedule slot = _context.DbSet<EPGUSlotsSchedule>().FirstOrDefault(s => s.PguId == pguId);
             List<String> charges = _context.DbSet<GISGMPCharge>().Where(c => c.PguId == pguId).Select(c => c.BillSupplierBillID).ToList();
-            Boolean hasOperation = _context.DbSet<Core.Data.Operation>().Any(o => o.PguId == pguId);
+            Boolean hasOperation = _context.DbSet<IS.GTNExpert.Core.Data.Operation>().Any(o => o.PguId == pguId);
             return new EPGUEducationLicenseStatementView
             {
                 Id = x.Id,

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.EPGU
@@ -15,6 +14,14 @@ namespace IS.GTNExpert.DAL.EPGU
         public EPGUPhotocopyDAO(UnitOfWorkBase context)
             : base(context)
         {
+        }
+
+        /// <summary>
+        /// The copies of one kind of document of one application, in their order.
+        /// </summary>
+        public List<EPGUPhotocopy> GetByObjectTypeAndId(String objectType, Int64 objectId)
+        {
+            return Set.Where(x => x.ObjectType == objectType && x.Object_Id == objectId).OrderBy(x => x.Number).ToList();
         }
     }
 }

@@ -7,7 +7,7 @@ using IS.GTNExpert.Platform.DAL.Common;
 namespace IS.GTNExpert.DAL.GISGMP
 {
     /// <summary>
-    /// The charges register, built from the charges.
+    /// The charges list, built from the charges table.
     /// </summary>
     public class GISGMPChargeViewDAO
     {
@@ -18,10 +18,44 @@ namespace IS.GTNExpert.DAL.GISGMP
             _context = context;
         }
 
+        private IQueryable<GISGMPChargeView> Query()
+        {
+            return _context.DbSet<GISGMPCharge>().Select(c => new GISGMPChargeView
+            {
+                Id = c.Id,
+                PguId = c.PguId,
+                SrvCode = c.SrvCode,
+                KBK = c.KBK,
+                BillSupplierBillID = c.BillSupplierBillID,
+                BillBillDate = c.BillBillDate,
+                BillBillFor = c.BillBillFor,
+                BillTotalAmount = c.BillTotalAmount,
+                BillVersion = c.BillVersion,
+                PayerName = c.PayerName,
+                PayerIdentifier = c.PayerIdentifier,
+                IsSended = c.IsSended,
+                PackageId = c.PackageId,
+                ChangeStatusText = c.ChangeStatusText,
+                QuittanceStatusText = c.QuittanceStatusText
+            });
+        }
+
+        public List<GISGMPChargeView> GetAll()
+        {
+            return Query().OrderBy(x => x.Id).ToList();
+        }
+
+        public GISGMPChargeView GetById(Int64 id)
+        {
+            return Query().FirstOrDefault(x => x.Id == id);
+        }
+
+        /// <summary>
+        /// The charges of an application, oldest first.
+        /// </summary>
         public List<GISGMPChargeView> GetByPguId(String pguId)
         {
-            return _context.DbSet<GISGMPCharge>().Where(x => x.PguId == pguId)
-                .Select(x => new GISGMPChargeView { Id = x.Id, PguId = x.PguId, BillSupplierBillID = x.BillSupplierBillID }).ToList();
+            return Query().Where(x => x.PguId == pguId).OrderBy(x => x.Id).ToList();
         }
     }
 }

@@ -7,14 +7,19 @@ using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.NSI
 {
-    /// <summary>
-    /// Виды документов, удостоверяющих личность.
-    /// </summary>
     public class IdentityDocumentTypeDAO : AbstractDAO<IdentityDocumentType>
     {
         public IdentityDocumentTypeDAO(UnitOfWorkBase context)
             : base(context)
         {
+        }
+
+        /// <summary>
+        /// The document type of that code; null when there is none.
+        /// </summary>
+        public IdentityDocumentType GetByCode(Int64 code)
+        {
+            return Set.FirstOrDefault(x => x.Code == code);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace IS.GTNExpert.DAL.Operation
     /// <summary>
     /// Операции and their link to the portal applications they were made for.
     /// </summary>
-    public class OperationDAO : AbstractDAO<Core.Data.Operation>
+    public class OperationDAO : AbstractDAO<IS.GTNExpert.Core.Data.Operation>
     {
         public OperationDAO(UnitOfWorkBase context)
             : base(context)
@@ -38,7 +38,7 @@ namespace IS.GTNExpert.DAL.Operation
         /// </summary>
         public void SetPguId(Int64 operationId, String pguId)
         {
-            Core.Data.Operation operation = GetById(operationId);
+            IS.GTNExpert.Core.Data.Operation operation = GetById(operationId);
             if (operation == null)
                 return;
             operation.PguId = pguId;

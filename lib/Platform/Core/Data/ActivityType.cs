@@ -1,16 +1,26 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using IS.GTNExpert.Core.Data;
+using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
-using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.Platform.Core.Data
 {
     /// <summary>
-    /// Вид деятельности юридического лица.
+    /// Вид деятельности владельца.
     /// </summary>
     public class ActivityType : DomainObject
     {
+        private String _name;
+
+        public String Name
+        {
+            get { return _name; }
+            set { Set(ref _name, value); }
+        }
+
+        public override String ToString()
+        {
+            return Name;
+        }
     }
 }

@@ -16,12 +16,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         where TView : IEditView
     {
         protected TView _view;
+        protected ExecuteType _executeType;
         private T _model;
 
         protected AbstractEditViewModel(ExecuteType executeType, T item, TView view)
         {
             _view = view;
             ExecuteType = executeType;
+            _executeType = executeType;
             Client = GetDAO<TDAO>();
             if (executeType == ExecuteType.Insert || item == null)
                 Model = item ?? new T();
@@ -56,6 +58,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         public ICommand SaveAndExitCommand { get; private set; }
 
         public virtual ICommand CancelCommand { get; private set; }
+
+        /// <summary>
+        /// The finishing button's command: the same as saving and closing.
+        /// </summary>
+        public ICommand OkCommand
+        {
+            get { return SaveAndExitCommand; }
+        }
 
         protected String GetPropertyName<TProperty>(Expression<Func<T, TProperty>> property)
         {
@@ -106,6 +116,15 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         protected virtual void Cancel()
+        {
+            _view.Close();
+        }
+
+        /// <summary>
+        /// Ends the form's work: it closes, and the record (null when nothing was made) is what
+        /// the caller gets.
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(T item)
         {
             _view.Close();
         }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using IS.GTNExpert.DAL.Common;
 
@@ -22,6 +23,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         protected void OnPropertyChanged([CallerMemberName] String propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        /// <summary>
+        /// Raises the change of the property the expression names (() => Property).
+        /// </summary>
+        protected void OnPropertyChanged<TProperty>(Expression<Func<TProperty>> property)
+        {
+            OnPropertyChanged(((MemberExpression)property.Body).Member.Name);
         }
 
         /// <summary>

@@ -1,13 +1,23 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using IS.GTNExpert.Platform.Core.Data;
-using IS.GTNExpert.Platform.DAL.Common;
-using IS.GTNExpert.Core.Data;
-
 namespace IS.GTNExpert.Core.Data.Consts.SMEV
 {
+    /// <summary>
+    /// Вид запроса СМЭВ: which registry a SMEVQuestion asked.
+    /// </summary>
     public enum SMEVQuestionTypeEnum
     {
+        FNS = 1,
+        FNSRequest = 2,
+        GetEGRUL = 3,
+        EgripEgrul = 4,
+        ReqTasksFLFNS = 5,
+        DataToEgrnFns = 6,
+        FnsDivision = 7,
+        Accreditation = 8,
+        FederalLicenseRequest = 9,
+        AdmViolationRequest = 10,
+        FL_GetDriverDepartureInfo = 11,
+        UL_GetRegistrationRU = 12,
+        GISGMPPaymentRequest = 13,
+        USMT = 14
     }
 }

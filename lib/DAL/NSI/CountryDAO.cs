@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.Platform.DAL.Common;
+
+namespace IS.GTNExpert.DAL.NSI
+{
+    public class CountryDAO : AbstractDAO<Country>
+    {
+        public CountryDAO(UnitOfWorkBase context)
+            : base(context)
+        {
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using DevExpress.XtraBars;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.Common.ViewModels.Controls;
+
+namespace IS.GTNExpert.UI.Common.WinControls
+{
+    /// <summary>
+    /// A bar manager whose first bar shows the commands of a view model's toolbar (BarsCollection).
+    /// </summary>
+    public class DataBarManager : BarManager
+    {
+        private ObservableCollection<BarModel> _barsCollection;
+
+        public DataBarManager()
+        {
+        }
+
+        public DataBarManager(IContainer container)
+            : base(container)
+        {
+        }
+
+        public ObservableCollection<BarModel> BarsCollection
+        {
+            get { return _barsCollection; }
+            set
+            {
+                _barsCollection = value;
+                if (_barsCollection == null || Bars.Count == 0)
+                    return;
+                Bar bar = Bars[0];
+                bar.LinksPersistInfo.Clear();
+                foreach (BarModel model in _barsCollection)
+                {
+                    foreach (MyCommand command in model.Commands)
+                    {
+                        MyCommand current = command;
+                        BarButtonItem item = new BarButtonItem { Caption = current.Caption, Glyph = current.SmallGlyph, Enabled = current.IsEnabled, Manager = this };
+                        item.ItemClick += (s, e) => current.Execute(null);
+                        current.CanExecuteChanged += (s, e) => item.Enabled = current.IsEnabled;
+                        Items.Add(item);
+                        bar.LinksPersistInfo.Add(new LinkPersistInfo(item));
+                    }
+                }
+                BuildBars();
+            }
+        }
+    }
+}
