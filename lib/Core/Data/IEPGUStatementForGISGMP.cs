@@ -1,13 +1,12 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
-using IS.GTNExpert.Platform.Core.Data;
-using IS.GTNExpert.Platform.DAL.Common;
-using IS.GTNExpert.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
+    /// <summary>
+    /// An application whose payer the payments service is asked about.
+    /// </summary>
     public interface IEPGUStatementForGISGMP
     {
+        Boolean IsPhysical { get; }
     }
 }

@@ -4,7 +4,7 @@ using IS.GTNExpert.UI.Common.ViewModels;
 namespace IS.GTNExpert.Platform.Common.Delegates
 {
     /// <summary>
-    /// Makes the charge form of the GIS GMP module.
+    /// Gives the charge form of the payments module, to be opened on a new charge.
     /// </summary>
     public delegate IExecutableForm<GISGMPChargeView> OpenGISGMPChargeFormDelegate();
 }

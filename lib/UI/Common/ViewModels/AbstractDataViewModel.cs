@@ -78,6 +78,13 @@ namespace IS.GTNExpert.UI.Common.ViewModels
 
         public event EventHandler ToolbarCreated;
 
+        public event EventHandler CollectionRefreshed;
+
+        protected void OnCollectionRefreshed()
+        {
+            CollectionRefreshed?.Invoke(this, EventArgs.Empty);
+        }
+
         /// <summary>
         /// What the edit form gets as its properties.
         /// </summary>

@@ -35,5 +35,13 @@ namespace IS.GTNExpert.UI.Common.ViewModels
                 }
             }
         }
+
+        /// <summary>
+        /// As Refresh; keepCurrent makes the row of item current again after the reload.
+        /// </summary>
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item, bool keepCurrent)
+        {
+            Refresh(collection, items, keepCurrent ? item : default(T));
+        }
     }
 }

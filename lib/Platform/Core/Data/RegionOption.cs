@@ -1,20 +1,22 @@
 using System;
-using IS.GTNExpert.Platform.Core.Data;
 
-namespace IS.GTNExpert.Core.Data
+namespace IS.GTNExpert.Platform.Core.Data
 {
     /// <summary>
-    /// Настройка региона: a value by its number.
+    /// Областная опция: a numbered setting of the region (221 - exchange version of the payments
+    /// service, 161 - full tax service request, 163 - accreditation through the new service...).
     /// </summary>
     public class RegionOption : DomainObject
     {
+        private Int64 _code;
         private String _name;
         private String _valueData;
 
-        /// <summary>
-        /// Номер настройки.
-        /// </summary>
-        public Int32 Number { get; set; }
+        public Int64 Code
+        {
+            get { return _code; }
+            set { Set(ref _code, value); }
+        }
 
         public String Name
         {

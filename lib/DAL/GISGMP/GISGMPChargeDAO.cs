@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.DAL.Common;
+
+namespace IS.GTNExpert.DAL.GISGMP
+{
+    public class GISGMPChargeDAO : AbstractDAO<GISGMPCharge>
+    {
+        public GISGMPChargeDAO(UnitOfWorkBase context)
+            : base(context)
+        {
+        }
+
+        public GISGMPCharge GetByUIN(String uin)
+        {
+            return Set.FirstOrDefault(x => x.BillSupplierBillID == uin);
+        }
+
+        private static String Text(Object item, params String[] names)
+        {
+            foreach (String name in names)
+            {
+                PropertyInfo property = item.GetType().GetProperty(name);
+                Object value = property == null ? null : property.GetValue(item, null);
+                if (value != null && !String.IsNullOrWhiteSpace(value.ToString()))
+                    return value.ToString().Trim();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A new charge (not yet stored) for the application: the payer from the application, the
+        /// budget code and sum of the application's kind from the KBK dictionary, unless a price
+        /// in rubles is given; serviceCode is the service's own code of the fee.
+        /// </summary>
+        public GISGMPCharge CreateCharge(IEPGUStatement statement, String serviceCode, Int32? price)
+        {
+            Kbk kbk = _context.DbSet<Kbk>().Where(x => x.ServiceCode == statement.ServiceCode || x.ServiceCode == null)
+                .OrderBy(x => x.ServiceCode == null).ThenByDescending(x => x.PaymentGroup_Id).FirstOrDefault();
+            String surname = Text(statement, "Surname", "LastName");
+            String personName = surname == null ? null : String.Join(" ", new[] { surname, Text(statement, "FirstName", "Name"), Text(statement, "MiddleName", "Patronymic") }.Where(x => x != null));
+            return new GISGMPCharge
+            {
+                PguId = statement.PguId,
+                SrvCode = serviceCode,
+                KBK = kbk == null ? null : kbk.Code,
+                BillTotalAmount = price.HasValue ? price.Value * 100L : (kbk != null && kbk.Price.HasValue ? kbk.Price.Value * 100L : (Int64?)null),
+                BillBillFor = kbk == null ? null : kbk.Name,
+                BillBillDate = DateTime.Now,
+                PayerName = Text(statement, "PayerName", "JuridicalName", "OrganizationName", "FullName", "PersonFullName") ?? personName,
+                PayerIdentifier = IS.Core.Data.GISGMPHelper.GetEPGUStatementIdentity(statement, null, IS.Core.Data.RussianFederationCountryCode.Russia, null),
+                Inspector_Id = Current.Inspector_Id,
+                Inspectorate_Id = Current.Inspectorate_Id,
+                ChangeStatusText = "Создано (не отправлено)"
+            };
+        }
+
+        /// <summary>
+        /// Gives the application the status 8 "Ожидает оплаты" again, once its charge is sent.
+        /// </summary>
+        public static void SetStatusWaitForPayment(String pguId, Int64? chargeId, Boolean send)
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                if (!new GISGMPChargeViewDAO(unitOfWork).GetByPguId(pguId).Any(x => x.IsSended && (chargeId == null || x.Id == chargeId)))
+                    return;
+                // The statuses belong to the statuses part of the program, found by name.
+                Type statusType = typeof(GISGMPCharge).Assembly.GetType("IS.GTNExpert.Core.Data.EPGUStatementStatus");
+                if (statusType == null)
+                    return;
+                Object status = Activator.CreateInstance(statusType);
+                statusType.GetProperty("Object_Id").SetValue(status, pguId, null);
+                PropertyInfo code = statusType.GetProperty("StatusCode");
+                code.SetValue(status, Convert.ChangeType(8L, Nullable.GetUnderlyingType(code.PropertyType) ?? code.PropertyType), null);
+                statusType.GetProperty("StatusChangeDate").SetValue(status, DateTime.Now, null);
+                unitOfWork.Context.Set(statusType).Add(status);
+                unitOfWork.SaveChanges();
+            }
+        }
+    }
+}
