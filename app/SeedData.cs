@@ -9,7 +9,7 @@ namespace IS.GTNExpert.Start
     /// What an empty database gets: the inspectorate, its inspector, the dictionaries the forms
     /// look up, and a few applications of each kind.
     /// </summary>
-    public static class SeedData
+    public static partial class SeedData
     {
         public static void Load(UnitOfWork context, Int64 regionCode)
         {
@@ -60,6 +60,7 @@ namespace IS.GTNExpert.Start
             AddServiceType(context, regionCode, 9, "PretentionComission", "Претензионная комиссия", null);
             AddServiceType(context, regionCode, 10, "IssueBlankToManufacturer", "Выдача бланков ПСМ изготовителю", null);
             AddServiceType(context, regionCode, 11, "AttractionRegistration", "Регистрация аттракциона", registration);
+            LoadEducation(context, regionCode);
 
             context.SaveChanges();
             SeedDataStatuses.Load(context, regionCode);

@@ -1,5 +1,7 @@
 using System;
 using IS.GTNExpert.Platform.Core.Data;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace IS.GTNExpert.Core.Data
 {
@@ -21,6 +23,13 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _fullName; }
             set { Set(ref _fullName, value); }
+        }
+        private String _name;
+
+        public String Name
+        {
+            get { return _name; }
+            set { Set(ref _name, value); }
         }
     }
 }

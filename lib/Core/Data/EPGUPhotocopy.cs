@@ -1,5 +1,7 @@
 using System;
 using IS.GTNExpert.Platform.Core.Data;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace IS.GTNExpert.Core.Data
 {

@@ -1,5 +1,7 @@
 using System;
 using IS.GTNExpert.Platform.Core.Data;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace IS.GTNExpert.Core.Data
 {
@@ -28,6 +30,11 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _mask; }
             set { Set(ref _mask, value); }
+        }
+
+        public override String ToString()
+        {
+            return Name;
         }
     }
 }

@@ -1,6 +1,10 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
+using System.Collections.Generic;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.Core.Data
 {

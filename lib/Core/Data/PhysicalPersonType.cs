@@ -1,5 +1,7 @@
 using System;
 using IS.GTNExpert.Platform.Core.Data;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace IS.GTNExpert.Core.Data
 {
@@ -14,6 +16,11 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _name; }
             set { Set(ref _name, value); }
+        }
+
+        public override String ToString()
+        {
+            return Name;
         }
     }
 }

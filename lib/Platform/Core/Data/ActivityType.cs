@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Platform.Core.Data
 {
@@ -13,6 +16,11 @@ namespace IS.GTNExpert.Platform.Core.Data
         {
             get { return _name; }
             set { Set(ref _name, value); }
+        }
+
+        public override String ToString()
+        {
+            return Name;
         }
     }
 }
