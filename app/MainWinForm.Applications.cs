@@ -1,4 +1,5 @@
 using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.EPGU.UI.WinForms;
 using IS.GTNExpert.UI.EPGU.WinForms;
 
 namespace IS.GTNExpert.Start
@@ -7,6 +8,7 @@ namespace IS.GTNExpert.Start
     {
         partial void AddApplicationItems()
         {
+            AddItem(Menu("Заявления"), "Реестр документов МФЦ", () => new EPGURegisterMFCDocumentsDataWinForm().Execute(DataFormExecuteType.Page));
             AddItem(Menu("Заявления"), "Отправленные заявления", () => new EPGUSentStatementDataWinForm().Execute(DataFormExecuteType.Page));
             AddItem(Menu("Справочники"), "Примечания к статусам заявлений", () => new EPGUStatementStatusNoteDataWinForm().Execute(DataFormExecuteType.Page));
         }

@@ -42,6 +42,9 @@ namespace IS.GTNExpert.Start
             context.DbSet<EPGUStatementStatusNote>().Add(new EPGUStatementStatusNote { EPGUServiceType = registration, EPGUStatementStatusType = statuses[8], EPGUStatementStatusNoteType = documents, Name = "Представлен неполный комплект документов" });
             context.DbSet<EPGUStatementStatusNote>().Add(new EPGUStatementStatusNote { EPGUServiceType = registration, EPGUStatementStatusType = statuses[6], Name = "Заявление готово к выдаче по адресу: {АДРЕС ИНСПЕКЦИИ}" });
 
+            context.DbSet<Mfc>().Add(new Mfc { Code = "01", Name = "МФЦ Центрального района", Address = "ул. Мира, 3" });
+            context.DbSet<Mfc>().Add(new Mfc { Code = "02", Name = "МФЦ Северного района", Address = "пр. Труда, 10" });
+
             SMEVQuestion question = new SMEVQuestion { PguId = "0000000002", CreateDate = DateTime.Now.AddDays(-3), RequestXml = "<Request><PguId>0000000002</PguId></Request>", ResultText = "Сведения не найдены", ResultDate = DateTime.Now.AddDays(-3), IsGotResult = true };
             context.DbSet<SMEVQuestion>().Add(question);
             context.DbSet<EPGUSentStatement>().Add(new EPGUSentStatement { PguId = "0000000001", ServiceCode = "CarRegistrationMain", CreateDate = DateTime.Now.AddDays(-2), SendDate = DateTime.Now.AddDays(-2), SendStatus = StatementSendStatusConsts.Sent });

@@ -111,3 +111,5 @@ namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { }
 namespace IS.GTNExpert.Platform.MethodResult { }
 namespace AttractionService { }
 namespace SMEV { }
+namespace IS.GTNExpert.UI.EPGU.UI.Views { }
+namespace IS.GTNExpert.DAL.EPGU.Helper { }

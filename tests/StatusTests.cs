@@ -158,5 +158,35 @@ namespace IS.GTNExpert.Tests
             Assert.Contains("Сведения не найдены", request);
             form.Close();
         }
+    
+        [Fact]
+        public void MfcRegisterPrintsTheMarkedApplicationsOfTheChosenMfc()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "M-1", ServiceCode = "CarRegistrationMain", StatementDate = DateTime.Today, MFC = "МФЦ Северного района", Inspectorate_Id = Current.Inspectorate_Id });
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "M-2", ServiceCode = "CarRegistrationMain", StatementDate = DateTime.Today, MFC = "МФЦ Центрального района", Inspectorate_Id = Current.Inspectorate_Id });
+                context.SaveChanges();
+            }
+            var form = new IS.GTNExpert.UI.EPGU.UI.WinForms.EPGURegisterMFCDocumentsDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            String refused = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Печать"), box => { refused = Dialogs.Message(box); box.Close(); });
+            Assert.Contains("Выберите МФЦ", refused);
+
+            ComboBox mfc = Dialogs.Find<ComboBox>(form, "MFC");
+            mfc.SelectedItem = mfc.Items.Cast<Mfc>().Single(x => x.Name == "МФЦ Северного района");
+            Dialogs.Find<Button>(form, "btnShow").PerformClick();
+            Assert.Equal(new[] { "M-1" }, Items(form).Cast<EPGUStatementView>().Select(x => x.PguId));
+            Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().Single().DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Отметить все").PerformClick();
+            Dialogs.Click(form, "Печать");
+
+            String file = System.IO.Path.Combine(IS.GTNExpert.UI.EPGU.ViewModels.EPGUBlankWordManager.DocumentsFolder, "Реестр документов МФЦ № 1.docx");
+            using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(file, false))
+                Assert.Contains("M-1", document.MainDocumentPart.Document.InnerText);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(2, new IS.GTNExpert.BLL.EPGU.EPGURegisterMFCDocumentsBLL(new IS.GTNExpert.DAL.Common.RegionOptionDAO(context)).GetNumberForRegisterMFCDocuments());
+            form.Close();
+        }
     }
 }

@@ -10,6 +10,8 @@ namespace IS.GTNExpert.Core.Data
     {
         private String _pguId;
         private String _serviceCode;
+        private DateTime? _statementDate;
+        private String _mfc;
 
         public String PguId
         {
@@ -24,6 +26,21 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _serviceCode; }
             set { Set(ref _serviceCode, value); }
+        }
+
+        public DateTime? StatementDate
+        {
+            get { return _statementDate; }
+            set { Set(ref _statementDate, value); }
+        }
+
+        /// <summary>
+        /// МФЦ, через который подано заявление.
+        /// </summary>
+        public String MFC
+        {
+            get { return _mfc; }
+            set { Set(ref _mfc, value); }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -27,6 +28,15 @@ namespace IS.GTNExpert.UI.EPGU
                 chargeForm.Execute(ExecuteType.Add, null, null, statement);
                 return null;
             }
+        }
+
+        /// <summary>
+        /// Puts the applications of the MFC register in the order they were filed, the order the
+        /// register lists them in.
+        /// </summary>
+        public static void PreparationForPrintingRegisterMFCDocuments(List<EPGUStatementView> items)
+        {
+            items.Sort((a, b) => Nullable.Compare(a.StatementDate, b.StatementDate) != 0 ? Nullable.Compare(a.StatementDate, b.StatementDate) : String.CompareOrdinal(a.PguId, b.PguId));
         }
     }
 }

@@ -6,7 +6,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
     /// <summary>
     /// Форма списка документов для регистрации
     /// </summary>
-    public class FakeEPGURegisterMFCDocumentsaDataWinForm : AbstractDataWinForm<EPGUStatementView>
+    public abstract class FakeEPGURegisterMFCDocumentsaDataWinForm : AbstractDataWinForm<EPGUStatementView>
     {
         /// <summary>
         /// Конструктор по умолчанию

@@ -18,5 +18,13 @@ namespace IS.GTNExpert.Platform.DAL.Common
         {
             return Set.FirstOrDefault(x => x.Code == code);
         }
+
+        /// <summary>
+        /// The inspectorate alone, without the records that belong to it.
+        /// </summary>
+        public Inspectorate GetByIdWithoutItems(System.Int64 id)
+        {
+            return GetById(id);
+        }
     }
 }

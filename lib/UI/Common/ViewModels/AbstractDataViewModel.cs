@@ -176,6 +176,18 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Builds the toolbar of a view model whose constructor leaves that to its form.
+        /// </summary>
+        public void InitializeToolBar()
+        {
+            if (Bars.Count == 0)
+            {
+                CreateToolBar();
+                OnToolbarCreated();
+            }
+        }
+
+        /// <summary>
         /// The name of the row's property that the expression reads (x => x.Name).
         /// </summary>
         protected String GetPropertyName<TProperty>(System.Linq.Expressions.Expression<Func<TItem, TProperty>> property)

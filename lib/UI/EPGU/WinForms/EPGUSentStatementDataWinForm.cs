@@ -56,6 +56,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         protected override IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
         {
             _viewModel = new EPGUSentStatementDataViewModel(this);
+            _viewModel.InitializeToolBar();
             _startDate.Value = _viewModel.StartDate.Value;
             _endDate.Value = _viewModel.EndDate.Value;
             _viewModel.RefreshCollectionCustom();
