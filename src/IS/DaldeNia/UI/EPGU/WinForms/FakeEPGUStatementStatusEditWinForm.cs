@@ -1,12 +1,12 @@
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.UI.Common.WinForms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.Common.WinForms;
 
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
   /// <summary>
   /// Adds no members; editing behaviour comes entirely from AbstractEditWinForm.
   /// </summary>
-  public class FakeEPGUStatementStatusEditWinForm : AbstractEditWinForm<EPGUStatementStatus>
+  public abstract class FakeEPGUStatementStatusEditWinForm : AbstractEditWinForm<EPGUStatementStatus>
   {
     /// <summary>
     /// Parameterless constructor only; base class performs all initialisation.
