@@ -20,6 +20,10 @@ namespace IS.GTNExpert.Core.Data
         public Int64 ServiceTypeId { get; set; }
         public DateTime? StatementDate { get; set; }
         public Int64? Inspectorate_Id { get; set; }
+        /// <summary>
+        /// Код инспекции, которой адресовано заявление (for the kinds that keep the code).
+        /// </summary>
+        public Int32? Inspectorate { get; set; }
         public String InspectorateName { get; set; }
         public String FullName { get; set; }
         public Boolean IsPhysical { get; set; }

@@ -36,7 +36,8 @@ namespace IS.GTNExpert.DAL.EPGU
             Dictionary<String, EPGUServiceType> services = _context.DbSet<EPGUServiceType>().Where(x => x.RegionCode == regionCode).ToList()
                 .GroupBy(x => x.ServiceCode).ToDictionary(x => x.Key, x => x.First());
             Dictionary<Int64, EPGUStatementStatusType> statusTypes = _context.DbSet<EPGUStatementStatusType>().ToDictionary(x => x.Id);
-            Dictionary<Int64, String> inspectorates = _context.DbSet<Inspectorate>().ToDictionary(x => x.Id, x => x.Name);
+            List<Inspectorate> inspectorateList = _context.DbSet<Inspectorate>().ToList();
+            Dictionary<Int64, String> inspectorates = inspectorateList.ToDictionary(x => x.Id, x => x.Name);
             List<String> pguIds = rows.Select(x => x.PguId).Where(x => x != null).Distinct().ToList();
             Dictionary<String, EPGUStatementStatus> lastStatuses = _context.DbSet<EPGUStatementStatus>().Where(x => pguIds.Contains(x.Object_Id)).ToList()
                 .GroupBy(x => x.Object_Id).ToDictionary(x => x.Key, x => x.OrderByDescending(s => s.StatusChangeDate).ThenByDescending(s => s.Id).First());
@@ -51,6 +52,8 @@ namespace IS.GTNExpert.DAL.EPGU
                     row.ServiceTypeId = service.Id;
                 }
                 String inspectorateName;
+                if (!row.Inspectorate_Id.HasValue && row.Inspectorate.HasValue)
+                    row.Inspectorate_Id = inspectorateList.Where(x => x.Code == row.Inspectorate.Value).Select(x => (Int64?)x.Id).FirstOrDefault();
                 if (row.Inspectorate_Id.HasValue && inspectorates.TryGetValue(row.Inspectorate_Id.Value, out inspectorateName))
                     row.InspectorateName = inspectorateName;
                 EPGUStatementStatus status;

@@ -28,7 +28,7 @@ namespace IS.GTNExpert.Core.Data.Builder.EPGU
         /// <summary>
         /// The columns taken from a kind's table under the same name, when it has them.
         /// </summary>
-        private static readonly String[] Columns = { "PguId", "ServiceCode", "StatementDate", "Inspectorate_Id", "NotFromPortal", "RequestId", "IsPhysical", "MFC" };
+        private static readonly String[] Columns = { "PguId", "ServiceCode", "StatementDate", "Inspectorate_Id", "Inspectorate", "NotFromPortal", "RequestId", "IsPhysical", "MFC" };
 
         private static readonly MethodInfo RowsOfKind = typeof(EPGUStatementDataBuilder).GetMethod("Rows", BindingFlags.NonPublic | BindingFlags.Static);
 
