@@ -71,6 +71,22 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void StatusesOfferedAreTheServicesOnesAndTheCurrentOne()
+        {
+            Int64 serviceTypeId;
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUStatementStatusType>().Add(new EPGUStatementStatusType { Id = 901, Name = "Статус другой услуги", OrderNumber = 2 });
+                context.SaveChanges();
+                serviceTypeId = new EPGUServiceTypeDAO(context).GetByServiceCode("Mortgage", Current.RegionCode).Id;
+            }
+            var offered = IS.GTNExpert.UI.EPGU.EPGUHelper.GetEPGUStatementStatusTypeByRegionCodeAndStatement(Current.RegionCode,
+                new EPGUStatementView { ServiceTypeId = serviceTypeId, StatusCode = 901 }, Current.Inspector);
+            Assert.Equal(new Int64[] { 901, 1, 2 }, offered.Take(3).Select(x => x.Id));
+            Assert.Equal(12, offered.Count);
+        }
+
+        [Fact]
         public void StatusNoteIsAddedForAServiceAndStatus()
         {
             var form = new EPGUStatementStatusNoteDataWinForm();

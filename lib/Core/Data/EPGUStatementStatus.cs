@@ -14,7 +14,7 @@ namespace IS.GTNExpert.Core.Data
         private DateTime _statusChangeDate;
         private String _note;
         private String _additionalNote;
-        private Int64 _inspector;
+        private Int64? _inspector;
         private Boolean _isSended;
         private String _packageId;
         private Int64? _epguStatementStatusNoteTypeId;
@@ -58,7 +58,7 @@ namespace IS.GTNExpert.Core.Data
         /// <summary>
         /// Id of the inspector who set the status.
         /// </summary>
-        public Int64 Inspector
+        public Int64? Inspector
         {
             get { return _inspector; }
             set { Set(ref _inspector, value); }

@@ -15,7 +15,7 @@ namespace IS.GTNExpert.Core.Data
         public DateTime StatusChangeDate { get; set; }
         public String Note { get; set; }
         public String AdditionalNote { get; set; }
-        public Int64 Inspector { get; set; }
+        public Int64? Inspector { get; set; }
         public String InspectorName { get; set; }
         public Boolean IsSended { get; set; }
     }

@@ -26,7 +26,7 @@ namespace IS.GTNExpert.DAL.EPGU
                 return from s in _context.DbSet<EPGUStatementStatus>()
                        join t in _context.DbSet<EPGUStatementStatusType>() on s.StatusCode equals (Int64?)t.Id into types
                        from t in types.DefaultIfEmpty()
-                       join i in _context.DbSet<Inspector>() on s.Inspector equals i.Id into inspectors
+                       join i in _context.DbSet<Inspector>() on s.Inspector equals (Int64?)i.Id into inspectors
                        from i in inspectors.DefaultIfEmpty()
                        select new EPGUStatementStatusView
                        {

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.ViewModels;
@@ -37,6 +40,26 @@ namespace IS.GTNExpert.UI.EPGU
         public static void PreparationForPrintingRegisterMFCDocuments(List<EPGUStatementView> items)
         {
             items.Sort((a, b) => Nullable.Compare(a.StatementDate, b.StatementDate) != 0 ? Nullable.Compare(a.StatementDate, b.StatementDate) : String.CompareOrdinal(a.PguId, b.PguId));
+        }
+    
+        /// <summary>
+        /// The statuses an application may be given: those of its service in the region, and its
+        /// current status, so that it can stay as it is.
+        /// </summary>
+        public static List<EPGUStatementStatusType> GetEPGUStatementStatusTypeByRegionCodeAndStatement(Int64 regionCode, EPGUStatementView statement, Inspector inspector)
+        {
+            using (UnitOfWork unitOfWork = new UnitOfWork(true))
+            {
+                EPGUStatementStatusTypeDAO dao = new EPGUStatementStatusTypeDAO(unitOfWork);
+                List<EPGUStatementStatusType> types = dao.GetForServiceType(statement.ServiceTypeId, regionCode);
+                if (statement.StatusCode.HasValue && !types.Any(x => x.Id == statement.StatusCode.Value))
+                {
+                    EPGUStatementStatusType current = dao.GetStatementStatusByCode(statement.StatusCode.Value);
+                    if (current != null)
+                        types.Insert(0, current);
+                }
+                return types;
+            }
         }
     }
 }

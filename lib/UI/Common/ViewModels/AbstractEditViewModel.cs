@@ -55,6 +55,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
 
         public Boolean IsSaved { get; private set; }
 
+        /// <summary>
+        /// Whether the form's print is offered now.
+        /// </summary>
+        public Boolean AllowPrint { get; set; }
+
         public ICommand SaveAndExitCommand { get; private set; }
 
         public virtual ICommand CancelCommand { get; private set; }
