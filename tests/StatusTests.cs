@@ -37,6 +37,19 @@ namespace IS.GTNExpert.Tests
             return Rows(form).Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToArray();
         }
 
+        /// <summary>
+        /// Opens a list through the main window's menu, as the start does.
+        /// </summary>
+        private static T OpenFromMenu<T>(String menu, String item) where T : Form
+        {
+            using (var main = new IS.GTNExpert.Start.MainWinForm())
+            {
+                ToolStripMenuItem top = Dialogs.Find<MenuStrip>(main).Items.Cast<ToolStripMenuItem>().Single(x => x.Text == menu);
+                top.DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == item).PerformClick();
+            }
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
         [Fact]
         public void HistoryListsTheStatusesInOrderAndTheLastIsTheCurrentOne()
         {
@@ -89,8 +102,7 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void StatusNoteIsAddedForAServiceAndStatus()
         {
-            var form = new EPGUStatementStatusNoteDataWinForm();
-            form.Execute(DataFormExecuteType.Page);
+            var form = OpenFromMenu<EPGUStatementStatusNoteDataWinForm>("Справочники", "Примечания к статусам заявлений");
             Int32 before = Rows(form).Rows.Count;
 
             Dialogs.Run(() => Dialogs.Click(form, "Добавить"), dialog =>
@@ -145,8 +157,7 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void SentRecordWithAnErrorIsMarkedForResendAndShowsItsRequest()
         {
-            var form = new EPGUSentStatementDataWinForm();
-            form.Execute(DataFormExecuteType.Page);
+            var form = OpenFromMenu<EPGUSentStatementDataWinForm>("Заявления", "Отправленные заявления");
             DataGridView grid = Rows(form);
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUSentStatementView)r.DataBoundItem).PguId == "0000000001").Cells[0];
             String refused = null;
@@ -184,8 +195,7 @@ namespace IS.GTNExpert.Tests
                 context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "M-2", ServiceCode = "CarRegistrationMain", StatementDate = DateTime.Today, MFC = "МФЦ Центрального района", Inspectorate_Id = Current.Inspectorate_Id });
                 context.SaveChanges();
             }
-            var form = new IS.GTNExpert.UI.EPGU.UI.WinForms.EPGURegisterMFCDocumentsDataWinForm();
-            form.Execute(DataFormExecuteType.Page);
+            var form = OpenFromMenu<IS.GTNExpert.UI.EPGU.UI.WinForms.EPGURegisterMFCDocumentsDataWinForm>("Заявления", "Реестр документов МФЦ");
             String refused = null;
             Dialogs.Run(() => Dialogs.Click(form, "Печать"), box => { refused = Dialogs.Message(box); box.Close(); });
             Assert.Contains("Выберите МФЦ", refused);
