@@ -49,9 +49,19 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             };
         }
 
+        /// <summary>
+        /// The register opens no application from its rows.
+        /// </summary>
         public IExecutableForm<EPGUStatementView> EditForm
         {
-            get { return null; }
+            get { return new NoForm(); }
+        }
+
+        private class NoForm : IExecutableForm<EPGUStatementView>
+        {
+            public void Execute(ExecuteType executeType, EPGUStatementView item, AfterExecuteAction<EPGUStatementView> afterExecute = null, params object[] properties)
+            {
+            }
         }
 
         protected override IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
