@@ -62,6 +62,7 @@ namespace IS.GTNExpert.Start
             AddServiceType(context, regionCode, 11, "AttractionRegistration", "Регистрация аттракциона", registration);
 
             context.SaveChanges();
+            SeedDataStatuses.Load(context, regionCode);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

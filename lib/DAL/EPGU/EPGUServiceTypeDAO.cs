@@ -17,5 +17,10 @@ namespace IS.GTNExpert.DAL.EPGU
         {
             return Set.Where(x => x.RegionCode == regionCode).ToList();
         }
+
+        public EPGUServiceType GetByServiceCode(String serviceCode, Int64 regionCode)
+        {
+            return Set.FirstOrDefault(x => x.ServiceCode == serviceCode && x.RegionCode == regionCode);
+        }
     }
 }

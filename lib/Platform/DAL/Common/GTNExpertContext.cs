@@ -1,7 +1,9 @@
 using System;
 using System.Data.Common;
 using System.Data.Entity;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
+using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Platform.DAL.Common
@@ -26,6 +28,10 @@ namespace IS.GTNExpert.Platform.DAL.Common
             {
                 modelBuilder.RegisterEntityType(type);
             }
+            // A status type's Id is the status code of the portal: it is given, not generated; the
+            // status types of a service are a link table of their own.
+            modelBuilder.Entity<EPGUStatementStatusType>().Property(x => x.Id).HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);
+            modelBuilder.Entity<EPGUStatementStatusType>().HasMany(x => x.ServiceTypes).WithMany().Map(m => m.ToTable("EPGUStatementStatusTypeServiceTypes"));
             // Strings are kept as utf8mb4 text columns of the database's own character set.
             modelBuilder.Properties<String>().Configure(p => p.HasColumnType("longtext"));
         }
