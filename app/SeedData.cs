@@ -15,13 +15,13 @@ namespace IS.GTNExpert.Start
         {
             Inspectorate main = new Inspectorate
             {
-                Code = "00", Name = "Гостехнадзор области", ShortPrintName = "Гостехнадзор", LongPrintName = "Инспекция гостехнадзора области",
+                Code = 1, Name = "Гостехнадзор области", ShortPrintName = "Гостехнадзор", LongPrintName = "Инспекция гостехнадзора области",
                 Address = "ул. Советская, 1", PhoneNumber = "(000) 000-00-00", BossPost = "Начальник инспекции", InitialBossName = "Петров П.П.",
                 RegionCode = regionCode, IsMain = true,
             };
             Inspectorate district = new Inspectorate
             {
-                Code = "01", Name = "Гостехнадзор района", ShortPrintName = "Гостехнадзор района", LongPrintName = "Инспекция гостехнадзора района",
+                Code = 2, Name = "Гостехнадзор района", ShortPrintName = "Гостехнадзор района", LongPrintName = "Инспекция гостехнадзора района",
                 Address = "ул. Ленина, 5", PhoneNumber = "(000) 000-00-01", BossPost = "Главный инспектор", InitialBossName = "Сидоров С.С.",
                 RegionCode = regionCode,
             };
@@ -63,6 +63,7 @@ namespace IS.GTNExpert.Start
 
             context.SaveChanges();
             SeedDataStatuses.Load(context, regionCode);
+            SeedDataPretention.Load(context, regionCode);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

@@ -76,6 +76,26 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _paidActionType, value); }
         }
 
+        /// <summary>
+        /// Услуга оказывается физическим лицам.
+        /// </summary>
+        public Boolean IsPhysical { get; set; }
+
+        /// <summary>
+        /// Услуга оказывается юридическим лицам.
+        /// </summary>
+        public Boolean IsJuridical { get; set; }
+
+        /// <summary>
+        /// Краткое описание для меню добавления заявления.
+        /// </summary>
+        public String ShortDescription { get; set; }
+
+        /// <summary>
+        /// Код темы услуги в номере заявления, введённого вручную.
+        /// </summary>
+        public String ThemeCode { get; set; }
+
         public override String ToString()
         {
             return Name;

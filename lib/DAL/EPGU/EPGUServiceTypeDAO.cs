@@ -18,6 +18,11 @@ namespace IS.GTNExpert.DAL.EPGU
             return Set.Where(x => x.RegionCode == regionCode).ToList();
         }
 
+        public List<EPGUServiceType> GetByGroupAndRegion(Int64 group, Int64 regionCode)
+        {
+            return Set.Where(x => x.ServiceGroup == group && x.RegionCode == regionCode).OrderBy(x => x.Id).ToList();
+        }
+
         public EPGUServiceType GetByServiceCode(String serviceCode, Int64 regionCode)
         {
             return Set.FirstOrDefault(x => x.ServiceCode == serviceCode && x.RegionCode == regionCode);

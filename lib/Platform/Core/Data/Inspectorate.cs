@@ -7,7 +7,7 @@ namespace IS.GTNExpert.Platform.Core.Data
     /// </summary>
     public class Inspectorate : DomainObject
     {
-        public String Code { get; set; }
+        public Int32 Code { get; set; }
         public String Name { get; set; }
         public String ShortPrintName { get; set; }
         public String LongPrintName { get; set; }

@@ -24,6 +24,11 @@ namespace IS.GTNExpert.Platform.DAL.Common
         /// </summary>
         public static List<String> UserRights { get; set; } = new List<String>();
 
+        /// <summary>
+        /// The owner last chosen in the owners' list form.
+        /// </summary>
+        public static Object SelectedPersonInPersonDataForm { get; set; }
+
         public static Int64 Inspector_Id
         {
             get { return Inspector == null ? 0 : Inspector.Id; }
@@ -34,9 +39,9 @@ namespace IS.GTNExpert.Platform.DAL.Common
             get { return Inspectorate == null ? 0 : Inspectorate.Id; }
         }
 
-        public static String InspectorateCode
+        public static Int32 InspectorateCode
         {
-            get { return Inspectorate == null ? null : Inspectorate.Code; }
+            get { return Inspectorate == null ? 0 : Inspectorate.Code; }
         }
 
         public static Boolean IsMain

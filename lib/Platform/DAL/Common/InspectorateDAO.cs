@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Platform.DAL.Common
@@ -7,6 +9,14 @@ namespace IS.GTNExpert.Platform.DAL.Common
         public InspectorateDAO(UnitOfWorkBase context)
             : base(context)
         {
+        }
+
+        /// <summary>
+        /// The inspectorate of that code; null when there is none.
+        /// </summary>
+        public Inspectorate GetByCode(Int32? code)
+        {
+            return Set.FirstOrDefault(x => x.Code == code);
         }
     }
 }

@@ -33,6 +33,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         protected TView _view;
         private TItem _selectedItem;
 
+        protected AbstractDataViewModel(TView view)
+            : this(DataFormExecuteType.Page, view)
+        {
+        }
+
         protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
         {
             _view = view;
@@ -156,6 +161,25 @@ namespace IS.GTNExpert.UI.Common.ViewModels
                 _context.SaveChanges();
             }
             RefreshCollection();
+        }
+
+        protected String PrintCaption
+        {
+            get { return "Печать"; }
+        }
+
+        protected virtual MyCommand CreatePrintCommand(Action action, Boolean withCaption)
+        {
+            return new MyCommand(action, true) { Caption = withCaption ? PrintCaption : null };
+        }
+
+        /// <summary>
+        /// Whether the owner is under a restriction that forbids operations; restrictions belong to
+        /// another module, none is recorded here.
+        /// </summary>
+        protected virtual Boolean CheckGuardControlByPerson(Int64 personId)
+        {
+            return false;
         }
 
         public void DefaultAction()

@@ -32,6 +32,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             return (TDAO)Activator.CreateInstance(typeof(TDAO), _context);
         }
 
+        /// <summary>
+        /// Whether the signed-in user holds the right of that code.
+        /// </summary>
+        protected Boolean UserHasRights(String right)
+        {
+            return Platform.DAL.Common.Current.UserRights.Contains(right);
+        }
+
         public virtual void Dispose()
         {
             _context.Dispose();

@@ -8,7 +8,7 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         /// <summary>
         /// Replaces the rows of the list with items and makes the row with the Id of item current.
         /// </summary>
-        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item)
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item = default(T))
         {
             collection.CollectionChangedEnabled = false;
             collection.Clear();

@@ -11,6 +11,8 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     {
         MessageBoxResult ShowMessage(String message, MessageBoxButton button = MessageBoxButton.OK, MessageBoxImage image = MessageBoxImage.Information);
 
+        MessageBoxResult ShowMessage(String message, String caption, MessageBoxButton button, MessageBoxImage image);
+
         /// <summary>
         /// The form's control of that name, wherever it sits; null when there is none.
         /// </summary>

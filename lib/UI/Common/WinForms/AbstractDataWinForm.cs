@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Windows.Forms;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.ViewModels;
@@ -125,12 +126,57 @@ namespace IS.GTNExpert.UI.Common.WinForms
                 foreach (MyCommand command in bar.Commands)
                 {
                     MyCommand current = command;
+                    MyGroupCommand group = current as MyGroupCommand;
+                    if (group != null)
+                    {
+                        _toolStrip.Items.Add(BuildGroup(group));
+                        continue;
+                    }
                     ToolStripButton button = new ToolStripButton(current.Caption, current.SmallGlyph) { Enabled = current.IsEnabled };
-                    button.Click += (s, e) => current.Execute(null);
+                    button.Click += (s, e) => OnCommand(current);
                     current.CanExecuteChanged += (s, e) => button.Enabled = current.IsEnabled;
                     _toolStrip.Items.Add(button);
                 }
             }
+        }
+
+        /// <summary>
+        /// A group of commands (the add menu, the colour legend) becomes a drop-down button; a
+        /// group without a caption shows "Добавить" when it holds commands to run, else "Цвета".
+        /// </summary>
+        private ToolStripDropDownButton BuildGroup(MyGroupCommand group)
+        {
+            String caption = group.Caption;
+            if (String.IsNullOrEmpty(caption))
+                caption = group.Commands.OfType<MyParentCommand>().All(x => x.CommandType == MyParentCommandType.ImageWithText) ? "Цвета" : "Добавить";
+            ToolStripDropDownButton button = new ToolStripDropDownButton(caption, group.SmallGlyph) { Enabled = group.IsEnabled };
+            group.CanExecuteChanged += (s, e) => button.Enabled = group.IsEnabled;
+            foreach (MyCommand command in group.Commands)
+            {
+                MyCommand current = command;
+                ToolStripMenuItem item = new ToolStripMenuItem(current.Caption, current.SmallGlyph) { Enabled = current.IsEnabled };
+                MyParentCommand parent = current as MyParentCommand;
+                if (parent != null && parent.CommandType == MyParentCommandType.ImageWithText)
+                {
+                    item.BackColor = parent.Color;
+                    item.Enabled = true;
+                }
+                else
+                {
+                    item.Click += (s, e) => OnCommand(current);
+                }
+                button.DropDownItems.Add(item);
+            }
+            return button;
+        }
+
+        /// <summary>
+        /// Runs a command of the toolbar; a form whose commands carry data the view model acts on
+        /// (e.g. the service type of an add command) handles them here.
+        /// </summary>
+        protected virtual void OnCommand(MyCommand command)
+        {
+            command.Execute(null);
         }
     }
 }

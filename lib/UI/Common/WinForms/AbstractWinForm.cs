@@ -15,6 +15,20 @@ namespace IS.GTNExpert.UI.Common.WinForms
             StartPosition = FormStartPosition.CenterParent;
         }
 
+        public MessageBoxResult ShowMessage(String message, String caption, MessageBoxButton button, MessageBoxImage image)
+        {
+            String text = Text;
+            Text = caption;
+            try
+            {
+                return ShowMessage(message, button, image);
+            }
+            finally
+            {
+                Text = text;
+            }
+        }
+
         public MessageBoxResult ShowMessage(String message, MessageBoxButton button = MessageBoxButton.OK, MessageBoxImage image = MessageBoxImage.Information)
         {
             MessageBoxButtons buttons;

@@ -1,11 +1,11 @@
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.UI.Common.WinForms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.Common.WinForms;
 
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     /// <summary>
     /// Adds no members; exists only to bind the base form to EPGUPretentionComissionView.
     /// </summary>
-    public class FakeEPGUPretentionComissionDataWinForm
+    public abstract class FakeEPGUPretentionComissionDataWinForm
         : AbstractDataWinForm<EPGUPretentionComissionView> { }
 }

@@ -1,0 +1,59 @@
+using System;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
+
+namespace IS.GTNExpert.BLL.EPGU
+{
+    /// <summary>
+    /// The statuses that follow a new application: the "invitation" status (code 3) carries a
+    /// special date, the day and time the applicant is invited to.
+    /// </summary>
+    public class GenerateFirstStatusesAfterCreateStatementGenerator
+    {
+        public const Int64 InvitationStatusCode = 3;
+
+        private readonly Int64 _regionCode;
+
+        public GenerateFirstStatusesAfterCreateStatementGenerator(Int64 regionCode)
+        {
+            _regionCode = regionCode;
+        }
+
+        /// <summary>
+        /// Days from the application's date within which the applicant must be invited.
+        /// </summary>
+        public const Int32 InvitationPeriod = 30;
+
+        /// <summary>
+        /// The latest date the special date may take for an application of that kind (the number
+        /// its list passes): the application's date plus the invitation period; the labels say
+        /// what is asked for.
+        /// </summary>
+        public DateTime? GetLimitSpecialDateAndLabel(Int32 kind, DateTime? statementDate, ref String dateLabel, ref String timeLabel)
+        {
+            dateLabel = "Дата приглашения в ведомство";
+            timeLabel = "Время приглашения";
+            return statementDate == null ? (DateTime?)null : statementDate.Value.Date.AddDays(InvitationPeriod);
+        }
+
+        /// <summary>
+        /// Sets the invitation status with the entered date and time as its note.
+        /// </summary>
+        public void ActionsWithSpecialDate(Int32 kind, Int64 statementId, String pguId, String serviceCode, Int64 regionCode, Int64 inspectorId, DateTime specialDate)
+        {
+            using (UnitOfWork context = new UnitOfWork(false))
+            {
+                new EPGUStatementStatusDAO(context).Add(new EPGUStatementStatus
+                {
+                    Object_Id = pguId,
+                    StatusCode = InvitationStatusCode,
+                    StatusChangeDate = DateTime.Now,
+                    Inspector = inspectorId,
+                    Note = specialDate.ToString("dd.MM.yyyy HH:mm"),
+                });
+                context.SaveChanges();
+            }
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// Адрес (владельца, места рассмотрения, компании).
+    /// </summary>
+    public class Address : DomainObject
+    {
+        private String _zipCode;
+        private String _regionName;
+        private String _regionDistrict;
+        private String _city;
+        private String _village;
+        private String _street;
+        private String _houseNumber;
+        private String _building;
+        private String _apartmentNumber;
+
+        public String ZipCode
+        {
+            get { return _zipCode; }
+            set { Set(ref _zipCode, value); }
+        }
+
+        public String RegionName
+        {
+            get { return _regionName; }
+            set { Set(ref _regionName, value); }
+        }
+
+        public String RegionDistrict
+        {
+            get { return _regionDistrict; }
+            set { Set(ref _regionDistrict, value); }
+        }
+
+        public String City
+        {
+            get { return _city; }
+            set { Set(ref _city, value); }
+        }
+
+        public String Village
+        {
+            get { return _village; }
+            set { Set(ref _village, value); }
+        }
+
+        public String Street
+        {
+            get { return _street; }
+            set { Set(ref _street, value); }
+        }
+
+        public String HouseNumber
+        {
+            get { return _houseNumber; }
+            set { Set(ref _houseNumber, value); }
+        }
+
+        public String Building
+        {
+            get { return _building; }
+            set { Set(ref _building, value); }
+        }
+
+        public String ApartmentNumber
+        {
+            get { return _apartmentNumber; }
+            set { Set(ref _apartmentNumber, value); }
+        }
+    }
+}

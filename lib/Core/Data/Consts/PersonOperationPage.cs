@@ -1,0 +1,11 @@
+namespace IS.GTNExpert.Core.Data.Consts
+{
+    /// <summary>
+    /// Страница формы владельца, opened from an application.
+    /// </summary>
+    public enum PersonOperationPage
+    {
+        SkrinPo,
+        CommonOperation,
+    }
+}

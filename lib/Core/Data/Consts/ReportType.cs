@@ -1,0 +1,11 @@
+namespace IS.GTNExpert.Core.Data.Consts
+{
+    /// <summary>
+    /// Виды отчётов модуля.
+    /// </summary>
+    public enum ReportType
+    {
+        expertStatementList,
+        EPGUPretentionComissionItems,
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// Вид документа, удостоверяющего личность (справочник НСИ).
+    /// </summary>
+    public class IdentityDocumentType : DomainObject
+    {
+        private Int32? _code;
+        private String _name;
+        private String _mask;
+
+        public Int32? Code
+        {
+            get { return _code; }
+            set { Set(ref _code, value); }
+        }
+
+        public String Name
+        {
+            get { return _name; }
+            set { Set(ref _name, value); }
+        }
+
+        public String Mask
+        {
+            get { return _mask; }
+            set { Set(ref _mask, value); }
+        }
+
+        public override String ToString()
+        {
+            return Name;
+        }
+    }
+}

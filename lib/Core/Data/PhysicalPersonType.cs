@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// Группа физического лица: частное лицо, индивидуальный предприниматель, глава КФХ.
+    /// </summary>
+    public class PhysicalPersonType : DomainObject
+    {
+        private String _name;
+
+        public String Name
+        {
+            get { return _name; }
+            set { Set(ref _name, value); }
+        }
+
+        public override String ToString()
+        {
+            return Name;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.Platform.DAL.Common;
+
+namespace IS.GTNExpert.DAL.EPGU
+{
+    /// <summary>
+    /// Делопроизводства инспекций.
+    /// </summary>
+    public class EPGUOfficeWorkDAO : AbstractDAO<EPGUOfficeWork>
+    {
+        public EPGUOfficeWorkDAO(UnitOfWorkBase context)
+            : base(context)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace IS.GTNExpert.Platform.Core.Data.Consts
+{
+    /// <summary>
+    /// Виды операций платформы, проводимых по заявлениям.
+    /// </summary>
+    public static class PlatformOperationTypeConsts
+    {
+        /// <summary>
+        /// Участие в комиссии (рассмотрение претензии).
+        /// </summary>
+        public const long AttendInCommision = 45;
+    }
+}

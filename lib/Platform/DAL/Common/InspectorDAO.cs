@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Linq;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Platform.DAL.Common
+{
+    /// <summary>
+    /// Инспекторы.
+    /// </summary>
+    public class InspectorDAO : AbstractDAO<Inspector>
+    {
+        public InspectorDAO(UnitOfWorkBase context)
+            : base(context)
+        {
+        }
+
+        /// <summary>
+        /// All inspectors with their inspectorates.
+        /// </summary>
+        public override List<Inspector> GetAll()
+        {
+            return Set.Include(x => x.Inspectorate).ToList();
+        }
+    }
+}
