@@ -1,5 +1,6 @@
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.UI.EPGU.WinForms;
 
 namespace IS.GTNExpert.Start
@@ -8,6 +9,7 @@ namespace IS.GTNExpert.Start
     {
         partial void AddPretentionComissionItems()
         {
+            ShowPersonCallback.CallbackEventHandler = (person, page) => new HostForm<PersonView>("Владелец").Execute(ExecuteType.View, person, null, page);
             AddItem(Menu("Заявления"), "Рассмотрение претензий комиссией", () => NewPretentionComissionDataWinForm().Execute(DataFormExecuteType.Page));
         }
 
@@ -22,7 +24,8 @@ namespace IS.GTNExpert.Start
                 () => new HostForm<GISGMPChargeView>("Начисление ГИС ГМП"),
                 () => new HostForm<OperationView>("Реестр операций"),
                 () => new HostForm<PhysicalPerson>("Владелец — физическое лицо"),
-                () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"));
+                () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"),
+                () => new HostForm<InsuranceCompany>("Страховые компании"));
         }
     }
 }

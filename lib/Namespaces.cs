@@ -8,3 +8,16 @@ namespace IS.GTNExpert.UI.Common.Views { }
 namespace IS.GTNExpert.DAL.Stealing { }
 namespace IS.GTNExpert.Core.Data.Domain.EPGU { }
 namespace IS.Core.Data { }
+namespace IS.GTNExpert.UI.Common.Controllers { }
+namespace IS.GTNExpert.UI.Common.Helpers { }
+namespace IS.GTNExpert.UI.Common.Helpers.NSI { }
+namespace IS.GTNExpert.UI.Common.Utility { }
+namespace IS.GTNExpert.UI.Common.UserControls { }
+namespace IS.GTNExpert.UI.Common.WinControls.MessageBoxes { }
+namespace IS.GTNExpert.UI.Stealing.WinForms { }
+namespace IS.GTNExpert.DAL.Registration { }
+namespace IS.GTNExpert.BLL.EPGU.InteractionWithSMEV.EGRIP { }
+namespace IS.GTNExpert.BLL.EPGU.InteractionWithSMEV.FNS_ULSMEV { }
+namespace IS.GTNExpert.BLL.EPGU.Print { }
+namespace IS.GTNExpert.BLL.EPGU.ReferenceClasses { }
+namespace IS.GTNExpert.UI.EPGU.Models { }

@@ -38,7 +38,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
     /// <summary>
     /// Модель редактирования заявления о рассмотрении претензии комиссией.
     /// </summary>
-    public class EPGUPretentionComissionEditViewModel : AbstractEditViewModel<EPGUPretentionComission, EPGUPretentionComissionDAO,
+    public partial class EPGUPretentionComissionEditViewModel : AbstractEditViewModel<EPGUPretentionComission, EPGUPretentionComissionDAO,
                                                                          IEPGUPretentionComissionEditView>
     {
         private DateTime dateTimeCreateViewModel;

@@ -9,7 +9,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 	/// <summary>
 	/// Adds no members; all editing behaviour comes from AbstractEditWinForm.
 	/// </summary>
-	public class FakeEPGUPretentionComissionEditWinForm:AbstractEditWinForm<EPGUPretentionComission>
+	public abstract class FakeEPGUPretentionComissionEditWinForm:AbstractEditWinForm<EPGUPretentionComission>
 	{
 
 

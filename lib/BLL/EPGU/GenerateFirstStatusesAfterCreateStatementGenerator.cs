@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
@@ -54,6 +55,26 @@ namespace IS.GTNExpert.BLL.EPGU
                 });
                 context.SaveChanges();
             }
+        }
+
+        /// <summary>
+        /// The statuses of a claims commission application entered by hand: received and
+        /// registered when it was opened, taken into consideration when saved, and the invitation
+        /// to the commission when its date is known.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementPretentionComission(DateTime created, String pguId, String serviceCode,
+            DateTime? comissionDate, Int64 regionCode, Int64 inspectorId)
+        {
+            List<EPGUStatementStatus> statuses = new List<EPGUStatementStatus>
+            {
+                new EPGUStatementStatus { Object_Id = pguId, StatusCode = 1, StatusChangeDate = created, Inspector = inspectorId },
+                new EPGUStatementStatus { Object_Id = pguId, StatusCode = 2, StatusChangeDate = created, Inspector = inspectorId },
+                new EPGUStatementStatus { Object_Id = pguId, StatusCode = 6, StatusChangeDate = DateTime.Now, Inspector = inspectorId },
+            };
+            if (comissionDate != null)
+                statuses.Add(new EPGUStatementStatus { Object_Id = pguId, StatusCode = InvitationStatusCode, StatusChangeDate = DateTime.Now, Inspector = inspectorId,
+                    Note = comissionDate.Value.ToString("dd.MM.yyyy HH:mm") });
+            return statuses;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
@@ -72,6 +73,24 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _apartmentNumber; }
             set { Set(ref _apartmentNumber, value); }
+        }
+
+        /// <summary>
+        /// The address in one line, parts from the index to the flat, empty ones left out.
+        /// </summary>
+        [NotMapped]
+        public String FullAddress
+        {
+            get
+            {
+                return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
+                    .Where(x => !String.IsNullOrEmpty(x)));
+            }
+        }
+
+        public override String ToString()
+        {
+            return FullAddress;
         }
     }
 }

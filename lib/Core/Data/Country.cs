@@ -10,11 +10,11 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class Country : DomainObject
     {
-        private String _countryCode;
+        private Int64? _countryCode;
         private String _name;
         private String _fullName;
 
-        public String CountryCode
+        public Int64? CountryCode
         {
             get { return _countryCode; }
             set { Set(ref _countryCode, value); }

@@ -93,7 +93,7 @@ namespace IS.GTNExpert.Core.Data
         private String _physicalBirthplace;
         private String _physicalBuilding;
         private String _physicalBuildingFact;
-        private String _physicalCitizenship;
+        private Int64? _physicalCitizenship;
         private String _physicalCity;
         private String _physicalCityFact;
         private String _physicalEmail;
@@ -647,7 +647,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _physicalBuildingFact, value); }
         }
 
-        public String PhysicalCitizenship
+        public Int64? PhysicalCitizenship
         {
             get { return _physicalCitizenship; }
             set { Set(ref _physicalCitizenship, value); }

@@ -39,6 +39,7 @@ namespace IS.GTNExpert.Core.Data
         public String PhysicalIdentityDocumentNumber { get; set; }
         public String JuridicalName { get; set; }
         public String JuridicalInn { get; set; }
+        public String JuridicalKpp { get; set; }
         public String Inn { get; set; }
         public Int64? PaymentType { get; set; }
         public String PaymentSum { get; set; }
@@ -47,5 +48,10 @@ namespace IS.GTNExpert.Core.Data
         public Boolean? MissedConsideration { get; set; }
         public Boolean? MissedImplementation { get; set; }
         public Boolean? MissedWarning { get; set; }
+
+        Boolean IEPGUStatementForGISGMP.IsPhysical
+        {
+            get { return IsPhysical == true; }
+        }
     }
 }

@@ -96,6 +96,15 @@ namespace IS.GTNExpert.Core.Data
         /// </summary>
         public String ThemeCode { get; set; }
 
+        /// <summary>
+        /// The service as the look-ups name it: its short description, else its name.
+        /// </summary>
+        [NotMapped]
+        public String Description
+        {
+            get { return ShortDescription ?? Name; }
+        }
+
         public override String ToString()
         {
             return Name;

@@ -16,6 +16,7 @@ namespace IS.GTNExpert.Core.Data
         private Decimal? _amount;
         private DateTime? _paymentDate;
         private Int64? _person_Id;
+        private String _payerIdentity;
 
         public String PguId
         {
@@ -51,6 +52,15 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _person_Id; }
             set { Set(ref _person_Id, value); }
+        }
+
+        /// <summary>
+        /// The payer's identity the payment names (document, INN or INN and KPP).
+        /// </summary>
+        public String PayerIdentity
+        {
+            get { return _payerIdentity; }
+            set { Set(ref _payerIdentity, value); }
         }
     }
 }

@@ -1,13 +1,18 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
-using IS.GTNExpert.Platform.Core.Data;
-using IS.GTNExpert.Platform.DAL.Common;
-using IS.GTNExpert.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
+    /// <summary>
+    /// An application whose payer GIS GMP is asked about: who applies and by which document.
+    /// </summary>
     public interface IEPGUStatementForGISGMP
     {
+        String PguId { get; }
+        Boolean IsPhysical { get; }
+        Int32? PhysicalIdentityDocumentType { get; }
+        String PhysicalIdentityDocumentNumber { get; }
+        String PhysicalInn { get; }
+        String JuridicalInn { get; }
+        String JuridicalKpp { get; }
     }
 }

@@ -16,5 +16,10 @@ namespace IS.GTNExpert.DAL.EPGU
             : base(context)
         {
         }
+
+        public List<EPGUOfficeWork> GetByInspectorateId(Int64 inspectorateId)
+        {
+            return Set.Where(x => x.Inspectorate_Id == inspectorateId).ToList();
+        }
     }
 }

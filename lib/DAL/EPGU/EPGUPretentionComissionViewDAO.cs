@@ -117,6 +117,7 @@ namespace IS.GTNExpert.DAL.EPGU
                     PhysicalIdentityDocumentNumber = item.PhysicalIdentityDocumentNumber,
                     JuridicalName = item.JuridicalName,
                     JuridicalInn = item.JuridicalInn,
+                    JuridicalKpp = item.JuridicalKpp,
                     Inn = item.IsPhysical ? item.PhysicalInn : item.JuridicalInn,
                     PaymentType = item.PaymentType,
                     PaymentSum = item.PaymentSum,

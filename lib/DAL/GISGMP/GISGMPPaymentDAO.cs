@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
@@ -34,10 +35,18 @@ namespace IS.GTNExpert.DAL.GISGMP
             stored = new GISGMPPayment
             {
                 PguId = payment.PguId, SupplierBillID = payment.SupplierBillID, PaymentId = payment.PaymentId,
-                Amount = payment.Amount, PaymentDate = payment.PaymentDate, Person_Id = payment.Person_Id,
+                Amount = payment.Amount, PaymentDate = payment.PaymentDate, Person_Id = payment.Person_Id, PayerIdentity = payment.PayerIdentity,
             };
             Set.Add(stored);
             return stored;
+        }
+
+        /// <summary>
+        /// The payments stored for the payer with that identity (see GISGMPHelper).
+        /// </summary>
+        public List<GISGMPPayment> GetAll(String payerIdentity)
+        {
+            return Set.Where(x => x.PayerIdentity == payerIdentity).ToList();
         }
     }
 }

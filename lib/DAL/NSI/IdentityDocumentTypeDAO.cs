@@ -16,5 +16,13 @@ namespace IS.GTNExpert.DAL.NSI
             : base(context)
         {
         }
+
+        /// <summary>
+        /// The document type with that code (the code the applications store).
+        /// </summary>
+        public IdentityDocumentType GetByCode(Int32 code)
+        {
+            return Set.FirstOrDefault(x => x.Code == code);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Linq;
 using IS.GTNExpert.Platform.DAL.Common;
@@ -46,6 +47,16 @@ namespace IS.GTNExpert.DAL.Operation
             if (operation == null)
                 return;
             operation.PguId = pguId;
+            _context.SaveChanges();
+        }
+
+        /// <summary>
+        /// Moves the operations of an application to its new number.
+        /// </summary>
+        public void UpdateForNewPguId(String oldPguId, String newPguId)
+        {
+            foreach (Core.Data.Operation operation in Set.Where(x => x.PguId == oldPguId).ToList())
+                operation.PguId = newPguId;
             _context.SaveChanges();
         }
     }

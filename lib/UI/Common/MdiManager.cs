@@ -15,6 +15,14 @@ namespace IS.GTNExpert.UI.Common
             Cursor.Current = Cursors.WaitCursor;
         }
 
+        /// <summary>
+        /// Marks the editor of a field that must be filled in.
+        /// </summary>
+        public static void SetMandatory(Control control)
+        {
+            control.BackColor = System.Drawing.Color.LightYellow;
+        }
+
         public static void SetDefaultCursor()
         {
             Cursor.Current = Cursors.Default;

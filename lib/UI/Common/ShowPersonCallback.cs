@@ -9,12 +9,9 @@ namespace IS.GTNExpert.UI.Common
     /// </summary>
     public static class ShowPersonCallback
     {
-        public static Action<PersonView, PersonOperationPage> Handler { get; set; }
-
-        public static void CallbackEventHandler(PersonView person, PersonOperationPage page)
-        {
-            if (Handler != null)
-                Handler(person, page);
-        }
+        /// <summary>
+        /// Opens the owner's form (of the owners module) on a page; the start sets it.
+        /// </summary>
+        public static Action<PersonView, PersonOperationPage> CallbackEventHandler { get; set; } = (person, page) => { };
     }
 }

@@ -7,5 +7,6 @@ namespace IS.GTNExpert.Core.Data.Consts
     {
         SkrinPo,
         CommonOperation,
+        PretentionCommission,
     }
 }

@@ -20,9 +20,25 @@ namespace IS.GTNExpert.Platform.DAL.Common
         {
         }
 
+        /// <summary>
+        /// The types of the program that load here: under Mono the WPF controls do not (no WPF),
+        /// and they are no entities anyway.
+        /// </summary>
+        private static Type[] LoadableTypes()
+        {
+            try
+            {
+                return typeof(GTNExpertContext).Assembly.GetTypes();
+            }
+            catch (System.Reflection.ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null).ToArray();
+            }
+        }
+
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            var entityTypes = typeof(GTNExpertContext).Assembly.GetTypes()
+            var entityTypes = LoadableTypes()
                 .Where(t => t.IsClass && !t.IsAbstract && !t.IsGenericType && typeof(DomainObject).IsAssignableFrom(t) && !t.Name.EndsWith("View"));
             foreach (Type type in entityTypes)
             {

@@ -18,10 +18,16 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         protected TView _view;
         private T _model;
 
+        /// <summary>
+        /// The action the form was opened for (a view model keeps its own copy of it).
+        /// </summary>
+        protected ExecuteType _executeType;
+
         protected AbstractEditViewModel(ExecuteType executeType, T item, TView view)
         {
             _view = view;
             ExecuteType = executeType;
+            _executeType = executeType;
             Client = GetDAO<TDAO>();
             if (executeType == ExecuteType.Insert || item == null)
                 Model = item ?? new T();
@@ -30,6 +36,22 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             LoadData();
             SaveAndExitCommand = new MyCommand(SaveAndExit, !IsReadOnly) { Caption = "Сохранить" };
             CancelCommand = new MyCommand(Cancel) { Caption = IsReadOnly ? "Закрыть" : "Отмена" };
+            OkCommand = new MyCommand(SaveAndExit, !IsReadOnly) { Caption = "Готово" };
+        }
+
+        /// <summary>
+        /// Finishes the work with the record (the form's finish button): saves and closes.
+        /// </summary>
+        public ICommand OkCommand { get; private set; }
+
+        /// <summary>
+        /// Ends the form's work: the record given was saved (null: nothing was); the form closes.
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(T item)
+        {
+            if (item != null)
+                IsSaved = true;
+            _view.Close();
         }
 
         public ExecuteType ExecuteType { get; private set; }

@@ -8,7 +8,7 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     /// <summary>
     /// Base of the view models: change notification and a unit of work of their own.
     /// </summary>
-    public abstract class AbstractViewModel : INotifyPropertyChanged, IDisposable
+    public abstract class AbstractViewModel : DataViewModel, INotifyPropertyChanged, IDisposable
     {
         protected UnitOfWork _context;
 
@@ -22,6 +22,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         protected void OnPropertyChanged([CallerMemberName] String propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        protected void OnPropertyChanged<TProperty>(System.Linq.Expressions.Expression<Func<TProperty>> property)
+        {
+            OnPropertyChanged(((System.Linq.Expressions.MemberExpression)property.Body).Member.Name);
         }
 
         /// <summary>

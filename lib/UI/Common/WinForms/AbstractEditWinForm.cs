@@ -13,6 +13,14 @@ namespace IS.GTNExpert.UI.Common.WinForms
     {
         protected abstract IAbstractEditViewModel<T> CreateEditViewModel(ExecuteType executeType, T item, object[] properties);
 
+        /// <summary>
+        /// Gives the form a view model made elsewhere; Execute does not use it (it makes its own
+        /// through CreateEditViewModel).
+        /// </summary>
+        public virtual void SetViewModel(DataViewModel viewModel)
+        {
+        }
+
         public void Execute(ExecuteType executeType, T item, AfterExecuteAction<T> afterExecute = null, params object[] properties)
         {
             IAbstractEditViewModel<T> viewModel = CreateEditViewModel(executeType, item, properties);

@@ -22,6 +22,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private readonly OpenRegisterOperationDataWinFormDelegate _openRegisterOperationDataWinFormDelegate;
         private readonly Func<IExecutableForm<PhysicalPerson>> _physicalPersonEditForm;
         private readonly Func<IExecutableForm<JuridicalPerson>> _juridicalPersonEditForm;
+        private readonly OpenInsuranceCompanyFormDelegate _openInsuranceCompanyFormDelegate;
         private readonly Boolean _isNotFromRegister;
         private readonly DateTimePicker _begin;
         private readonly DateTimePicker _end;
@@ -29,7 +30,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public EPGUPretentionComissionDataWinForm(OpenOperationFormDelegate odel, OpenGISGMPChargeFormDelegate gisdel,
             OpenRegisterOperationDataWinFormDelegate regoperdel, Func<IExecutableForm<PhysicalPerson>> physicalPersonEditForm,
-            Func<IExecutableForm<JuridicalPerson>> juridicalPersonEditForm, Boolean isNotFromRegister = true)
+            Func<IExecutableForm<JuridicalPerson>> juridicalPersonEditForm, OpenInsuranceCompanyFormDelegate insdel,
+            Boolean isNotFromRegister = true)
         {
             Text = "Заявления на рассмотрение претензии комиссией";
             _openOperationFormDelegate = odel;
@@ -37,6 +39,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _openRegisterOperationDataWinFormDelegate = regoperdel;
             _physicalPersonEditForm = physicalPersonEditForm;
             _juridicalPersonEditForm = juridicalPersonEditForm;
+            _openInsuranceCompanyFormDelegate = insdel;
             _isNotFromRegister = isNotFromRegister;
 
             // The period the view model loads first: a month back (from 1 January in January) up
@@ -114,9 +117,13 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         #region IEPGUPretentionComissionDataView
 
+        /// <summary>
+        /// The edit form of an application. It hosts WPF controls (ElementHost), which Mono cannot
+        /// load: there opening it ends in the start's message about the failed command.
+        /// </summary>
         public IExecutableForm<EPGUPretentionComission> EditForm
         {
-            get { return null; }
+            get { return new EPGUPretentionComissionEditWinForm(_openInsuranceCompanyFormDelegate); }
         }
 
         public IExecutableForm<EPGUPretentionComission> EPGUPretentionComissionEditForm

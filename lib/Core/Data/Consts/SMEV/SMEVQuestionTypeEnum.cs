@@ -9,5 +9,6 @@ namespace IS.GTNExpert.Core.Data.Consts.SMEV
 {
     public enum SMEVQuestionTypeEnum
     {
+        FNSRequest = 1,
     }
 }

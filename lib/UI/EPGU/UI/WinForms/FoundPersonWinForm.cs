@@ -12,7 +12,18 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
     {
         private readonly DataGridView _grid;
 
+        public delegate void GetPersonView();
+
         public FoundPersonWinForm(List<PersonView> persons, String pguId, Object statement)
+            : this(persons, pguId, statement, true)
+        {
+        }
+
+        /// <summary>
+        /// canCreate: the owner may also be made anew from the application (the owners module
+        /// does that; here only found owners are offered).
+        /// </summary>
+        public FoundPersonWinForm(List<PersonView> persons, String pguId, Object statement, Boolean canCreate)
         {
             Text = "Найденные владельцы по заявлению " + pguId;
             Width = 700;
@@ -36,7 +47,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
         /// <summary>
         /// Called when an owner is chosen; PersonView then holds it.
         /// </summary>
-        public Action GetPersonViewMethod { get; set; }
+        public GetPersonView GetPersonViewMethod { get; set; }
 
         public PersonView PersonView { get; private set; }
 
