@@ -8,6 +8,7 @@ using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using Xunit;
+using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace IS.GTNExpert.Tests
 {
@@ -31,7 +32,7 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
-        public void ServiceGroupsListAndShowReadOnly()
+        public void ServiceGroupsAreShownReadOnlyAndEdited()
         {
             var form = new EPGUServiceGroupDataWinForm();
             form.Execute(DataFormExecuteType.Page);
@@ -39,15 +40,21 @@ namespace IS.GTNExpert.Tests
             Select(form, r => ((EPGUServiceGroup)r).Code == 4);
 
             Boolean saveShown = true;
-            String shownName = null;
-            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog =>
             {
                 saveShown = Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.Visible;
-                shownName = Dialogs.Find<TextBox>(dialog, "Name").Text;
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
             });
             Assert.False(saveShown);
-            Assert.Equal("Выдача удостоверений", shownName);
+
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            {
+                Dialogs.Find<TextBox>(dialog, "Name").Text = "Удостоверения";
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("Удостоверения", context.DbSet<EPGUServiceGroup>().Single(x => x.Code == 4).Name);
+            Assert.Contains(Rows(form).Rows.Cast<DataGridViewRow>(), r => ((EPGUServiceGroup)r.DataBoundItem).Name == "Удостоверения");
             form.Close();
         }
 
@@ -73,6 +80,33 @@ namespace IS.GTNExpert.Tests
             using (UnitOfWork context = new UnitOfWork())
                 Assert.Equal(7, context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "TimeResolution").ConsiderationPeriod);
             Assert.Contains(Rows(form).Rows.Cast<DataGridViewRow>(), r => ((EPGUServiceType)r.DataBoundItem).ConsiderationPeriod == 7);
+            form.Close();
+        }
+
+        [Theory]
+        [InlineData("ConsiderationPeriod", "Период рассмотрения должен быть больше 0.")]
+        [InlineData("ImplementationPeriod", "Период оказания услуги должен быть больше 0.")]
+        public void ServiceTypeWithoutAPositivePeriodIsNotSaved(String period, String message)
+        {
+            var form = new EPGUServiceTypeDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Select(form, r => ((EPGUServiceType)r).ServiceCode == "CarCheckup");
+            String shown = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"),
+                dialog =>
+                {
+                    Dialogs.Find<TextBox>(dialog, period).Text = "0";
+                    Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                    Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+                },
+                messageBox =>
+                {
+                    shown = Dialogs.Message(messageBox);
+                    messageBox.Close();
+                });
+            Assert.Contains(message, shown);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(5, context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "CarCheckup").ConsiderationPeriod);
             form.Close();
         }
 

@@ -48,7 +48,6 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 	using IS.GTNExpert.UI.EPGU.WinForms.Controls;
 	using IS.GTNExpert.UI.EPGU.WinForms.Data;
 	using IS.GTNExpert.UI.EPGU.WinForms.Extensions;
-    using IS.GTNExpert.UI.EPGU.WinForms.Views;
     using IS.GTNExpert.UI.NSI.Extensions;
     using IS.GTNExpert.UI.NSI.Utilities;
     using IS.GTNExpert.UI.NSI.ViewModels.NSI.Controls;

@@ -8,17 +8,18 @@ using IS.GTNExpert.Platform.DAL.Common;
 namespace IS.GTNExpert.BLL.EPGU
 {
     /// <summary>
-    /// Rules on the status of an application: refused (order 10), cancelled (code 100), service
-    /// rendered (order 9), ended (any of these).
+    /// Правила статусов заявлений. A status type's order number tells its place in the handling:
+    /// 8 is the completion (the document is issued), 10 the refusal; status code 100 is a
+    /// cancelled application.
     /// </summary>
     public class EPGUStatementViewBLL
     {
-        public const Int32 CompleteOrderNumber = 9;
+        public const Int32 CompleteOrderNumber = 8;
         public const Int32 FailureOrderNumber = 10;
         public const Int64 CancelledStatusCode = 100;
 
-        private readonly List<String> _userRights;
         private readonly UnitOfWorkBase _context;
+        private readonly List<String> _userRights;
 
         public EPGUStatementViewBLL(List<String> userRights, UnitOfWorkBase context)
         {
@@ -26,50 +27,70 @@ namespace IS.GTNExpert.BLL.EPGU
             _context = context;
         }
 
-        private Int32? OrderNumber(Int64? statusCode)
+        private Int32? GetOrderNumber(Int64? statusCode)
         {
             if (statusCode == null)
                 return null;
-            EPGUStatementStatusType type = new EPGUStatementStatusTypeDAO(_context).GetById(statusCode.Value);
+            EPGUStatementStatusType type = new EPGUStatementStatusTypeDAO(_context).GetStatementStatusByCode(statusCode.Value);
             return type == null ? null : type.OrderNumber;
         }
 
         /// <summary>
-        /// Refusal: the status's order number (given, or that of the status code) is 10.
-        /// </summary>
-        public Boolean CheckFailureStatus(Int64? statusCode, Int32? orderNumber = null, Object statusName = null)
-        {
-            return (orderNumber ?? OrderNumber(statusCode)) == FailureOrderNumber;
-        }
-
-        /// <summary>
-        /// The service was rendered: the status's order number is 9.
+        /// Whether the status completes the service.
         /// </summary>
         public Boolean CheckCompleteStatus(Int64? statusCode, String statusName, Int64 regionCode)
         {
-            return OrderNumber(statusCode) == CompleteOrderNumber;
+            return GetOrderNumber(statusCode) == CompleteOrderNumber;
         }
 
         /// <summary>
-        /// Processing has ended: rendered, refused or cancelled.
+        /// Whether the status refuses the service; the order number is looked up when not given.
         /// </summary>
-        public Boolean CheckEndStatus(Int64? statusCode, String statusName, Int64 regionCode)
+        public Boolean CheckFailureStatus(Int64? statusCode, Int32? orderNumber = null, String statusName = null)
         {
-            return statusCode == CancelledStatusCode || CheckCompleteStatus(statusCode, statusName, regionCode) || CheckFailureStatus(statusCode);
-        }
-
-        public Boolean CheckEndStatus(IEpguStatus item, Int64 regionCode, Boolean withoutCancel = false)
-        {
-            return item != null && CheckEndStatus(item.StatusCode, null, regionCode);
+            return (orderNumber ?? GetOrderNumber(statusCode)) == FailureOrderNumber;
         }
 
         /// <summary>
-        /// A new status may be set while the last status of the application has not ended it.
+        /// Whether the handling of the application has ended: completed, refused or cancelled.
+        /// </summary>
+        public Boolean CheckEndStatus(IEpguStatus statement, Int64 regionCode)
+        {
+            return statement.StatusCode == CancelledStatusCode
+                || CheckCompleteStatus(statement.StatusCode, null, regionCode)
+                || CheckFailureStatus(statement.StatusCode);
+        }
+
+        /// <summary>
+        /// Whether the application's status may still change: it has not ended.
         /// </summary>
         public Boolean CanChangeStatus(String pguId, Int64 regionCode)
         {
             EPGUStatementStatus last = new EPGUStatementStatusDAO(_context).GetLastByPguId(pguId);
-            return last == null || !CheckEndStatus(last.StatusCode, null, regionCode);
+            if (last == null)
+                return true;
+            return last.StatusCode != CancelledStatusCode && !CheckCompleteStatus(last.StatusCode, null, regionCode) && !CheckFailureStatus(last.StatusCode);
+        }
+
+        /// <summary>
+        /// The current status of the application.
+        /// </summary>
+        public EPGUStatementStatus GetByPguId(String pguId)
+        {
+            return new EPGUStatementStatusDAO(_context).GetLastByPguId(pguId);
+        }
+
+        public Boolean CheckEndStatus(IEpguStatus statement, Int64 regionCode, Boolean withoutCancel)
+        {
+            return CheckEndStatus(statement, regionCode);
+        }
+
+        /// <summary>
+        /// Processing has ended at that status: rendered, refused or cancelled.
+        /// </summary>
+        public Boolean CheckEndStatus(Int64? statusCode, String statusName, Int64 regionCode)
+        {
+            return statusCode == CancelledStatusCode || CheckCompleteStatus(statusCode, statusName, regionCode) || CheckFailureStatus(statusCode);
         }
     }
 }

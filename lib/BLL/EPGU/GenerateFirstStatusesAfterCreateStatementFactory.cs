@@ -1,10 +1,13 @@
 using System;
-using IS.GTNExpert.Platform.DAL.Common;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
 
 namespace IS.GTNExpert.BLL.EPGU
 {
     /// <summary>
-    /// Gives the generator of the statuses that follow a new application in the region.
+    /// Gives the region's generator of the statuses that follow a date set by the inspector.
     /// </summary>
     public class GenerateFirstStatusesAfterCreateStatementFactory
     {
@@ -15,9 +18,9 @@ namespace IS.GTNExpert.BLL.EPGU
             _regionCode = regionCode;
         }
 
-        public GenerateFirstStatusesAfterCreateStatementGenerator GetGenerator()
+        public GenerateFirstStatusesAfterCreateStatement GetGenerator()
         {
-            return new GenerateFirstStatusesAfterCreateStatementGenerator(_regionCode);
+            return new GenerateFirstStatusesAfterCreateStatement(_regionCode);
         }
     }
 }

@@ -1,13 +1,10 @@
 using System;
-using System.Linq;
-using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// Адрес (владельца, места рассмотрения, компании).
+    /// Адрес: its parts and the full line.
     /// </summary>
     public class Address : DomainObject
     {
@@ -20,6 +17,7 @@ namespace IS.GTNExpert.Core.Data
         private String _houseNumber;
         private String _building;
         private String _apartmentNumber;
+        private String _fullAddress;
 
         public String ZipCode
         {
@@ -75,22 +73,10 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _apartmentNumber, value); }
         }
 
-        /// <summary>
-        /// The address in one line, parts from the index to the flat, empty ones left out.
-        /// </summary>
-        [NotMapped]
         public String FullAddress
         {
-            get
-            {
-                return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
-                    .Where(x => !String.IsNullOrEmpty(x)));
-            }
-        }
-
-        public override String ToString()
-        {
-            return FullAddress;
+            get { return _fullAddress; }
+            set { Set(ref _fullAddress, value); }
         }
     }
 }

@@ -1,17 +1,16 @@
 using System;
+using IS.GTNExpert.Platform.Core.Data;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
-using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// Страна (справочник НСИ): гражданство и место рождения.
+    /// Страна (гражданство) by its code.
     /// </summary>
     public class Country : DomainObject
     {
         private Int64? _countryCode;
-        private String _name;
         private String _fullName;
 
         public Int64? CountryCode
@@ -20,21 +19,17 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _countryCode, value); }
         }
 
-        public String Name
-        {
-            get { return _name; }
-            set { Set(ref _name, value); }
-        }
-
         public String FullName
         {
             get { return _fullName; }
             set { Set(ref _fullName, value); }
         }
+        private String _name;
 
-        public override String ToString()
+        public String Name
         {
-            return Name;
+            get { return _name; }
+            set { Set(ref _name, value); }
         }
     }
 }

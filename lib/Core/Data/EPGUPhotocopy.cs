@@ -1,19 +1,19 @@
 using System;
+using IS.GTNExpert.Platform.Core.Data;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
-using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// Фотокопия документа заявления ЕПГУ: ObjectType — вид заявления и документа, Object_Id — его запись.
+    /// Копия документа, приложенного к заявлению: the kind of application and document (ObjectType), the application's Id and the picture.
     /// </summary>
     public class EPGUPhotocopy : DomainObject
     {
         private String _objectType;
         private Int64 _object_Id;
-        private Int32? _type;
         private Int32? _number;
+        private String _type;
         private Byte[] _image;
 
         public String ObjectType
@@ -28,16 +28,16 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _object_Id, value); }
         }
 
-        public Int32? Type
-        {
-            get { return _type; }
-            set { Set(ref _type, value); }
-        }
-
         public Int32? Number
         {
             get { return _number; }
             set { Set(ref _number, value); }
+        }
+
+        public String Type
+        {
+            get { return _type; }
+            set { Set(ref _type, value); }
         }
 
         public Byte[] Image

@@ -1,66 +1,83 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// Платёж из ГИС ГМП, квитируемый с начислением по его УИН.
+    /// Платёж ГИС ГМП: a payment the payments service reported, with the charge (UIN) it pays.
+    /// Payment is the sum in rubles.
     /// </summary>
     public class GISGMPPayment : DomainObject
     {
-        private String _pguId;
-        private String _supplierBillID;
-        private String _paymentId;
-        private Decimal? _amount;
-        private DateTime? _paymentDate;
-        private Int64? _person_Id;
-        private String _payerIdentity;
-
-        public String PguId
+        private String _uniquePaymentNumber;
+        public String UniquePaymentNumber
         {
-            get { return _pguId; }
-            set { Set(ref _pguId, value); }
+            get { return _uniquePaymentNumber; }
+            set { Set(ref _uniquePaymentNumber, value); }
         }
 
+        private String _supplierBillID;
         public String SupplierBillID
         {
             get { return _supplierBillID; }
             set { Set(ref _supplierBillID, value); }
         }
 
-        public String PaymentId
+        private DateTime? _billDate;
+        public DateTime? BillDate
         {
-            get { return _paymentId; }
-            set { Set(ref _paymentId, value); }
+            get { return _billDate; }
+            set { Set(ref _billDate, value); }
         }
 
-        public Decimal? Amount
+        private Decimal? _payment;
+        public Decimal? Payment
         {
-            get { return _amount; }
-            set { Set(ref _amount, value); }
+            get { return _payment; }
+            set { Set(ref _payment, value); }
         }
 
-        public DateTime? PaymentDate
+        private String _payerIdentifier;
+        public String PayerIdentifier
         {
-            get { return _paymentDate; }
-            set { Set(ref _paymentDate, value); }
+            get { return _payerIdentifier; }
+            set { Set(ref _payerIdentifier, value); }
         }
 
+        private String _payerName;
+        public String PayerName
+        {
+            get { return _payerName; }
+            set { Set(ref _payerName, value); }
+        }
+
+        private String _purpose;
+        public String Purpose
+        {
+            get { return _purpose; }
+            set { Set(ref _purpose, value); }
+        }
+
+        private String _pguId;
+        public String PguId
+        {
+            get { return _pguId; }
+            set { Set(ref _pguId, value); }
+        }
+
+        private Int64? _person_Id;
         public Int64? Person_Id
         {
             get { return _person_Id; }
             set { Set(ref _person_Id, value); }
         }
 
-        /// <summary>
-        /// The payer's identity the payment names (document, INN or INN and KPP).
-        /// </summary>
-        public String PayerIdentity
+        private DateTime? _loadDate;
+        public DateTime? LoadDate
         {
-            get { return _payerIdentity; }
-            set { Set(ref _payerIdentity, value); }
+            get { return _loadDate; }
+            set { Set(ref _loadDate, value); }
         }
+
     }
 }

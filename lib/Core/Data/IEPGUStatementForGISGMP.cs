@@ -3,16 +3,10 @@ using System;
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// An application whose payer GIS GMP is asked about: who applies and by which document.
+    /// An application whose payer the payments service is asked about.
     /// </summary>
     public interface IEPGUStatementForGISGMP
     {
-        String PguId { get; }
         Boolean IsPhysical { get; }
-        Int32? PhysicalIdentityDocumentType { get; }
-        String PhysicalIdentityDocumentNumber { get; }
-        String PhysicalInn { get; }
-        String JuridicalInn { get; }
-        String JuridicalKpp { get; }
     }
 }

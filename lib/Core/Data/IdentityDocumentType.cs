@@ -1,20 +1,20 @@
 using System;
+using IS.GTNExpert.Platform.Core.Data;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
-using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// Вид документа, удостоверяющего личность (справочник НСИ).
+    /// Вид документа, удостоверяющего личность: its code in the applications and the mask of its number.
     /// </summary>
     public class IdentityDocumentType : DomainObject
     {
-        private Int32? _code;
+        private Int32 _code;
         private String _name;
         private String _mask;
 
-        public Int32? Code
+        public Int32 Code
         {
             get { return _code; }
             set { Set(ref _code, value); }

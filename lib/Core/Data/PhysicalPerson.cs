@@ -1,28 +1,55 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
+using System.Collections.Generic;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// Владелец — физическое лицо (модуль владельцев).
+    /// Физическое лицо — владелец, as the owners' register keeps it.
     /// </summary>
-    public class PhysicalPerson : Person
+    public class PhysicalPerson : DomainObject
     {
+        private String _empoweredSurname;
+        private String _empoweredFirstname;
+        private String _empoweredMiddlename;
+        private String _empoweredIdentityDocumentNumber;
+        private String _empoweredIdentityDocumentIssued;
+        private DateTime? _empoweredIdentityDocumentIssueDate;
+        private Int64? _empoweredIdentityDocumentType_Id;
+        private IdentityDocumentType _empoweredIdentityDocumentType;
+        private Int64? _number;
         private String _surname;
         private String _firstname;
         private String _middlename;
         private DateTime? _birthDate;
         private String _birthplace;
-        private Int64? _citizenship_Id;
-        private Int64? _identityDocumentType_Id;
+        private String _inn;
+        private String _ogrnip;
+        private String _snils;
+        private String _phoneNumber;
+        private String _email;
         private String _identityDocumentNumber;
         private String _identityDocumentIssued;
         private DateTime? _identityDocumentIssueDate;
-        private String _snils;
-        private String _ogrnip;
         private Int64? _physicalPersonType_Id;
+        private Int64? _activityType_Id;
+        private Int64? _identityDocumentType_Id;
+        private IdentityDocumentType _identityDocumentType;
+        private Int64? _citizenship_Id;
+        private Country _citizenship;
+        private Int64? _address_Id;
+        private Address _address;
+        private Int64 _inspectorate_Id;
+
+        public Int64? Number
+        {
+            get { return _number; }
+            set { Set(ref _number, value); }
+        }
 
         public String Surname
         {
@@ -54,16 +81,34 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _birthplace, value); }
         }
 
-        public Int64? Citizenship_Id
+        public String Inn
         {
-            get { return _citizenship_Id; }
-            set { Set(ref _citizenship_Id, value); }
+            get { return _inn; }
+            set { Set(ref _inn, value); }
         }
 
-        public Int64? IdentityDocumentType_Id
+        public String Ogrnip
         {
-            get { return _identityDocumentType_Id; }
-            set { Set(ref _identityDocumentType_Id, value); }
+            get { return _ogrnip; }
+            set { Set(ref _ogrnip, value); }
+        }
+
+        public String Snils
+        {
+            get { return _snils; }
+            set { Set(ref _snils, value); }
+        }
+
+        public String PhoneNumber
+        {
+            get { return _phoneNumber; }
+            set { Set(ref _phoneNumber, value); }
+        }
+
+        public String Email
+        {
+            get { return _email; }
+            set { Set(ref _email, value); }
         }
 
         public String IdentityDocumentNumber
@@ -84,33 +129,110 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _identityDocumentIssueDate, value); }
         }
 
-        public String Snils
-        {
-            get { return _snils; }
-            set { Set(ref _snils, value); }
-        }
-
-        public String Ogrnip
-        {
-            get { return _ogrnip; }
-            set { Set(ref _ogrnip, value); }
-        }
-
         public Int64? PhysicalPersonType_Id
         {
             get { return _physicalPersonType_Id; }
             set { Set(ref _physicalPersonType_Id, value); }
         }
 
-        [ForeignKey("Citizenship_Id")]
-        public virtual Country Citizenship { get; set; }
+        public Int64? ActivityType_Id
+        {
+            get { return _activityType_Id; }
+            set { Set(ref _activityType_Id, value); }
+        }
+
+        public Int64? IdentityDocumentType_Id
+        {
+            get { return _identityDocumentType_Id; }
+            set { Set(ref _identityDocumentType_Id, value); }
+        }
 
         [ForeignKey("IdentityDocumentType_Id")]
-        public virtual IdentityDocumentType IdentityDocumentType { get; set; }
-
-        public override String ToString()
+        public virtual IdentityDocumentType IdentityDocumentType
         {
-            return String.Join(" ", new[] { Surname, Firstname, Middlename });
+            get { return _identityDocumentType; }
+            set { Set(ref _identityDocumentType, value); }
+        }
+
+        public Int64? Citizenship_Id
+        {
+            get { return _citizenship_Id; }
+            set { Set(ref _citizenship_Id, value); }
+        }
+
+        [ForeignKey("Citizenship_Id")]
+        public virtual Country Citizenship
+        {
+            get { return _citizenship; }
+            set { Set(ref _citizenship, value); }
+        }
+
+        public Int64? Address_Id
+        {
+            get { return _address_Id; }
+            set { Set(ref _address_Id, value); }
+        }
+
+        [ForeignKey("Address_Id")]
+        public virtual Address Address
+        {
+            get { return _address; }
+            set { Set(ref _address, value); }
+        }
+
+        public Int64 Inspectorate_Id
+        {
+            get { return _inspectorate_Id; }
+            set { Set(ref _inspectorate_Id, value); }
+        }
+
+        public String EmpoweredSurname
+        {
+            get { return _empoweredSurname; }
+            set { Set(ref _empoweredSurname, value); }
+        }
+
+        public String EmpoweredFirstname
+        {
+            get { return _empoweredFirstname; }
+            set { Set(ref _empoweredFirstname, value); }
+        }
+
+        public String EmpoweredMiddlename
+        {
+            get { return _empoweredMiddlename; }
+            set { Set(ref _empoweredMiddlename, value); }
+        }
+
+        public String EmpoweredIdentityDocumentNumber
+        {
+            get { return _empoweredIdentityDocumentNumber; }
+            set { Set(ref _empoweredIdentityDocumentNumber, value); }
+        }
+
+        public String EmpoweredIdentityDocumentIssued
+        {
+            get { return _empoweredIdentityDocumentIssued; }
+            set { Set(ref _empoweredIdentityDocumentIssued, value); }
+        }
+
+        public DateTime? EmpoweredIdentityDocumentIssueDate
+        {
+            get { return _empoweredIdentityDocumentIssueDate; }
+            set { Set(ref _empoweredIdentityDocumentIssueDate, value); }
+        }
+
+        public Int64? EmpoweredIdentityDocumentType_Id
+        {
+            get { return _empoweredIdentityDocumentType_Id; }
+            set { Set(ref _empoweredIdentityDocumentType_Id, value); }
+        }
+
+        [ForeignKey("EmpoweredIdentityDocumentType_Id")]
+        public virtual IdentityDocumentType EmpoweredIdentityDocumentType
+        {
+            get { return _empoweredIdentityDocumentType; }
+            set { Set(ref _empoweredIdentityDocumentType, value); }
         }
     }
 }

@@ -1,12 +1,12 @@
 using System;
+using IS.GTNExpert.Platform.Core.Data;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
-using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// Группа физического лица: частное лицо, индивидуальный предприниматель, глава КФХ.
+    /// Группа физического лица: private person, individual entrepreneur, farm.
     /// </summary>
     public class PhysicalPersonType : DomainObject
     {

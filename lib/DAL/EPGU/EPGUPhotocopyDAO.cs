@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.EPGU
@@ -18,7 +17,7 @@ namespace IS.GTNExpert.DAL.EPGU
         }
 
         /// <summary>
-        /// The photocopies of the document of that kind (object type) of the record with that Id.
+        /// The copies of one kind of document of one application, in their order.
         /// </summary>
         public List<EPGUPhotocopy> GetByObjectTypeAndId(String objectType, Int64 objectId)
         {

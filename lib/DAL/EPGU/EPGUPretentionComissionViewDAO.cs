@@ -69,7 +69,7 @@ namespace IS.GTNExpert.DAL.EPGU
             Dictionary<Int64, EPGUStatementStatusType> statusTypes = _context.DbSet<EPGUStatementStatusType>().ToList().ToDictionary(x => x.Id);
             List<EPGUServiceType> serviceTypes = _context.DbSet<EPGUServiceType>().Where(x => x.RegionCode == Current.RegionCode).ToList();
             List<Inspectorate> inspectorates = _context.DbSet<Inspectorate>().ToList();
-            List<Core.Data.Operation> operations = _context.DbSet<Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).ToList();
+            List<global::IS.GTNExpert.Core.Data.Operation> operations = _context.DbSet<global::IS.GTNExpert.Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).ToList();
             List<EPGUSlotsSchedule> slots = _context.DbSet<EPGUSlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
 
             List<EPGUPretentionComissionView> rows = new List<EPGUPretentionComissionView>();

@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.EPGU
@@ -18,7 +16,7 @@ namespace IS.GTNExpert.DAL.EPGU
         }
 
         /// <summary>
-        /// The appointment booked for the application with that PguId, or null.
+        /// The slot booked for the application; null when there is none.
         /// </summary>
         public EPGUSlotsSchedule GetSlotByPguId(String pguId)
         {

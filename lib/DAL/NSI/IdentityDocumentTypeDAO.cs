@@ -17,9 +17,6 @@ namespace IS.GTNExpert.DAL.NSI
         {
         }
 
-        /// <summary>
-        /// The document type with that code (the code the applications store).
-        /// </summary>
         public IdentityDocumentType GetByCode(Int32 code)
         {
             return Set.FirstOrDefault(x => x.Code == code);

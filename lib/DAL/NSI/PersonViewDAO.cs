@@ -7,7 +7,7 @@ using IS.GTNExpert.Platform.DAL.Common;
 namespace IS.GTNExpert.DAL.NSI
 {
     /// <summary>
-    /// Searches the owners (physical and juridical persons) and gives them as list rows.
+    /// Владельцы: built from the juridical persons, the owners this module's applications look for.
     /// </summary>
     public class PersonViewDAO
     {
@@ -18,83 +18,112 @@ namespace IS.GTNExpert.DAL.NSI
             _context = context;
         }
 
+        private IQueryable<PersonView> Query()
+        {
+            return _context.DbSet<JuridicalPerson>().Select(x => new PersonView
+            {
+                Id = x.Id,
+                Number = x.Number,
+                Name = x.Name,
+                Inn = x.Inn,
+                Address = x.Address == null ? null : x.Address.FullAddress,
+                Inspectorate_Id = x.Inspectorate_Id,
+            });
+        }
+
         public PersonView GetById(Int64 id)
         {
-            Person person = _context.DbSet<Person>().Find(id);
-            return person == null ? null : ToView(person);
+            return Query().FirstOrDefault(x => x.Id == id) ?? PhysicalQuery().FirstOrDefault(x => x.Id == id);
         }
 
-        public List<PersonView> GetPersonByFIOAndBirthdate(String firstname, String surname, DateTime? birthDate, String inn, Int64 inspectorateId)
+        /// <summary>
+        /// The physical persons among the owners.
+        /// </summary>
+        private IQueryable<PersonView> PhysicalQuery()
         {
-            return ToViews(ByFIOAndBirthdate(firstname, surname, birthDate, inn).Where(x => x.Inspectorate_Id == inspectorateId));
-        }
-
-        public List<PersonView> GetPersonByFIOAndBirthdateAllInspectorates(String firstname, String surname, DateTime? birthDate, String inn)
-        {
-            return ToViews(ByFIOAndBirthdate(firstname, surname, birthDate, inn));
-        }
-
-        public List<PersonView> GetPersonByIdentityDocument(Int32 identityDocumentType, String number, Int64 inspectorateId)
-        {
-            return ToViews(ByIdentityDocument(identityDocumentType, number).Where(x => x.Inspectorate_Id == inspectorateId));
-        }
-
-        public List<PersonView> GetPersonByIdentityDocumentAllInspectorates(Int32 identityDocumentType, String number)
-        {
-            return ToViews(ByIdentityDocument(identityDocumentType, number));
-        }
-
-        public List<PersonView> GetPersonByINN(String inn, Int64 inspectorateId)
-        {
-            return ToViews(_context.DbSet<JuridicalPerson>().Where(x => x.Inn == inn && x.Inspectorate_Id == inspectorateId));
-        }
-
-        public List<PersonView> GetPersonByINNAllInspectorates(String inn)
-        {
-            return ToViews(_context.DbSet<JuridicalPerson>().Where(x => x.Inn == inn));
+            return _context.DbSet<PhysicalPerson>().Select(x => new PersonView
+            {
+                Id = x.Id,
+                Number = x.Number,
+                Name = x.Surname + " " + x.Firstname + " " + x.Middlename,
+                Inn = x.Inn,
+                Address = x.Address == null ? null : x.Address.FullAddress,
+                Inspectorate_Id = x.Inspectorate_Id,
+                IsPhysical = true,
+                ActivityType_Id = x.ActivityType_Id,
+            });
         }
 
         private IQueryable<PhysicalPerson> ByFIOAndBirthdate(String firstname, String surname, DateTime? birthDate, String inn)
         {
-            IQueryable<PhysicalPerson> items = _context.DbSet<PhysicalPerson>().Where(x => x.Firstname == firstname && x.Surname == surname);
+            IQueryable<PhysicalPerson> query = _context.DbSet<PhysicalPerson>().Where(x => x.Firstname == firstname && x.Surname == surname);
             if (birthDate != null)
             {
                 DateTime day = birthDate.Value.Date;
                 DateTime next = day.AddDays(1);
-                items = items.Where(x => x.BirthDate >= day && x.BirthDate < next);
+                query = query.Where(x => x.BirthDate >= day && x.BirthDate < next);
             }
             if (inn != null)
-                items = items.Where(x => x.Inn == inn);
-            return items;
+                query = query.Where(x => x.Inn == inn);
+            return query;
         }
 
-        private IQueryable<PhysicalPerson> ByIdentityDocument(Int32 identityDocumentType, String number)
+        private List<PersonView> ByIds(IQueryable<Int64> ids)
         {
-            return _context.DbSet<PhysicalPerson>().Where(x => x.IdentityDocumentType.Code == identityDocumentType && x.IdentityDocumentNumber == number);
+            return PhysicalQuery().Where(x => ids.Contains(x.Id)).ToList();
         }
 
-        private static List<PersonView> ToViews(IEnumerable<Person> items)
+        /// <summary>
+        /// The physical owners of the inspectorate with that name and birth date (and INN for an
+        /// individual entrepreneur).
+        /// </summary>
+        public List<PersonView> GetPersonByFIOAndBirthdate(String firstname, String surname, DateTime? birthDate, String inn, Int64 inspectorateId)
         {
-            return items.ToList().Select(ToView).ToList();
+            return ByIds(ByFIOAndBirthdate(firstname, surname, birthDate, inn).Where(x => x.Inspectorate_Id == inspectorateId).Select(x => x.Id));
         }
 
-        private static PersonView ToView(Person person)
+        public List<PersonView> GetPersonByFIOAndBirthdateAllInspectorates(String firstname, String surname, DateTime? birthDate, String inn)
         {
-            PhysicalPerson physical = person as PhysicalPerson;
-            Address address = person.Address;
-            return new PersonView
-            {
-                Id = person.Id,
-                Number = person.Number,
-                Name = person.ToString(),
-                IsPhysical = physical != null,
-                BirthDate = physical == null ? null : physical.BirthDate,
-                Inn = person.Inn,
-                ActivityType_Id = person.ActivityType_Id,
-                Inspectorate_Id = person.Inspectorate_Id,
-                Address = address == null ? null : String.Join(", ", new[] { address.ZipCode, address.RegionName, address.RegionDistrict, address.City,
-                    address.Village, address.Street, address.HouseNumber, address.Building, address.ApartmentNumber }.Where(x => !String.IsNullOrEmpty(x))),
-            };
+            return ByIds(ByFIOAndBirthdate(firstname, surname, birthDate, inn).Select(x => x.Id));
+        }
+
+        /// <summary>
+        /// The physical owners of the inspectorate with that identity document.
+        /// </summary>
+        public List<PersonView> GetPersonByIdentityDocument(Int32 documentType, String number, Int64 inspectorateId)
+        {
+            return ByIds(_context.DbSet<PhysicalPerson>().Where(x => x.IdentityDocumentType.Code == documentType && x.IdentityDocumentNumber == number && x.Inspectorate_Id == inspectorateId).Select(x => x.Id));
+        }
+
+        public List<PersonView> GetPersonByIdentityDocumentAllInspectorates(Int32 documentType, String number)
+        {
+            return ByIds(_context.DbSet<PhysicalPerson>().Where(x => x.IdentityDocumentType.Code == documentType && x.IdentityDocumentNumber == number).Select(x => x.Id));
+        }
+
+        /// <summary>
+        /// The owner in the register common to all inspectorates.
+        /// </summary>
+        public PersonView GetByIdFromPersonCommon(Int64 id)
+        {
+            return GetById(id);
+        }
+
+        public PersonView GetByPersonNumberFromPersonCommon(Int64 number)
+        {
+            return PhysicalQuery().FirstOrDefault(x => x.Number == number) ?? Query().FirstOrDefault(x => x.Number == number);
+        }
+
+        /// <summary>
+        /// The owners of the inspectorate with that INN.
+        /// </summary>
+        public List<PersonView> GetPersonByINN(String inn, Int64 inspectorateId)
+        {
+            return Query().Where(x => x.Inn == inn && x.Inspectorate_Id == inspectorateId).ToList();
+        }
+
+        public List<PersonView> GetPersonByINNAllInspectorates(String inn)
+        {
+            return Query().Where(x => x.Inn == inn).ToList();
         }
     }
 }

@@ -1,11 +1,14 @@
-using System.Collections.Generic;
 using System;
 using System.Linq;
+using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.Operation
 {
-    public class OperationDAO : AbstractDAO<Core.Data.Operation>
+    /// <summary>
+    /// Операции and their link to the portal applications they were made for.
+    /// </summary>
+    public class OperationDAO : AbstractDAO<IS.GTNExpert.Core.Data.Operation>
     {
         public OperationDAO(UnitOfWorkBase context)
             : base(context)
@@ -13,24 +16,16 @@ namespace IS.GTNExpert.DAL.Operation
         }
 
         /// <summary>
-        /// Whether an operation was carried out on the application with that PguId.
+        /// Whether an operation was made for the application.
         /// </summary>
         public Boolean HasStatement(String pguId)
         {
             return Set.Any(x => x.PguId == pguId);
         }
 
-        /// <summary>
-        /// The operation carried out on the application with that PguId, as a row of the register
-        /// of operations; null when there is none.
-        /// </summary>
-        public Core.Data.OperationView GetByEPGUStatementId(String pguId)
+        public OperationView GetByEPGUStatementId(String pguId)
         {
-            Core.Data.Operation operation = Set.FirstOrDefault(x => x.PguId == pguId);
-            return operation == null ? null : new Core.Data.OperationView
-            {
-                Id = operation.Id, PguId = operation.PguId, Person_Id = operation.Person_Id,
-            };
+            return Set.Where(x => x.PguId == pguId).Select(x => new OperationView { Id = x.Id, PguId = x.PguId, Person_Id = x.Person_Id }).FirstOrDefault();
         }
 
         public Int64? GetPersonIdByEPGUStatementId(String pguId)
@@ -39,11 +34,11 @@ namespace IS.GTNExpert.DAL.Operation
         }
 
         /// <summary>
-        /// Links the operation to the application with that PguId.
+        /// Links the operation to the application and saves.
         /// </summary>
         public void SetPguId(Int64 operationId, String pguId)
         {
-            Core.Data.Operation operation = GetById(operationId);
+            IS.GTNExpert.Core.Data.Operation operation = GetById(operationId);
             if (operation == null)
                 return;
             operation.PguId = pguId;
@@ -55,7 +50,7 @@ namespace IS.GTNExpert.DAL.Operation
         /// </summary>
         public void UpdateForNewPguId(String oldPguId, String newPguId)
         {
-            foreach (Core.Data.Operation operation in Set.Where(x => x.PguId == oldPguId).ToList())
+            foreach (IS.GTNExpert.Core.Data.Operation operation in Set.Where(x => x.PguId == oldPguId).ToList())
                 operation.PguId = newPguId;
             _context.SaveChanges();
         }

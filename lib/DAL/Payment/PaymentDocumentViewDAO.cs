@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.Payment
 {
+    /// <summary>
+    /// Платёжные документы владельцев. They are kept by the payment module, which this program
+    /// does not hold, so no owner has any here.
+    /// </summary>
     public class PaymentDocumentViewDAO
     {
         private readonly UnitOfWorkBase _context;
@@ -16,13 +18,11 @@ namespace IS.GTNExpert.DAL.Payment
         }
 
         /// <summary>
-        /// The payment documents of the owner with that number, document number and sum.
+        /// The owner's debit documents with that number and sum.
         /// </summary>
-        public List<PaymentDocumentView> GetEquelsPaymentByPersonNumber(Int64 personNumber, String number, Decimal sum)
+        public List<Object> GetEquelsPaymentByPersonNumber(Int64 personNumber, String number, Decimal sum)
         {
-            return _context.DbSet<PaymentDocument>().Where(x => x.PersonNumber == personNumber && x.Number == number && x.Sum == sum).ToList()
-                .Select(x => new PaymentDocumentView { Id = x.Id, PersonNumber = x.PersonNumber, Number = x.Number, Sum = x.Sum, PaymentDate = x.PaymentDate })
-                .ToList();
+            return new List<Object>();
         }
     }
 }

@@ -1,11 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using IS.GTNExpert.Platform.Core.Data;
-using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.Core.Data;
-
 using IS.GTNExpert.Core.Data.Consts.SMEV;
+using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.SMEV
 {
@@ -17,24 +14,28 @@ namespace IS.GTNExpert.DAL.SMEV
         }
 
         /// <summary>
-        /// The last request of that type on the application (or the person), for a juridical or a
-        /// physical person.
+        /// The latest request of a kind: for companies or persons when isUL is given, of the person
+        /// and inspector when given, of the application when checkPguId; with onlyNotShowed, only
+        /// one whose answer the form has not shown yet.
         /// </summary>
-        public SMEVQuestion GetLastOnType(SMEVQuestionTypeEnum type, Boolean isUL, Int64? personId, Int64? inspectorId, String pguId, Boolean withResult, Boolean onlyNotShowed)
+        public SMEVQuestion GetLastOnType(SMEVQuestionTypeEnum type, Boolean? isUL, Int64? person_Id, Int64? inspector_Id, String pguId, Boolean checkPguId, Boolean onlyNotShowed)
         {
-            Int32 questionType = (Int32)type;
-            IQueryable<SMEVQuestion> items = Set.Where(x => x.QuestionType == questionType && x.IsUL == isUL);
-            if (pguId != null)
-                items = items.Where(x => x.PguId == pguId);
-            if (personId != null)
-                items = items.Where(x => x.Person_Id == personId);
+            IQueryable<SMEVQuestion> query = Set.Where(x => x.Type == type);
+            if (isUL.HasValue)
+                query = query.Where(x => x.IsUL == isUL.Value);
+            if (person_Id.HasValue)
+                query = query.Where(x => x.Person_Id == person_Id.Value);
+            if (inspector_Id.HasValue)
+                query = query.Where(x => x.Inspector_Id == inspector_Id.Value);
+            if (checkPguId)
+                query = query.Where(x => x.PguId == pguId);
             if (onlyNotShowed)
-                items = items.Where(x => !x.IsShowed);
-            return items.OrderByDescending(x => x.QuestionDate).ThenByDescending(x => x.Id).FirstOrDefault();
+                query = query.Where(x => !x.IsShowed);
+            return query.OrderByDescending(x => x.Id).FirstOrDefault();
         }
 
         /// <summary>
-        /// Marks the answer of the request as shown to the inspector.
+        /// Marks the answer of a request as shown on the form.
         /// </summary>
         public void SetShowedById(Int64 id)
         {

@@ -51,37 +51,37 @@ namespace IS.GTNExpert.UI.Common
             set { Options["DurationSlot"] = value.ToString(); }
         }
 
-        private static Boolean GetBool(String name, Boolean defaultValue)
+        private static Boolean GetBoolean(String name, Boolean defaultValue)
         {
             String value;
-            Boolean result;
-            return Options.TryGetValue(name, out value) && Boolean.TryParse(value, out result) ? result : defaultValue;
+            return Options.TryGetValue(name, out value) ? value == "1" || value.Equals("true", StringComparison.OrdinalIgnoreCase) : defaultValue;
         }
 
         /// <summary>
-        /// Photocopies of documents are kept with the applications.
+        /// Scanned copies of the documents are kept with the applications.
         /// </summary>
         public static Boolean UsePhotocopy
         {
-            get { return GetBool("UsePhotocopy", false); }
-            set { Options["UsePhotocopy"] = value.ToString(); }
+            get { return GetBoolean("UsePhotocopy", true); }
+            set { Options["UsePhotocopy"] = value ? "1" : "0"; }
         }
 
         /// <summary>
-        /// Prints leave the commas of empty address parts out.
+        /// Commas are left out of the addresses printed on the blanks.
         /// </summary>
         public static Boolean RemoveCommas
         {
-            get { return GetBool("RemoveCommas", true); }
-            set { Options["RemoveCommas"] = value.ToString(); }
+            get { return GetBoolean("RemoveCommas", false); }
+            set { Options["RemoveCommas"] = value ? "1" : "0"; }
         }
 
         /// <summary>
-        /// The set of print templates in use (0 — the program's own).
+        /// Which set of printed templates this workplace uses ("1" the common ones, "2" its own,
+        /// where a missing template stops the print).
         /// </summary>
         public static String TemplatesType
         {
-            get { return Options.ContainsKey("TemplatesType") ? Options["TemplatesType"] : "0"; }
+            get { String value; return Options.TryGetValue("TemplatesType", out value) ? value : "1"; }
             set { Options["TemplatesType"] = value; }
         }
 

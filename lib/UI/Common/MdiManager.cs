@@ -15,14 +15,6 @@ namespace IS.GTNExpert.UI.Common
             Cursor.Current = Cursors.WaitCursor;
         }
 
-        /// <summary>
-        /// Marks the editor of a field that must be filled in.
-        /// </summary>
-        public static void SetMandatory(Control control)
-        {
-            control.BackColor = System.Drawing.Color.LightYellow;
-        }
-
         public static void SetDefaultCursor()
         {
             Cursor.Current = Cursors.Default;
@@ -41,6 +33,14 @@ namespace IS.GTNExpert.UI.Common
                 case DialogResult.OK: return MessageBoxResult.OK;
                 default: return MessageBoxResult.None;
             }
+        }
+
+        /// <summary>
+        /// Marks the editor of a field that must be filled in.
+        /// </summary>
+        public static void SetMandatory(Control control)
+        {
+            control.BackColor = System.Drawing.Color.LightYellow;
         }
     }
 }

@@ -1,11 +1,13 @@
+using System;
+
 namespace IS.GTNExpert.Core.Data.Consts
 {
     /// <summary>
-    /// Виды деятельности владельцев (ActivityType.Id).
+    /// Ids of the activity types (ActivityType).
     /// </summary>
     public static class ActivityTypeConsts
     {
-        public const long APK = 1;
-        public const long OtherOrganization = 2;
+        public const Int64 OtherOrganization = 1;
+        public const Int64 APK = 2;
     }
 }

@@ -1,10 +1,12 @@
+using System;
+
 namespace IS.GTNExpert.Core.Data.Consts
 {
     /// <summary>
-    /// Гражданство (Country.Id).
+    /// Ids of the countries (Country) the module names as citizenships.
     /// </summary>
     public static class CitizenshipConst
     {
-        public const long RussianFederation = 1;
+        public const Int64 RussianFederation = 1;
     }
 }

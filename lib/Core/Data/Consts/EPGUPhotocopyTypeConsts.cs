@@ -1,25 +1,39 @@
+using System;
+
 namespace IS.GTNExpert.Core.Data.Consts
 {
     /// <summary>
-    /// Виды фотокопий документов заявления; с видом заявления образуют EPGUPhotocopy.ObjectType.
+    /// Kinds of the scanned copies an application keeps; a copy's ObjectType is the application's type name followed by one of these.
     /// </summary>
     public static class EPGUPhotocopyTypeConsts
     {
-        public const int IdentityDocument = 1;
-        public const int PersonalData = 2;
-        public const int EmpoweredIdentityDocument = 3;
-        public const int EmpoweredPowerDocument = 4;
-        public const int Svr = 5;
-        public const int Psm = 6;
-        public const int Payment = 7;
-        public const int WriteOffEGRIP = 8;
-        public const int WriteOffEGRUL = 9;
-        public const int Snils = 10;
-        public const int Manual = 11;
-        public const int MaintenanceInstructions = 12;
-        public const int ServiceBook = 13;
-        public const int Osago = 14;
-        public const int TrakMash = 15;
-        public const int OwnershipComissionDocument = 16;
+        public const String IdentityDocument = "IdentityDocument";
+        public const String DriversLicense = "DriversLicense";
+        public const String DriversCertificate = "DriversCertificate";
+        public const String Medical = "Medical";
+        public const String Payment = "Payment";
+        public const String DeprivationInfo = "DeprivationInfo";
+        public const String ExamRegister = "ExamRegister";
+        public const String PersonalCard = "PersonalCard";
+        public const String PersonalData = "PersonalData";
+        public const String NationalCertificateTranslate = "NationalCertificateTranslate";
+        public const String Tax = "Tax";
+        public const String Gostax = "Gostax";
+        public const String EmpoweredPhoto = "EmpoweredPhoto";
+        public const String EducationDocumentStatement = "EducationDocumentStatement";
+        public const String Total = "Total";
+        public const String EmpoweredIdentityDocument = "EmpoweredIdentityDocument";
+        public const String EmpoweredPowerDocument = "EmpoweredPowerDocument";
+        public const String Svr = "Svr";
+        public const String Psm = "Psm";
+        public const String WriteOffEGRIP = "WriteOffEGRIP";
+        public const String WriteOffEGRUL = "WriteOffEGRUL";
+        public const String Snils = "Snils";
+        public const String Manual = "Manual";
+        public const String MaintenanceInstructions = "MaintenanceInstructions";
+        public const String ServiceBook = "ServiceBook";
+        public const String Osago = "Osago";
+        public const String TrakMash = "TrakMash";
+        public const String OwnershipComissionDocument = "OwnershipComissionDocument";
     }
 }

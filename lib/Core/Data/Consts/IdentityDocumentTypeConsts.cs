@@ -1,10 +1,12 @@
+using System;
+
 namespace IS.GTNExpert.Core.Data.Consts
 {
     /// <summary>
-    /// Виды документов, удостоверяющих личность (IdentityDocumentType.Id).
+    /// Ids of the identity document types (IdentityDocumentType).
     /// </summary>
     public static class IdentityDocumentTypeConsts
     {
-        public const long PassportRF = 1;
+        public const Int64 PassportRF = 1;
     }
 }

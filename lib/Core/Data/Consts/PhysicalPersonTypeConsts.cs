@@ -1,12 +1,14 @@
+using System;
+
 namespace IS.GTNExpert.Core.Data.Consts
 {
     /// <summary>
-    /// Группы физических лиц (PhysicalPersonType.Id).
+    /// Ids of the physical person types (PhysicalPersonType).
     /// </summary>
     public static class PhysicalPersonTypeConsts
     {
-        public const long PrivatePerson = 1;
-        public const long IP = 2;
-        public const long KFH = 3;
+        public const Int64 PrivatePerson = 1;
+        public const Int64 IP = 2;
+        public const Int64 KFH = 3;
     }
 }

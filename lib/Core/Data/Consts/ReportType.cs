@@ -5,7 +5,7 @@ namespace IS.GTNExpert.Core.Data.Consts
     /// </summary>
     public enum ReportType
     {
-        expertStatementList,
         EPGUPretentionComissionItems,
+        expertStatementList,
     }
 }

@@ -6,7 +6,7 @@ using IS.GTNExpert.Platform.Core.Data;
 namespace IS.GTNExpert.Platform.Core.Data
 {
     /// <summary>
-    /// Вид деятельности владельца (справочник НСИ).
+    /// Вид деятельности владельца.
     /// </summary>
     public class ActivityType : DomainObject
     {
@@ -16,6 +16,11 @@ namespace IS.GTNExpert.Platform.Core.Data
         {
             get { return _name; }
             set { Set(ref _name, value); }
+        }
+
+        public override String ToString()
+        {
+            return Name;
         }
     }
 }

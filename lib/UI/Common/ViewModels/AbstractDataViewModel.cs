@@ -19,6 +19,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             : base(executeType, view)
         {
         }
+
+        protected AbstractDataViewModel(TView view)
+            : base(view)
+        {
+        }
     }
 
     /// <summary>
@@ -98,6 +103,13 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             ToolbarCreated?.Invoke(this, EventArgs.Empty);
         }
 
+        public event EventHandler CollectionRefreshed;
+
+        protected void OnCollectionRefreshed()
+        {
+            CollectionRefreshed?.Invoke(this, EventArgs.Empty);
+        }
+
         protected virtual Boolean CheckCanEdit(DomainObject operation)
         {
             return true;
@@ -161,6 +173,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
                 _context.SaveChanges();
             }
             RefreshCollection();
+        }
+
+        /// <summary>
+        /// The name of the row's property that the expression reads (x => x.Name).
+        /// </summary>
+        protected String GetPropertyName<TProperty>(System.Linq.Expressions.Expression<Func<TItem, TProperty>> property)
+        {
+            return ((System.Linq.Expressions.MemberExpression)property.Body).Member.Name;
         }
 
         protected String PrintCaption

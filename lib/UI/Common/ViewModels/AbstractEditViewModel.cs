@@ -16,12 +16,8 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         where TView : IEditView
     {
         protected TView _view;
-        private T _model;
-
-        /// <summary>
-        /// The action the form was opened for (a view model keeps its own copy of it).
-        /// </summary>
         protected ExecuteType _executeType;
+        private T _model;
 
         protected AbstractEditViewModel(ExecuteType executeType, T item, TView view)
         {
@@ -36,22 +32,6 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             LoadData();
             SaveAndExitCommand = new MyCommand(SaveAndExit, !IsReadOnly) { Caption = "Сохранить" };
             CancelCommand = new MyCommand(Cancel) { Caption = IsReadOnly ? "Закрыть" : "Отмена" };
-            OkCommand = new MyCommand(SaveAndExit, !IsReadOnly) { Caption = "Готово" };
-        }
-
-        /// <summary>
-        /// Finishes the work with the record (the form's finish button): saves and closes.
-        /// </summary>
-        public ICommand OkCommand { get; private set; }
-
-        /// <summary>
-        /// Ends the form's work: the record given was saved (null: nothing was); the form closes.
-        /// </summary>
-        protected void RaiseExecutionFinishedEvent(T item)
-        {
-            if (item != null)
-                IsSaved = true;
-            _view.Close();
         }
 
         public ExecuteType ExecuteType { get; private set; }
@@ -78,6 +58,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         public ICommand SaveAndExitCommand { get; private set; }
 
         public virtual ICommand CancelCommand { get; private set; }
+
+        /// <summary>
+        /// The finishing button's command: the same as saving and closing.
+        /// </summary>
+        public ICommand OkCommand
+        {
+            get { return SaveAndExitCommand; }
+        }
 
         protected String GetPropertyName<TProperty>(Expression<Func<T, TProperty>> property)
         {
@@ -128,6 +116,15 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         protected virtual void Cancel()
+        {
+            _view.Close();
+        }
+
+        /// <summary>
+        /// Ends the form's work: it closes, and the record (null when nothing was made) is what
+        /// the caller gets.
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(T item)
         {
             _view.Close();
         }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using IS.GTNExpert.DAL.Common;
 
@@ -24,9 +25,12 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
-        protected void OnPropertyChanged<TProperty>(System.Linq.Expressions.Expression<Func<TProperty>> property)
+        /// <summary>
+        /// Raises the change of the property the expression names (() => Property).
+        /// </summary>
+        protected void OnPropertyChanged<TProperty>(Expression<Func<TProperty>> property)
         {
-            OnPropertyChanged(((System.Linq.Expressions.MemberExpression)property.Body).Member.Name);
+            OnPropertyChanged(((MemberExpression)property.Body).Member.Name);
         }
 
         /// <summary>

@@ -1,40 +1,40 @@
 using System;
+using System.ComponentModel;
 using DevExpress.XtraEditors;
-using IS.GTNExpert.Core.Data;
 
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// The platform's editor of an address: Value is the Address object, the editor shows it as
-    /// one line.
+    /// An address: the value it holds shows as one line of text.
     /// </summary>
     public class AddressControl : ButtonEdit
     {
-        private Address _value;
+        private Object _value;
+
+        public Boolean IsEPGU { get; set; }
 
         /// <summary>
-        /// The address is a person's (registration) address.
-        /// </summary>
-        public Boolean IsPersonAddress { get; set; }
-
-        /// <summary>
-        /// The address is an object's (a place's), not a person's.
+        /// The address of an object (not of a person's residence).
         /// </summary>
         public Boolean IsObject { get; set; }
 
-        /// <summary>
-        /// The address came with an application of the portal.
-        /// </summary>
-        public Boolean IsEPGU { get; set; }
+        public Boolean IsPersonAddress { get; set; }
 
-        public Address Value
+        /// <summary>
+        /// The value the control stands for; it shows as its text.
+        /// </summary>
+        [Bindable(true)]
+        public Object Value
         {
             get { return _value; }
             set
             {
                 _value = value;
-                EditValue = value == null ? null : value.FullAddress;
+                EditValue = value == null ? null : value.ToString();
+                ValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
+
+        public event EventHandler ValueChanged;
     }
 }

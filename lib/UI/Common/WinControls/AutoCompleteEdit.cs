@@ -4,11 +4,13 @@ using DevExpress.XtraEditors;
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// The platform's text editor that offers the values entered before in fields of the same
-    /// kind (AutoCompleteTypeCode).
+    /// A text editor that offers the values entered before.
     /// </summary>
     public class AutoCompleteEdit : ComboBoxEdit
     {
+        /// <summary>
+        /// The kind of values offered (surname, first name, who issued a document...).
+        /// </summary>
         public String AutoCompleteTypeCode { get; set; }
     }
 }

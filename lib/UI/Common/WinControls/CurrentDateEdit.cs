@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// The platform's date editor (empty until a date is entered).
+    /// The platform's date editor for data fields.
     /// </summary>
     public class CurrentDateEdit : DateEdit
     {

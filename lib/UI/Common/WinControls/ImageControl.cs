@@ -1,23 +1,26 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using IS.GTNExpert.UI.Common.ViewModels.Controls;
 
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// The platform's button of the photocopies of a document: shows how many there are and the
-    /// text of the request result as its hint.
+    /// The scanned copies of one kind of document: how many there are, and a button that adds the
+    /// copy of a file.
     /// </summary>
     public class ImageControl : UserControl
     {
-        private readonly Label _label = new Label { Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter };
-        private readonly ToolTip _toolTip = new ToolTip();
+        private readonly Label _count = new Label { Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
+        private readonly Button _add = new Button { Text = "Добавить копию", Dock = DockStyle.Right, Width = 110 };
         private ImageControlViewModel _viewModel;
 
         public ImageControl()
         {
-            Controls.Add(_label);
-            _label.Text = "0";
+            Height = 24;
+            _add.Click += (s, e) => AddCopy();
+            Controls.Add(_count);
+            Controls.Add(_add);
         }
 
         public ImageControlViewModel ViewModel
@@ -26,18 +29,27 @@ namespace IS.GTNExpert.UI.Common.WinControls
             set
             {
                 _viewModel = value;
-                _label.Text = value == null ? "0" : value.ImagesEPGU.Count.ToString();
+                ShowCount();
             }
         }
 
-        public override String Text
+        private void AddCopy()
         {
-            get { return base.Text; }
-            set
+            if (_viewModel == null || _viewModel.IsReadOnly)
+                return;
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Изображения и PDF|*.jpg;*.jpeg;*.png;*.bmp;*.pdf|Все файлы|*.*" })
             {
-                base.Text = value;
-                _toolTip.SetToolTip(_label, value);
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                _viewModel.AddImage(File.ReadAllBytes(dialog.FileName), Path.GetExtension(dialog.FileName).TrimStart('.'));
             }
+            ShowCount();
+        }
+
+        private void ShowCount()
+        {
+            _count.Text = _viewModel == null ? "" : "Копий: " + _viewModel.ImagesEPGU.Count;
+            _add.Enabled = _viewModel != null && !_viewModel.IsReadOnly;
         }
     }
 }

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// The platform's editor of an INN (10 or 12 digits).
+    /// The editor of an INN (ИНН) number.
     /// </summary>
     public class InnEdit : TextEdit
     {

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// The platform's editor of an OGRN (13 or 15 digits).
+    /// The editor of an OGRN (ОГРН) number.
     /// </summary>
     public class OgrnEdit : TextEdit
     {

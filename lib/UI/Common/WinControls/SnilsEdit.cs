@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// The platform's editor of a SNILS number.
+    /// The editor of a SNILS (СНИЛС) number.
     /// </summary>
     public class SnilsEdit : TextEdit
     {

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// The platform's editor of a document series (ПСМ, СВР).
+    /// The editor of a special document's series.
     /// </summary>
     public class SpecialDocumentSerieEdit : TextEdit
     {

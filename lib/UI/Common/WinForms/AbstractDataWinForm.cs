@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Specialized;
-using System.Linq;
 using System.Windows.Forms;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.ViewModels;
@@ -116,6 +115,15 @@ namespace IS.GTNExpert.UI.Common.WinForms
             }
         }
 
+        /// <summary>
+        /// Runs a command of the toolbar; a list form runs the commands that carry data of their
+        /// own (and no action) through its view model.
+        /// </summary>
+        protected virtual void RunCommand(MyCommand command)
+        {
+            command.Execute(null);
+        }
+
         private void BuildToolbar()
         {
             _toolStrip.Items.Clear();
@@ -129,54 +137,28 @@ namespace IS.GTNExpert.UI.Common.WinForms
                     MyGroupCommand group = current as MyGroupCommand;
                     if (group != null)
                     {
-                        _toolStrip.Items.Add(BuildGroup(group));
+                        // A group is a drop-down of its commands; one without a caption shows "...".
+                        ToolStripDropDownButton menu = new ToolStripDropDownButton(String.IsNullOrEmpty(group.Caption) ? "..." : group.Caption, group.SmallGlyph) { Enabled = group.IsEnabled };
+                        foreach (MyCommand item in group.Commands)
+                        {
+                            MyCommand sub = item;
+                            ToolStripMenuItem entry = new ToolStripMenuItem(sub.Caption, sub.SmallGlyph) { Enabled = sub.IsEnabled };
+                            MyParentCommand legend = sub as MyParentCommand;
+                            if (legend != null && legend.CommandType == MyParentCommandType.ImageWithText)
+                                entry.BackColor = legend.Color;
+                            entry.Click += (s, e) => RunCommand(sub);
+                            menu.DropDownItems.Add(entry);
+                        }
+                        group.CanExecuteChanged += (s, e) => menu.Enabled = group.IsEnabled;
+                        _toolStrip.Items.Add(menu);
                         continue;
                     }
                     ToolStripButton button = new ToolStripButton(current.Caption, current.SmallGlyph) { Enabled = current.IsEnabled };
-                    button.Click += (s, e) => OnCommand(current);
+                    button.Click += (s, e) => RunCommand(current);
                     current.CanExecuteChanged += (s, e) => button.Enabled = current.IsEnabled;
                     _toolStrip.Items.Add(button);
                 }
             }
-        }
-
-        /// <summary>
-        /// A group of commands (the add menu, the colour legend) becomes a drop-down button; a
-        /// group without a caption shows "Добавить" when it holds commands to run, else "Цвета".
-        /// </summary>
-        private ToolStripDropDownButton BuildGroup(MyGroupCommand group)
-        {
-            String caption = group.Caption;
-            if (String.IsNullOrEmpty(caption))
-                caption = group.Commands.OfType<MyParentCommand>().All(x => x.CommandType == MyParentCommandType.ImageWithText) ? "Цвета" : "Добавить";
-            ToolStripDropDownButton button = new ToolStripDropDownButton(caption, group.SmallGlyph) { Enabled = group.IsEnabled };
-            group.CanExecuteChanged += (s, e) => button.Enabled = group.IsEnabled;
-            foreach (MyCommand command in group.Commands)
-            {
-                MyCommand current = command;
-                ToolStripMenuItem item = new ToolStripMenuItem(current.Caption, current.SmallGlyph) { Enabled = current.IsEnabled };
-                MyParentCommand parent = current as MyParentCommand;
-                if (parent != null && parent.CommandType == MyParentCommandType.ImageWithText)
-                {
-                    item.BackColor = parent.Color;
-                    item.Enabled = true;
-                }
-                else
-                {
-                    item.Click += (s, e) => OnCommand(current);
-                }
-                button.DropDownItems.Add(item);
-            }
-            return button;
-        }
-
-        /// <summary>
-        /// Runs a command of the toolbar; a form whose commands carry data the view model acts on
-        /// (e.g. the service type of an add command) handles them here.
-        /// </summary>
-        protected virtual void OnCommand(MyCommand command)
-        {
-            command.Execute(null);
         }
     }
 }

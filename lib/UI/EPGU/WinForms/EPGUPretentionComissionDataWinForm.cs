@@ -106,13 +106,13 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         /// An entry of the add menu opens a new application of its service type, for a physical
         /// or a juridical person.
         /// </summary>
-        protected override void OnCommand(MyCommand command)
+        protected override void RunCommand(MyCommand command)
         {
             MyEPGUCommand add = command as MyEPGUCommand;
             if (add != null)
                 _viewModel.AddStatement(add.ServiceTypeId, add.IsPhysical);
             else
-                base.OnCommand(command);
+                base.RunCommand(command);
         }
 
         #region IEPGUPretentionComissionDataView

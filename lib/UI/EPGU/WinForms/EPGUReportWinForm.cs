@@ -1,28 +1,28 @@
 using System;
 using System.Windows.Forms;
-using IS.GTNExpert.UI.Common.WinForms;
+using IS.GTNExpert.Core.Data.Consts;
 
 namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     /// <summary>
-    /// The report form of the lists of applications.
-    /// Stands in until src/WinForms/EPGUReportWinForm.cs is built (it needs the lists of every
-    /// kind of application): then this file goes. It says which report would be made.
+    /// Stand-in for the report form (src/WinForms/EPGUReportWinForm.cs, brought in by the reports
+    /// part): drop this file when that part lands.
     /// </summary>
-    public class EPGUReportWinForm : AbstractWinForm
+    public class EPGUReportWinForm
     {
-        private readonly Core.Data.Consts.ReportType _reportType;
+        private readonly ReportType _reportType;
 
-        public EPGUReportWinForm(Core.Data.Consts.ReportType reportType)
+        public EPGUReportWinForm(ReportType reportType)
         {
             _reportType = reportType;
-            Text = "Отчёты";
         }
 
-        public bool Execute()
+        public static String LastReport { get; private set; }
+
+        public void Execute()
         {
-            MessageBox.Show("Здесь программа сформировала бы отчёт " + _reportType, Text);
-            return false;
+            LastReport = _reportType.ToString();
+            MessageBox.Show("Отчёт " + LastReport + " строит часть отчётов модуля.", "Отчёт");
         }
     }
 }

@@ -27,8 +27,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         {
             if (question == null)
                 return;
-            _text.Text = String.Format("Заявление: {0}{5}ИНН: {1}, ОГРН: {2}{5}Дата запроса: {3:dd.MM.yyyy HH:mm}{5}{5}{4}",
-                question.PguId, question.Inn, question.Ogrn, question.QuestionDate, question.ResultText ?? question.ShortResultText, Environment.NewLine);
+            _text.Text = String.Format("Заявление: {0}{3}Дата запроса: {1:dd.MM.yyyy HH:mm}{3}{3}{2}",
+                question.PguId, question.CreateDate, question.ResultText ?? question.ShortResultText, Environment.NewLine);
             ShowDialog();
         }
     }

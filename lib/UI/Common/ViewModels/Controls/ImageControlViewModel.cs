@@ -3,61 +3,75 @@ using System.Collections.Generic;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
 
 namespace IS.GTNExpert.UI.Common.ViewModels.Controls
 {
     /// <summary>
-    /// The photocopies of one document of a record: loaded by the document's kind (object type)
-    /// and the record's Id, new ones stored under CurrentObjectId by SaveImages.
+    /// Копии документа одного вида for the image control: the copies stored for one application
+    /// and those added since, written under the application's Id by SaveImages.
     /// </summary>
     public class ImageControlViewModel
     {
         private readonly String _objectType;
-        private readonly Boolean _disabled;
 
+        /// <summary>
+        /// The copies of that kind of document stored for the application.
+        /// </summary>
         public ImageControlViewModel(String objectType, Int64 objectId, Boolean isReadOnly)
         {
             _objectType = objectType;
             CurrentObjectId = objectId;
             IsReadOnly = isReadOnly;
-            using (UnitOfWork context = new UnitOfWork(false))
-                ImagesEPGU = context.DbSet<EPGUPhotocopy>().Where(x => x.ObjectType == objectType && x.Object_Id == objectId).ToList();
+            using (UnitOfWork context = new UnitOfWork())
+                ImagesEPGU = new EPGUPhotocopyDAO(context).GetByObjectTypeAndId(objectType, objectId);
         }
 
         /// <summary>
-        /// Photocopies are not kept (the client's option): nothing is loaded or stored.
+        /// A control that keeps no copies (the workplace does not use them).
         /// </summary>
-        public ImageControlViewModel(Boolean disabled)
+        public ImageControlViewModel(Boolean isReadOnly)
         {
-            _disabled = disabled;
+            IsReadOnly = isReadOnly;
             ImagesEPGU = new List<EPGUPhotocopy>();
         }
+
+        public Int64 CurrentObjectId { get; set; }
 
         public Boolean IsReadOnly { get; private set; }
 
         /// <summary>
-        /// The photocopies come with an application of the portal (EPGUPhotocopy).
+        /// The copies came with an application of the portal.
         /// </summary>
         public Boolean IsEPGU { get; set; }
-
-        public Int64 CurrentObjectId { get; set; }
 
         public List<EPGUPhotocopy> ImagesEPGU { get; private set; }
 
         /// <summary>
-        /// Stores the photocopies added since loading under the record's Id.
+        /// Adds a copy of a file to the list; it is stored by SaveImages.
+        /// </summary>
+        public void AddImage(Byte[] image, String type)
+        {
+            ImagesEPGU.Add(new EPGUPhotocopy { Image = image, Type = type, ObjectType = _objectType, Number = ImagesEPGU.Count + 1 });
+        }
+
+        /// <summary>
+        /// Stores the copies not stored yet under CurrentObjectId.
         /// </summary>
         public void SaveImages()
         {
-            if (_disabled || IsReadOnly)
+            if (_objectType == null || CurrentObjectId == 0)
                 return;
-            using (UnitOfWork context = new UnitOfWork(false))
+            List<EPGUPhotocopy> added = ImagesEPGU.Where(x => x.Id == 0).ToList();
+            if (added.Count == 0)
+                return;
+            using (UnitOfWork context = new UnitOfWork())
             {
-                foreach (EPGUPhotocopy image in ImagesEPGU.Where(x => x.Id == 0))
+                foreach (EPGUPhotocopy photo in added)
                 {
-                    image.ObjectType = _objectType;
-                    image.Object_Id = CurrentObjectId;
-                    context.DbSet<EPGUPhotocopy>().Add(image);
+                    photo.ObjectType = photo.ObjectType ?? _objectType;
+                    photo.Object_Id = CurrentObjectId;
+                    context.DbSet<EPGUPhotocopy>().Add(photo);
                 }
                 context.SaveChanges();
             }

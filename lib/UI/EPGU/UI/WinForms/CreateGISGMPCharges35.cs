@@ -1,19 +1,17 @@
 using System;
 using System.Windows.Forms;
-using IS.GTNExpert.Core.Data;
 
 namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
-    /// Region 35's own form of charges for an application.
-    /// Stands in until src/UI/WinForms/CreateGISGMPCharges35.cs is built (it needs the GIS GMP
-    /// order service of that region): then this file goes. It says what the form would do.
+    /// Stand-in for the charges form of region 35 (src/UI/WinForms/CreateGISGMPCharges35.cs,
+    /// brought in by the GIS GMP part): drop this file when that part lands.
     /// </summary>
     public class CreateGISGMPCharges35
     {
-        public void Execute(IEPGUStatementForGISGMP statement, Boolean isEdit)
+        public void Execute(Object statement, Boolean isEdit)
         {
-            MessageBox.Show((isEdit ? "Создание" : "Просмотр") + " начислений региона 35 по заявлению " + statement, "Начисления ГИС ГМП");
+            MessageBox.Show("Начисления региона 35 делает часть ГИС ГМП модуля.", "Начисления");
         }
     }
 }

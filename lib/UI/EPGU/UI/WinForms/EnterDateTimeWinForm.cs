@@ -4,34 +4,33 @@ using System.Windows.Forms;
 namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
-    /// Asks for a date and a time, no later than a limit date when one is set.
+    /// Asks for a date and time, no later than the limit when one is set, and reports it through
+    /// GetDateTimeMethod.
     /// </summary>
     public class EnterDateTimeWinForm : Form
     {
-        private readonly Label _label = new Label { Dock = DockStyle.Top, Height = 20 };
-        private readonly DateTimePicker _date = new DateTimePicker { Name = "dtDate", Dock = DockStyle.Top, Format = DateTimePickerFormat.Short };
-        private readonly Label _label2 = new Label { Dock = DockStyle.Top, Height = 20 };
-        private readonly DateTimePicker _time = new DateTimePicker { Name = "dtTime", Dock = DockStyle.Top, Format = DateTimePickerFormat.Time, ShowUpDown = true };
+        private readonly Label _label = new Label { Dock = DockStyle.Top, AutoSize = false, Height = 36 };
+        private readonly Label _label2 = new Label { Dock = DockStyle.Top, AutoSize = false, Height = 36 };
+        private readonly DateTimePicker _picker = new DateTimePicker { Dock = DockStyle.Top, Format = DateTimePickerFormat.Custom, CustomFormat = "dd.MM.yyyy HH:mm" };
+        private readonly Button _ok = new Button { Text = "ОК", Dock = DockStyle.Bottom };
 
         public EnterDateTimeWinForm()
         {
-            Text = "Ввод даты и времени";
+            Text = "Ввод даты";
             Width = 360;
             Height = 200;
             StartPosition = FormStartPosition.CenterParent;
-            Button ok = new Button { Name = "btnOk", Text = "ОК", Dock = DockStyle.Bottom };
-            ok.Click += (s, e) =>
+            Controls.Add(_picker);
+            Controls.Add(_label2);
+            Controls.Add(_label);
+            Controls.Add(_ok);
+            _ok.Click += (s, e) =>
             {
-                EnteredDateTime = _date.Value.Date + _time.Value.TimeOfDay;
+                EnteredDateTime = _picker.Value;
                 if (GetDateTimeMethod != null)
                     GetDateTimeMethod();
                 DialogResult = DialogResult.OK;
             };
-            Controls.Add(_time);
-            Controls.Add(_label2);
-            Controls.Add(_date);
-            Controls.Add(_label);
-            Controls.Add(ok);
         }
 
         public Action GetDateTimeMethod { get; set; }
@@ -48,9 +47,11 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             _label2.Text = text;
         }
 
-        public void SetLimitDate(DateTime limitDate)
+        public void SetLimitDate(DateTime limit)
         {
-            _date.MaxDate = limitDate;
+            _picker.MaxDate = limit;
+            if (_picker.Value > limit)
+                _picker.Value = limit;
         }
     }
 }

@@ -6,11 +6,13 @@ using IS.GTNExpert.Core.Data;
 namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
-    /// Owners found for an application: the inspector picks the one the operation is for.
+    /// The owners found for an application: the user picks one, reported through
+    /// GetPersonViewMethod; a new owner is made in the owners module, which this program lacks.
     /// </summary>
     public class FoundPersonWinForm : Form
     {
-        private readonly DataGridView _grid;
+        private readonly DataGridView _grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AllowUserToAddRows = false };
+        private readonly Button _ok = new Button { Text = "Выбрать", Dock = DockStyle.Bottom };
 
         public delegate void GetPersonView();
 
@@ -19,46 +21,28 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
         {
         }
 
-        /// <summary>
-        /// canCreate: the owner may also be made anew from the application (the owners module
-        /// does that; here only found owners are offered).
-        /// </summary>
-        public FoundPersonWinForm(List<PersonView> persons, String pguId, Object statement, Boolean canCreate)
+        public FoundPersonWinForm(List<PersonView> persons, String pguId, Object statement, Boolean isPhysical)
         {
             Text = "Найденные владельцы по заявлению " + pguId;
             Width = 700;
             Height = 400;
             StartPosition = FormStartPosition.CenterParent;
-            _grid = new DataGridView
-            {
-                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, MultiSelect = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = false, DataSource = persons,
-            };
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Number", HeaderText = "Номер", Width = 80 });
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Name", HeaderText = "Владелец", Width = 250 });
-            _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Address", HeaderText = "Адрес", Width = 300 });
-            Button choose = new Button { Name = "btnChoose", Text = "Выбрать", Dock = DockStyle.Bottom };
-            choose.Click += (s, e) => Choose();
-            _grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) Choose(); };
+            _grid.DataSource = persons;
             Controls.Add(_grid);
-            Controls.Add(choose);
+            Controls.Add(_ok);
+            _ok.Click += (s, e) =>
+            {
+                if (_grid.CurrentRow == null)
+                    return;
+                PersonView = (PersonView)_grid.CurrentRow.DataBoundItem;
+                if (GetPersonViewMethod != null)
+                    GetPersonViewMethod();
+                DialogResult = DialogResult.OK;
+            };
         }
 
-        /// <summary>
-        /// Called when an owner is chosen; PersonView then holds it.
-        /// </summary>
         public GetPersonView GetPersonViewMethod { get; set; }
 
         public PersonView PersonView { get; private set; }
-
-        private void Choose()
-        {
-            if (_grid.CurrentRow == null)
-                return;
-            PersonView = (PersonView)_grid.CurrentRow.DataBoundItem;
-            if (GetPersonViewMethod != null)
-                GetPersonViewMethod();
-            DialogResult = DialogResult.OK;
-        }
     }
 }

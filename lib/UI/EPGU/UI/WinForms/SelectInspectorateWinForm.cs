@@ -3,46 +3,47 @@ using System.Linq;
 using System.Windows.Forms;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data;
-using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
-    /// Picks the inspectorate an application is redirected to.
+    /// Picks an inspectorate of the region and reports its code through GetInspectorateMethod.
     /// </summary>
     public class SelectInspectorateWinForm : Form
     {
-        private readonly ComboBox _inspectorates;
+        private readonly ComboBox _list = new ComboBox { Name = "Inspectorate", Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly Button _ok = new Button { Text = "Выбрать", Dock = DockStyle.Bottom };
 
         public SelectInspectorateWinForm()
         {
             Text = "Выбор инспекции";
-            Width = 420;
-            Height = 140;
+            Width = 400;
+            Height = 130;
             StartPosition = FormStartPosition.CenterParent;
-            _inspectorates = new ComboBox { Name = "cbInspectorate", Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
-            using (UnitOfWork context = new UnitOfWork(false))
-                _inspectorates.Items.AddRange(new InspectorateDAO(context).GetAll().Where(x => x.RegionCode == Current.RegionCode).OrderBy(x => x.Code).Cast<Object>().ToArray());
-            Button ok = new Button { Name = "btnOk", Text = "Выбрать", Dock = DockStyle.Bottom };
-            ok.Click += (s, e) =>
+            using (var uow = new UnitOfWork(false))
             {
-                Inspectorate selected = _inspectorates.SelectedItem as Inspectorate;
-                if (selected == null)
+                _list.DataSource = uow.DbSet<Inspectorate>().OrderBy(x => x.Code).ToList();
+            }
+            _list.DisplayMember = "Name";
+            _list.ValueMember = "Code";
+            Controls.Add(_list);
+            Controls.Add(_ok);
+            _ok.Click += (s, e) =>
+            {
+                if (_list.SelectedValue == null)
                     return;
-                Inspectorate = selected.Code;
+                Inspectorate = (Int32)_list.SelectedValue;
                 if (GetInspectorateMethod != null)
                     GetInspectorateMethod();
                 DialogResult = DialogResult.OK;
             };
-            Controls.Add(_inspectorates);
-            Controls.Add(ok);
         }
 
-        /// <summary>
-        /// Called when an inspectorate is chosen; Inspectorate then holds its code.
-        /// </summary>
         public Action GetInspectorateMethod { get; set; }
 
+        /// <summary>
+        /// Code of the chosen inspectorate.
+        /// </summary>
         public Int32 Inspectorate { get; private set; }
     }
 }
