@@ -65,6 +65,7 @@ namespace IS.GTNExpert.Start
             context.SaveChanges();
             SeedDataStatuses.Load(context, regionCode);
             SeedDataTempCertificate.Load(context, regionCode);
+            SeedDataPretention.Load(context, regionCode);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

@@ -86,7 +86,6 @@ namespace IS.GTNExpert.UI.EPGU.WinFormHelpers { }
 namespace IS.GTNExpert.UI.EPGU.WinForms.Controls { }
 namespace IS.GTNExpert.UI.EPGU.WinForms.Data { }
 namespace IS.GTNExpert.UI.EPGU.WinForms.Extensions { }
-namespace IS.GTNExpert.UI.EPGU.WinForms.Views { }
 namespace IS.GTNExpert.UI.GISGMP.Forms { }
 namespace IS.GTNExpert.UI.GISGMP.Views { }
 namespace IS.GTNExpert.UI.NSI.Extensions { }
@@ -113,3 +112,13 @@ namespace AttractionService { }
 namespace SMEV { }
 namespace IS.GTNExpert.UI.EPGU.UI.Views { }
 namespace IS.GTNExpert.DAL.EPGU.Helper { }
+namespace IS.GTNExpert.UI.Common.Controllers { }
+namespace IS.GTNExpert.UI.Common.Helpers.NSI { }
+namespace IS.GTNExpert.UI.Common.Utility { }
+namespace IS.GTNExpert.UI.Common.UserControls { }
+namespace IS.GTNExpert.UI.Common.WinControls.MessageBoxes { }
+namespace IS.GTNExpert.BLL.EPGU.InteractionWithSMEV.EGRIP { }
+namespace IS.GTNExpert.BLL.EPGU.InteractionWithSMEV.FNS_ULSMEV { }
+namespace IS.GTNExpert.BLL.EPGU.Print { }
+namespace IS.GTNExpert.BLL.EPGU.ReferenceClasses { }
+namespace DevExpress.XtraLayout.Customization { }

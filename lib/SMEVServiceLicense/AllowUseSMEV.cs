@@ -12,6 +12,7 @@ namespace SMEVServiceLicense
         {
             Off,
             On,
+            Yes,
         }
 
         public class PortalPermission
@@ -19,6 +20,6 @@ namespace SMEVServiceLicense
             public IsUsedPayment IsUsedPayment { get; set; }
         }
 
-        public static readonly Dictionary<int, PortalPermission> ListAllowPortal = new Dictionary<int, PortalPermission>();
+        public static readonly Dictionary<long, PortalPermission> ListAllowPortal = new Dictionary<long, PortalPermission>();
     }
 }

@@ -79,5 +79,18 @@ namespace IS.GTNExpert.BLL.EPGU
         {
             return new EPGUStatementStatusDAO(_context).GetLastByPguId(pguId);
         }
+
+        public Boolean CheckEndStatus(IEpguStatus statement, Int64 regionCode, Boolean withoutCancel)
+        {
+            return CheckEndStatus(statement, regionCode);
+        }
+
+        /// <summary>
+        /// Processing has ended at that status: rendered, refused or cancelled.
+        /// </summary>
+        public Boolean CheckEndStatus(Int64? statusCode, String statusName, Int64 regionCode)
+        {
+            return statusCode == CancelledStatusCode || CheckCompleteStatus(statusCode, statusName, regionCode) || CheckFailureStatus(statusCode);
+        }
     }
 }

@@ -13,6 +13,14 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class PhysicalPerson : DomainObject
     {
+        private String _empoweredSurname;
+        private String _empoweredFirstname;
+        private String _empoweredMiddlename;
+        private String _empoweredIdentityDocumentNumber;
+        private String _empoweredIdentityDocumentIssued;
+        private DateTime? _empoweredIdentityDocumentIssueDate;
+        private Int64? _empoweredIdentityDocumentType_Id;
+        private IdentityDocumentType _empoweredIdentityDocumentType;
         private Int64? _number;
         private String _surname;
         private String _firstname;
@@ -176,6 +184,55 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _inspectorate_Id; }
             set { Set(ref _inspectorate_Id, value); }
+        }
+
+        public String EmpoweredSurname
+        {
+            get { return _empoweredSurname; }
+            set { Set(ref _empoweredSurname, value); }
+        }
+
+        public String EmpoweredFirstname
+        {
+            get { return _empoweredFirstname; }
+            set { Set(ref _empoweredFirstname, value); }
+        }
+
+        public String EmpoweredMiddlename
+        {
+            get { return _empoweredMiddlename; }
+            set { Set(ref _empoweredMiddlename, value); }
+        }
+
+        public String EmpoweredIdentityDocumentNumber
+        {
+            get { return _empoweredIdentityDocumentNumber; }
+            set { Set(ref _empoweredIdentityDocumentNumber, value); }
+        }
+
+        public String EmpoweredIdentityDocumentIssued
+        {
+            get { return _empoweredIdentityDocumentIssued; }
+            set { Set(ref _empoweredIdentityDocumentIssued, value); }
+        }
+
+        public DateTime? EmpoweredIdentityDocumentIssueDate
+        {
+            get { return _empoweredIdentityDocumentIssueDate; }
+            set { Set(ref _empoweredIdentityDocumentIssueDate, value); }
+        }
+
+        public Int64? EmpoweredIdentityDocumentType_Id
+        {
+            get { return _empoweredIdentityDocumentType_Id; }
+            set { Set(ref _empoweredIdentityDocumentType_Id, value); }
+        }
+
+        [ForeignKey("EmpoweredIdentityDocumentType_Id")]
+        public virtual IdentityDocumentType EmpoweredIdentityDocumentType
+        {
+            get { return _empoweredIdentityDocumentType; }
+            set { Set(ref _empoweredIdentityDocumentType, value); }
         }
     }
 }

@@ -23,5 +23,14 @@ namespace IS.GTNExpert.DAL.EPGU
         {
             return Set.Where(x => x.ObjectType == objectType && x.Object_Id == objectId).OrderBy(x => x.Number).ToList();
         }
+
+        public void DeleteAndCommit(Int64 id)
+        {
+            EPGUPhotocopy stored = GetById(id);
+            if (stored == null)
+                return;
+            Set.Remove(stored);
+            _context.SaveChanges();
+        }
     }
 }

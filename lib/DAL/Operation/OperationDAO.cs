@@ -44,5 +44,15 @@ namespace IS.GTNExpert.DAL.Operation
             operation.PguId = pguId;
             _context.SaveChanges();
         }
+
+        /// <summary>
+        /// Moves the operations of an application to its new number.
+        /// </summary>
+        public void UpdateForNewPguId(String oldPguId, String newPguId)
+        {
+            foreach (IS.GTNExpert.Core.Data.Operation operation in Set.Where(x => x.PguId == oldPguId).ToList())
+                operation.PguId = newPguId;
+            _context.SaveChanges();
+        }
     }
 }

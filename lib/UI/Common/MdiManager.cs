@@ -34,5 +34,13 @@ namespace IS.GTNExpert.UI.Common
                 default: return MessageBoxResult.None;
             }
         }
+
+        /// <summary>
+        /// Marks the editor of a field that must be filled in.
+        /// </summary>
+        public static void SetMandatory(Control control)
+        {
+            control.BackColor = System.Drawing.Color.LightYellow;
+        }
     }
 }

@@ -22,5 +22,18 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String EmpoweredPhoto = "EmpoweredPhoto";
         public const String EducationDocumentStatement = "EducationDocumentStatement";
         public const String Total = "Total";
+        public const String EmpoweredIdentityDocument = "EmpoweredIdentityDocument";
+        public const String EmpoweredPowerDocument = "EmpoweredPowerDocument";
+        public const String Svr = "Svr";
+        public const String Psm = "Psm";
+        public const String WriteOffEGRIP = "WriteOffEGRIP";
+        public const String WriteOffEGRUL = "WriteOffEGRUL";
+        public const String Snils = "Snils";
+        public const String Manual = "Manual";
+        public const String MaintenanceInstructions = "MaintenanceInstructions";
+        public const String ServiceBook = "ServiceBook";
+        public const String Osago = "Osago";
+        public const String TrakMash = "TrakMash";
+        public const String OwnershipComissionDocument = "OwnershipComissionDocument";
     }
 }

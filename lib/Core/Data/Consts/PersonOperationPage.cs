@@ -6,5 +6,7 @@ namespace IS.GTNExpert.Core.Data.Consts
     public enum PersonOperationPage
     {
         SkrinPo,
+        CommonOperation,
+        PretentionCommission,
     }
 }

@@ -5,6 +5,7 @@ namespace IS.GTNExpert.Core.Data.Consts
     /// </summary>
     public enum ReportType
     {
+        EPGUPretentionComissionItems,
         expertStatementList,
     }
 }

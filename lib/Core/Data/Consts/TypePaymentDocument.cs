@@ -6,5 +6,6 @@ namespace IS.GTNExpert.Core.Data.Consts
     public static class TypePaymentDocument
     {
         public const int Debet = 1;
+        public const int AccrualPersonal = 2;
     }
 }

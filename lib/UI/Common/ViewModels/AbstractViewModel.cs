@@ -9,7 +9,7 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     /// <summary>
     /// Base of the view models: change notification and a unit of work of their own.
     /// </summary>
-    public abstract class AbstractViewModel : INotifyPropertyChanged, IDisposable
+    public abstract class AbstractViewModel : DataViewModel, INotifyPropertyChanged, IDisposable
     {
         protected UnitOfWork _context;
 

@@ -7,5 +7,6 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     {
         ViewAction,
         ImageWithText,
+        Singletone,
     }
 }

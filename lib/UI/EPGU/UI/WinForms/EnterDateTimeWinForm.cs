@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace IS.GTNExpert.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
     /// Asks for a date and time, no later than the limit when one is set, and reports it through

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data;
 
-namespace IS.GTNExpert.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
     /// Picks an inspectorate of the region and reports its code through GetInspectorateMethod.

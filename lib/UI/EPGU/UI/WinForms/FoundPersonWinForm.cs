@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 
-namespace IS.GTNExpert.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
     /// The owners found for an application: the user picks one, reported through
@@ -13,6 +13,13 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     {
         private readonly DataGridView _grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AllowUserToAddRows = false };
         private readonly Button _ok = new Button { Text = "Выбрать", Dock = DockStyle.Bottom };
+
+        public delegate void GetPersonView();
+
+        public FoundPersonWinForm(List<PersonView> persons, String pguId, Object statement)
+            : this(persons, pguId, statement, true)
+        {
+        }
 
         public FoundPersonWinForm(List<PersonView> persons, String pguId, Object statement, Boolean isPhysical)
         {
@@ -34,7 +41,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             };
         }
 
-        public Action GetPersonViewMethod { get; set; }
+        public GetPersonView GetPersonViewMethod { get; set; }
 
         public PersonView PersonView { get; private set; }
     }
