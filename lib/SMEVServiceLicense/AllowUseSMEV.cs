@@ -13,6 +13,10 @@ namespace SMEVServiceLicense
             Off,
             On,
             Yes,
+            IsUsed,
+            True,
+            Payment,
+            UsedPayment,
         }
 
         public class PortalPermission

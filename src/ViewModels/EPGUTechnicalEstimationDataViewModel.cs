@@ -7,6 +7,8 @@ using System.Windows;
 
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.DAL.GISGMP;
 using IS.GTNExpert.DAL.Operation;
 using IS.GTNExpert.Platform.Core.Data;
@@ -817,10 +819,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     DateTime? dt = null;
                     var generator = new GenerateFirstStatusesAfterCreateStatementFactory(Current.RegionCode);
-                    string stat1;
-                    string stat2;
+                    string stat1 = null;
+                    string stat2 = null;
                     // The same 8 passed here and to the special action below must match.
-                    var date = generator.GetGenerator().GetLimitSpecialDateAndLabel(8, FakeSelectedItem.StatementDate, out stat1, out stat2);
+                    var date = generator.GetGenerator().GetLimitSpecialDateAndLabel(8, FakeSelectedItem.StatementDate, ref stat1, ref stat2);
                     var form = new EnterDateTimeWinForm();
                     form.SetLabelInfo(stat1);
                     form.SetLabel2Info(stat2);

@@ -48,17 +48,33 @@ namespace IS.GTNExpert.BLL.EPGU
         /// </summary>
         public Boolean CheckFailureStatus(Int64? statusCode, Int32? orderNumber = null, String statusName = null)
         {
-            return (orderNumber ?? GetOrderNumber(statusCode)) == FailureOrderNumber;
+            Boolean failure = (orderNumber ?? GetOrderNumber(statusCode)) == FailureOrderNumber;
+            if (failure && statusCode != null)
+                FailureStatus = new EPGUStatementStatusTypeDAO(_context).GetStatementStatusByCode(statusCode.Value);
+            return failure;
         }
+
+        /// <summary>
+        /// The refusing status the last CheckFailureStatus found.
+        /// </summary>
+        public EPGUStatementStatusType FailureStatus { get; private set; }
+
+        /// <summary>
+        /// The ending status the last CheckEndStatus found.
+        /// </summary>
+        public EPGUStatementStatusType EndStatus { get; private set; }
 
         /// <summary>
         /// Whether the handling of the application has ended: completed, refused or cancelled.
         /// </summary>
-        public Boolean CheckEndStatus(IEpguStatus statement, Int64 regionCode)
+        public Boolean CheckEndStatus(IEpguStatus statement, Int64 regionCode, Boolean withoutCancel = false)
         {
-            return statement.StatusCode == CancelledStatusCode
+            Boolean end = (!withoutCancel && statement.StatusCode == CancelledStatusCode)
                 || CheckCompleteStatus(statement.StatusCode, null, regionCode)
                 || CheckFailureStatus(statement.StatusCode);
+            if (end && statement.StatusCode != null)
+                EndStatus = new EPGUStatementStatusTypeDAO(_context).GetStatementStatusByCode(statement.StatusCode.Value);
+            return end;
         }
 
         /// <summary>
@@ -78,11 +94,6 @@ namespace IS.GTNExpert.BLL.EPGU
         public EPGUStatementStatus GetByPguId(String pguId)
         {
             return new EPGUStatementStatusDAO(_context).GetLastByPguId(pguId);
-        }
-
-        public Boolean CheckEndStatus(IEpguStatus statement, Int64 regionCode, Boolean withoutCancel)
-        {
-            return CheckEndStatus(statement, regionCode);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace IS.GTNExpert.UI.EPGU
             /// Opens the charge form for a new charge of the application; a cancelled application
             /// (status 100) gets none. Returns the warning to show, or null.
             /// </summary>
-            public static String CreateGISGMPCharge(DomainObject statement, Int64? statusCode, String statusName, IExecutableForm<GISGMPChargeView> chargeForm)
+            public static String CreateGISGMPCharge(DomainObject statement, Int64? statusCode, String statusName, IExecutableForm<GISGMPChargeView> chargeForm, String serviceCode = null, Int32? price = null, Int64? paymentGroupId = null)
             {
                 if (statusCode == 100)
                     return "Заявление было отменено, создание начисления невозможно.";

@@ -7,5 +7,22 @@ namespace IS.GTNExpert.Core.Data.Consts
     {
         EPGUPretentionComissionItems,
         expertStatementList,
+        EPGUAttractionPersonReg,
+        EPGUCarRegistration,
+        EPGUCertificateChange,
+        EPGUCertificateDuplicate,
+        EPGUCertificateIssue,
+        EPGUCertificateIssueStatementReport,
+        EPGUCheckupRegistration,
+        EPGUEducantionCertificateReg,
+        EPGUIssueBlankToManufacturer,
+        EPGUPretentionComission,
+        EPGURegister,
+        EPGUTechnicalExamination,
+        GetActRequestIssueOptionalElements,
+        RequestsForParkingMark,
+        SpecialDocument_EmployeeTempCertificateList,
+        StatementIssueTimeResolution,
+        StatementsEPGUView,
     }
 }

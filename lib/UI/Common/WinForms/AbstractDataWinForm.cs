@@ -45,6 +45,44 @@ namespace IS.GTNExpert.UI.Common.WinForms
 
         protected abstract IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties);
 
+        /// <summary>
+        /// A column of the grid for a property of the rows; a yes/no property gets a check box.
+        /// </summary>
+        protected void AddColumn(String property, String caption, Int32 width)
+        {
+            Type type = typeof(T).GetProperty(property).PropertyType;
+            DataGridViewColumn column = type == typeof(Boolean) || type == typeof(Boolean?)
+                ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
+                : new DataGridViewTextBoxColumn();
+            column.DataPropertyName = property;
+            column.Name = property;
+            column.HeaderText = caption;
+            column.Width = width;
+            Grid.AutoGenerateColumns = false;
+            Grid.Columns.Add(column);
+        }
+
+        /// <summary>
+        /// The period the list is read for, above the grid: a month back (from 1 January in
+        /// January) up to today; an unchecked end leaves that side open.
+        /// </summary>
+        protected DateTimePicker[] AddPeriod()
+        {
+            DateTime today = DateTime.Today;
+            DateTimePicker begin = new DateTimePicker { Name = "beginDate", Format = DateTimePickerFormat.Short, ShowCheckBox = true, Width = 120,
+                Value = today.Month > 1 ? today.AddMonths(-1) : new DateTime(today.Year, 1, 1) };
+            DateTimePicker end = new DateTimePicker { Name = "endDate", Format = DateTimePickerFormat.Short, ShowCheckBox = true, Width = 120, Value = today };
+            FlowLayoutPanel period = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30 };
+            period.Controls.Add(new Label { Text = "Период с", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
+            period.Controls.Add(begin);
+            period.Controls.Add(new Label { Text = "по", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
+            period.Controls.Add(end);
+            Controls.Add(period);
+            period.BringToFront();
+            Grid.BringToFront();
+            return new[] { begin, end };
+        }
+
         protected IAbstractDataViewModel ViewModel
         {
             get { return _viewModel; }

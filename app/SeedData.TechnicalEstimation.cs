@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+
+namespace IS.GTNExpert.Start
+{
+    /// <summary>
+    /// The seed of the technical estimation part: its service type offered to physical and
+    /// juridical persons, the kinds of estimation, and two applications with their statuses.
+    /// </summary>
+    public static class SeedDataTechnicalEstimation
+    {
+        public static void Load(UnitOfWork context, Int64 regionCode)
+        {
+            EPGUServiceType serviceType = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "TechnicalEstimation" && x.RegionCode == regionCode);
+            serviceType.IsPhysical = true;
+            serviceType.IsJuridical = true;
+            serviceType.ShortDescription = "Экспертное заключение о техническом состоянии";
+            serviceType.ThemeCode = "08";
+            context.DbSet<OperationType>().Add(new OperationType { Code = 81, Name = "Оценка технического состояния машины" });
+            context.DbSet<OperationType>().Add(new OperationType { Code = 82, Name = "Экспертиза машины после ремонта" });
+
+            DateTime today = DateTime.Today;
+            EPGUTechnicalEstimation portal = new EPGUTechnicalEstimation
+            {
+                PguId = "1000000801", ServiceCode = serviceType.ServiceCode, IsPhysical = true, NotFromPortal = false,
+                Inspectorate = 2, CreatedInspectorate = 2, StatementDate = today.AddDays(-2), UserId = "portal", TypeDeclarant = "Заявитель",
+                PhysicalSurname = "Орлов", PhysicalFirstname = "Павел", PhysicalMiddlename = "Сергеевич", PhysicalBirthDate = new DateTime(1983, 3, 4),
+                PhysicalInn = "760000000801", VIN = "Y4R900000X1000801",
+            };
+            portal.EPGUOwnershipLegalityDocument.Add(new EPGUOwnershipLegalityDocument { DocIndex = 1, Number = "ПСМ 76 000801", Issued = "Гостехнадзор района", IssueDate = today.AddYears(-3) });
+            EPGUTechnicalEstimation juridical = new EPGUTechnicalEstimation
+            {
+                PguId = "2-0101-081", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
+                Inspectorate = 2, CreatedInspectorate = 2, StatementDate = today, UserId = "-", TypeDeclarant = "Заявитель",
+                JuridicalName = "ООО «Нива»", JuridicalInn = "7600000801", JuridicalKpp = "760001001", JuridicalOgrn = "1027600000801",
+            };
+            context.DbSet<EPGUTechnicalEstimation>().AddRange(new[] { portal, juridical });
+            context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = portal.PguId, StatusCode = 1, StatusChangeDate = today.AddDays(-2), Note = "Заявление получено" });
+            context.SaveChanges();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// Угон машины: a record of the stealing module, opened from here through its form.
+    /// </summary>
+    public class Stealing : DomainObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.Common.WinForms;
+
+namespace IS.GTNExpert.UI.EPGU.WinForms
+{
+    /// <summary>
+    /// Adds no members; exists only to bind the base form to EPGUTechnicalEstimationView.
+    /// </summary>
+    public abstract class FakeEPGUTechnicalEstimationDataWinForm
+        : AbstractDataWinForm<EPGUTechnicalEstimationView> { }
+}

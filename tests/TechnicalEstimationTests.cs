@@ -1,0 +1,30 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Start;
+using Xunit;
+
+namespace IS.GTNExpert.Tests
+{
+    /// <summary>
+    /// Technical estimation applications: the list of the period with the applications' statuses.
+    /// </summary>
+    [Collection("Database")]
+    public class TechnicalEstimationTests
+    {
+        [Fact]
+        public void ListShowsTheApplicationsOfThePeriodWithTheirStatus()
+        {
+            var form = MainWinForm.NewTechnicalEstimationDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUTechnicalEstimationView)r.DataBoundItem).ToList();
+            Assert.Equal(new[] { "1000000801", "2-0101-081" }, rows.Select(x => x.PguId).OrderBy(x => x));
+            Assert.Equal("Орлов Павел Сергеевич", rows.Single(x => x.PguId == "1000000801").Applicant);
+            Assert.NotNull(rows.Single(x => x.PguId == "1000000801").StatusName);
+            Assert.Contains("Изменить статус", Dialogs.Find<ToolStrip>(form).Items.Cast<ToolStripItem>().Select(i => i.Text));
+            form.Close();
+        }
+    }
+}
