@@ -63,6 +63,7 @@ namespace IS.GTNExpert.Start
             LoadEducation(context, regionCode);
 
             context.SaveChanges();
+            LoadIssueBlank(context, regionCode);
             SeedDataStatuses.Load(context, regionCode);
             SeedDataTempCertificate.Load(context, regionCode);
             SeedDataPretention.Load(context, regionCode);

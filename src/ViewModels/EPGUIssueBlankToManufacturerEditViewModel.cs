@@ -30,7 +30,7 @@ using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.Common.ViewModels.Controls;
-using IS.GTNExpert.UI.EPGU.Properties.Resources;
+using static IS.GTNExpert.UI.EPGU.Properties.Resources;
 using IS.GTNExpert.UI.EPGU.UI.WinForms;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.EPGU.WinForms;

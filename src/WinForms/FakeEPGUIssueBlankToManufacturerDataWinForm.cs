@@ -11,7 +11,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// <summary>
     /// Заявка на изготовление бланков
     /// </summary>
-    public class FakeEPGUIssueBlankToManufacturerDataWinForm : AbstractDataWinForm<EPGUIssueBlankToManufacturerView>
+    public abstract class FakeEPGUIssueBlankToManufacturerDataWinForm : AbstractDataWinForm<EPGUIssueBlankToManufacturerView>
     {
         /// <summary>
         /// All setup comes from the generic base form for EPGUIssueBlankToManufacturerView; this

@@ -73,5 +73,20 @@ namespace IS.GTNExpert.BLL.EPGU
                     Note = comissionDate.Value.ToString("dd.MM.yyyy HH:mm") });
             return statuses;
         }
+
+        /// <summary>
+        /// The statuses of an application to issue blanks to a manufacturer entered by hand:
+        /// received and registered when it was opened, taken into consideration when saved.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementIssueBlankToManufacturer(DateTime created, String pguId, String serviceCode,
+            DateTime? unused, Int64 regionCode, Int64 inspectorId)
+        {
+            return new List<EPGUStatementStatus>
+            {
+                new EPGUStatementStatus { Object_Id = pguId, StatusCode = 1, StatusChangeDate = created, Inspector = inspectorId },
+                new EPGUStatementStatus { Object_Id = pguId, StatusCode = 2, StatusChangeDate = created, Inspector = inspectorId },
+                new EPGUStatementStatus { Object_Id = pguId, StatusCode = 6, StatusChangeDate = DateTime.Now, Inspector = inspectorId },
+            };
+        }
     }
 }

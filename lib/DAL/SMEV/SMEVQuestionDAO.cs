@@ -35,6 +35,14 @@ namespace IS.GTNExpert.DAL.SMEV
         }
 
         /// <summary>
+        /// The latest request of a kind made on the application.
+        /// </summary>
+        public SMEVQuestion GetLastOnType(SMEVQuestionTypeEnum type, Boolean? isUL, Int64? person_Id, Int64? inspector_Id, String pguId)
+        {
+            return GetLastOnType(type, isUL, person_Id, inspector_Id, pguId, true, false);
+        }
+
+        /// <summary>
         /// Marks the answer of a request as shown on the form.
         /// </summary>
         public void SetShowedById(Int64 id)

@@ -8,5 +8,7 @@ namespace IS.GTNExpert.Core.Data.Consts
         SkrinPo,
         CommonOperation,
         PretentionCommission,
+        EPGUStatement,
+        EPGUIssueBlank,
     }
 }

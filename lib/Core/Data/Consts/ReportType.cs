@@ -7,5 +7,6 @@ namespace IS.GTNExpert.Core.Data.Consts
     {
         EPGUPretentionComissionItems,
         expertStatementList,
+        GetActRequestIssueOptionalElements,
     }
 }

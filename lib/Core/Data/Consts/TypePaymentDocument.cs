@@ -7,5 +7,6 @@ namespace IS.GTNExpert.Core.Data.Consts
     {
         public const int Debet = 1;
         public const int AccrualPersonal = 2;
+        public const int Incurring = 3;
     }
 }

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
+using System.Windows;
 using IS.GTNExpert.DAL.Common;
 
 namespace IS.GTNExpert.UI.Common.ViewModels
@@ -31,6 +33,23 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         protected void OnPropertyChanged<TProperty>(Expression<Func<TProperty>> property)
         {
             OnPropertyChanged(((MemberExpression)property.Body).Member.Name);
+        }
+
+        private readonly Dictionary<DependencyProperty, Object> _values = new Dictionary<DependencyProperty, Object>();
+
+        /// <summary>
+        /// The value the view model keeps under a registered property; its default when none was set.
+        /// </summary>
+        protected Object GetValue(DependencyProperty property)
+        {
+            Object value;
+            return _values.TryGetValue(property, out value) ? value : property.DefaultMetadata.DefaultValue;
+        }
+
+        protected void SetValue(DependencyProperty property, Object value)
+        {
+            _values[property] = value;
+            OnPropertyChanged(property.Name);
         }
 
         /// <summary>

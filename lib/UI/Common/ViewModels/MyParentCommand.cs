@@ -8,6 +8,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     /// </summary>
     public class MyParentCommand : MyCommand
     {
+        public MyParentCommand(MyParentCommandType type, Action execute)
+            : this(type, execute, true)
+        {
+        }
+
         public MyParentCommand(MyParentCommandType type, Action execute, Boolean isEnabled)
             : base(execute, isEnabled)
         {

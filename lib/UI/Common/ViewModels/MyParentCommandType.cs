@@ -8,5 +8,7 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         ViewAction,
         ImageWithText,
         Singletone,
+        None,
+        ToolbarItem,
     }
 }

@@ -47,5 +47,13 @@ namespace IS.GTNExpert.UI.Common.WinControls
                 BuildBars();
             }
         }
+
+        /// <summary>
+        /// Puts a view model's toolbar on the manager's first bar.
+        /// </summary>
+        public static void FillToolBar(DataBarManager manager, ObservableCollection<BarModel> bars)
+        {
+            manager.BarsCollection = bars;
+        }
     }
 }

@@ -9,5 +9,6 @@ namespace IS.GTNExpert.Platform.Core.Data.Consts
         /// Участие в комиссии (рассмотрение претензии).
         /// </summary>
         public const long AttendInCommision = 45;
+        public const long GavePSMEACBlankToTraindingOrganization = 46;
     }
 }

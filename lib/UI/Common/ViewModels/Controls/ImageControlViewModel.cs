@@ -47,6 +47,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels.Controls
 
         public List<EPGUPhotocopy> ImagesEPGU { get; private set; }
 
+        public Boolean HasImages
+        {
+            get { return ImagesEPGU.Count > 0; }
+        }
+
         /// <summary>
         /// Adds a copy of a file to the list; it is stored by SaveImages.
         /// </summary>

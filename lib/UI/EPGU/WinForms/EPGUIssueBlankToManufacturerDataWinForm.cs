@@ -1,0 +1,97 @@
+using System;
+using System.Windows.Forms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Common.Delegates;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.EPGU.Helpers;
+using IS.GTNExpert.UI.EPGU.ViewModels;
+using IS.GTNExpert.UI.EPGU.Views;
+
+namespace IS.GTNExpert.UI.EPGU.WinForms
+{
+    /// <summary>
+    /// Реестр заявлений на выдачу бланков ПСМ изготовителям. Execute takes the forms of other
+    /// modules (operation, GIS GMP charge, register of operations, waybill of blanks) and whether
+    /// the list is opened outside the register. Rows are coloured by their status and terms.
+    /// </summary>
+    public class EPGUIssueBlankToManufacturerDataWinForm : FakeEPGUIssueBlankToManufacturerDataWinForm, IEPGUIssueBlankToManufacturerDataView
+    {
+        public EPGUIssueBlankToManufacturerDataWinForm()
+        {
+            Text = "Заявления на выдачу бланков ПСМ изготовителям";
+            Grid.RowPrePaint += Grid_RowPrePaint;
+        }
+
+        public IExecutableForm<EPGUIssueBlankToManufacturer> EditForm
+        {
+            get { return new EPGUIssueBlankToManufacturerEditWinForm(); }
+        }
+
+        public IExecutableForm<EPGUIssueBlankToManufacturer> EPGUIssueBlankToManufacturerEditForm
+        {
+            get { return EditForm; }
+        }
+
+        public IExecutableForm<EPGUStatementStatus> EPGUStatementStatusEditForm
+        {
+            get { throw new InvalidOperationException("Форму смены статуса приносит часть статусов."); }
+        }
+
+        public IExecutableDataForm<EPGUStatementStatusView> EPGUStatementStatusHistoryDataForm
+        {
+            get { return new EPGUStatementStatusHistoryDataWinForm(); }
+        }
+
+        public IExecutableForm<PhysicalPerson> PhysicalPersonEditForm
+        {
+            get { throw new InvalidOperationException("Форма физического лица принадлежит модулю владельцев."); }
+        }
+
+        public IExecutableForm<JuridicalPerson> JuridicalPersonEditForm
+        {
+            get { throw new InvalidOperationException("Форма юридического лица принадлежит модулю владельцев."); }
+        }
+
+        /// <summary>
+        /// The list shows the applications of the last month (the view model's first load); a
+        /// refresh keeps that window open on both sides.
+        /// </summary>
+        public DateTime? beginDate
+        {
+            get { return null; }
+        }
+
+        public DateTime? endDate
+        {
+            get { return null; }
+        }
+
+        protected override IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
+        {
+            return new EPGUIssueBlankToManufacturerDataViewModel(this,
+                (OpenOperationFormDelegate)properties[0], (OpenGISGMPChargeFormDelegate)properties[1],
+                (OpenRegisterOperationDataWinFormDelegate)properties[2], (OpenTradingOrganizationIssueWaybillEditWinFormDelegate)properties[3],
+                (Boolean)properties[4]);
+        }
+
+        protected override void RunCommand(MyCommand command)
+        {
+            MyEPGUCommand add = command as MyEPGUCommand;
+            if (add != null)
+            {
+                if (add.IsEnabled)
+                    ((EPGUIssueBlankToManufacturerDataViewModel)ViewModel).AddStatement(add.ServiceTypeId, add.IsPhysical);
+                return;
+            }
+            base.RunCommand(command);
+        }
+
+        private void Grid_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            EPGUIssueBlankToManufacturerView row = Grid.Rows[e.RowIndex].DataBoundItem as EPGUIssueBlankToManufacturerView;
+            if (row != null)
+                Grid.Rows[e.RowIndex].DefaultCellStyle.BackColor = EpguTableHelper.GetRowColor(row, ((EPGUIssueBlankToManufacturerDataViewModel)ViewModel).UseOldBacklight);
+        }
+    }
+}
