@@ -5,6 +5,7 @@ using System.Reflection;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.GISGMP
@@ -69,16 +70,14 @@ namespace IS.GTNExpert.DAL.GISGMP
             {
                 if (!new GISGMPChargeViewDAO(unitOfWork).GetByPguId(pguId).Any(x => x.IsSended && (chargeId == null || x.Id == chargeId)))
                     return;
-                // The statuses belong to the statuses part of the program, found by name.
-                Type statusType = typeof(GISGMPCharge).Assembly.GetType("IS.GTNExpert.Core.Data.EPGUStatementStatus");
-                if (statusType == null)
-                    return;
-                Object status = Activator.CreateInstance(statusType);
-                statusType.GetProperty("Object_Id").SetValue(status, pguId, null);
-                PropertyInfo code = statusType.GetProperty("StatusCode");
-                code.SetValue(status, Convert.ChangeType(8L, Nullable.GetUnderlyingType(code.PropertyType) ?? code.PropertyType), null);
-                statusType.GetProperty("StatusChangeDate").SetValue(status, DateTime.Now, null);
-                unitOfWork.Context.Set(statusType).Add(status);
+                new EPGUStatementStatusDAO(unitOfWork).Add(new EPGUStatementStatus
+                {
+                    Object_Id = pguId,
+                    StatusCode = 8,
+                    StatusChangeDate = DateTime.Now,
+                    Inspector = Current.Inspector_Id,
+                    IsSended = send
+                });
                 unitOfWork.SaveChanges();
             }
         }
