@@ -23,7 +23,7 @@ namespace IS.GTNExpert.Start
             var form = new EPGUEducationLicenseStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page, null,
                 (OpenOperationFormDelegate)(() => new HostForm<OperationView>("Операция")),
-                (OpenGISGMPChargeFormDelegate)(() => new HostForm<GISGMPChargeView>("Начисление ГИС ГМП")),
+                ChargeForm,
                 (OpenRegisterOperationDataWinFormDelegate)(() => new HostForm<OperationView>("Реестр операций")),
                 true);
             return form;

@@ -66,6 +66,7 @@ namespace IS.GTNExpert.Start
             SeedDataStatuses.Load(context, regionCode);
             SeedDataTempCertificate.Load(context, regionCode);
             SeedDataPretention.Load(context, regionCode);
+            SeedDataPayments.Load(context, regionCode);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

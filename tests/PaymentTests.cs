@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GisGmpService;
 using IS.GTNExpert.BLL.GISGMP;
@@ -12,6 +13,7 @@ using IS.GTNExpert.DAL.GISGMP;
 using IS.GTNExpert.DAL.SMEV;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Platform.DAL.Common;
+using IS.GTNExpert.Start;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.UI.GISGMP.WinForms;
 using Xunit;
@@ -35,18 +37,12 @@ namespace IS.GTNExpert.Tests
             public String IdentityDocumentNumber { get; set; }
         }
 
-        public PaymentTests()
+        /// <summary>
+        /// The payments service's store is made afresh with the database, once a run.
+        /// </summary>
+        static PaymentTests()
         {
             GisGmpServer.StorePath = Path.Combine(Path.GetTempPath(), "gisgmp-test-" + Guid.NewGuid().ToString("N") + ".xml");
-            using (var context = new UnitOfWork())
-            {
-                if (!context.DbSet<Kbk>().Any(x => x.Code == "18810807141011000110"))
-                {
-                    context.DbSet<Kbk>().Add(new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу удостоверения", PaymentGroup_Id = 3, ServiceCode = "CertificateIssue", Price = 2000 });
-                    context.DbSet<Kbk>().Add(new Kbk { Code = "18811302991016000130", Name = "Сбор за приём экзамена", PaymentGroup_Id = 2, ServiceCode = "CertificateIssue", Price = 400 });
-                    context.SaveChanges();
-                }
-            }
         }
 
         private static GISGMPCharge SaveThroughChargeForm(Statement statement, Int64 paymentGroup)
@@ -60,6 +56,65 @@ namespace IS.GTNExpert.Tests
                 return new GISGMPChargeDAO(context).GetById(charge.Id);
         }
 
+        private static void Invoke(Object viewModel, String method, params Object[] args)
+        {
+            viewModel.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+                args.Select(a => a.GetType()).ToArray(), null).Invoke(viewModel, args);
+        }
+
+        [Fact]
+        public void ApplicationsChargeIsMadeShownAndItsPaymentLoadedFromTheList()
+        {
+            var form = MainWinForm.OpenEducationLicenseStatements();
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUEducationLicenseStatementView)r.DataBoundItem).PguId == "1000000101");
+            grid.CurrentCell = row.Cells[0];
+            var statement = (EPGUEducationLicenseStatementView)row.DataBoundItem;
+            Object viewModel = typeof(EPGUEducationLicenseStatementDataWinForm).GetProperty("ViewModel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form, null);
+
+            String payer = null, sum = null;
+            Dialogs.Run(() => Invoke(viewModel, "CreateCharge", statement), dialog =>
+            {
+                payer = Dialogs.Find<TextBox>(dialog, "PayerName").Text;
+                sum = Dialogs.Find<TextBox>(dialog, "BillTotalAmount").Text;
+                Dialogs.Find<Button>(dialog, "btnSave").PerformClick();
+            });
+            Assert.Equal("ООО \"Учебный центр\"", payer);
+            Assert.Equal("7500.00", sum);
+            GISGMPChargeView charge;
+            using (var context = new UnitOfWork())
+                charge = new GISGMPChargeViewDAO(context).GetByPguId("1000000101").Single();
+            Assert.True(charge.IsSended);
+            Assert.True(GisGmpServer.IsValidUin(charge.BillSupplierBillID));
+            Assert.Equal("27600000001", charge.PayerIdentifier);
+
+            // One charge only for this kind: a second one offers to send the waiting-for-payment status again.
+            Dialogs.Run(() => Invoke(viewModel, "CreateCharge", statement), question => question.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "Да").PerformClick());
+            using (var context = new UnitOfWork())
+            {
+                Assert.Single(new GISGMPChargeViewDAO(context).GetByPguId("1000000101"));
+                Assert.Contains(context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == "1000000101").ToList(), x => x.StatusCode == 8);
+            }
+
+            String shownUin = null;
+            Dialogs.Run(() => Invoke(viewModel, "ShowCharge", statement), dialog =>
+            {
+                shownUin = Dialogs.Find<TextBox>(dialog, "BillSupplierBillID").Text;
+                dialog.Close();
+            });
+            Assert.Equal(charge.BillSupplierBillID, shownUin);
+
+            String message = null;
+            Dialogs.Run(() => Invoke(viewModel, "LoadGISGMPPaymentByCharge"), box => { message = Dialogs.Message(box); box.Close(); });
+            Assert.True(message.Contains("Платежи по начислению " + charge.BillSupplierBillID + " отсутствуют"), message);
+            new GisGmpServer().RecordPayment(charge.BillSupplierBillID, charge.PayerIdentifier, "ООО Учебный центр", 750000, DateTime.Today);
+            Dialogs.Run(() => Invoke(viewModel, "LoadGISGMPPaymentByCharge"), box => { message = Dialogs.Message(box); box.Close(); });
+            Assert.Contains("Загружено 1 платежей", message);
+            using (var context = new UnitOfWork())
+                Assert.Equal("Сквитировано", new GISGMPChargeDAO(context).GetById(charge.Id).QuittanceStatusText);
+            form.Close();
+        }
+
         [Fact]
         public void ChargeIsRegisteredUnderAUinAndItsPaymentsAreLoadedAndListed()
         {
@@ -67,14 +122,14 @@ namespace IS.GTNExpert.Tests
             GISGMPCharge charge = SaveThroughChargeForm(statement, 2);
             Assert.True(charge.IsSended);
             Assert.True(GisGmpServer.IsValidUin(charge.BillSupplierBillID));
-            Assert.Equal(40000, charge.BillTotalAmount);
+            Assert.Equal(30000, charge.BillTotalAmount);
             Assert.Equal("18811302991016000130", charge.KBK);
             Assert.Equal("1017801123456", charge.PayerIdentifier);
             Assert.Equal("Петров Иван", charge.PayerName);
             using (var context = new UnitOfWork())
                 Assert.Equal(charge.BillSupplierBillID, new GISGMPChargeViewDAO(context).GetByPguId("900001").Single().BillSupplierBillID);
 
-            new GisGmpServer().RecordPayment(charge.BillSupplierBillID, charge.PayerIdentifier, "Петров Иван", 40000, new DateTime(2026, 12, 1));
+            new GisGmpServer().RecordPayment(charge.BillSupplierBillID, charge.PayerIdentifier, "Петров Иван", 30000, new DateTime(2026, 12, 1));
             List<GISGMPPayment> payments;
             using (var context = new UnitOfWork())
             {
@@ -87,7 +142,7 @@ namespace IS.GTNExpert.Tests
             using (var context = new UnitOfWork())
             {
                 Assert.Equal("Сквитировано", new GISGMPChargeDAO(context).GetById(charge.Id).QuittanceStatusText);
-                Assert.Equal(400m, new GISGMPPaymentDAO(context).GetAll(charge.PayerIdentifier).Single().Payment);
+                Assert.Equal(300m, new GISGMPPaymentDAO(context).GetAll(charge.PayerIdentifier).Single().Payment);
             }
 
             var form = new EPGUStatementGISGMPPaymentDataWinForm();

@@ -93,7 +93,7 @@ namespace IS.GTNExpert.Tests
                 context.SaveChanges();
                 serviceTypeId = new EPGUServiceTypeDAO(context).GetByServiceCode("Mortgage", Current.RegionCode).Id;
             }
-            var offered = IS.GTNExpert.UI.EPGU.EPGUHelper.GetEPGUStatementStatusTypeByRegionCodeAndStatement(Current.RegionCode,
+            var offered = IS.GTNExpert.UI.EPGU.ViewModels.EPGUHelper.GetEPGUStatementStatusTypeByRegionCodeAndStatement(Current.RegionCode,
                 new EPGUStatementView { ServiceTypeId = serviceTypeId, StatusCode = 901 }, Current.Inspector);
             Assert.Equal(new Int64[] { 901, 1, 2 }, offered.Take(3).Select(x => x.Id));
             Assert.Equal(12, offered.Count);

@@ -20,7 +20,7 @@ using IS.GTNExpert.DAL.Operation;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
-    public static class EPGUHelper
+    public static partial class EPGUHelper
     {
         public static string CheckCharge(GISGMPChargeView gISGMPChargeView, IEPGUStatement statement)
         {

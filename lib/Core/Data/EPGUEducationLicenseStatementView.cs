@@ -1,4 +1,5 @@
 using System;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -6,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Строка реестра заявлений на лицензию: the statement with its current status, operation, slot and charges; not a table, EPGUEducationLicenseStatementViewDAO builds it from the tables.
     /// </summary>
-    public class EPGUEducationLicenseStatementView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP
+    public class EPGUEducationLicenseStatementView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP, IEPGUStatement
     {
         private String _pguId;
         private String _customPguId;

@@ -1,4 +1,5 @@
 using System;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -8,7 +9,7 @@ namespace IS.GTNExpert.Core.Data
     /// статусом, видом услуги, операцией, начислениями и записью на приём. Не таблица: строится
     /// EPGUPretentionComissionViewDAO.
     /// </summary>
-    public class EPGUPretentionComissionView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP
+    public class EPGUPretentionComissionView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP, IEPGUStatement
     {
         public String PguId { get; set; }
         public DateTime? StatementDate { get; set; }

@@ -43,8 +43,8 @@ namespace IS.GTNExpert.DAL.GISGMP
         {
             Kbk kbk = _context.DbSet<Kbk>().Where(x => x.ServiceCode == statement.ServiceCode || x.ServiceCode == null)
                 .OrderBy(x => x.ServiceCode == null).ThenByDescending(x => x.PaymentGroup_Id).FirstOrDefault();
-            String surname = Text(statement, "Surname", "LastName");
-            String personName = surname == null ? null : String.Join(" ", new[] { surname, Text(statement, "FirstName", "Name"), Text(statement, "MiddleName", "Patronymic") }.Where(x => x != null));
+            String surname = Text(statement, "Surname", "PhysicalSurname", "LastName");
+            String personName = surname == null ? null : String.Join(" ", new[] { surname, Text(statement, "FirstName", "PhysicalFirstname"), Text(statement, "MiddleName", "PhysicalMiddlename", "Patronymic") }.Where(x => x != null));
             return new GISGMPCharge
             {
                 PguId = statement.PguId,

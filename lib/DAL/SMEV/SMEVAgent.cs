@@ -169,6 +169,35 @@ namespace IS.GTNExpert.DAL.SMEV
                 new Dictionary<String, String> { { "inn", INN }, { "ogrn", OGRN } });
         }
 
+        #region Статусы на портал
+
+        /// <summary>
+        /// Sends a status of an application to the portal through the exchange (SMEV 3): "OK" when
+        /// the portal took it, else its message.
+        /// </summary>
+        public String SetStatusEPGUSmev3(String pguId, String inspectorName, String note, DateTime date, Int64 status, Int32 inspectorateCode)
+        {
+            Int64 applicationId;
+            if (!Int64.TryParse(pguId, out applicationId))
+                return "Неверный номер заявления: " + pguId;
+            String error = new IS.GTNExpert.DAL.GISGMP.GtnOrderServiceReference.GtnOrderServiceClient("SMEV3", "smev3:" + inspectorateCode)
+                .SetStatus(note, applicationId, status, note, inspectorName, false, date.ToString("s"));
+            return error ?? "OK";
+        }
+
+        /// <summary>
+        /// Сообщает порталу об оплате (status 7) of an application of the regions where the portal
+        /// learns of payments this way.
+        /// </summary>
+        public void SetStatusPaidDornenorRegion(String pguId)
+        {
+            String result = SetStatusEPGUSmev3(pguId, Current.Inspector != null ? Current.Inspector.FullName : "", "Оплачено", DateTime.Now, 7, Current.InspectorateCode);
+            if (result != "OK")
+                throw new ApplicationException(result);
+        }
+
+        #endregion
+
         #region ГИС ГМП
 
         /// <summary>

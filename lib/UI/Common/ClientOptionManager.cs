@@ -58,6 +58,15 @@ namespace IS.GTNExpert.UI.Common
         }
 
         /// <summary>
+        /// Whether applicants' unpaid fines are checked before a document is issued.
+        /// </summary>
+        public static Boolean CheckFine
+        {
+            get { return GetBoolean("CheckFine", false); }
+            set { Options["CheckFine"] = value ? "1" : "0"; }
+        }
+
+        /// <summary>
         /// Scanned copies of the documents are kept with the applications.
         /// </summary>
         public static Boolean UsePhotocopy

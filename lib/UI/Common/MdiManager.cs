@@ -42,5 +42,10 @@ namespace IS.GTNExpert.UI.Common
         {
             control.BackColor = System.Drawing.Color.LightYellow;
         }
+
+        public static MessageBoxResult ShowMessage(String message)
+        {
+            return ShowMessage(message, "", MessageBoxButton.OK, MessageBoxImage.Information);
+        }
     }
 }

@@ -47,13 +47,13 @@ namespace IS.Core.Data
             Boolean isPhysical = Value(statement, "IsPhysical") != "False";
             if (!isPhysical)
             {
-                String inn = Value(statement, "INN", "Inn", "JuridicalINN", "OrganizationINN");
+                String inn = Value(statement, "JuridicalInn", "INN", "Inn", "JuridicalINN", "OrganizationINN");
                 if (inn == null)
                     return null;
-                return "2" + inn + (Value(statement, "KPP", "Kpp", "JuridicalKPP") ?? "");
+                return "2" + inn + (Value(statement, "JuridicalKpp", "KPP", "Kpp", "JuridicalKPP") ?? "");
             }
-            String serie = Value(statement, "IdentityDocumentSerie", "DocumentSerie", "PassportSerie");
-            String number = Value(statement, "IdentityDocumentNumber", "DocumentNumber", "PassportNumber");
+            String serie = Value(statement, "IdentityDocumentSerie", "PhysicalIdentityDocumentSerie", "DocumentSerie", "PassportSerie");
+            String number = Value(statement, "IdentityDocumentNumber", "PhysicalIdentityDocumentNumber", "DocumentNumber", "PassportNumber");
             if (number == null)
                 return null;
             String kind = countryCode == 643 ? "01" : "10";

@@ -116,11 +116,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         /// <summary>
-        /// Reads the list again in a fresh unit of work, so that what other forms saved shows.
+        /// Reads the list again in a fresh unit of work, so that what other forms saved shows. The
+        /// old one is left to the services the view model built on it (its BLLs keep it).
         /// </summary>
         public void RefreshCollection()
         {
-            _context.Dispose();
             _context = new DAL.Common.UnitOfWork(false);
             Client = GetDAO<TDAO>();
             RefreshCollection(null);

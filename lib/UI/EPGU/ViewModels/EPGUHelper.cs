@@ -5,34 +5,15 @@ using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.Platform.Core.Data;
-using IS.GTNExpert.Platform.Core.Data.Enum;
-using IS.GTNExpert.UI.Common.ViewModels;
 
-namespace IS.GTNExpert.UI.EPGU
+namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
     /// <summary>
-    /// Common actions of the applications' forms.
+    /// Common actions of the applications' forms that the view models call beside those of
+    /// src/ViewModels/EPGUHelper.cs.
     /// </summary>
-    public static class EPGUHelper
+    public static partial class EPGUHelper
     {
-        /// <summary>
-        /// Charges of GIS GMP for an application.
-        /// </summary>
-        public static class EPGUGISGMPHelper
-        {
-            /// <summary>
-            /// Opens the charge form for a new charge of the application; a cancelled application
-            /// (status 100) gets none. Returns the warning to show, or null.
-            /// </summary>
-            public static String CreateGISGMPCharge(DomainObject statement, Int64? statusCode, String statusName, IExecutableForm<GISGMPChargeView> chargeForm)
-            {
-                if (statusCode == 100)
-                    return "Заявление было отменено, создание начисления невозможно.";
-                chargeForm.Execute(ExecuteType.Add, null, null, statement);
-                return null;
-            }
-        }
-
         /// <summary>
         /// Puts the applications of the MFC register in the order they were filed, the order the
         /// register lists them in.
@@ -41,7 +22,7 @@ namespace IS.GTNExpert.UI.EPGU
         {
             items.Sort((a, b) => Nullable.Compare(a.StatementDate, b.StatementDate) != 0 ? Nullable.Compare(a.StatementDate, b.StatementDate) : String.CompareOrdinal(a.PguId, b.PguId));
         }
-    
+
         /// <summary>
         /// The statuses an application may be given: those of its service in the region, and its
         /// current status, so that it can stay as it is.

@@ -1,0 +1,43 @@
+using System;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Start
+{
+    /// <summary>
+    /// The seed of the payments and registry requests part: the region options their code reads,
+    /// the budget codes with the fees of each kind of application, and the kinds of technical
+    /// estimation.
+    /// </summary>
+    public static class SeedDataPayments
+    {
+        public static void Load(UnitOfWork context, Int64 regionCode)
+        {
+            context.DbSet<RegionOption>().AddRange(new[]
+            {
+                new RegionOption { Code = 70, Name = "Платежи ГИС ГМП приходят позже (асинхронно)", ValueData = "0" },
+                new RegionOption { Code = 76, Name = "Адрес сервиса смены статусов", ValueData = "LOCALSTATUS" },
+                new RegionOption { Code = 161, Name = "Полный запрос в ФНС", ValueData = "0" },
+                new RegionOption { Code = 163, Name = "Запрос аккредитации через новый сервис", ValueData = "0" },
+                new RegionOption { Code = 221, Name = "Версия обмена с ГИС ГМП", ValueData = "2.1.1" },
+            });
+            context.DbSet<Kbk>().AddRange(new[]
+            {
+                new Kbk { Code = "18810807141011000110", Name = "Госпошлина за регистрацию машины", PaymentGroup_Id = 3, ServiceCode = "CarRegistrationMain", Price = 2000 },
+                new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу удостоверения тракториста-машиниста", PaymentGroup_Id = 3, ServiceCode = "CertificateIssue", Price = 2000 },
+                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём экзамена", PaymentGroup_Id = 2, ServiceCode = "CertificateIssue", Price = 300 },
+                new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу временного удостоверения", PaymentGroup_Id = 3, ServiceCode = "TempCertificateIssue", Price = 500 },
+                new Kbk { Code = "18810807081011000110", Name = "Госпошлина за лицензию на образовательную деятельность", PaymentGroup_Id = 3, ServiceCode = "EducationLicense", Price = 7500 },
+                new Kbk { Code = "18811302991016000130", Name = "Плата за техническую экспертизу", PaymentGroup_Id = 2, ServiceCode = "TechnicalEstimation", Price = 1500 },
+                new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу бланков ПСМ", PaymentGroup_Id = 3, ServiceCode = "IssueBlankToManufacturer", Price = 500 },
+            });
+            context.DbSet<OperationType>().AddRange(new[]
+            {
+                new OperationType { Code = 1, Name = "Оценка технического состояния машины" },
+                new OperationType { Code = 2, Name = "Экспертиза машины после переоборудования" },
+            });
+            context.SaveChanges();
+        }
+    }
+}
