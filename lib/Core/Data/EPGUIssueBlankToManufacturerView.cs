@@ -1,4 +1,5 @@
 using System;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -7,7 +8,7 @@ namespace IS.GTNExpert.Core.Data
     /// A row of the list of applications to issue PSM blanks to manufacturers: the application with
     /// its current status, service and applicant. Built by EPGUIssueBlankToManufacturerViewDAO.
     /// </summary>
-    public class EPGUIssueBlankToManufacturerView : DomainObject, IEpguStatus
+    public class EPGUIssueBlankToManufacturerView : DomainObject, IEpguStatus, IEPGUStatement
     {
         public String PguId { get; set; }
         public String CustomPguId { get; set; }

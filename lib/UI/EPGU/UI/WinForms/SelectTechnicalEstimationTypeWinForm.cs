@@ -3,48 +3,42 @@ using System.Linq;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.Operation;
+using IS.GTNExpert.UI.Common.WinForms;
 
 namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
-    /// Picks the kind of technical estimation (an operation type) and reports it through
-    /// GetOperationTypeMethod.
+    /// Выбор вида технической оценки: the operation type picked is handed back through
+    /// GetOperationTypeMethod when the inspector presses Выбрать.
     /// </summary>
-    public class SelectTechnicalEstimationTypeWinForm : Form
+    public class SelectTechnicalEstimationTypeWinForm : AbstractWinForm
     {
-        private readonly ComboBox _list = new ComboBox { Name = "OperationType", Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
-        private readonly Button _ok = new Button { Text = "Выбрать", Dock = DockStyle.Bottom };
+        public Action GetOperationTypeMethod;
+
+        public Int64 OperationType { get; private set; }
 
         public SelectTechnicalEstimationTypeWinForm()
         {
-            Text = "Вид экспертизы";
-            Width = 400;
-            Height = 130;
-            StartPosition = FormStartPosition.CenterParent;
-            using (var uow = new UnitOfWork(false))
+            Text = "Вид технической оценки";
+            Width = 420;
+            Height = 300;
+            var list = new ListBox { Name = "OperationTypes", Dock = DockStyle.Fill, DisplayMember = "Name" };
+            using (var unitOfWork = new UnitOfWork(true))
+                list.Items.AddRange(new OperationTypeDAO(unitOfWork).GetAll().OrderBy(x => x.Code).Cast<Object>().ToArray());
+            var select = new Button { Name = "btnSelect", Text = "Выбрать", Dock = DockStyle.Bottom };
+            select.Click += (s, e) =>
             {
-                _list.DataSource = uow.DbSet<OperationType>().OrderBy(x => x.Name).ToList();
-            }
-            _list.DisplayMember = "Name";
-            _list.ValueMember = "Id";
-            Controls.Add(_list);
-            Controls.Add(_ok);
-            _ok.Click += (s, e) =>
-            {
-                if (_list.SelectedValue == null)
+                var type = list.SelectedItem as OperationType;
+                if (type == null)
                     return;
-                OperationType = (Int64)_list.SelectedValue;
+                OperationType = type.Id;
                 if (GetOperationTypeMethod != null)
                     GetOperationTypeMethod();
                 DialogResult = DialogResult.OK;
             };
+            Controls.Add(list);
+            Controls.Add(select);
         }
-
-        public Action GetOperationTypeMethod { get; set; }
-
-        /// <summary>
-        /// Id of the chosen operation type.
-        /// </summary>
-        public Int64 OperationType { get; private set; }
     }
 }
