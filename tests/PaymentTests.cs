@@ -35,6 +35,18 @@ namespace IS.GTNExpert.Tests
             public String FirstName { get; set; }
             public String IdentityDocumentSerie { get; set; }
             public String IdentityDocumentNumber { get; set; }
+            public Int64? PhysicalPersonGroup { get; set; }
+            public String PhysicalSurname { get; set; }
+            public String PhysicalFirstname { get; set; }
+            public String PhysicalMiddlename { get; set; }
+            public Int32? PhysicalIdentityDocumentType { get; set; }
+            public String PhysicalIdentityDocumentNumber { get; set; }
+            public DateTime? PhysicalIdentityDocumentIssueDate { get; set; }
+            public String PhysicalInn { get; set; }
+            public String PhysicalOgrn { get; set; }
+            public String JuridicalName { get; set; }
+            public String JuridicalInn { get; set; }
+            public String JuridicalOgrn { get; set; }
         }
 
         /// <summary>

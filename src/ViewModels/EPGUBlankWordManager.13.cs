@@ -18,8 +18,6 @@ using IS.GTNExpert.Core.Data.Domain.NSI.Arguments;
 using IS.GTNExpert.UI.Common.Reports.Administrative;
 using System.Windows;
 using DevExpress.Utils;
-using DevExpress.Utils.CodedUISupport;
-using DevExpress.XtraPrinting;
 using IS.GTNExpert.UI.Common.Reports.Administrative.Problems;
 using IS.GTNExpert.UI.Common.Reports.AdministrativeProtocol;
 using IS.GTNExpert.UI.Common.Reports.Measuringsystem;

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.UI.Common.Helpers;

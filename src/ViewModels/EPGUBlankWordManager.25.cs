@@ -4,6 +4,7 @@ using System.Linq;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.UI.Common.Helpers;
 using IS.GTNExpert.DAL.EPGU.Consts;
+using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.Common.ViewModels.Controls;
 using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.Platform.Common;

@@ -6,6 +6,7 @@ using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.Platform.Common;
 using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Consts;
 using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.UI.Common.Helpers;
 using IS.GTNExpert.DAL.SMEV;

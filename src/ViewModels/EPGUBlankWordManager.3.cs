@@ -78,7 +78,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 else
                 {
                     WordHelper.SetTemplate(doc, word, "ADDRESS_LIVE", IS.GTNExpert.UI.Common.ViewModels.ReportHelper.RemoveCommas(physicalAddress, removeCommas));
-                    WordHelper.SetTemplate(doc, word, "ADDRESS_LIVE2", " ");
+                    WordHelper.SetTemplate(doc, word, "ADDRESS_LIVE_2", " ");
                 }
             }
 
@@ -233,8 +233,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else
                 {
-                    WordHelper.SetTemplate(doc, word, "ADDRESS_LIVE1", mygtn_phys_address.Length > 0 ? mygtn_phys_address : " ");
-                    WordHelper.SetTemplate(doc, word, "ADDRESS_LIVE2", " ");
+                    WordHelper.SetTemplate(doc, word, "ADDRESS_LIVE_1", mygtn_phys_address.Length > 0 ? mygtn_phys_address : " ");
+                    WordHelper.SetTemplate(doc, word, "ADDRESS_LIVE_2", " ");
                 }
 
                 // Паспортные данные

@@ -1,12 +1,13 @@
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Consts;
 using IS.GTNExpert.UI.Common.Helpers;
 using System;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
-    public class EPGUBlankWordManager
+    public partial class EPGUBlankWordManager
     {
         #region Групповая м умелка
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using IS.GTNExpert.Platform.Core.Data;
 
@@ -49,6 +50,30 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _medicalCertificateIssueDate; }
             set { Set(ref _medicalCertificateIssueDate, value); }
+        }
+
+        private String _categoriesString;
+
+        public String CategoriesString
+        {
+            get { return _categoriesString; }
+            set { Set(ref _categoriesString, value); }
+        }
+
+        private DateTime? _examProtocolDate;
+
+        public DateTime? ExamProtocolDate
+        {
+            get { return _examProtocolDate; }
+            set { Set(ref _examProtocolDate, value); }
+        }
+
+        private String _examProtocolNumber;
+
+        public String ExamProtocolNumber
+        {
+            get { return _examProtocolNumber; }
+            set { Set(ref _examProtocolNumber, value); }
         }
     }
 }

@@ -212,5 +212,17 @@ namespace IS.GTNExpert.Core.Data
             get { return _missedWarning; }
             set { Set(ref _missedWarning, value); }
         }
+
+        // The applicant as the answers printed for an application (IEPGUStatement) read it.
+        public Int64? PhysicalPersonGroup { get; set; }
+        public String PhysicalSurname { get; set; }
+        public String PhysicalFirstname { get; set; }
+        public String PhysicalMiddlename { get; set; }
+        public Int32? PhysicalIdentityDocumentType { get; set; }
+        public String PhysicalIdentityDocumentNumber { get; set; }
+        public DateTime? PhysicalIdentityDocumentIssueDate { get; set; }
+        public String PhysicalInn { get; set; }
+        public String PhysicalOgrn { get; set; }
+        public String JuridicalOgrn { get; set; }
     }
 }

@@ -56,5 +56,14 @@ namespace IS.GTNExpert.Core.Data
         public Boolean? MissedConsideration { get; set; }
         public Boolean? MissedImplementation { get; set; }
         public Boolean? MissedWarning { get; set; }
+
+        // The applicant as the answers printed for an application (IEPGUStatement) read it.
+        public String PhysicalOgrn { get; set; }
+        public String JuridicalOgrn { get; set; }
+
+        Boolean IEPGUStatement.IsPhysical
+        {
+            get { return IsPhysical == true; }
+        }
     }
 }

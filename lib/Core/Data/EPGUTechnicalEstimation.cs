@@ -783,5 +783,85 @@ namespace IS.GTNExpert.Core.Data
             get { return _ePGUOwnershipLegalityDocument; }
             set { Set(ref _ePGUOwnershipLegalityDocument, value); }
         }
+
+        private String _carName;
+
+        public String CarName
+        {
+            get { return _carName; }
+            set { Set(ref _carName, value); }
+        }
+
+        private String _color;
+
+        public String Color
+        {
+            get { return _color; }
+            set { Set(ref _color, value); }
+        }
+
+        private String _engineNumber;
+
+        public String EngineNumber
+        {
+            get { return _engineNumber; }
+            set { Set(ref _engineNumber, value); }
+        }
+
+        private String _estimationPurpose;
+
+        public String EstimationPurpose
+        {
+            get { return _estimationPurpose; }
+            set { Set(ref _estimationPurpose, value); }
+        }
+
+        private String _grz;
+
+        public String Grz
+        {
+            get { return _grz; }
+            set { Set(ref _grz, value); }
+        }
+
+        private String _issueYear;
+
+        public String IssueYear
+        {
+            get { return _issueYear; }
+            set { Set(ref _issueYear, value); }
+        }
+
+        private String _mainAxleNumber;
+
+        public String MainAxleNumber
+        {
+            get { return _mainAxleNumber; }
+            set { Set(ref _mainAxleNumber, value); }
+        }
+
+        private String _mark;
+
+        public String Mark
+        {
+            get { return _mark; }
+            set { Set(ref _mark, value); }
+        }
+
+        private String _otherAxleNumbers;
+
+        public String OtherAxleNumbers
+        {
+            get { return _otherAxleNumbers; }
+            set { Set(ref _otherAxleNumbers, value); }
+        }
+
+        private String _transmissionNumber;
+
+        public String TransmissionNumber
+        {
+            get { return _transmissionNumber; }
+            set { Set(ref _transmissionNumber, value); }
+        }
     }
 }

@@ -54,5 +54,15 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return IsPhysical == true; }
         }
+
+        // The applicant as the answers printed for an application (IEPGUStatement) read it.
+        public DateTime? PhysicalIdentityDocumentIssueDate { get; set; }
+        public String PhysicalOgrn { get; set; }
+        public String JuridicalOgrn { get; set; }
+
+        Boolean IEPGUStatement.IsPhysical
+        {
+            get { return IsPhysical == true; }
+        }
     }
 }

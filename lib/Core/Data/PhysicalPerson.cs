@@ -234,5 +234,37 @@ namespace IS.GTNExpert.Core.Data
             get { return _empoweredIdentityDocumentType; }
             set { Set(ref _empoweredIdentityDocumentType, value); }
         }
+
+        /// <summary>
+        /// Фамилия, имя и отчество.
+        /// </summary>
+        [NotMapped]
+        public String Fullname
+        {
+            get { return String.Join(" ", new[] { Surname, Firstname, Middlename }.Where(s => !String.IsNullOrEmpty(s))); }
+        }
+
+        /// <summary>
+        /// Адрес регистрации одной строкой.
+        /// </summary>
+        [NotMapped]
+        public String FullAddress
+        {
+            get { return Address == null ? String.Empty : Address.FullAddress ?? String.Empty; }
+        }
+
+        /// <summary>
+        /// Документ, удостоверяющий личность: вид, номер, кем и когда выдан.
+        /// </summary>
+        [NotMapped]
+        public String IdentityDocumentInformation
+        {
+            get
+            {
+                return String.Join(" ", new[] { IdentityDocumentType == null ? null : IdentityDocumentType.Name, IdentityDocumentNumber,
+                    String.IsNullOrEmpty(IdentityDocumentIssued) ? null : "выдан " + IdentityDocumentIssued,
+                    IdentityDocumentIssueDate.HasValue ? IdentityDocumentIssueDate.Value.ToString("dd.MM.yyyy") : null }.Where(s => !String.IsNullOrEmpty(s)));
+            }
+        }
     }
 }

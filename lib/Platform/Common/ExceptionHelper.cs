@@ -11,7 +11,7 @@ namespace IS.GTNExpert.Platform.Common
         /// <summary>
         /// The message of the exception and of each inner one, a line each.
         /// </summary>
-        public static String GetFullMessage(Exception exception)
+        public static String GetFullMessage(this Exception exception)
         {
             var text = new StringBuilder();
             for (Exception current = exception; current != null; current = current.InnerException)

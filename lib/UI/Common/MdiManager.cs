@@ -47,5 +47,13 @@ namespace IS.GTNExpert.UI.Common
         {
             return ShowMessage(message, "", MessageBoxButton.OK, MessageBoxImage.Information);
         }
+
+        /// <summary>
+        /// Shows an error with the messages of the exception and of its inner ones.
+        /// </summary>
+        public static void ShowMessage(String message, Exception exception)
+        {
+            MessageBox.Show(message + Environment.NewLine + IS.GTNExpert.Platform.Common.ExceptionHelper.GetFullMessage(exception), "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
     }
 }

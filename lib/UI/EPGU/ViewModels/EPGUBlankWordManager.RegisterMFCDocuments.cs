@@ -8,7 +8,7 @@ using IS.GTNExpert.Core.Data;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
-    public static partial class EPGUBlankWordManager
+    public partial class EPGUBlankWordManager
     {
         /// <summary>
         /// The folder the printed documents are saved in.

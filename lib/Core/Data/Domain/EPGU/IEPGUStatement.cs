@@ -10,5 +10,31 @@ namespace IS.GTNExpert.Core.Data.Domain.EPGU
         String PguId { get; }
 
         String ServiceCode { get; }
+
+        Boolean IsPhysical { get; }
+
+        Int64? PhysicalPersonGroup { get; }
+
+        String PhysicalSurname { get; }
+
+        String PhysicalFirstname { get; }
+
+        String PhysicalMiddlename { get; }
+
+        Int32? PhysicalIdentityDocumentType { get; }
+
+        String PhysicalIdentityDocumentNumber { get; }
+
+        DateTime? PhysicalIdentityDocumentIssueDate { get; }
+
+        String PhysicalInn { get; }
+
+        String PhysicalOgrn { get; }
+
+        String JuridicalName { get; }
+
+        String JuridicalInn { get; }
+
+        String JuridicalOgrn { get; }
     }
 }

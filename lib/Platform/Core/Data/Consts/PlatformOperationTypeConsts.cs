@@ -10,5 +10,10 @@ namespace IS.GTNExpert.Platform.Core.Data.Consts
         /// </summary>
         public const long AttendInCommision = 45;
         public const long GavePSMEACBlankToTraindingOrganization = 46;
+
+        // Операции с аттракционами.
+        public const long AttractionDeregistrationOperation = 50;
+        public const long AttractionChangeOperation = 51;
+        public const long IssueCertificateActionsOnAttraction = 52;
     }
 }

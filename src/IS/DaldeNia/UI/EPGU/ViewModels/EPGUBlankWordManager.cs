@@ -1,10 +1,10 @@
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Core.Data.Consts;
-using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.UI.Common.Helpers;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Consts;
+using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.UI.Common.Helpers;
 using System;
 
-namespace IS.DaldeNia.UI.EPGU.ViewModels
+namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
     public partial class EPGUBlankWordManager
     {
