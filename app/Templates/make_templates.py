@@ -74,26 +74,51 @@ for name, body in methods.items():
         s0 |= symbols
         for k, v in tables.items(): t0[k] = max(t0.get(k, 1), v)
 
+# Tables whose code writes past the first row without adding rows (the comments of the code tell
+# the layout): print type -> {table: (columns, rows, fields standing in column 1 of rows 1..n)}.
+LAYOUT = {
+    'Print50ReceiptOfDocuments': {2: (2, 3, [])},
+    'PrintNoticeCheckup': {3: (6, 2, [])},
+    'PrintNoticeAttractionCheckup': {3: (6, 2, [])},
+    'Print50DeclarationOnCertificateNew': {1: (5, 4, [])},
+    'PrintStatementAttraction': {4: (1, 4, ['Document1', 'Document2', 'Document3', 'Document4'])},
+    'Print77StatementAttraction': {4: (1, 4, ['Document1', 'Document2', 'Document3', 'Document4'])},
+    'Print48MorgaggeDeclaration': {1: (9, 11, [])},
+}
+
 def para(t, bold=False):
     rpr = '<w:rPr><w:b/></w:rPr>' if bold else ''
     return '<w:p><w:r>%s<w:t xml:space="preserve">%s</w:t></w:r></w:p>' % (rpr, escape(t))
 
-def table(columns):
+def table(columns, rows=1, marks=()):
     width = 9000 // columns
     grid = ''.join('<w:gridCol w:w="%d"/>' % width for _ in range(columns))
-    cells = ''.join('<w:tc><w:tcPr><w:tcW w:w="%d" w:type="dxa"/></w:tcPr><w:p/></w:tc>' % width for _ in range(columns))
+    def cell(text):
+        content = '<w:r><w:t xml:space="preserve">%s</w:t></w:r>' % escape(text) if text else ''
+        return '<w:tc><w:tcPr><w:tcW w:w="%d" w:type="dxa"/></w:tcPr><w:p>%s</w:p></w:tc>' % (width, content)
+    trs = ''
+    for r in range(rows):
+        first = '{%s}' % marks[r] if r < len(marks) else ''
+        trs += '<w:tr>%s</w:tr>' % ''.join(cell(first if c == 0 else '') for c in range(columns))
     borders = ''.join('<w:%s w:val="single" w:sz="4"/>' % b for b in ('top', 'left', 'bottom', 'right', 'insideH', 'insideV'))
-    return '<w:tbl><w:tblPr><w:tblW w:w="9000" w:type="dxa"/><w:tblBorders>%s</w:tblBorders></w:tblPr><w:tblGrid>%s</w:tblGrid><w:tr>%s</w:tr></w:tbl>' % (borders, grid, cells)
+    return '<w:tbl><w:tblPr><w:tblW w:w="9000" w:type="dxa"/><w:tblBorders>%s</w:tblBorders></w:tblPr><w:tblGrid>%s</w:tblGrid>%s</w:tbl>' % (borders, grid, trs)
 
 def write(path, title, fields, symbols, tables):
+    layout = LAYOUT.get(title, {})
+    marked = [m for _, _, marks in layout.values() for m in marks]
+    for k, (columns, _, _) in layout.items():
+        tables[k] = max(tables.get(k, 1), columns)
     body = para(title, True)
     for f in fields:
+        if f in marked:
+            continue
         if f in symbols:
             body += para('[{%s}] %s' % (f, f))
         else:
             body += para('%s: {%s}' % (f, f))
-    for t in sorted(tables):
-        body += para('Таблица %d' % t) + table(max(tables[t], 1))
+    for t in range(1, max(tables) + 1) if tables else []:
+        columns, rows, marks = layout.get(t, (tables.get(t, 1), 1, []))
+        body += para('Таблица %d' % t) + table(max(columns, tables.get(t, 1)), rows, marks)
     doc = ('<?xml version="1.0" encoding="UTF-8" standalone="yes"?>'
            '<w:document xmlns:w="http://schemas.openxmlformats.org/wordprocessingml/2006/main"><w:body>%s'
            '<w:sectPr><w:pgSz w:w="11906" w:h="16838"/><w:pgMar w:top="1134" w:right="850" w:bottom="1134" w:left="1701" w:header="708" w:footer="708" w:gutter="0"/></w:sectPr>'

@@ -263,6 +263,25 @@ namespace IS.GTNExpert.UI.Common.Helpers
         }
 
         /// <summary>
+        /// The value in the cell, aligned left (-1), right (1) or centred (0).
+        /// </summary>
+        public static void SetCell(Object doc, Int32 table, Int32 row, Int32 column, String value, Int32 alignment)
+        {
+            SetCell(doc, table, row, column, value);
+            Document document = doc as Document;
+            if (document == null)
+                return;
+            Paragraph paragraph = GetCell(document, table, row, column).Elements<Paragraph>().First();
+            ParagraphProperties properties = paragraph.ParagraphProperties ?? paragraph.PrependChild(new ParagraphProperties());
+            properties.Justification = new Justification { Val = alignment < 0 ? JustificationValues.Left : alignment > 0 ? JustificationValues.Right : JustificationValues.Center };
+        }
+
+        public static void AddRowTable(Object doc, Int32 table, Object unused)
+        {
+            AddRowTable(doc, table);
+        }
+
+        /// <summary>
         /// Adds an empty row at the end of the table, a cell to each column of its grid.
         /// </summary>
         public static void AddRowTable(Object doc, Int32 table)
@@ -322,6 +341,20 @@ namespace IS.GTNExpert.UI.Common.Helpers
             }
         }
 
+        /// <summary>
+        /// Saves the filled document: the fields no print filled are left empty, as in a template
+        /// made for that print alone.
+        /// </summary>
+        private static void Save(Document document)
+        {
+            foreach (Text text in document.Package.MainDocumentPart.Document.Descendants<Text>().Where(t => Field.IsMatch(t.Text)).ToList())
+                text.Text = Field.Replace(text.Text, String.Empty);
+            DeleteEmptyLines(document);
+            document.Package.Save();
+        }
+
+        private static readonly System.Text.RegularExpressions.Regex Field = new System.Text.RegularExpressions.Regex(@"\{[A-Za-z][A-Za-z0-9_]*\}");
+
         private static void DeleteEmptyLines(Document document)
         {
             if (!document.DeleteEmptyLines)
@@ -341,7 +374,7 @@ namespace IS.GTNExpert.UI.Common.Helpers
             Document document = doc as Document;
             if (document == null)
                 return null;
-            document.Package.Save();
+            Save(document);
             document.Package.Dispose();
             Byte[] bytes = File.ReadAllBytes(document.FileName);
             document.Package = WordprocessingDocument.Open(document.FileName, true);
@@ -357,7 +390,7 @@ namespace IS.GTNExpert.UI.Common.Helpers
             Document document = doc as Document;
             if (document == null)
                 return null;
-            document.Package.Save();
+            Save(document);
             document.Package.Dispose();
             String folder = Path.GetDirectoryName(document.FileName);
             ProcessStartInfo start = new ProcessStartInfo("soffice", "--headless --convert-to pdf --outdir \"" + folder + "\" \"" + document.FileName + "\"")
@@ -389,7 +422,7 @@ namespace IS.GTNExpert.UI.Common.Helpers
             Document document = doc as Document;
             if (document == null)
                 return null;
-            document.Package.Save();
+            Save(document);
             document.Package.Dispose();
             String file = Path.Combine(OutputFolder, String.Join("_", (name ?? document.Name).Split(Path.GetInvalidFileNameChars())) + ".docx");
             File.Copy(document.FileName, file, true);
@@ -415,8 +448,7 @@ namespace IS.GTNExpert.UI.Common.Helpers
             {
                 if (document.Package == null)
                     continue;
-                DeleteEmptyLines(document);
-                document.Package.Save();
+                Save(document);
                 document.Package.Dispose();
                 document.Package = null;
                 LastSaved = document.FileName;
