@@ -69,6 +69,7 @@ namespace IS.GTNExpert.Start
             SeedDataPretention.Load(context, regionCode);
             SeedDataTechnicalEstimation.Load(context, regionCode);
             SeedDataPayments.Load(context, regionCode);
+            SeedDataTimeResolution.Load(context, regionCode);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

@@ -156,3 +156,15 @@ namespace DevExpress.XtraGrid.Localization { }
 namespace IS.GTNExpert.UI.Common.WindowsForms { }
 namespace IS.GTNExpert.UI.Common.Controls { }
 namespace IS.GTNExpert.UI.EPGU.Service { }
+namespace IS.GTNExpert.UI.Common.Attributes { }
+namespace IS.GTNExpert.UI.NSI.Control { }
+namespace IS.GTNExpert.DAL.Core.Data { }
+namespace IS.GTNExpert.UI.Common.CustomControls { }
+namespace IS.GTNExpert.UI.Common.Description { }
+namespace IS.GTNExpert.UI.Common.Enums { }
+namespace IS.GTNExpert.Platform.Core.Data.Exceptions { }
+namespace IS.GTNExpert.UI.Common.Factories { }
+namespace DevExpress.Data.Filtering { }
+namespace IS.GTNExpert.UI.EPGU.ViewModels.Helpers { }
+namespace IS.GTNExpert.UI.Common.CustomControls.GTNControls.Controls.xWpf { }
+namespace IS.GTNExpert.UI.Common.Description.EditControlDescriptions { }

@@ -6,7 +6,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// <summary>
     /// Adds no members; all data-form behaviour comes from the AbstractDataWinForm base.
     /// </summary>
-    public class FakeEPGUTimeResolutionIssueStatementDataWinForm : AbstractDataWinForm<EPGUTimeResolutionIssueStatementView>
+    public abstract class FakeEPGUTimeResolutionIssueStatementDataWinForm : AbstractDataWinForm<EPGUTimeResolutionIssueStatementView>
     {
         /// <summary>
         /// Public parameterless constructor, so the form can be created without arguments.

@@ -25,7 +25,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// AbstractEditWinForm&lt;EPGUTimeResolutionIssueStatement&gt;; it adds no members, so all
     /// editing behaviour comes from the base form.
     /// </summary>
-    public class FakeEPGUTimeResolutionIssueStatementEditWinForm : AbstractEditWinForm<EPGUTimeResolutionIssueStatement>
+    public abstract class FakeEPGUTimeResolutionIssueStatementEditWinForm : AbstractEditWinForm<EPGUTimeResolutionIssueStatement>
     {
 
         /// <summary>

@@ -161,6 +161,15 @@ namespace IS.GTNExpert.DAL.SMEV
         }
 
         /// <summary>
+        /// The same request without the inspectorate.
+        /// </summary>
+        public SMEVQuestion AdmViolationRequest(Boolean isUL, Int64 inspector_Id, Int64? person_Id, String epgu_id, DateTime? birthdate,
+            String driverLicenseNum, String surname, String firstName, String middleName, String numDoc, String GRZ, String uniqNumber, Boolean isSMEV3MVD)
+        {
+            return AdmViolationRequest(isUL, inspector_Id, person_Id, null, epgu_id, birthdate, driverLicenseNum, surname, firstName, middleName, numDoc, GRZ, uniqNumber, isSMEV3MVD);
+        }
+
+        /// <summary>
         /// Запрос лицензии на образовательную деятельность by the school's INN and OGRN.
         /// </summary>
         public SMEVQuestion FederalLicenseRequest(String INN, String OGRN, Int64 inspector_Id, Int64? person_Id, String epguId, Boolean isSMEV3MVD = false)

@@ -19,6 +19,13 @@ namespace DevExpress.XtraEditors
             properties.OwnerEdit = this;
             properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
             TabStop = true;
+            // An empty editor writes null to the bound property, as the real editors do, rather
+            // than DBNull, which a String or nullable property does not take.
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Element is Binding binding && binding.PropertyName == "EditValue")
+                    binding.DataSourceNullValue = null;
+            };
         }
 
         public RepositoryItem Properties

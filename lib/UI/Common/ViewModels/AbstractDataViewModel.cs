@@ -38,6 +38,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         protected TView _view;
         private TItem _selectedItem;
 
+        /// <summary>
+        /// The properties the last form opened from the list got.
+        /// </summary>
+        protected Object[] properties;
+
         protected AbstractDataViewModel(TView view)
             : this(DataFormExecuteType.Page, view)
         {

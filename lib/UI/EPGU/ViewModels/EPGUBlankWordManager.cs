@@ -18,5 +18,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 pguId, String.IsNullOrEmpty(mfcCode) ? "" : " (МФЦ " + mfcCode + ")", statementDate, inspectorInitialsName, Environment.NewLine);
             MessageBox.Show(text, "Номер заявления");
         }
+
+        /// <summary>
+        /// Отказ в предоставлении услуги by the application's refusal status; the blank is one of
+        /// the printed blanks, which are not built yet.
+        /// </summary>
+        public static void PrintCertificateRefuse(IS.GTNExpert.Core.Data.EPGUStatementStatus status, IS.GTNExpert.Core.Data.EPGUStatementStatusType statusType, IS.GTNExpert.Platform.Core.Data.Inspector inspector)
+        {
+            throw new NotSupportedException("Печать отказа ещё не подключена: её приносит часть печатных бланков.");
+        }
     }
 }

@@ -21,6 +21,11 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
         {
         }
 
+        public FoundPersonWinForm(List<PersonView> persons, String pguId, Object statement, Boolean isPhysical, Object person)
+            : this(persons, pguId, statement, isPhysical)
+        {
+        }
+
         public FoundPersonWinForm(List<PersonView> persons, String pguId, Object statement, Boolean isPhysical)
         {
             Text = "Найденные владельцы по заявлению " + pguId;

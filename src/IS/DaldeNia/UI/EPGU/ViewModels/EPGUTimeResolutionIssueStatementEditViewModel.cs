@@ -11,33 +11,34 @@ using System.Windows.Data;
 using System.Windows.Forms;
 using System.Windows.Input;
 using IS.Core.Data;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Core.Data.Consts;
-using IS.DaldeNia.Core.Data.Consts.SMEV;
-using IS.DaldeNia.Core.Data.Domain.EPGU;
-using IS.DaldeNia.DAL.AdministrativeViolation;
-using IS.DaldeNia.DAL.Certificate;
-using IS.DaldeNia.DAL.Common;
-using IS.DaldeNia.DAL.EPGU;
-using IS.DaldeNia.DAL.GISGMP;
-using IS.DaldeNia.DAL.NSI;
-using IS.DaldeNia.DAL.Operation;
-using IS.DaldeNia.DAL.Registration;
-using IS.DaldeNia.DAL.SMEV;
-using IS.DaldeNia.DAL.Stealing;
-using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.Common.ViewModels.Controls;
-using IS.DaldeNia.UI.EPGU.UI.WinForms;
-using IS.DaldeNia.UI.EPGU.Views;
-using IS.DaldeNia.UI.EPGU.WinForms;
-using IS.DaldeNia.UI.GISGMP.WinForms;
-using IS.DaldeNia.UI.NSI.WinForms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Consts;
+using IS.GTNExpert.Core.Data.Consts.SMEV;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
+using IS.GTNExpert.DAL.AdministrativeViolation;
+using IS.GTNExpert.DAL.Certificate;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.DAL.GISGMP;
+using IS.GTNExpert.DAL.NSI;
+using IS.GTNExpert.DAL.Operation;
+using IS.GTNExpert.DAL.Registration;
+using IS.GTNExpert.DAL.SMEV;
+using IS.GTNExpert.DAL.Stealing;
+using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Platform.DAL.Common;
+using IS.GTNExpert.UI.Common;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.Common.ViewModels.Controls;
+using IS.GTNExpert.UI.EPGU.UI.WinForms;
+using IS.GTNExpert.UI.EPGU.Views;
+using IS.GTNExpert.UI.EPGU.WinForms;
+using IS.GTNExpert.UI.GISGMP.WinForms;
+using IS.GTNExpert.UI.NSI.WinForms;
+using Consts = IS.GTNExpert.Core.Data.Consts;
 
-namespace IS.DaldeNia.UI.EPGU.ViewModels
+namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
     public class EPGUTimeResolutionIssueStatementEditViewModel : AbstractEditViewModel<EPGUTimeResolutionIssueStatement, EPGUTimeResolutionIssueStatementDAO, IEPGUTimeResolutionIssueStatementEditView>
     {
@@ -167,23 +168,23 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
             }
 
             if (ClientOptionManager.UsePhotocopy)
-                ImageControlModelIdentityDocument = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.IdentityDocument, Model.Id, IsReadOnly);
+                ImageControlModelIdentityDocument = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.IdentityDocument, Model.Id, IsReadOnly);
             else
                 ImageControlModelIdentityDocument = new ImageControlViewModel(true);
             if (ClientOptionManager.UsePhotocopy)
-                ImageControlModelMedical = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.Medical, Model.Id, IsReadOnly);
+                ImageControlModelMedical = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.Medical, Model.Id, IsReadOnly);
             else
                 ImageControlModelMedical = new ImageControlViewModel(true);
             if (ClientOptionManager.UsePhotocopy)
-                ImageControlModelPayment = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.Payment, Model.Id, IsReadOnly);
+                ImageControlModelPayment = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.Payment, Model.Id, IsReadOnly);
             else
                 ImageControlModelPayment = new ImageControlViewModel(true);
             if (ClientOptionManager.UsePhotocopy)
-                ImageControlModelDeprivationInfo = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.DeprivationInfo, Model.Id, IsReadOnly);
+                ImageControlModelDeprivationInfo = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.DeprivationInfo, Model.Id, IsReadOnly);
             else
                 ImageControlModelDeprivationInfo = new ImageControlViewModel(true);
             if (ClientOptionManager.UsePhotocopy)
-                ImageControlModelPersonalData = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.PersonalData, Model.Id, IsReadOnly);
+                ImageControlModelPersonalData = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.PersonalData, Model.Id, IsReadOnly);
             else
                 ImageControlModelPersonalData = new ImageControlViewModel(true);
           
@@ -273,33 +274,33 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
                 // The image models are rebuilt here and then filled from the source application.
                 // They do not receive the source application's Id.
                 if (ClientOptionManager.UsePhotocopy)
-                    ImageControlModelIdentityDocument = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.IdentityDocument, Model.Id, IsReadOnly);
+                    ImageControlModelIdentityDocument = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.IdentityDocument, Model.Id, IsReadOnly);
                 else
                     ImageControlModelIdentityDocument = new ImageControlViewModel(true);
                 if (ClientOptionManager.UsePhotocopy)
-                    ImageControlModelMedical = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.Medical, Model.Id, IsReadOnly);
+                    ImageControlModelMedical = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.Medical, Model.Id, IsReadOnly);
                 else
                     ImageControlModelMedical = new ImageControlViewModel(true);
                 if (ClientOptionManager.UsePhotocopy)
-                    ImageControlModelPayment = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.Payment, Model.Id, IsReadOnly);
+                    ImageControlModelPayment = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.Payment, Model.Id, IsReadOnly);
                 else
                     ImageControlModelPayment = new ImageControlViewModel(true);
                 if (ClientOptionManager.UsePhotocopy)
-                    ImageControlModelDeprivationInfo = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.DeprivationInfo, Model.Id, IsReadOnly);
+                    ImageControlModelDeprivationInfo = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.DeprivationInfo, Model.Id, IsReadOnly);
                 else
                     ImageControlModelDeprivationInfo = new ImageControlViewModel(true);
                 if (ClientOptionManager.UsePhotocopy)
-                    ImageControlModelPersonalData = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.PersonalData, Model.Id, IsReadOnly);
+                    ImageControlModelPersonalData = new ImageControlViewModel(@"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.PersonalData, Model.Id, IsReadOnly);
                 else
                     ImageControlModelPersonalData = new ImageControlViewModel(true);
                
                 // Scans are copied as new unsaved objects and get written under the new Id when
                 // SaveChanges runs.
-                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.IdentityDocument, ImageControlModelIdentityDocument);
-                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.Medical, ImageControlModelMedical);
-                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.Payment, ImageControlModelPayment);
-                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.DeprivationInfo, ImageControlModelDeprivationInfo);
-                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.DaldeNia.Core.Data.Consts.EPGUPhotocopyTypeConsts.PersonalData, ImageControlModelPersonalData);
+                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.IdentityDocument, ImageControlModelIdentityDocument);
+                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.Medical, ImageControlModelMedical);
+                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.Payment, ImageControlModelPayment);
+                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.DeprivationInfo, ImageControlModelDeprivationInfo);
+                ClonePhoto (PermitStatementModel.Id, @"EPGUTimeResolutionIssueStatement" + IS.GTNExpert.Core.Data.Consts.EPGUPhotocopyTypeConsts.PersonalData, ImageControlModelPersonalData);
                 
                 try
                 {
@@ -2194,8 +2195,8 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
         /// These delegate types exist so the SMEV and payment calls can run through
         /// BeginInvoke/EndInvoke.
         /// </summary>
-        public delegate IS.DaldeNia.Core.Data.SMEVQuestion MySMEVQuestionDelegateDeprivationInfo(bool isUL, long inspector_Id, long? person_Id, string epguId, DateTime? birthdate, string driverLicenseNum, string surname, string firstName, string middleName, string numDoc, string GRZ, string uniqNumber, bool isSMEV3MVD);
-        public delegate IS.DaldeNia.Core.Data.SMEVQuestion MySMEVQuestionDelegateEducationLicence(string INN, string OGRN, long inspector_Id, long? person_Id, string epguId);
+        public delegate IS.GTNExpert.Core.Data.SMEVQuestion MySMEVQuestionDelegateDeprivationInfo(bool isUL, long inspector_Id, long? person_Id, string epguId, DateTime? birthdate, string driverLicenseNum, string surname, string firstName, string middleName, string numDoc, string GRZ, string uniqNumber, bool isSMEV3MVD);
+        public delegate IS.GTNExpert.Core.Data.SMEVQuestion MySMEVQuestionDelegateEducationLicence(string INN, string OGRN, long inspector_Id, long? person_Id, string epguId);
         public delegate List<GISGMPPayment> MyGISGMPPaymentDelegate(IEPGUStatementForGISGMP statement);
 
 
