@@ -1,10 +1,12 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Start;
 using IS.GTNExpert.UI.Common.WinControls;
+using IS.GTNExpert.UI.EPGU.ViewModels;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using Xunit;
 
@@ -27,6 +29,18 @@ namespace IS.GTNExpert.Tests
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUTimeResolutionIssueStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
         }
 
+        private static EPGUTimeResolutionIssueStatementEditViewModel ViewModel(Form dialog)
+        {
+            return (EPGUTimeResolutionIssueStatementEditViewModel)typeof(EPGUTimeResolutionIssueStatementEditWinForm)
+                .GetField("_viewModel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+        }
+
+        private static void AddStatement(Form form, params Action<Form>[] handlers)
+        {
+            ToolStripDropDownButton add = Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().First();
+            Dialogs.Run(() => add.DropDownItems[0].PerformClick(), handlers);
+        }
+
         [Fact]
         public void ListShowsTheApplicationsAndTheEditFormSavesAChange()
         {
@@ -46,6 +60,51 @@ namespace IS.GTNExpert.Tests
             using (UnitOfWork context = new UnitOfWork())
                 Assert.Equal("Кузнецова-Орлова", context.DbSet<EPGUTimeResolutionIssueStatement>().Single(x => x.PguId == "2-01-07/1").PhysicalSurname);
             Assert.Contains(Rows(form), r => r.PhysicalSurname == "Кузнецова-Орлова");
+            form.Close();
+        }
+
+        [Fact]
+        public void AddedStatementIsNumberedByOfficeWorkAndGetsItsFirstStatuses()
+        {
+            var form = MainWinForm.OpenTimeResolutionStatements();
+            String message = null;
+            AddStatement(form, dialog =>
+            {
+                EPGUTimeResolutionIssueStatement model = ViewModel(dialog).Model;
+                Assert.Equal(21, model.PhysicalIdentityDocumentType);
+                Assert.Equal(643, model.PhysicalCitizenship);
+                model.PhysicalSurname = "Орлов";
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            }, box =>
+            {
+                message = Dialogs.Message(box);
+                box.Close();
+                Form dialog = Application.OpenForms.OfType<EPGUTimeResolutionIssueStatementEditWinForm>().Single();
+                EPGUTimeResolutionIssueStatement model = ViewModel(dialog).Model;
+                model.PhysicalFirstname = "Олег";
+                model.PhysicalBirthDate = new DateTime(1980, 1, 2);
+                model.PhysicalRegion = "Ярославская обл.";
+                model.PhysicalIdentityDocumentNumber = "7803 333444";
+                model.PhysicalIdentityDocumentIssued = "УФМС";
+                model.PhysicalIdentityDocumentIssueDate = new DateTime(2000, 2, 3);
+                model.MedicalCertificateNumber = "М-7";
+                model.MedicalCertificateIssued = "Поликлиника";
+                model.MedicalCertificateIssueDate = DateTime.Today;
+                model.CertificateSerie = "ВЕ";
+                model.CertificateNumber = "654321";
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                Assert.True(Dialogs.Find<Control>(dialog, "btnFinish").Visible);
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            Assert.Contains("Не заполнены обязательные поля формы", message);
+            Assert.Contains("Имя", message);
+            Assert.DoesNotContain("Фамилия", message);
+
+            EPGUTimeResolutionIssueStatementView added = Rows(form).Single(r => r.PhysicalSurname == "Орлов");
+            Assert.Equal("2-01-07/3", added.PguId);
+            Assert.Equal(true, added.NotFromPortal);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == "2-01-07/3").OrderBy(x => x.StatusChangeDate).Select(x => x.StatusCode).ToArray());
             form.Close();
         }
     }

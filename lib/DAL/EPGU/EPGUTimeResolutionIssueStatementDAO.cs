@@ -40,7 +40,9 @@ namespace IS.GTNExpert.DAL.EPGU
         public String GetEPGUStatementPguId76(Int32 inspectorate, String unitNumber, String themeCode)
         {
             String prefix = String.Format("{0}-{1}-{2}/", inspectorate, unitNumber, themeCode);
-            Int32 count = Set.Count(x => x.PguId.StartsWith(prefix));
+            // Counted here, not in the query: the provider sends StartsWith of a variable as a LIKE
+            // that finds nothing.
+            Int32 count = Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList().Count(x => x.StartsWith(prefix));
             return prefix + (count + 1);
         }
     }
