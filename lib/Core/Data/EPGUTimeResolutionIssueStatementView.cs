@@ -261,5 +261,13 @@ namespace IS.GTNExpert.Core.Data
             get { return _missedWarning; }
             set { Set(ref _missedWarning, value); }
         }
+
+        // A time resolution is issued to a person only.
+        Boolean IEPGUStatement.IsPhysical { get { return true; } }
+        DateTime? IEPGUStatement.PhysicalIdentityDocumentIssueDate { get { return null; } }
+        String IEPGUStatement.PhysicalOgrn { get { return null; } }
+        String IEPGUStatement.JuridicalName { get { return null; } }
+        String IEPGUStatement.JuridicalInn { get { return null; } }
+        String IEPGUStatement.JuridicalOgrn { get { return null; } }
     }
 }

@@ -297,14 +297,5 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 Name(statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename), Name(statement.EmpoweredSurname, statement.EmpoweredFirstname, statement.EmpoweredMiddlename),
                 statement.PaymentNumber, statement.PaymentDate, statement.MFCCorrect, statement.MFCNote, status, currentRegionCode, inspector, inspectorate, isCorrect, isFailureOfService, templatesType);
         }
-
-        /// <summary>
-        /// Отказ в предоставлении услуги by the application's refusal status; the blank is one of
-        /// the printed blanks, which are not built yet.
-        /// </summary>
-        public static void PrintCertificateRefuse(IS.GTNExpert.Core.Data.EPGUStatementStatus status, IS.GTNExpert.Core.Data.EPGUStatementStatusType statusType, IS.GTNExpert.Platform.Core.Data.Inspector inspector)
-        {
-            throw new NotSupportedException("Печать отказа ещё не подключена: её приносит часть печатных бланков.");
-        }
     }
 }
