@@ -24,7 +24,8 @@ namespace IS.GTNExpert.Start
                 () => new HostForm<GISGMPChargeView>("Начисление ГИС ГМП"),
                 () => new HostForm<OperationView>("Реестр операций"),
                 () => new HostForm<PhysicalPerson>("Владелец — физическое лицо"),
-                () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"));
+                () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"),
+                () => new HostForm<InsuranceCompany>("Страховые компании"));
         }
     }
 }

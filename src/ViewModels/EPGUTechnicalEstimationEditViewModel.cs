@@ -1,7 +1,6 @@
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
     using DevExpress.XtraGrid;
-    using DevExpress.XtraGrid.Draw;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using IS.Core.Data;

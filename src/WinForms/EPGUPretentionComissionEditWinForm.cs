@@ -19,7 +19,6 @@ using IS.GTNExpert.UI.Common.Helpers.NSI;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.NSI.WinForms;
 using IS.GTNExpert.UI.Payment.WinForms;
-using IS.GTNExpert.UI.Stealing.WinForms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

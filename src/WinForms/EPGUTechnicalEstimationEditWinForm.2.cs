@@ -9,9 +9,6 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     using System.Windows.Forms;
 
     using DevExpress.Data;
-    using DevExpress.Data.Filtering;
-    using DevExpress.Data.Linq;
-    using DevExpress.Data.Linq.Helpers;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;

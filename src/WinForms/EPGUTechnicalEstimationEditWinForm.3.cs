@@ -14,7 +14,6 @@ using IS.GTNExpert.UI.EPGU.Filters;
 using IS.GTNExpert.UI.EPGU.Models;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Infrastructure.NInjectInfrastructure;
-using IS.GTNExpert.UI.Stealing.ViewModels;
 using IS.GTNExpert.BLL.NSI;
 using IS.GTNExpert.Core.Data.NSI;
 using IS.GTNExpert.Core.Interfaces.Payment;

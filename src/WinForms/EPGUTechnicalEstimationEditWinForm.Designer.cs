@@ -5,55 +5,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     partial class EPGUTechnicalEstimationEditWinForm
     {
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
-        private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private DevExpress.XtraLayout.LayoutControl layoutControl2;
-        private DevExpress.XtraLayout.LayoutControl layoutControl3;
-        private DevExpress.XtraLayout.LayoutControl layoutControl4;
-        private DevExpress.XtraLayout.LayoutControl layoutControl5;
-        private DevExpress.XtraEditors.SimpleButton btnAddExisting;
-        private DevExpress.XtraEditors.SimpleButton btnFinish;
-        private DevExpress.XtraEditors.DropDownButton dropDownButton1;
 
-        private DevExpress.XtraBars.PopupMenu printPopupMenu;
-        private DevExpress.XtraBars.BarButtonItem btnPrintDeregistration;
-        private DevExpress.XtraBars.BarButtonItem biPrintStatement;
-        private DevExpress.XtraBars.BarButtonItem btnPrintCard;
-        private DevExpress.XtraBars.BarButtonItem btnPrintStatement2;
-        private DevExpress.XtraBars.BarButtonItem biPrintNumber;
         private PinnableTabControlHost pinnableTabControlHost1;
-        private DevExpress.XtraBars.BarManager barManager1;
-        private DevExpress.XtraBars.BarDockControl barDockControlTop;
-        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
-        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
-        private DevExpress.XtraBars.BarDockControl barDockControlRight;
         private EPGUOwnershipLegalityDocumentItemsControl epguOwnershipLegalityDocumentItemsControl;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem3;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem4;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem5;
-        private DevExpress.XtraBars.BarButtonItem barButtonItem6;
-        private DevExpress.XtraEditors.SimpleButton btnAddExisting2;
-        private DevExpress.XtraBars.BarSubItem barSubItem1;
-        private DevExpress.XtraBars.BarButtonItem btnPrintStatement;
-        private DevExpress.XtraEditors.SimpleButton btnPaymentGISGMP;
-        private DevExpress.XtraBars.BarButtonItem btnPrintPsm;
-        private DevExpress.XtraBars.BarSubItem biPsm;
-        private DevExpress.XtraBars.BarButtonItem biPrintPsm;
-        private DevExpress.XtraBars.BarButtonItem btnPrintPsm1;
-        private DevExpress.XtraBars.BarButtonItem btnPrintPsm2;
-        private DevExpress.XtraBars.BarButtonItem btnPrintPsm3;
-        private DevExpress.XtraBars.BarButtonItem btnPrintPsm4;
-        private DevExpress.XtraBars.BarButtonItem btnPrintPsm5;
-        private DevExpress.XtraBars.BarButtonItem btnPrintPsm6;
-        private DevExpress.XtraBars.BarButtonItem biPrintSvr;
-        private DevExpress.XtraEditors.SimpleButton btnPayment;
-        private DevExpress.XtraEditors.ButtonEdit tePayment;
         #region Windows Form Designer generated code
         /// <summary>
         /// Required method for Designer support - do not modify

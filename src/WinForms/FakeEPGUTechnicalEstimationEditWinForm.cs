@@ -7,7 +7,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Adds no members; all editing behaviour comes from AbstractEditWinForm for
     /// EPGUTechnicalEstimation.
     /// </summary>
-    public class FakeEPGUTechnicalEstimationEditWinForm : AbstractEditWinForm<EPGUTechnicalEstimation>
+    public abstract class FakeEPGUTechnicalEstimationEditWinForm : AbstractEditWinForm<EPGUTechnicalEstimation>
     {
         public FakeEPGUTechnicalEstimationEditWinForm()
         {

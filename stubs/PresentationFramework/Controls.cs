@@ -4,6 +4,17 @@ namespace System.Windows
 {
     public class FrameworkElement : UIElement
     {
+        public Object DataContext { get; set; }
+    }
+
+    /// <summary>
+    /// Loads no markup: the controls stay empty.
+    /// </summary>
+    public class Application
+    {
+        public static void LoadComponent(Object component, Uri resourceLocator)
+        {
+        }
     }
 }
 

@@ -88,5 +88,16 @@ namespace IS.GTNExpert.BLL.EPGU
                 new EPGUStatementStatus { Object_Id = pguId, StatusCode = 6, StatusChangeDate = DateTime.Now, Inspector = inspectorId },
             };
         }
+
+        /// <summary>
+        /// The statuses of a technical estimation application entered by hand: received and
+        /// registered when it was opened, taken into consideration when saved, and the invitation
+        /// to the estimation (its date as the note) when that date is known.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementTechnicalEstimation(DateTime created, String pguId, String serviceCode,
+            DateTime? estimationDate, Int64 regionCode, Int64 inspectorId)
+        {
+            return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, estimationDate, regionCode, inspectorId);
+        }
     }
 }

@@ -863,5 +863,74 @@ namespace IS.GTNExpert.Core.Data
             get { return _transmissionNumber; }
             set { Set(ref _transmissionNumber, value); }
         }
+        private String _licenseSupplyMethod;
+        private String _originFactory;
+        private DateTime? _osagoEndDate;
+        private String _osagoInsuranceCompany;
+        private String _osagoNumber;
+        private String _osagoSerie;
+        private DateTime? _osagoStartDate;
+        private DateTime? _estimationDate;
+        private String _physicalCityArea;
+        private String _juridicalCityArea;
+        public String LicenseSupplyMethod
+        {
+            get { return _licenseSupplyMethod; }
+            set { Set(ref _licenseSupplyMethod, value); }
+        }
+
+        public String OriginFactory
+        {
+            get { return _originFactory; }
+            set { Set(ref _originFactory, value); }
+        }
+
+        public DateTime? OsagoEndDate
+        {
+            get { return _osagoEndDate; }
+            set { Set(ref _osagoEndDate, value); }
+        }
+
+        public String OsagoInsuranceCompany
+        {
+            get { return _osagoInsuranceCompany; }
+            set { Set(ref _osagoInsuranceCompany, value); }
+        }
+
+        public String OsagoNumber
+        {
+            get { return _osagoNumber; }
+            set { Set(ref _osagoNumber, value); }
+        }
+
+        public String OsagoSerie
+        {
+            get { return _osagoSerie; }
+            set { Set(ref _osagoSerie, value); }
+        }
+
+        public DateTime? OsagoStartDate
+        {
+            get { return _osagoStartDate; }
+            set { Set(ref _osagoStartDate, value); }
+        }
+
+        public DateTime? EstimationDate
+        {
+            get { return _estimationDate; }
+            set { Set(ref _estimationDate, value); }
+        }
+
+        public String PhysicalCityArea
+        {
+            get { return _physicalCityArea; }
+            set { Set(ref _physicalCityArea, value); }
+        }
+
+        public String JuridicalCityArea
+        {
+            get { return _juridicalCityArea; }
+            set { Set(ref _juridicalCityArea, value); }
+        }
     }
 }

@@ -67,6 +67,16 @@ namespace IS.GTNExpert.UI.Common
         }
 
         /// <summary>
+        /// Whether the numbers of a machine entered in an application are checked against the
+        /// registered machines and thefts.
+        /// </summary>
+        public static Boolean CheckRegistrationOrChange
+        {
+            get { return GetBoolean("CheckRegistrationOrChange", false); }
+            set { Options["CheckRegistrationOrChange"] = value ? "1" : "0"; }
+        }
+
+        /// <summary>
         /// Scanned copies of the documents are kept with the applications.
         /// </summary>
         public static Boolean UsePhotocopy

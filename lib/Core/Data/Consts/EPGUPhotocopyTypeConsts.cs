@@ -35,6 +35,7 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String Osago = "Osago";
         public const String TrakMash = "TrakMash";
         public const String OwnershipComissionDocument = "OwnershipComissionDocument";
+        public const String OwnershipLegalityDocument = "OwnershipLegalityDocument";
         public const String DecisionOnPuttingIntoProduction = "DecisionOnPuttingIntoProduction";
         public const String DocumentOnConformityAssessment = "DocumentOnConformityAssessment";
     }

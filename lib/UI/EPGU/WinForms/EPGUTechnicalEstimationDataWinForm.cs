@@ -23,12 +23,14 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private readonly OpenRegisterOperationDataWinFormDelegate _openRegisterOperationDataWinFormDelegate;
         private readonly Func<IExecutableForm<PhysicalPerson>> _physicalPersonEditForm;
         private readonly Func<IExecutableForm<JuridicalPerson>> _juridicalPersonEditForm;
+        private readonly OpenInsuranceCompanyFormDelegate _openInsuranceCompanyFormDelegate;
         private readonly DateTimePicker[] _period;
         private EPGUTechnicalEstimationDataViewModel _viewModel;
 
         public EPGUTechnicalEstimationDataWinForm(OpenOperationFormDelegate odel, OpenCarInfoFormDelegate infodel, OpenStealingFormDelegate stdel,
             OpenGISGMPChargeFormDelegate gisdel, OpenRegisterOperationDataWinFormDelegate regoperdel,
-            Func<IExecutableForm<PhysicalPerson>> physicalPersonEditForm, Func<IExecutableForm<JuridicalPerson>> juridicalPersonEditForm)
+            Func<IExecutableForm<PhysicalPerson>> physicalPersonEditForm, Func<IExecutableForm<JuridicalPerson>> juridicalPersonEditForm,
+            OpenInsuranceCompanyFormDelegate insdel)
         {
             Text = "Заявления на выдачу экспертного заключения";
             _openOperationFormDelegate = odel;
@@ -38,6 +40,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _openRegisterOperationDataWinFormDelegate = regoperdel;
             _physicalPersonEditForm = physicalPersonEditForm;
             _juridicalPersonEditForm = juridicalPersonEditForm;
+            _openInsuranceCompanyFormDelegate = insdel;
             _period = AddPeriod();
 
             AddColumn("PguId", "Номер заявления", 110);
@@ -81,7 +84,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUTechnicalEstimation> EditForm
         {
-            get { throw new InvalidOperationException("Форма заявления на экспертное заключение ещё не собрана."); }
+            get { return new EPGUTechnicalEstimationEditWinForm(_openCarInfoFormDelegate, _openStealingFormDelegate, _openInsuranceCompanyFormDelegate); }
         }
 
         public IExecutableForm<EPGUTechnicalEstimation> EPGUTechnicalEstimationEditForm

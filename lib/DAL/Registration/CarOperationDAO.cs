@@ -1,0 +1,35 @@
+using System;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.DAL.Common;
+
+namespace IS.GTNExpert.DAL.Registration
+{
+    /// <summary>
+    /// Stand-in for the registration module's register of machines and thefts, which this program
+    /// does not hold: no registered machine or theft is found for a number.
+    /// </summary>
+    public class CarOperationDAO
+    {
+        public CarOperationDAO(UnitOfWorkBase context)
+        {
+        }
+
+        /// <summary>
+        /// The registered machine that bears the registration mark; null when none does.
+        /// </summary>
+        public CarView GetCarIdByGrzAllInspectorate(String grz, String enteredGrz)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// A registered machine (CarView) or a theft (Stealing) that already has the number just
+        /// entered in the application, with the question to ask; null when there is none.
+        /// </summary>
+        public Object CheckNumbers(Object statement, String propertyName, out String confirmQuestion, Boolean allInspectorates)
+        {
+            confirmQuestion = null;
+            return null;
+        }
+    }
+}
