@@ -25,5 +25,10 @@ namespace SMEVServiceLicense
         }
 
         public static readonly Dictionary<long, PortalPermission> ListAllowPortal = new Dictionary<long, PortalPermission>();
+
+        /// <summary>
+        /// Regions allowed the tax service's requests about a company's divisions.
+        /// </summary>
+        public static readonly List<long> ListFnsDivision = new List<long>();
     }
 }

@@ -550,17 +550,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 ClonePhoto(statement.Id, "EPGUEducationLicenseStatement" + EPGUPhotocopyTypeConsts.EducationProgram, ImageControlModelEducationProgram);
                 ClonePhoto(statement.Id, "EPGUEducationLicenseStatement" + EPGUPhotocopyTypeConsts.PersonalData, ImageControlModelPersonalData);
 
-                foreach (EPGUEducationInfo item in statement.EPGUEducationInfo.ToList())
+                foreach (EPGUEducationInfo info in statement.EPGUEducationInfo.ToList())
                 {
                     // Programmes are rebuilt as new objects without Id or parent, so saving the
                     // copy inserts them instead of moving the source rows.
                     EPGUEducationInfo tmpItem = new EPGUEducationInfo();
-                    tmpItem.Category = item.Category;
-                    tmpItem.Code = item.Code;
-                    tmpItem.DocIndex = item.DocIndex;
-                    tmpItem.EducationType = item.EducationType;
-                    tmpItem.Name = item.Name;
-                    tmpItem.StudentCount = item.StudentCount;
+                    tmpItem.Category = info.Category;
+                    tmpItem.Code = info.Code;
+                    tmpItem.DocIndex = info.DocIndex;
+                    tmpItem.EducationType = info.EducationType;
+                    tmpItem.Name = info.Name;
+                    tmpItem.StudentCount = info.StudentCount;
                     EPGUEducationInfoCollection.Add(tmpItem);
                 }
 

@@ -6,7 +6,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// <summary>
     /// Класс Windows-формы редактирования данных об обучающемся {фейк}
     /// </summary>
-    public class FakeEPGUEducationInfoEditWinForm : AbstractEditWinForm<EPGUEducationInfo>
+    public abstract class FakeEPGUEducationInfoEditWinForm : AbstractEditWinForm<EPGUEducationInfo>
     {
     }
 }

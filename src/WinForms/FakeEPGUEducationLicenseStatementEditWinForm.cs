@@ -7,7 +7,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// <summary>
     /// All editing behaviour comes from AbstractEditWinForm; this class adds no members.
     /// </summary>
-    public class FakeEPGUEducationLicenseStatementEditWinForm : AbstractEditWinForm<EPGUEducationLicenseStatement>
+    public abstract class FakeEPGUEducationLicenseStatementEditWinForm : AbstractEditWinForm<EPGUEducationLicenseStatement>
     {
     }
 }

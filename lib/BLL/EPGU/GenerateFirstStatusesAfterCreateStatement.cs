@@ -99,5 +99,16 @@ namespace IS.GTNExpert.BLL.EPGU
         {
             return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, estimationDate, regionCode, inspectorId);
         }
+
+        /// <summary>
+        /// The statuses of an education licence application entered by hand: received and
+        /// registered when it was opened, taken into consideration when saved, and the invitation
+        /// to the inspection (its date as the note) when that date is known.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementEducationLicense(DateTime created, String pguId, String serviceCode,
+            DateTime? inspectionDate, Int64 regionCode, Int64 inspectorId)
+        {
+            return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, inspectionDate, regionCode, inspectorId);
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на получение лицензии на оказание образовательных услуг: the applicant (a juridical person, or a physical one), its addresses, the empowered person, the payment and the portal's identifiers.
     /// </summary>
-    public class EPGUEducationLicenseStatement : DomainObject
+    public class EPGUEducationLicenseStatement : DomainObject, IEPGUStatementForGISGMP
     {
         private String _pguId;
         private String _serviceCode;
@@ -29,7 +29,7 @@ namespace IS.GTNExpert.Core.Data
         private String _empoweredFirstname;
         private String _empoweredMiddlename;
         private DateTime? _empoweredBirthDate;
-        private Int64? _empoweredIdentityDocumentType;
+        private Int32? _empoweredIdentityDocumentType;
         private String _empoweredIdentityDocumentNumber;
         private String _empoweredIdentityDocumentIssued;
         private DateTime? _empoweredIdentityDocumentIssueDate;
@@ -62,9 +62,10 @@ namespace IS.GTNExpert.Core.Data
         private String _physicalFirstname;
         private String _physicalMiddlename;
         private DateTime? _physicalBirthDate;
-        private Int64? _physicalIdentityDocumentType;
+        private Int32? _physicalIdentityDocumentType;
         private String _physicalIdentityDocumentNumber;
         private String _physicalInn;
+        private Int64? _physicalPersonGroup;
         private String _licenseIssueMethod;
         private String _licenseSupplyMethod;
         private DateTime? _inspectionDate;
@@ -191,7 +192,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _empoweredBirthDate, value); }
         }
 
-        public Int64? EmpoweredIdentityDocumentType
+        public Int32? EmpoweredIdentityDocumentType
         {
             get { return _empoweredIdentityDocumentType; }
             set { Set(ref _empoweredIdentityDocumentType, value); }
@@ -389,7 +390,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _physicalBirthDate, value); }
         }
 
-        public Int64? PhysicalIdentityDocumentType
+        public Int32? PhysicalIdentityDocumentType
         {
             get { return _physicalIdentityDocumentType; }
             set { Set(ref _physicalIdentityDocumentType, value); }
@@ -405,6 +406,15 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _physicalInn; }
             set { Set(ref _physicalInn, value); }
+        }
+
+        /// <summary>
+        /// Группа физического лица (PhysicalPersonTypeConsts).
+        /// </summary>
+        public Int64? PhysicalPersonGroup
+        {
+            get { return _physicalPersonGroup; }
+            set { Set(ref _physicalPersonGroup, value); }
         }
 
         public String LicenseIssueMethod

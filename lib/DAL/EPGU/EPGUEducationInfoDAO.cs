@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.EPGU
@@ -15,6 +12,14 @@ namespace IS.GTNExpert.DAL.EPGU
         public EPGUEducationInfoDAO(UnitOfWorkBase context)
             : base(context)
         {
+        }
+
+        /// <summary>
+        /// A new programme, not yet in the unit of work: the statement it joins stores it.
+        /// </summary>
+        public EPGUEducationInfo Create()
+        {
+            return new EPGUEducationInfo();
         }
     }
 }

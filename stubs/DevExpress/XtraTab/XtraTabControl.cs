@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraTab.XtraTabControl: a tab control whose TabPages keeps every page and shows those with PageVisible set.
+// Stand-in for DevExpress.XtraTab.XtraTabControl: a tab control whose TabPages keeps every page and shows those with PageVisible set; hidden pages stay in the form beside it.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -7,6 +7,10 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         private bool syncing;
+
+        // Hidden pages wait here, beside the tab control, so that their controls stay in the
+        // form's tree (found by name, bound) as with the real control.
+        private readonly Panel hiddenPages = new Panel { Visible = false, Name = "hiddenPages" };
 
         public XtraTabControl()
         {
@@ -23,6 +27,13 @@ namespace DevExpress.XtraTab
                 if (value != null && base.TabPages.Contains(value))
                     SelectedTab = value;
             }
+        }
+
+        protected override void OnParentChanged(System.EventArgs e)
+        {
+            base.OnParentChanged(e);
+            hiddenPages.Parent?.Controls.Remove(hiddenPages);
+            Parent?.Controls.Add(hiddenPages);
         }
 
         public void BeginInit()
@@ -47,7 +58,16 @@ namespace DevExpress.XtraTab
                 foreach (XtraTabPage page in TabPages)
                 {
                     if (!page.PageVisible)
+                    {
+                        if (page.Parent != hiddenPages)
+                        {
+                            base.TabPages.Remove(page);
+                            hiddenPages.Controls.Add(page);
+                        }
                         continue;
+                    }
+                    if (page.Parent == hiddenPages)
+                        hiddenPages.Controls.Remove(page);
                     int index = base.TabPages.IndexOf(page);
                     if (index != shown)
                     {

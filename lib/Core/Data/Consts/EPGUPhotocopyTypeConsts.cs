@@ -38,5 +38,20 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String OwnershipLegalityDocument = "OwnershipLegalityDocument";
         public const String DecisionOnPuttingIntoProduction = "DecisionOnPuttingIntoProduction";
         public const String DocumentOnConformityAssessment = "DocumentOnConformityAssessment";
+        public const String CertificationEmployment = "CertificationEmployment";
+        public const String Charter = "Charter";
+        public const String EducationProgram = "EducationProgram";
+        public const String EducationalMaterialIndustrial = "EducationalMaterialIndustrial";
+        public const String EducationalMaterialTheoretical = "EducationalMaterialTheoretical";
+        public const String EmpoweredWithoutPowerDocument = "EmpoweredWithoutPowerDocument";
+        public const String InfoEducationalInstitution = "InfoEducationalInstitution";
+        public const String LiteratureInfo = "LiteratureInfo";
+        public const String ManagementInfo = "ManagementInfo";
+        public const String MaterialBase = "MaterialBase";
+        public const String PersonnelInfo = "PersonnelInfo";
+        public const String RegisteredEGRP = "RegisteredEGRP";
+        public const String RegistrationCertificate = "RegistrationCertificate";
+        public const String UnregisteredEGRP = "UnregisteredEGRP";
+        public const String WriteOffEGRP = "WriteOffEGRP";
     }
 }

@@ -72,6 +72,17 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             get { return SaveAndExitCommand; }
         }
 
+        /// <summary>
+        /// The name of the property of a record of type TModel that the expression names.
+        /// </summary>
+        protected String GetPropertyName<TModel>(Expression<Func<TModel, Object>> property)
+        {
+            Expression body = property.Body;
+            if (body is UnaryExpression)
+                body = ((UnaryExpression)body).Operand;
+            return ((MemberExpression)body).Member.Name;
+        }
+
         protected String GetPropertyName<TProperty>(Expression<Func<T, TProperty>> property)
         {
             return ((MemberExpression)property.Body).Member.Name;

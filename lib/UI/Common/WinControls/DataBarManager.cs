@@ -55,5 +55,24 @@ namespace IS.GTNExpert.UI.Common.WinControls
         {
             manager.BarsCollection = bars;
         }
+
+        /// <summary>
+        /// The list view model whose toolbar the bar shows; the bar follows when the toolbar is made
+        /// again.
+        /// </summary>
+        public IAbstractDataViewModel ViewModel
+        {
+            get { return _viewModel; }
+            set
+            {
+                _viewModel = value;
+                if (_viewModel == null)
+                    return;
+                BarsCollection = _viewModel.Bars;
+                _viewModel.ToolbarCreated += (s, e) => BarsCollection = _viewModel.Bars;
+            }
+        }
+
+        private IAbstractDataViewModel _viewModel;
     }
 }

@@ -42,5 +42,15 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 return types;
             }
         }
+
+        /// <summary>
+        /// The result text of a request as the application keeps it: no longer than 900 characters.
+        /// </summary>
+        public static String SetResultText900(String text)
+        {
+            if (text == null || text.Length <= 900)
+                return text;
+            return text.Substring(0, 900);
+        }
     }
 }

@@ -22,7 +22,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUEducationLicenseStatement> EditForm
         {
-            get { throw new InvalidOperationException("Форма заявления на лицензию ещё не собрана."); }
+            get { return new EPGUEducationLicenseStatementEditWinForm(); }
         }
 
         public IExecutableForm<EPGUEducationLicenseStatement> EPGUEducationLicenseStatementEditForm

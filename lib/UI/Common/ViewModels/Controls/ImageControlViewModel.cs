@@ -28,6 +28,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels.Controls
         }
 
         /// <summary>
+        /// As above; the last argument (the copies already at hand) is not given by the callers.
+        /// </summary>
+        public ImageControlViewModel(String objectType, Int64 objectId, Boolean isReadOnly, Object images)
+            : this(objectType, objectId, isReadOnly)
+        {
+        }
+
+        /// <summary>
         /// A control that keeps no copies (the workplace does not use them).
         /// </summary>
         public ImageControlViewModel(Boolean isReadOnly)
