@@ -1,4 +1,6 @@
 // Namespaces of the platform that the module's files name in a using but take nothing from.
+// None of the stealing module (IS.GTNExpert.UI.Stealing...): such a namespace would hide the
+// entity Stealing that the views and view models name; their using lines are dropped instead.
 namespace IS.GTNExpert.UI.Common.Commands { }
 namespace IS.GTNExpert.UI.Common.Delegates { }
 namespace IS.GTNExpert.UI.Common.Interfaces { }
@@ -201,5 +203,4 @@ namespace IS.GTNExpert.UI.Common.ValidationRules { }
 namespace IS.GTNExpert.Platform.DAL.Common.Data { }
 namespace IS.GTNExpert.UI.Common.WinForms.Userable { }
 namespace IS.GTNExpert.UI.GISGMP.Services { }
-namespace IS.GTNExpert.UI.Stealing.Views { }
 namespace IS.GTNExpert.Core.Data.Enums { }

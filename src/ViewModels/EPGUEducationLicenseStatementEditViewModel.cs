@@ -37,7 +37,6 @@ using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.UI.NSI.WinForms;
 using IS.GTNExpert.UI.Common.ViewModels.Controls;
-using IS.GTNExpert.UI.Stealing;
 using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.UI.Common.WinForms;
 using IS.GTNExpert.DAL.AdministrativeViolation;

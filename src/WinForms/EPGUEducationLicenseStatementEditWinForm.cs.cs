@@ -30,8 +30,6 @@ using IS.GTNExpert.UI.GISGMP.Views;
 using IS.GTNExpert.UI.NSI;
 using IS.GTNExpert.UI.Payment;
 using IS.GTNExpert.UI.Payment.WinForms;
-using IS.GTNExpert.UI.Stealing;
-using IS.GTNExpert.UI.Stealing.Views;
 using Microsoft.CSharp.RuntimeBinder;
 using System;
 using System.CodeDom.Compiler;
