@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Start;
 using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.UI.EPGU.ViewModels;
@@ -27,6 +28,19 @@ namespace IS.GTNExpert.Tests
         {
             System.Windows.Forms.DataGridView grid = Dialogs.Find<System.Windows.Forms.DataGridView>(form);
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUTimeResolutionIssueStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
+        }
+
+        private static void Add(String pguId, Boolean notFromPortal)
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUTimeResolutionIssueStatement>().Add(new EPGUTimeResolutionIssueStatement
+                {
+                    PguId = pguId, ServiceCode = "TimeResolution", Inspectorate = 2, StatementDate = DateTime.Today, NotFromPortal = notFromPortal,
+                    IsPhysical = true, PhysicalSurname = "Тестов", PhysicalFirstname = "Тест",
+                });
+                context.SaveChanges();
+            }
         }
 
         private static EPGUTimeResolutionIssueStatementEditViewModel ViewModel(Form dialog)
@@ -105,6 +119,50 @@ namespace IS.GTNExpert.Tests
             Assert.Equal(true, added.NotFromPortal);
             using (UnitOfWork context = new UnitOfWork())
                 Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == "2-01-07/3").OrderBy(x => x.StatusChangeDate).Select(x => x.StatusCode).ToArray());
+            form.Close();
+        }
+
+        [Fact]
+        public void OnlyStatementsEnteredByHandAreDeleted()
+        {
+            Add("TR-PORTAL-1", false);
+            Add("TR-HAND-1", true);
+            var form = MainWinForm.OpenTimeResolutionStatements();
+            Select(form, "TR-PORTAL-1");
+            String refused = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), box => { refused = Dialogs.Message(box); box.Close(); });
+            Assert.Contains("Запрещено удалять принятые с портала данные", refused);
+
+            Select(form, "TR-HAND-1");
+            Dialogs.Click(form, "Удалить");
+            Assert.DoesNotContain(Rows(form), r => r.PguId == "TR-HAND-1");
+            Assert.Contains(Rows(form), r => r.PguId == "TR-PORTAL-1");
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.False(context.DbSet<EPGUTimeResolutionIssueStatement>().Any(x => x.PguId == "TR-HAND-1"));
+            form.Close();
+        }
+
+        [Fact]
+        public void PortalStatementIsRedirectedToTheChosenInspectorateWhoseInspectorsAreNotified()
+        {
+            Add("TR-PORTAL-2", false);
+            var form = MainWinForm.OpenTimeResolutionStatements();
+            Select(form, "TR-PORTAL-2");
+            Dialogs.Run(() => Dialogs.Click(form, "Перенаправить в другую инспекцию"),
+                box => box.DialogResult = DialogResult.Yes,
+                choose =>
+                {
+                    ComboBox list = Dialogs.Find<ComboBox>(choose, "Inspectorate");
+                    list.SelectedValue = 1;
+                    Dialogs.Find<Button>(choose).PerformClick();
+                });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Assert.Equal(1, context.DbSet<EPGUTimeResolutionIssueStatement>().Single(x => x.PguId == "TR-PORTAL-2").Inspectorate);
+                Int64 main = context.DbSet<Inspector>().Single(x => x.Login == "main").Id;
+                Assert.True(context.DbSet<Notification>().Any(x => x.Text == "Вам было переадресовано заявление №TR-PORTAL-2" && x.Inspector_Id == main));
+            }
+            Assert.DoesNotContain(Rows(form), r => r.PguId == "TR-PORTAL-2");
             form.Close();
         }
     }
