@@ -4,6 +4,7 @@ using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Common.Delegates;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.EPGU.Helpers;
 using IS.GTNExpert.UI.EPGU.ViewModels;
 using IS.GTNExpert.UI.EPGU.Views;
 
@@ -16,32 +17,36 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// </summary>
     public class EPGUTimeResolutionIssueStatementDataWinForm : FakeEPGUTimeResolutionIssueStatementDataWinForm, IEPGUTimeResolutionIssueStatementDataView
     {
-        private readonly DateTimePicker _begin = new DateTimePicker { Name = "beginDate", Width = 110, Format = DateTimePickerFormat.Short };
-        private readonly DateTimePicker _end = new DateTimePicker { Name = "endDate", Width = 110, Format = DateTimePickerFormat.Short };
+        private readonly DateTimePicker[] _period;
 
         public EPGUTimeResolutionIssueStatementDataWinForm()
         {
             Text = "Заявления на выдачу временного разрешения";
-            // The period the view model loads first: from a month ago (from 1 January in January)
-            // to the end of today.
-            DateTime today = DateTime.Today;
-            _begin.Value = today.Month <= 1 ? new DateTime(today.Year, 1, 1) : today.AddMonths(-1);
-            _end.Value = today;
-            Button show = new Button { Text = "Показать", Name = "btnShowPeriod", AutoSize = true };
-            show.Click += (s, e) => ((EPGUTimeResolutionIssueStatementDataViewModel)ViewModel).Refresh(beginDate, endDate);
-            FlowLayoutPanel period = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30 };
-            period.Controls.Add(new Label { Text = "Период с", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
-            period.Controls.Add(_begin);
-            period.Controls.Add(new Label { Text = "по", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
-            period.Controls.Add(_end);
-            period.Controls.Add(show);
-            Controls.Add(period);
+            _period = AddPeriod();
+            // A changed period reads the list again for it.
+            foreach (DateTimePicker side in _period)
+                side.ValueChanged += (s, e) => ((EPGUTimeResolutionIssueStatementDataViewModel)ViewModel)?.Refresh(beginDate, endDate);
+            AddColumn("CustomPguId", "Номер заявления", 130);
+            AddColumn("StatementDate", "Дата заявления", 110);
+            AddColumn("ServiceName", "Услуга", 180);
+            AddColumn("PhysicalSurname", "Фамилия", 120);
+            AddColumn("PhysicalFirstname", "Имя", 100);
+            AddColumn("PhysicalMiddlename", "Отчество", 110);
+            AddColumn("PhysicalBirthDate", "Дата рождения", 100);
+            AddColumn("CertificateSerie", "Серия удостоверения", 80);
+            AddColumn("CertificateNumber", "Номер удостоверения", 90);
+            AddColumn("StatusName", "Статус", 180);
+            AddColumn("StatusChangeDate", "Дата статуса", 110);
+            AddColumn("TypePGU", "Способ подачи", 100);
+            AddColumn("InspectorateName", "Инспекция", 150);
+            AddColumn("HasOperation", "Операция", 70);
+            AddColumn("Charges", "Начисления", 120);
             Grid.RowPrePaint += (s, e) =>
             {
                 EPGUTimeResolutionIssueStatementDataViewModel viewModel = ViewModel as EPGUTimeResolutionIssueStatementDataViewModel;
                 IEpguStatus row = Grid.Rows[e.RowIndex].DataBoundItem as IEpguStatus;
                 if (viewModel != null && row != null)
-                    Grid.Rows[e.RowIndex].DefaultCellStyle.BackColor = Helpers.EpguTableHelper.GetRowColor(row, viewModel.UseOldBacklight);
+                    Grid.Rows[e.RowIndex].DefaultCellStyle.BackColor = EpguTableHelper.GetRowColor(row, viewModel.UseOldBacklight);
             };
         }
 
@@ -71,16 +76,17 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         }
 
         /// <summary>
-        /// The period of the list: from the start of the first day to the end of the last.
+        /// The period of the list: from the start of the first day to the end of the last; an
+        /// unchecked side is open.
         /// </summary>
         public DateTime? beginDate
         {
-            get { return _begin.Value.Date; }
+            get { return _period[0].Checked ? _period[0].Value.Date : (DateTime?)null; }
         }
 
         public DateTime? endDate
         {
-            get { return _end.Value.Date.AddDays(1).AddTicks(-1); }
+            get { return _period[1].Checked ? _period[1].Value.Date.AddDays(1).AddTicks(-1) : (DateTime?)null; }
         }
 
         protected override IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
