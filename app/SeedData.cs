@@ -68,6 +68,7 @@ namespace IS.GTNExpert.Start
             SeedDataTempCertificate.Load(context, regionCode);
             SeedDataPretention.Load(context, regionCode);
             SeedDataTechnicalEstimation.Load(context, regionCode);
+            SeedDataMortgage.Load(context, regionCode);
             SeedDataPayments.Load(context, regionCode);
             SeedDataTimeResolution.Load(context, regionCode);
         }

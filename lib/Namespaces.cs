@@ -204,3 +204,4 @@ namespace IS.GTNExpert.Platform.DAL.Common.Data { }
 namespace IS.GTNExpert.UI.Common.WinForms.Userable { }
 namespace IS.GTNExpert.UI.GISGMP.Services { }
 namespace IS.GTNExpert.Core.Data.Enums { }
+namespace IS.GTNExpert.UI.GISGMP.ViewModels { }

@@ -28,8 +28,6 @@ using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.GISGMP.ViewModels;
 using IS.GTNExpert.UI.Payment.ViewModels;
 using IS.GTNExpert.UI.Payment.WinForms;
-using IS.GTNExpert.UI.Stealing.ViewModels;
-using IS.GTNExpert.UI.Stealing.WinForms;
 using IS.GTNExpert.BLL.GISGMP;
 using IS.GTNExpert.BLL.NSI;
 using IS.GTNExpert.DAL.Exam;

@@ -11,6 +11,8 @@ namespace IS.GTNExpert.Core.Data
 
         public Car Car { get; set; }
 
+        public Int64? Car_Id { get; set; }
+
         public String GrzCode { get; set; }
 
         public Int32? GrzNumber { get; set; }

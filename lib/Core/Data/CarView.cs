@@ -8,6 +8,8 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class CarView : DomainObject
     {
+        private Int64? _car_Id;
+        private String _issuedGrz;
         private String _psmSerie;
         private String _psmNumber;
         private String _inspectorate;
@@ -140,6 +142,17 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _personNumber; }
             set { Set(ref _personNumber, value); }
+        }
+        public Int64? Car_Id
+        {
+            get { return _car_Id; }
+            set { Set(ref _car_Id, value); }
+        }
+
+        public String IssuedGrz
+        {
+            get { return _issuedGrz; }
+            set { Set(ref _issuedGrz, value); }
         }
     }
 }

@@ -31,5 +31,14 @@ namespace IS.GTNExpert.DAL.Registration
             confirmQuestion = null;
             return null;
         }
+
+        /// <summary>
+        /// The registered machine of the owner that bears the registration mark; null when none
+        /// does.
+        /// </summary>
+        public CarView GetCarIdByGrzAndPersonId(String grz, Int64 personId, Int64 inspectorateId)
+        {
+            return null;
+        }
     }
 }

@@ -34,6 +34,18 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             Announce();
         }
 
+        /// <summary>
+        /// Replaces the rows with items.
+        /// </summary>
+        public void Refresh(IEnumerable items)
+        {
+            CollectionChangedEnabled = false;
+            Clear();
+            AddRange(items);
+            CollectionChangedEnabled = true;
+            Refresh();
+        }
+
         public void Clear()
         {
             _list.Clear();

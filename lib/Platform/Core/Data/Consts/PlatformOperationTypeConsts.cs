@@ -8,6 +8,7 @@ namespace IS.GTNExpert.Platform.Core.Data.Consts
         /// <summary>
         /// Участие в комиссии (рассмотрение претензии).
         /// </summary>
+        public const long MortgageOperation = 32;
         public const long AttendInCommision = 45;
         public const long GavePSMEACBlankToTraindingOrganization = 46;
 

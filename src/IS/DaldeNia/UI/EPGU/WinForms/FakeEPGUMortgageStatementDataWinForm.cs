@@ -1,14 +1,14 @@
 using System.Windows.Forms;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.UI.Common.WinForms;
-namespace IS.DaldeNia.UI.EPGU.WinForms
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.Common;
+using IS.GTNExpert.UI.Common.WinForms;
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     /// <summary>
     /// Closes the generic base form over EPGUMortgageStatementView and adds no behaviour of its
     /// own.
     /// </summary>
-    public class FakeEPGUMortgageStatementDataWinForm : AbstractDataWinForm<EPGUMortgageStatementView>
+    public abstract class FakeEPGUMortgageStatementDataWinForm : AbstractDataWinForm<EPGUMortgageStatementView>
     {
         public FakeEPGUMortgageStatementDataWinForm()
             : base()

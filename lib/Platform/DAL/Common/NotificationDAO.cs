@@ -1,8 +1,7 @@
 using System;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.Platform.DAL.Common;
 
-namespace IS.GTNExpert.DAL.Common
+namespace IS.GTNExpert.Platform.DAL.Common
 {
     /// <summary>
     /// Уведомления инспекторов.

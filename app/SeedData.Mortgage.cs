@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+
+namespace IS.GTNExpert.Start
+{
+    /// <summary>
+    /// The seed of the pledge registration part: its service type offered to physical and
+    /// juridical persons, and two applications with their mortgaged machines and statuses.
+    /// </summary>
+    public static class SeedDataMortgage
+    {
+        public static void Load(UnitOfWork context, Int64 regionCode)
+        {
+            EPGUServiceType serviceType = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "Mortgage" && x.RegionCode == regionCode);
+            serviceType.IsPhysical = true;
+            serviceType.IsJuridical = true;
+            serviceType.ShortDescription = "Регистрация залога машины";
+            serviceType.ThemeCode = "03";
+
+            DateTime today = DateTime.Today;
+            EPGUMortgageStatement portal = new EPGUMortgageStatement
+            {
+                PguId = "1000000301", ServiceCode = serviceType.ServiceCode, IsPhysical = true, NotFromPortal = false,
+                Inspectorate = 2, StatementDate = today.AddDays(-4), PhysicalSurname = "Белов", PhysicalFirstname = "Игорь", PhysicalMiddlename = "Андреевич",
+                PhysicalBirthDate = new DateTime(1979, 8, 21), MortgageCertificateSerie = "ЗЛ", MortgageCertificateNumber = "000301",
+            };
+            portal.EPGUMortgagedCar.Add(new EPGUMortgagedCar { DocIndex = 1, Grz = "7601 АВ 76", Mark = "Беларус", CarName = "Трактор Беларус-1221", IssueYear = "2018" });
+            EPGUMortgageStatement juridical = new EPGUMortgageStatement
+            {
+                PguId = "2-0101-031", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
+                Inspectorate = 2, StatementDate = today, JuridicalName = "АО «Агролизинг»", JuridicalInn = "7600000301", JuridicalKpp = "760001001",
+            };
+            juridical.EPGUMortgagedCar.Add(new EPGUMortgagedCar { DocIndex = 1, Grz = "7602 АВ 76", Mark = "Кировец", CarName = "Трактор К-525" });
+            juridical.EPGUMortgagedCar.Add(new EPGUMortgagedCar { DocIndex = 2, Grz = "7603 АВ 76", Mark = "МТЗ", CarName = "Трактор МТЗ-82" });
+            context.DbSet<EPGUMortgageStatement>().AddRange(new[] { portal, juridical });
+            context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = portal.PguId, StatusCode = 1, StatusChangeDate = today.AddDays(-4), Note = "Заявление получено" });
+            context.SaveChanges();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Start;
+using Xunit;
+
+namespace IS.GTNExpert.Tests
+{
+    /// <summary>
+    /// Pledge registration applications: the list of the period with the applications' statuses
+    /// and their count of machines.
+    /// </summary>
+    [Collection("Database")]
+    public class MortgageTests
+    {
+        [Fact]
+        public void ListShowsTheApplicationsOfThePeriodWithTheirMachines()
+        {
+            var form = MainWinForm.NewMortgageStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUMortgageStatementView)r.DataBoundItem).ToList();
+            Assert.Equal(new[] { "1000000301", "2-0101-031" }, rows.Select(x => x.PguId).OrderBy(x => x));
+            Assert.Equal(2, rows.Single(x => x.PguId == "2-0101-031").NumberCars);
+            Assert.Equal("Белов Игорь Андреевич", rows.Single(x => x.PguId == "1000000301").Applicant);
+            Assert.NotNull(rows.Single(x => x.PguId == "1000000301").StatusName);
+            form.Close();
+        }
+    }
+}
