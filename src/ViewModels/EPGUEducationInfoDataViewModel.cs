@@ -13,7 +13,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
     /// List view model for the programmes of one licence statement; the grid mirrors the parent
     /// form's EPGUEducationInfoCollection and every edit goes to that collection.
     /// </summary>
-    public class EPGUEducationInfoDataViewModel :
+    public partial class EPGUEducationInfoDataViewModel :
         AbstractDataViewModel<EPGUEducationInfo, IS.GTNExpert.DAL.EPGU.EPGUEducationInfoDAO, IDataView<EPGUEducationInfo>>
     {
         private long? _regId;

@@ -49,7 +49,7 @@ using IS.GTNExpert.DAL.SpecialDocument;
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
 #pragma warning disable 0169
-    public class EPGUEducationLicenseStatementEditViewModel : AbstractEditViewModel<EPGUEducationLicenseStatement, EPGUEducationLicenseStatementDAO, IEPGUEducationLicenseStatementEditView>
+    public partial class EPGUEducationLicenseStatementEditViewModel : AbstractEditViewModel<EPGUEducationLicenseStatement, EPGUEducationLicenseStatementDAO, IEPGUEducationLicenseStatementEditView>
     {
         private System.Threading.Timer _timer;
         private bool _initialized;

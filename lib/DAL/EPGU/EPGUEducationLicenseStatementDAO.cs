@@ -31,16 +31,36 @@ namespace IS.GTNExpert.DAL.EPGU
 
         /// <summary>
         /// The number of a statement entered by hand (region 76): inspectorate code, office work
-        /// number and theme code of the service, the year in brackets and the next serial number
-        /// of that prefix, e.g. 02-1-ЛО[2026]-5.
+        /// number (between the first and the last hyphen), theme code of the service, the year in
+        /// brackets and the next serial number of that prefix, e.g. 2-01-07[2026]/5.
         /// </summary>
         public String GetEPGUStatementPguId76(Int32 inspectorateCode, String unitNumber, String themeCode)
         {
-            String prefix = inspectorateCode.ToString("00") + "-" + unitNumber + "-" + themeCode + "[" + DateTime.Now.Year + "]-";
-            Int32 last = Set.Where(x => x.PguId.StartsWith(prefix)).Select(x => x.PguId).ToList()
+            String prefix = inspectorateCode + "-" + unitNumber + "-" + themeCode + "[" + DateTime.Now.Year + "]/";
+            // Matched here, not in the query: the provider sends StartsWith of a variable as a LIKE
+            // that finds nothing.
+            Int32 last = Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList()
+                .Where(x => x.StartsWith(prefix))
                 .Select(x => { Int32 n; return Int32.TryParse(x.Substring(prefix.Length), out n) ? n : 0; })
                 .DefaultIfEmpty(0).Max();
             return prefix + (last + 1);
+        }
+
+        /// <summary>
+        /// The next number of a statement entered by hand in the other regions: one more than the
+        /// largest number of the statements.
+        /// </summary>
+        public Int64 GetEPGUEducationLicenseStatementPguId()
+        {
+            Int64 last = 0;
+            foreach (String pguId in Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList())
+            {
+                Int64 number;
+                String digits = new String(pguId.SkipWhile(c => !Char.IsDigit(c)).ToArray());
+                if (Int64.TryParse(digits, out number) && number > last)
+                    last = number;
+            }
+            return last + 1;
         }
     }
 }

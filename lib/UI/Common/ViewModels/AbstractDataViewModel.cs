@@ -159,12 +159,21 @@ namespace IS.GTNExpert.UI.Common.ViewModels
 
         protected virtual void Edit()
         {
-            _view.EditForm.Execute(ExecuteType.Update, new T { Id = SelectedItem.Id }, item => RefreshCollectionById(item), EditFormProperties);
+            _view.EditForm.Execute(ExecuteType.Update, SelectedRecord, item => RefreshCollectionById(item), EditFormProperties);
         }
 
         protected virtual void Show()
         {
-            _view.EditForm.Execute(ExecuteType.Read, new T { Id = SelectedItem.Id }, null, EditFormProperties);
+            _view.EditForm.Execute(ExecuteType.Read, SelectedRecord, null, EditFormProperties);
+        }
+
+        /// <summary>
+        /// The record of the selected row: the row itself where the rows are records (a sub-list
+        /// edits its rows as they are), else a record of the row's Id.
+        /// </summary>
+        private T SelectedRecord
+        {
+            get { return SelectedItem as T ?? new T { Id = SelectedItem.Id }; }
         }
 
         protected virtual void Delete()
