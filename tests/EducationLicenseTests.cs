@@ -4,8 +4,10 @@ using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Start;
+using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using Xunit;
+using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace IS.GTNExpert.Tests
 {
@@ -35,6 +37,27 @@ namespace IS.GTNExpert.Tests
         private static void Yes(Form question)
         {
             question.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "Да").PerformClick();
+        }
+
+        private static void Type(Form dialog, String editor, String text)
+        {
+            Dialogs.Find<TextBox>(Dialogs.Find<Control>(dialog, editor)).Text = text;
+        }
+
+        /// <summary>
+        /// Sets an editor's bound value and commits it, as leaving the editor would.
+        /// </summary>
+        private static void Set(Form dialog, String editor, String property, Object value)
+        {
+            Control control = Dialogs.Find<Control>(dialog, editor);
+            control.GetType().GetProperty(property).SetValue(control, value, null);
+            foreach (Binding binding in control.DataBindings)
+                binding.WriteValue();
+        }
+
+        private static void Tool(Form dialog, String caption)
+        {
+            Dialogs.Find<ToolStrip>(dialog, "Tools").Items.Cast<ToolStripItem>().Single(i => i.Text == caption).PerformClick();
         }
 
         private static Int64 AddStatement(String pguId, Boolean notFromPortal)
@@ -111,6 +134,82 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal(1, context.DbSet<EPGUEducationLicenseStatement>().Single(x => x.PguId == "1000000502").Inspectorate);
                 Assert.True(context.DbSet<Notification>().Any(x => x.Text == "Вам было переадресовано заявление №1000000502"));
             }
+            form.Close();
+        }
+
+        [Fact]
+        public void EditFormSavesTheApplicationAndItsProgrammes()
+        {
+            Form form = MainWinForm.OpenEducationLicenseStatements();
+            DataGridView grid = Rows(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUEducationLicenseStatementView)r.DataBoundItem).JuridicalInn == "7600000002").Cells[0];
+
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            {
+                Assert.Equal("АНО ДПО \"Автошкола\"", Dialogs.Find<Control>(dialog, "dataTextEdit4").Text);
+                Type(dialog, "dataTextEdit4", "АНО ДПО \"Автошкола плюс\"");
+                // The first programme goes, the second becomes the first, a new one is the second.
+                Tool(dialog, "Удалить");
+                Dialogs.Run(() => Tool(dialog, "Добавить"), row =>
+                {
+                    Type(row, "dataTextEdit1", "03");
+                    Type(row, "dataTextEdit2", "Подготовка водителей погрузчиков");
+                    Type(row, "dataTextEdit3", "D");
+                    Type(row, "dataTextEdit4", "Заочная");
+                    Type(row, "dataTextEdit5", "8");
+                    Dialogs.Find<EditFormButtonsControl>(row).btnOk.PerformClick();
+                });
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUEducationLicenseStatement saved = context.DbSet<EPGUEducationLicenseStatement>().Include("EPGUEducationInfo").Single(x => x.JuridicalInn == "7600000002");
+                Assert.Equal("АНО ДПО \"Автошкола плюс\"", saved.JuridicalName);
+                Assert.Equal(new[] { "1 Подготовка машинистов экскаваторов 12", "2 Подготовка водителей погрузчиков 8" },
+                    saved.EPGUEducationInfo.OrderBy(x => x.DocIndex).Select(x => x.DocIndex + " " + x.Name + " " + x.StudentCount));
+            }
+            Assert.Contains(Shown(form), x => x.JuridicalName == "АНО ДПО \"Автошкола плюс\"");
+            form.Close();
+        }
+
+        [Fact]
+        public void AddedApplicationIsCheckedNumberedAndGetsItsFirstStatuses()
+        {
+            Form form = MainWinForm.OpenEducationLicenseStatements();
+            ToolStripDropDownButton add = Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().First();
+            String number = null;
+            Boolean closedAfterFirstSave = true;
+            Dialogs.Run(() => add.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "[ЮЛ] Лицензия на образовательную деятельность").PerformClick(), dialog =>
+            {
+                // Nothing filled: the missing fields are reported and nothing is saved.
+                Dialogs.Run(() => Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick(), warning => warning.Close());
+                Assert.Equal("", Dialogs.Find<Control>(dialog, "dataTextEdit1").Text);
+
+                Set(dialog, "dataLookUpEdit3", "EditValue", 1L);
+                Type(dialog, "dataTextEdit4", "ООО \"Новая автошкола\"");
+                Type(dialog, "innEdit1", "7600000055");
+                Type(dialog, "ogrnEdit1", "1027600000055");
+                Set(dialog, "addressControl1", "Value", new Address { RegionName = "Ярославская обл.", City = "Рыбинск", Street = "ул. Ленина", HouseNumber = "7" });
+                Set(dialog, "addressControl2", "Value", new Address { RegionName = "Ярославская обл.", City = "Рыбинск", Street = "ул. Ленина", HouseNumber = "7" });
+                // The first save numbers the application and keeps the form open for the requests.
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                closedAfterFirstSave = !dialog.Visible;
+                number = Dialogs.Find<Control>(dialog, "dataTextEdit1").Text;
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+
+            Assert.False(closedAfterFirstSave);
+            Assert.StartsWith("2-01-07[" + DateTime.Now.Year + "]/", number);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUEducationLicenseStatement saved = context.DbSet<EPGUEducationLicenseStatement>().Single(x => x.JuridicalInn == "7600000055");
+                Assert.Equal(number, saved.PguId);
+                Assert.True(saved.NotFromPortal);
+                Assert.Equal("Ярославская обл.", saved.JuridicalRegionFact);
+                Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == number).OrderBy(x => x.Id).Select(x => x.StatusCode).ToArray());
+            }
+            Assert.Contains(Shown(form), x => x.PguId == number && x.StatusName == "Заявление принято к рассмотрению");
             form.Close();
         }
     }
