@@ -74,21 +74,25 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _apartmentNumber, value); }
         }
 
+        /// <summary>
+        /// The address as one line: the line given, else its parts (as an address made from an
+        /// application's fields has).
+        /// </summary>
         public String FullAddress
         {
-            get { return _fullAddress; }
+            get
+            {
+                if (!String.IsNullOrWhiteSpace(_fullAddress))
+                    return _fullAddress;
+                return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
+                    .Where(x => !String.IsNullOrWhiteSpace(x)));
+            }
             set { Set(ref _fullAddress, value); }
         }
 
-        /// <summary>
-        /// The address as one line: the full line when there is one, else its parts.
-        /// </summary>
         public override String ToString()
         {
-            if (!String.IsNullOrWhiteSpace(FullAddress))
-                return FullAddress;
-            return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
-                .Where(x => !String.IsNullOrWhiteSpace(x)));
+            return FullAddress;
         }
     }
 }
