@@ -1,5 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Windows;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.EPGU.ViewModels;
+using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Core.Data.Consts.SMEV;
 using IS.GTNExpert.DAL.Common;
@@ -50,6 +58,99 @@ namespace IS.GTNExpert.Tests
             SMEVQuestion division = new SMEVAgent().FnsDivisionSendMessage(FnsDivisionRequestTypeEnum.Registration, 5, 1, 1, "910002");
             Assert.Contains("сведения о постановке", division.ShortResultText);
             Assert.Contains("Ростов", division.ResultText);
+        }
+
+        private static EPGUPretentionComission Pretention(String pguId)
+        {
+            using (var context = new UnitOfWork())
+                return context.DbSet<EPGUPretentionComission>().Single(x => x.PguId == pguId);
+        }
+
+        /// <summary>
+        /// The claims commission edit form holds WPF controls, which Mono cannot load: its view
+        /// model is driven through this view, which has the controls the requests report to.
+        /// </summary>
+        private class PretentionView : Form, IEPGUPretentionComissionEditView
+        {
+            public readonly List<String> Messages = new List<String>();
+
+            public PretentionView()
+            {
+                Controls.Add(new LinkLabel { Name = "linkLabel1" });
+                Controls.Add(new Button { Name = "btnFNSULSMEV" });
+            }
+
+            public IExecutableDataForm<OriginFactory> SelectOriginFactoryDataForm { get { return null; } }
+            public IExecutableDataForm<Mark> SelectMarkDataForm { get { return null; } }
+            public IExecutableDataForm<InsuranceCompany> SelectInsuranceCompanyDataForm { get { return null; } }
+            public IExecutableForm<EPGUOwnershipComissionDocument> EditForm { get { return null; } }
+            public void DeleteMaskFromPsm() { }
+            public void DeleteMaskFromSvr() { }
+            public void DeleteMaskFromPsmNumber() { }
+            public void DeleteMaskFromSvrNumber() { }
+            public void DeleteMaskFromSnils() { }
+            public void DeleteMaskFromOsago() { }
+            public void SetPguId(String pguId) { }
+            public void SetRequiresRegistrationVisible(Boolean visible) { }
+            public void UpdateMaskIdentityDocument(Int32 type) { }
+            public void UpdateMaskEmpoweredIdentityDocument() { }
+            public void DeleteMaskFromPaymentSum() { }
+            public void SetVisibleToolTip(Control control, String text) { }
+            public void RefreshOfficeWork(System.Windows.Data.ListCollectionView list) { }
+
+            public Control GetControlByName(String name)
+            {
+                return Controls.Find(name, true).FirstOrDefault();
+            }
+
+            public MessageBoxResult ShowMessage(String message, MessageBoxButton button = MessageBoxButton.OK, MessageBoxImage image = MessageBoxImage.Information)
+            {
+                Messages.Add(message);
+                return MessageBoxResult.OK;
+            }
+
+            public MessageBoxResult ShowMessage(String message, String caption, MessageBoxButton button, MessageBoxImage image)
+            {
+                return ShowMessage(message, button, image);
+            }
+        }
+
+        /// <summary>
+        /// Presses the tax service request of a claims commission application and waits for the
+        /// answer the view model takes (its form, which shows it, needs WPF).
+        /// </summary>
+        private static SMEVQuestion RequestTaxService(String pguId, PretentionView view = null)
+        {
+            var viewModel = new EPGUPretentionComissionEditViewModel(ExecuteType.Edit, Pretention(pguId), view ?? new PretentionView(), new Object[0]);
+            // The form shows the application's last request when it opens; the answer replaces it.
+            SMEVQuestion shown = viewModel.CreatedFNSSMEVQuestion;
+            viewModel.FNSCommand.Execute(null);
+            for (Int32 i = 0; i < 200 && viewModel.CreatedFNSSMEVQuestion == shown && view == null; i++)
+                Thread.Sleep(50);
+            return viewModel.CreatedFNSSMEVQuestion == shown ? null : viewModel.CreatedFNSSMEVQuestion;
+        }
+
+        [Fact]
+        public void ClaimsCommissionTaxServiceRequestShowsFoundNotFoundOrRefusesMissingData()
+        {
+            SMEVQuestion found = RequestTaxService("2-0101-091");
+            Assert.Equal("Данные найдены", found.ShortResultText);
+            using (var context = new UnitOfWork())
+                Assert.Contains("СПК", new SMEVQuestionDAO(context).GetLastOnType(SMEVQuestionTypeEnum.FNSRequest, true, null, null, "2-0101-091", true, false).ResultText);
+
+            using (var context = new UnitOfWork())
+            {
+                context.DbSet<EPGUPretentionComission>().Single(x => x.PguId == "2-0101-091").JuridicalInn = "7600000099";
+                context.SaveChanges();
+            }
+            Assert.Equal("Данные не найдены", RequestTaxService("2-0101-091").ShortResultText);
+
+            // The portal application's applicant has an INN but no OGRNIP: nothing is sent.
+            var refused = new PretentionView();
+            Assert.Null(RequestTaxService("1000000001", refused));
+            Assert.Contains("Не заполнен ОГРН", refused.Messages.Single());
+            using (var context = new UnitOfWork())
+                Assert.Null(new SMEVQuestionDAO(context).GetLastOnType(SMEVQuestionTypeEnum.FNSRequest, false, null, null, "1000000001", true, false));
         }
     }
 }

@@ -1,22 +1,23 @@
 namespace IS.GTNExpert.Core.Data.Consts.SMEV
 {
     /// <summary>
-    /// Вид запроса СМЭВ: which registry a SMEVQuestion asked.
+    /// Вид запроса СМЭВ: which registry a SMEVQuestion asked. The kinds of application read the
+    /// same request back under names of their own: aliases share a value.
     /// </summary>
     public enum SMEVQuestionTypeEnum
     {
         FNS = 1,
-        FNSRequest = 2,
-        GetEGRUL = 3,
-        EgripEgrul = 4,
-        ReqTasksFLFNS = 5,
-        DataToEgrnFns = 6,
+        FNSRequest = 1,
+        GetEGRUL = 1,
+        EgripEgrul = 1,
+        ReqTasksFLFNS = 1,
+        DataToEgrnFns = 1,
         FnsDivision = 7,
         Accreditation = 8,
         FederalLicenseRequest = 9,
         AdmViolationRequest = 10,
-        FL_GetDriverDepartureInfo = 11,
-        UL_GetRegistrationRU = 12,
+        FL_GetDriverDepartureInfo = 10,
+        UL_GetRegistrationRU = 9,
         GISGMPPaymentRequest = 13,
         USMT = 14
     }
