@@ -14,7 +14,9 @@ using IS.GTNExpert.DAL.SMEV;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.Start;
+using IS.GTNExpert.UI.EPGU.UI.WinForms;
 using IS.GTNExpert.UI.EPGU.WinForms;
+using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.UI.GISGMP.WinForms;
 using Xunit;
 
@@ -125,6 +127,38 @@ namespace IS.GTNExpert.Tests
             using (var context = new UnitOfWork())
                 Assert.Equal("Сквитировано", new GISGMPChargeDAO(context).GetById(charge.Id).QuittanceStatusText);
             form.Close();
+        }
+
+        [Fact]
+        public void RegionsTwoChargeFormMakesTheStateFeeCharge()
+        {
+            EPGUEducationLicenseStatementView statement;
+            using (var context = new UnitOfWork())
+                statement = new EPGUEducationLicenseStatementViewDAO(context).Get(DateTime.Today.AddMonths(-1), DateTime.Today.AddDays(1)).Single(x => x.PguId == "0200000002");
+            String label = null, link = null;
+            Dialogs.Run(() => new CreateGISGMPCharges35().Execute(statement, true), form =>
+            {
+                LinkLabel create = Dialogs.Find<LinkLabel>(form, "btnGostaxCreate");
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(create, new Object[] { new LinkLabelLinkClickedEventArgs(create.Links[0]) });
+                label = Dialogs.Find<Label>(form, "lbGostax").Text;
+                link = create.Text;
+                form.Close();
+            }, charge =>
+            {
+                Button save = Dialogs.Find<Button>(charge, "btnSave");
+                if (save == null)
+                {
+                    label = Dialogs.Message(charge);
+                    charge.Close();
+                    return;
+                }
+                save.PerformClick();
+            });
+            Assert.Equal("Добавлено (отправлено)" + Environment.NewLine + "сумма: 7500 руб.", label);
+            Assert.Equal("открыть", link);
+            using (var context = new UnitOfWork())
+                Assert.Equal("18810807081011000110", new GISGMPChargeViewDAO(context).GetByPguId("0200000002").Single().KBK);
         }
 
         [Fact]

@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.GISGMP
@@ -35,6 +37,27 @@ namespace IS.GTNExpert.DAL.GISGMP
         }
 
         /// <summary>
+        /// The stored application of that portal number, whatever its kind: a table whose rows
+        /// have a PguId and a ServiceCode.
+        /// </summary>
+        private Object FindApplication(String pguId)
+        {
+            var types = typeof(GISGMPCharge).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract && typeof(DomainObject).IsAssignableFrom(t)
+                && !t.Name.EndsWith("View") && t.GetProperty("PguId") != null && t.GetProperty("PguId").PropertyType == typeof(String) && t.GetProperty("ServiceCode") != null);
+            foreach (Type type in types)
+            {
+                ParameterExpression row = Expression.Parameter(type, "x");
+                LambdaExpression samePguId = Expression.Lambda(Expression.Equal(Expression.Property(row, "PguId"), Expression.Constant(pguId)), row);
+                IQueryable rows = _context.Context.Set(type);
+                Object found = ((IQueryable<Object>)rows.Provider.CreateQuery(Expression.Call(typeof(Queryable), "Where", new[] { type }, rows.Expression, Expression.Quote(samePguId))))
+                    .FirstOrDefault();
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        /// <summary>
         /// A new charge (not yet stored) for the application: the payer from the application, the
         /// budget code and sum of the application's kind from the KBK dictionary, unless a price
         /// in rubles is given; serviceCode is the service's own code of the fee.
@@ -43,8 +66,11 @@ namespace IS.GTNExpert.DAL.GISGMP
         {
             Kbk kbk = _context.DbSet<Kbk>().Where(x => x.ServiceCode == statement.ServiceCode || x.ServiceCode == null)
                 .OrderBy(x => x.ServiceCode == null).ThenByDescending(x => x.PaymentGroup_Id).FirstOrDefault();
-            String surname = Text(statement, "Surname", "PhysicalSurname", "LastName");
-            String personName = surname == null ? null : String.Join(" ", new[] { surname, Text(statement, "FirstName", "PhysicalFirstname"), Text(statement, "MiddleName", "PhysicalMiddlename", "Patronymic") }.Where(x => x != null));
+            // A list row (of the combined list) may not carry the applicant: the application itself does.
+            Object applicant = IS.Core.Data.GISGMPHelper.GetEPGUStatementIdentity(statement, null, IS.Core.Data.RussianFederationCountryCode.Russia, null) != null
+                ? statement : FindApplication(statement.PguId) ?? statement;
+            String surname = Text(applicant, "Surname", "PhysicalSurname", "LastName");
+            String personName = surname == null ? null : String.Join(" ", new[] { surname, Text(applicant, "FirstName", "PhysicalFirstname"), Text(applicant, "MiddleName", "PhysicalMiddlename", "Patronymic") }.Where(x => x != null));
             return new GISGMPCharge
             {
                 PguId = statement.PguId,
@@ -53,8 +79,8 @@ namespace IS.GTNExpert.DAL.GISGMP
                 BillTotalAmount = price.HasValue ? price.Value * 100L : (kbk != null && kbk.Price.HasValue ? kbk.Price.Value * 100L : (Int64?)null),
                 BillBillFor = kbk == null ? null : kbk.Name,
                 BillBillDate = DateTime.Now,
-                PayerName = Text(statement, "PayerName", "JuridicalName", "OrganizationName", "FullName", "PersonFullName") ?? personName,
-                PayerIdentifier = IS.Core.Data.GISGMPHelper.GetEPGUStatementIdentity(statement, null, IS.Core.Data.RussianFederationCountryCode.Russia, null),
+                PayerName = Text(applicant, "PayerName", "JuridicalName", "OrganizationName", "FullName", "PersonFullName") ?? personName,
+                PayerIdentifier = IS.Core.Data.GISGMPHelper.GetEPGUStatementIdentity(applicant, null, IS.Core.Data.RussianFederationCountryCode.Russia, null),
                 Inspector_Id = Current.Inspector_Id,
                 Inspectorate_Id = Current.Inspectorate_Id,
                 ChangeStatusText = "Создано (не отправлено)"
