@@ -37,10 +37,16 @@ namespace IS.GTNExpert.Tests
                 context.DbSet<EPGUTimeResolutionIssueStatement>().Add(new EPGUTimeResolutionIssueStatement
                 {
                     PguId = pguId, ServiceCode = "TimeResolution", Inspectorate = 2, StatementDate = DateTime.Today, NotFromPortal = notFromPortal,
-                    IsPhysical = true, PhysicalSurname = "Тестов", PhysicalFirstname = "Тест",
+                    IsPhysical = true, PhysicalSurname = "Тестов", PhysicalFirstname = "Тест", PhysicalPersonGroup = 1, PhysicalCitizenship = 643, PhysicalIdentityDocumentType = 21,
                 });
                 context.SaveChanges();
             }
+        }
+
+        private static Int32 NumberedByOfficeWork()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+                return context.DbSet<EPGUTimeResolutionIssueStatement>().Select(x => x.PguId).ToList().Count(x => x != null && x.StartsWith("2-01-07/"));
         }
 
         private static EPGUTimeResolutionIssueStatementEditViewModel ViewModel(Form dialog)
@@ -80,6 +86,7 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void AddedStatementIsNumberedByOfficeWorkAndGetsItsFirstStatuses()
         {
+            String expected = "2-01-07/" + (NumberedByOfficeWork() + 1);
             var form = MainWinForm.OpenTimeResolutionStatements();
             String message = null;
             AddStatement(form, dialog =>
@@ -115,10 +122,10 @@ namespace IS.GTNExpert.Tests
             Assert.DoesNotContain("Фамилия", message);
 
             EPGUTimeResolutionIssueStatementView added = Rows(form).Single(r => r.PhysicalSurname == "Орлов");
-            Assert.Equal("2-01-07/3", added.PguId);
+            Assert.Equal(expected, added.PguId);
             Assert.Equal(true, added.NotFromPortal);
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == "2-01-07/3").OrderBy(x => x.StatusChangeDate).Select(x => x.StatusCode).ToArray());
+                Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == expected).OrderBy(x => x.StatusChangeDate).Select(x => x.StatusCode).ToArray());
             form.Close();
         }
 
@@ -163,6 +170,41 @@ namespace IS.GTNExpert.Tests
                 Assert.True(context.DbSet<Notification>().Any(x => x.Text == "Вам было переадресовано заявление №TR-PORTAL-2" && x.Inspector_Id == main));
             }
             Assert.DoesNotContain(Rows(form), r => r.PguId == "TR-PORTAL-2");
+            form.Close();
+        }
+
+        [Fact]
+        public void DuplicatedStatementCopiesTheApplicantAndGetsANumberOfItsOwn()
+        {
+            String expected = "2-01-07/" + (NumberedByOfficeWork() + 1);
+            Add("TR-COPY-1", true);
+            var form = MainWinForm.OpenTimeResolutionStatements();
+            Select(form, "TR-COPY-1");
+            Dialogs.Run(() => Dialogs.Click(form, "Дублировать заявление"), dialog =>
+            {
+                EPGUTimeResolutionIssueStatement model = ViewModel(dialog).Model;
+                Assert.Equal(0, model.Id);
+                Assert.Equal("", model.PguId);
+                Assert.Equal("Тестов", model.PhysicalSurname);
+                model.PhysicalBirthDate = new DateTime(1970, 5, 6);
+                model.PhysicalRegion = "Ярославская обл.";
+                model.PhysicalIdentityDocumentNumber = "7804 555666";
+                model.PhysicalIdentityDocumentIssued = "УФМС";
+                model.PhysicalIdentityDocumentIssueDate = new DateTime(1990, 5, 6);
+                model.MedicalCertificateNumber = "М-8";
+                model.MedicalCertificateIssued = "Поликлиника";
+                model.MedicalCertificateIssueDate = DateTime.Today;
+                model.CertificateSerie = "ВЕ";
+                model.CertificateNumber = "111111";
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUTimeResolutionIssueStatement copy = context.DbSet<EPGUTimeResolutionIssueStatement>().Single(x => x.PguId == expected);
+                Assert.Equal("Тестов", copy.PhysicalSurname);
+                Assert.Equal(true, copy.NotFromPortal);
+            }
             form.Close();
         }
     }
