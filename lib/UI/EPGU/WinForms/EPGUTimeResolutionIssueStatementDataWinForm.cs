@@ -38,6 +38,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             AddColumn("StatusName", "Статус", 180);
             AddColumn("StatusChangeDate", "Дата статуса", 110);
             AddColumn("TypePGU", "Способ подачи", 100);
+            AddColumn("SlotDateTime", "Запись на приём", 110);
             AddColumn("InspectorateName", "Инспекция", 150);
             AddColumn("HasOperation", "Операция", 70);
             AddColumn("Charges", "Начисления", 120);
