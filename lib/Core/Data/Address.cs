@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -77,6 +78,17 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _fullAddress; }
             set { Set(ref _fullAddress, value); }
+        }
+
+        /// <summary>
+        /// The address in one line: the full address when it is kept, else its parts in order.
+        /// </summary>
+        public override String ToString()
+        {
+            if (!String.IsNullOrEmpty(FullAddress))
+                return FullAddress;
+            return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
+                .Where(x => !String.IsNullOrWhiteSpace(x)));
         }
     }
 }
