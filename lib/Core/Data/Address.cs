@@ -74,25 +74,21 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _apartmentNumber, value); }
         }
 
-        /// <summary>
-        /// The address as one line: the line given, else its parts (as an address made from an
-        /// application's fields has).
-        /// </summary>
         public String FullAddress
         {
-            get
-            {
-                if (!String.IsNullOrWhiteSpace(_fullAddress))
-                    return _fullAddress;
-                return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
-                    .Where(x => !String.IsNullOrWhiteSpace(x)));
-            }
+            get { return _fullAddress; }
             set { Set(ref _fullAddress, value); }
         }
 
+        /// <summary>
+        /// The address in one line: the full address when it is kept, else its parts in order.
+        /// </summary>
         public override String ToString()
         {
-            return FullAddress;
+            if (!String.IsNullOrEmpty(FullAddress))
+                return FullAddress;
+            return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
+                .Where(x => !String.IsNullOrWhiteSpace(x)));
         }
     }
 }
