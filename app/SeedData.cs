@@ -70,6 +70,7 @@ namespace IS.GTNExpert.Start
             SeedDataTechnicalEstimation.Load(context, regionCode);
             SeedDataPayments.Load(context, regionCode);
             SeedDataTimeResolution.Load(context, regionCode);
+            LoadSlots(context);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

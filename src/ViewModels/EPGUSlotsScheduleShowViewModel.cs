@@ -2,6 +2,7 @@ using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.Platform.Common;
+using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.Common.ViewModels.Controls;
 using IS.GTNExpert.UI.EPGU.Properties;
@@ -39,6 +40,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
             }
 
+            CreateToolBar();
             // Loads the grid once the parameters are set, since the refresh depends on them.
             RefreshCollection();
         }

@@ -67,7 +67,7 @@ namespace IS.GTNExpert.DAL.EPGU
             EPGUStatementStatusType statusType = status == null || status.StatusCode == null ? null
                 : _context.DbSet<EPGUStatementStatusType>().SingleOrDefault(t => t.Id == status.StatusCode);
             EPGUServiceType serviceType = _context.DbSet<EPGUServiceType>().FirstOrDefault(t => t.ServiceCode == x.ServiceCode && t.RegionCode == Current.RegionCode);
-            EPGUSlotsSchedule slot = _context.DbSet<EPGUSlotsSchedule>().FirstOrDefault(s => s.PguId == pguId);
+            SlotsSchedule slot = _context.DbSet<SlotsSchedule>().FirstOrDefault(s => s.PguId == pguId);
             List<String> charges = _context.DbSet<GISGMPCharge>().Where(c => c.PguId == pguId).Select(c => c.BillSupplierBillID).ToList();
             Boolean hasOperation = _context.DbSet<IS.GTNExpert.Core.Data.Operation>().Any(o => o.PguId == pguId);
             return new EPGUEducationLicenseStatementView
@@ -96,7 +96,7 @@ namespace IS.GTNExpert.DAL.EPGU
                 StatusChangeDate = status == null ? (DateTime?)null : status.StatusChangeDate,
                 OrderNumber = statusType == null ? null : statusType.OrderNumber,
                 HasOperation = hasOperation,
-                SlotDateTime = slot == null ? (DateTime?)null : slot.SlotDateTime,
+                SlotDateTime = slot == null ? (DateTime?)null : slot.VisitTime,
                 Charges = charges.Count == 0 ? null : String.Join(", ", charges),
                 MissedConsideration = Missed(x, status, serviceType == null ? (Int32?)null : serviceType.ConsiderationPeriod, statusType),
                 MissedImplementation = Missed(x, status, serviceType == null ? (Int32?)null : serviceType.ImplementationPeriod, statusType),

@@ -5,6 +5,7 @@ using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.UI.Common.ViewModels
 {
@@ -66,6 +67,15 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         protected Boolean UserHasRights(String right)
         {
             return Platform.DAL.Common.Current.UserRights.Contains(right);
+        }
+
+        /// <summary>
+        /// Whether the signed-in user holds the right (IN, UP...) on records of type T: granted
+        /// as the plain code or as "TypeName.Code".
+        /// </summary>
+        protected Boolean UserHasRights<T>(String right)
+        {
+            return Current.UserRights.Contains(right) || Current.UserRights.Contains(typeof(T).Name + "." + right);
         }
 
         public virtual void Dispose()
