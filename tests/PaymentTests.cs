@@ -134,7 +134,7 @@ namespace IS.GTNExpert.Tests
         {
             EPGUEducationLicenseStatementView statement;
             using (var context = new UnitOfWork())
-                statement = new EPGUEducationLicenseStatementViewDAO(context).Get(DateTime.Today.AddMonths(-1), DateTime.Today.AddDays(1)).Single(x => x.PguId == "0200000002");
+                statement = new EPGUEducationLicenseStatementViewDAO(context).Get(DateTime.Today.AddMonths(-1), DateTime.Today.AddDays(1)).Single(x => x.PguId == "2-01-07[" + DateTime.Today.Year + "]/1");
             String label = null, link = null;
             Dialogs.Run(() => new CreateGISGMPCharges35().Execute(statement, true), form =>
             {
@@ -158,7 +158,7 @@ namespace IS.GTNExpert.Tests
             Assert.Equal("Добавлено (отправлено)" + Environment.NewLine + "сумма: 7500 руб.", label);
             Assert.Equal("открыть", link);
             using (var context = new UnitOfWork())
-                Assert.Equal("18810807081011000110", new GISGMPChargeViewDAO(context).GetByPguId("0200000002").Single().KBK);
+                Assert.Equal("18810807081011000110", new GISGMPChargeViewDAO(context).GetByPguId("2-01-07[" + DateTime.Today.Year + "]/1").Single().KBK);
         }
 
         [Fact]

@@ -70,7 +70,7 @@ namespace IS.GTNExpert.DAL.EPGU
             List<EPGUServiceType> serviceTypes = _context.DbSet<EPGUServiceType>().Where(x => x.RegionCode == Current.RegionCode).ToList();
             List<Inspectorate> inspectorates = _context.DbSet<Inspectorate>().ToList();
             List<global::IS.GTNExpert.Core.Data.Operation> operations = _context.DbSet<global::IS.GTNExpert.Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).ToList();
-            List<EPGUSlotsSchedule> slots = _context.DbSet<EPGUSlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
+            List<SlotsSchedule> slots = _context.DbSet<SlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
 
             List<EPGUMortgageStatementView> rows = new List<EPGUMortgageStatementView>();
             foreach (EPGUMortgageStatement item in items)
@@ -82,7 +82,7 @@ namespace IS.GTNExpert.DAL.EPGU
                     statusTypes.TryGetValue(status.StatusCode.Value, out statusType);
                 EPGUServiceType serviceType = serviceTypes.FirstOrDefault(x => x.ServiceCode == item.ServiceCode);
                 Inspectorate inspectorate = inspectorates.FirstOrDefault(x => x.Code == item.Inspectorate);
-                EPGUSlotsSchedule slot = slots.FirstOrDefault(x => x.PguId == item.PguId);
+                SlotsSchedule slot = slots.FirstOrDefault(x => x.PguId == item.PguId);
 
                 EPGUMortgageStatementView row = new EPGUMortgageStatementView
                 {
@@ -108,7 +108,7 @@ namespace IS.GTNExpert.DAL.EPGU
                     StatusNote = status == null ? null : status.Note,
                     StatusChangeDate = status == null ? (DateTime?)null : status.StatusChangeDate,
                     HasOperation = operations.Any(x => x.PguId == item.PguId),
-                    SlotDateTime = slot == null ? (DateTime?)null : slot.SlotDateTime,
+                    SlotDateTime = slot == null ? (DateTime?)null : slot.VisitTime,
                     RequestId = item.RequestId,
                     PhysicalSurname = item.PhysicalSurname,
                     PhysicalFirstname = item.PhysicalFirstname,

@@ -45,7 +45,7 @@ namespace IS.GTNExpert.DAL.EPGU
             Dictionary<Int32, String> inspectorates = _context.DbSet<Inspectorate>().ToList().GroupBy(x => x.Code).ToDictionary(x => x.Key, x => x.First().Name);
             List<String> withOperation = _context.DbSet<IS.GTNExpert.Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).Select(x => x.PguId).ToList();
             List<GISGMPCharge> charges = _context.DbSet<GISGMPCharge>().Where(x => pguIds.Contains(x.PguId)).ToList();
-            List<EPGUSlotsSchedule> slots = _context.DbSet<EPGUSlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
+            List<SlotsSchedule> slots = _context.DbSet<SlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
             return rows.Select(x =>
             {
                 EPGUStatementStatus status = statuses.Where(s => s.Object_Id == x.PguId)
@@ -55,8 +55,8 @@ namespace IS.GTNExpert.DAL.EPGU
                 EPGUServiceType serviceType = serviceTypes.FirstOrDefault(s => s.ServiceCode == x.ServiceCode);
                 EPGUTimeResolutionIssueStatementView row = Row(x, status, statusType, serviceType, x.Inspectorate.HasValue && inspectorates.ContainsKey(x.Inspectorate.Value) ? inspectorates[x.Inspectorate.Value] : null);
                 row.HasOperation = withOperation.Contains(x.PguId);
-                EPGUSlotsSchedule slot = slots.FirstOrDefault(s => s.PguId == x.PguId);
-                row.SlotDateTime = slot == null ? (DateTime?)null : slot.SlotDateTime;
+                SlotsSchedule slot = slots.FirstOrDefault(s => s.PguId == x.PguId);
+                row.SlotDateTime = slot == null ? (DateTime?)null : slot.VisitTime;
                 List<String> bills = charges.Where(c => c.PguId == x.PguId).Select(c => c.BillSupplierBillID).ToList();
                 row.Charges = bills.Count == 0 ? null : String.Join(", ", bills);
                 return row;
