@@ -110,6 +110,7 @@ namespace DevExpress.XtraGrid.Views.Layout { }
 namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { }
 namespace IS.GTNExpert.Platform.MethodResult { }
 namespace AttractionService { }
+namespace AttractionService.BLL { }
 namespace SMEV { }
 namespace IS.GTNExpert.UI.EPGU.UI.Views { }
 namespace IS.GTNExpert.DAL.EPGU.Helper { }

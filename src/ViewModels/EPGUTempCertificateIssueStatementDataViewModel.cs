@@ -27,7 +27,6 @@ using IS.GTNExpert.UI.EPGU.UI.WinForms;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.UI.Payment.WinForms;
-using IS.GTNExpert.UI.Stealing.WinForms;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -254,7 +253,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
             if (Current.RegionCode == 35)
             {
-                new CreateGISGMPCharges35().Execute(SelectedItem);
+                new CreateGISGMPCharges35().Execute(SelectedItem, false);
                 return;
             }
 
@@ -931,7 +930,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     return;
                 }
 
-                new CreateGISGMPCharges35().Execute(SelectedItem, isCreate:true);
+                new CreateGISGMPCharges35().Execute(SelectedItem, true);
                 return;
             }
 

@@ -607,16 +607,16 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // Education documents are copied without an owner id. SaveChanges treats a null
                 // EPGUTempCertificateIssueStatement_Id as new and attaches it to the saved
                 // statement.
-                foreach (EPGUTempEducationDocument item in srcItem.EPGUTempEducationDocument.ToList())
+                foreach (EPGUTempEducationDocument srcDocument in srcItem.EPGUTempEducationDocument.ToList())
                 {
                     EPGUTempEducationDocument educationDocument = new EPGUTempEducationDocument();
-                    educationDocument.Categories = item.Categories;
-                    educationDocument.DocIndex = item.DocIndex;
-                    educationDocument.EducationDocumentType = item.EducationDocumentType;
-                    educationDocument.Issued = item.Issued;
-                    educationDocument.IssueDate = item.IssueDate;
-                    educationDocument.Number = item.Number;
-                    educationDocument.Qualifications = item.Qualifications;
+                    educationDocument.Categories = srcDocument.Categories;
+                    educationDocument.DocIndex = srcDocument.DocIndex;
+                    educationDocument.EducationDocumentType = srcDocument.EducationDocumentType;
+                    educationDocument.Issued = srcDocument.Issued;
+                    educationDocument.IssueDate = srcDocument.IssueDate;
+                    educationDocument.Number = srcDocument.Number;
+                    educationDocument.Qualifications = srcDocument.Qualifications;
                     EPGUTempEducationDocumentCollection.Add(educationDocument);
                 }
 

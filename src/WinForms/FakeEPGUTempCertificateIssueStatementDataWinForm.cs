@@ -13,7 +13,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Adds no fields or behaviour; all layout and data handling come from AbstractDataWinForm
     /// bound to EPGUTempCertificateIssueStatementView.
     /// </summary>
-    public class FakeEPGUTempCertificateIssueStatementDataWinForm : AbstractDataWinForm<EPGUTempCertificateIssueStatementView>
+    public abstract class FakeEPGUTempCertificateIssueStatementDataWinForm : AbstractDataWinForm<EPGUTempCertificateIssueStatementView>
     {
         #region .ctor
 

@@ -14,7 +14,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Concrete subclass with no members; all editing behaviour for
     /// EPGUTempCertificateIssueStatement comes from AbstractEditWinForm.
     /// </summary>
-    public class FakeEPGUTempCertificateIssueStatementEditWinForm : AbstractEditWinForm<EPGUTempCertificateIssueStatement>
+    public abstract class FakeEPGUTempCertificateIssueStatementEditWinForm : AbstractEditWinForm<EPGUTempCertificateIssueStatement>
     {
         #region Constructors
         /// <summary>

@@ -110,5 +110,16 @@ namespace IS.GTNExpert.BLL.EPGU
         {
             return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, inspectionDate, regionCode, inspectorId);
         }
+
+        /// <summary>
+        /// The statuses of a temporary certificate application entered by hand: received and
+        /// registered when it was opened, taken into consideration when saved, and the invitation
+        /// (its date as the note) when that date is known.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementTempCertificateIssue(DateTime created, String pguId, String serviceCode,
+            DateTime? invitationDate, Int64 regionCode, Int64 inspectorId)
+        {
+            return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, invitationDate, regionCode, inspectorId);
+        }
     }
 }

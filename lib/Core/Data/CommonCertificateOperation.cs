@@ -75,5 +75,16 @@ namespace IS.GTNExpert.Core.Data
             get { return _examProtocolNumber; }
             set { Set(ref _examProtocolNumber, value); }
         }
+
+        private String _pguId;
+
+        /// <summary>
+        /// The portal number of the application the operation was made on.
+        /// </summary>
+        public String PguId
+        {
+            get { return _pguId; }
+            set { Set(ref _pguId, value); }
+        }
     }
 }

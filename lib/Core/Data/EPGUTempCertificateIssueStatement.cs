@@ -8,7 +8,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на выдачу временного удостоверения тракториста-машиниста (через ЕПГУ или введённое вручную), with its education documents.
     /// </summary>
-    public class EPGUTempCertificateIssueStatement : DomainObject
+    public class EPGUTempCertificateIssueStatement : DomainObject, IEPGUStatementForGISGMP
     {
         private String _pguId;
         private String _serviceCode;
@@ -124,10 +124,10 @@ namespace IS.GTNExpert.Core.Data
         private DateTime? _paymentDate;
         private DateTime? _slotDatetime;
         private Int64? _physicalPersonGroup;
-        private Int64? _physicalIdentityDocumentType;
-        private Int64? _empoweredIdentityDocumentType;
+        private Int32? _physicalIdentityDocumentType;
+        private Int32? _empoweredIdentityDocumentType;
         private Int64? _physicalActivityType;
-        private String _physicalCitizenship;
+        private Int64? _physicalCitizenship;
         private Int64? _typeCertificateBefore;
         private Int32? _paymentType;
         private Int32? _inspectorate;
@@ -817,13 +817,13 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _physicalPersonGroup, value); }
         }
 
-        public Int64? PhysicalIdentityDocumentType
+        public Int32? PhysicalIdentityDocumentType
         {
             get { return _physicalIdentityDocumentType; }
             set { Set(ref _physicalIdentityDocumentType, value); }
         }
 
-        public Int64? EmpoweredIdentityDocumentType
+        public Int32? EmpoweredIdentityDocumentType
         {
             get { return _empoweredIdentityDocumentType; }
             set { Set(ref _empoweredIdentityDocumentType, value); }
@@ -835,7 +835,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _physicalActivityType, value); }
         }
 
-        public String PhysicalCitizenship
+        public Int64? PhysicalCitizenship
         {
             get { return _physicalCitizenship; }
             set { Set(ref _physicalCitizenship, value); }

@@ -1,4 +1,5 @@
 using System;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -8,7 +9,7 @@ namespace IS.GTNExpert.Core.Data
     /// operation, charges, slot and lateness; built by EPGUTempCertificateIssueStatementViewDAO
     /// from the tables.
     /// </summary>
-    public class EPGUTempCertificateIssueStatementView : DomainObject
+    public class EPGUTempCertificateIssueStatementView : DomainObject, IEpguStatus, IEPGUStatement
     {
         public String PguId { get; set; }
         public String CustomPguId { get; set; }
@@ -41,8 +42,14 @@ namespace IS.GTNExpert.Core.Data
         public String PhysicalFirstname { get; set; }
         public String PhysicalMiddlename { get; set; }
         public DateTime? PhysicalBirthDate { get; set; }
-        public Int64? PhysicalIdentityDocumentType { get; set; }
+        public Int32? PhysicalIdentityDocumentType { get; set; }
         public String PhysicalIdentityDocumentNumber { get; set; }
         public String PhysicalInn { get; set; }
+        public String PhysicalOgrn { get; set; }
+        public DateTime? PhysicalIdentityDocumentIssueDate { get; set; }
+        public Boolean IsPhysical { get; set; }
+        public String JuridicalName { get; set; }
+        public String JuridicalInn { get; set; }
+        public String JuridicalOgrn { get; set; }
     }
 }

@@ -24,5 +24,13 @@ namespace IS.GTNExpert.DAL.Certificate
         {
             return Set.Where(x => x.Serie == serie && x.Number == number).OrderByDescending(x => x.Id).FirstOrDefault();
         }
+
+        /// <summary>
+        /// The operation made on the application of that portal number; null when none was.
+        /// </summary>
+        public CommonCertificateOperation GetByEPGUStatementId(String pguId)
+        {
+            return Set.FirstOrDefault(x => x.PguId == pguId);
+        }
     }
 }

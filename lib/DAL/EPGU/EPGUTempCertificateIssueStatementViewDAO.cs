@@ -92,6 +92,10 @@ namespace IS.GTNExpert.DAL.EPGU
                 PhysicalIdentityDocumentType = x.PhysicalIdentityDocumentType,
                 PhysicalIdentityDocumentNumber = x.PhysicalIdentityDocumentNumber,
                 PhysicalInn = x.PhysicalInn,
+                PhysicalOgrn = x.PhysicalOgrn,
+                PhysicalIdentityDocumentIssueDate = x.PhysicalIdentityDocumentIssueDate,
+                IsPhysical = x.IsPhysical,
+                JuridicalInn = x.JuridicalInn,
             };
             // A statement is late for consideration while it has no status past the consideration
             // period, and late for implementation while it is not ended (order 9 and on) past the

@@ -125,5 +125,13 @@ namespace IS.GTNExpert.DAL.NSI
         {
             return Query().Where(x => x.Inn == inn).ToList();
         }
+
+        /// <summary>
+        /// Every owner, physical persons first.
+        /// </summary>
+        public List<PersonView> GetAll()
+        {
+            return PhysicalQuery().OrderBy(x => x.Name).ToList().Concat(Query().OrderBy(x => x.Name).ToList()).ToList();
+        }
     }
 }

@@ -46,6 +46,14 @@ namespace IS.GTNExpert.Platform.DAL.Common
             }
         }
 
+        /// <summary>
+        /// A new record of this type, not yet added.
+        /// </summary>
+        public T Create()
+        {
+            return Activator.CreateInstance<T>();
+        }
+
         public void Create(T item)
         {
             Set.Add(item);

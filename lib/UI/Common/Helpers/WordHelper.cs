@@ -434,6 +434,14 @@ namespace IS.GTNExpert.UI.Common.Helpers
         }
 
         /// <summary>
+        /// Ends a print of the documents it holds.
+        /// </summary>
+        public static void ReleaseWord(Object application)
+        {
+            ReleaseWord(application, null);
+        }
+
+        /// <summary>
         /// Ends the print: saves its documents and, unless printing for a service, opens them for
         /// the user.
         /// </summary>

@@ -1,4 +1,4 @@
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     using DevExpress.XtraLayout;
 
@@ -33,7 +33,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             //
             // viewModelBindingSource
             //
-            this.viewModelBindingSource.DataSource = typeof(IS.DaldeNia.UI.EPGU.ViewModels.EPGUTempCertificateIssueStatementEditViewModel);
+            this.viewModelBindingSource.DataSource = typeof(IS.GTNExpert.UI.EPGU.ViewModels.EPGUTempCertificateIssueStatementEditViewModel);
             //
             // imageControl1
             //
@@ -107,7 +107,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             //
             // btnAddExisting
             //
-            this.btnAddExisting.Image = global::IS.DaldeNia.UI.EPGU.Properties.Resources.addexisting_32;
+            this.btnAddExisting.Image = global::IS.GTNExpert.UI.EPGU.Properties.Resources.addexisting_32;
             this.btnAddExisting.Location = new System.Drawing.Point(707, 12);
             this.btnAddExisting.Name = "btnAddExisting";
             this.btnAddExisting.Size = new System.Drawing.Size(42, 44);
@@ -185,7 +185,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             //
             // identityDocumentTypeBindingSource
             //
-            this.identityDocumentTypeBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.IdentityDocumentType);
+            this.identityDocumentTypeBindingSource.DataSource = typeof(IS.GTNExpert.Core.Data.IdentityDocumentType);
             //
             // dataTextEdit5
             //
@@ -257,7 +257,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             //
             // countryBindingSource
             //
-            this.countryBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.Country);
+            this.countryBindingSource.DataSource = typeof(IS.GTNExpert.Core.Data.Country);
             //
             // ogrnEdit1
             //
@@ -343,7 +343,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             //
             // physicalActivityTypeBindingSource
             //
-            this.physicalActivityTypeBindingSource.DataSource = typeof(IS.DaldeNia.Platform.Core.Data.ActivityType);
+            this.physicalActivityTypeBindingSource.DataSource = typeof(IS.GTNExpert.Platform.Core.Data.ActivityType);
             //
             // dataLookUpEdit3
             //
@@ -365,7 +365,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             //
             // physicalPersonTypeBindingSource
             //
-            this.physicalPersonTypeBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.PhysicalPersonType);
+            this.physicalPersonTypeBindingSource.DataSource = typeof(IS.GTNExpert.Core.Data.PhysicalPersonType);
             //
             // imageControlDeprivationInfo
             //
