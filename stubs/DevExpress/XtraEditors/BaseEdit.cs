@@ -23,7 +23,7 @@ namespace DevExpress.XtraEditors
             // than DBNull, which a String or nullable property does not take.
             DataBindings.CollectionChanged += (s, e) =>
             {
-                if (e.Element is Binding binding && binding.PropertyName == "EditValue")
+                if (e.Element is Binding binding && binding.DataSourceNullValue == DBNull.Value)
                     binding.DataSourceNullValue = null;
             };
         }

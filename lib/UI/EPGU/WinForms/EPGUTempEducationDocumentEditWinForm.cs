@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.ViewModels;
@@ -25,8 +24,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         {
             var viewModel = new EPGUTempEducationDocumentEditViewModel(executeType, item, this, new object[] { _statementViewModel });
             Bind(viewModel);
-            ComboBox type = AddItemField("Тип документа", "EducationDocumentType", viewModel.listEducationDocumentType, "Name");
-            type.DropDownStyle = ComboBoxStyle.DropDown;
+            AddLookUpField("Тип документа", "EducationDocumentType", viewModel.listEducationDocumentType, "Name", "Name");
             AddTextField("Номер", "Number");
             AddTextField("Кем выдан", "Issued");
             AddTextField("Дата выдачи", "IssueDate");
