@@ -20,13 +20,12 @@ namespace IS.GTNExpert.Start
             EPGUServiceType issue = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "TempCertificateIssue" && x.RegionCode == regionCode);
             issue.IsPhysical = true;
             issue.ShortDescription = "Выдача временного удостоверения";
-            issue.Description = issue.Name;
             issue.ThemeCode = "06";
             EPGUServiceType change = new EPGUServiceType
             {
                 ServiceGroup = 6, ServiceCode = "TempCertificateChange", Name = "Замена временного удостоверения", RegionCode = regionCode,
                 ConsiderationPeriod = 5, ImplementationPeriod = 10, PaidActionType_Id = issue.PaidActionType_Id,
-                IsPhysical = true, ShortDescription = "Замена временного удостоверения", Description = "Замена временного удостоверения", ThemeCode = "07",
+                IsPhysical = true, ShortDescription = "Замена временного удостоверения", ThemeCode = "07",
             };
             context.DbSet<EPGUServiceType>().Add(change);
             foreach (EPGUStatementStatusType status in context.DbSet<EPGUStatementStatusType>().Include("ServiceTypes").ToList().Where(x => x.ServiceTypes.Contains(issue)))
@@ -35,8 +34,11 @@ namespace IS.GTNExpert.Start
             LoadDictionaries(context);
             Inspectorate district = context.DbSet<Inspectorate>().Single(x => !x.IsMain);
             Inspector inspector = context.DbSet<Inspector>().First(x => x.Inspectorate_Id == district.Id);
-            context.DbSet<EPGUOfficeWork>().Add(new EPGUOfficeWork { Inspectorate_Id = district.Id, UnitNumber = "01", IsMain = true });
-            context.DbSet<EPGUOfficeWork>().Add(new EPGUOfficeWork { Inspectorate_Id = district.Id, UnitNumber = "02" });
+            if (!context.DbSet<EPGUOfficeWork>().Local.Any() && !context.DbSet<EPGUOfficeWork>().Any())
+            {
+                context.DbSet<EPGUOfficeWork>().Add(new EPGUOfficeWork { Inspectorate_Id = district.Id, UnitNumber = "01", IsMain = true });
+                context.DbSet<EPGUOfficeWork>().Add(new EPGUOfficeWork { Inspectorate_Id = district.Id, UnitNumber = "02" });
+            }
 
             EPGUTempCertificateIssueStatement portal = Statement("1100000001", false, DateTime.Today.AddDays(-3), district.Code, "Смирнов", "Алексей", "Петрович", new DateTime(1985, 4, 12), "7804 123456");
             portal.EPGUTempEducationDocument.Add(new EPGUTempEducationDocument { DocIndex = 1, EducationDocumentType = "Свидетельство о профессии", Number = "СВ-101", Issued = "Учебный центр «Агротехник»", IssueDate = new DateTime(2024, 6, 1), Qualifications = "Тракторист-машинист", Categories = "B, C" });
@@ -65,8 +67,8 @@ namespace IS.GTNExpert.Start
             }
             if (!context.DbSet<Country>().Local.Any() && !context.DbSet<Country>().Any())
             {
-                context.DbSet<Country>().Add(new Country { CountryCode = "643", FullName = "Российская Федерация" });
-                context.DbSet<Country>().Add(new Country { CountryCode = "112", FullName = "Республика Беларусь" });
+                context.DbSet<Country>().Add(new Country { CountryCode = 643, FullName = "Российская Федерация", Name = "Россия" });
+                context.DbSet<Country>().Add(new Country { CountryCode = 112, FullName = "Республика Беларусь", Name = "Беларусь" });
                 context.SaveChanges();
             }
             if (!context.DbSet<PhysicalPersonType>().Local.Any() && !context.DbSet<PhysicalPersonType>().Any())
@@ -112,7 +114,7 @@ namespace IS.GTNExpert.Start
             {
                 PguId = pguId, ServiceCode = "TempCertificateIssue", NotFromPortal = notFromPortal, StatementDate = date, IsPhysical = true,
                 Inspectorate = inspectorate, CreatedInspectorate = inspectorate, UserId = "-", TypeDeclarant = "-",
-                PhysicalPersonGroup = 1, PhysicalActivityType = 1, PhysicalCitizenship = "643", PhysicalIdentityDocumentType = 21,
+                PhysicalPersonGroup = 1, PhysicalActivityType = 1, PhysicalCitizenship = 643, PhysicalIdentityDocumentType = 21,
                 PhysicalSurname = surname, PhysicalFirstname = firstname, PhysicalMiddlename = middlename, PhysicalBirthDate = birthDate,
                 PhysicalIdentityDocumentNumber = passport, PhysicalIdentityDocumentIssueDate = birthDate.AddYears(20), PhysicalIdentityDocumentIssued = "Отделом УФМС России",
                 PhysicalPhone = "+7 900 000-00-00", PhysicalRegion = "Ярославская обл.", PhysicalCity = "Ярославль", PhysicalStreet = "ул. Свободы", PhysicalHouseNumber = "10",
