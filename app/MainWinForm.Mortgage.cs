@@ -23,7 +23,7 @@ namespace IS.GTNExpert.Start
                 () => new HostForm<OperationView>("Реестр операций залога"),
                 () => new HostForm<PhysicalPerson>("Владелец — физическое лицо"),
                 () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"),
-                () => new HostForm<InsuranceCompany>("Страховые компании"));
+                () => new HostForm<MortgageCompany>("Залогодержатели"));
         }
     }
 }

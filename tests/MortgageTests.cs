@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -26,6 +27,30 @@ namespace IS.GTNExpert.Tests
             Assert.Equal("Белов Игорь Андреевич", rows.Single(x => x.PguId == "1000000301").Applicant);
             Assert.NotNull(rows.Single(x => x.PguId == "1000000301").StatusName);
             form.Close();
+        }
+
+        [Fact]
+        public void ApplicationOpensFromTheListInItsEditForm()
+        {
+            var form = MainWinForm.NewMortgageStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUMortgageStatementView)r.DataBoundItem).PguId == "2-0101-031").Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            String shown = null;
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
+                dialog =>
+                {
+                    shown = String.Join(" ", Texts(dialog));
+                    dialog.Close();
+                });
+            Assert.Contains("7600000301", shown);
+            form.Close();
+        }
+
+        private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
+        {
+            return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts));
         }
     }
 }

@@ -389,17 +389,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     // With photocopies enabled, each image view model is keyed by
                                     // statement name plus document type, and by the negative
                                     // DocIndex. Otherwise a placeholder built with true is used.
-                                    if (UI.Common.ClientOptionManager.UsePhotocopy)
+                                    if (GTNExpert.UI.Common.ClientOptionManager.UsePhotocopy)
                                         imageControlViewModel1 = new ImageControlViewModel(string.Concat("EPGUMortgageStatement", EPGUPhotocopyTypeConsts.Psm), Convert.ToInt64(-newCar.DocIndex), base.IsReadOnly);
                                     else
                                         imageControlViewModel1 = new ImageControlViewModel(true);
 
-                                    if (UI.Common.ClientOptionManager.UsePhotocopy)
+                                    if (GTNExpert.UI.Common.ClientOptionManager.UsePhotocopy)
                                         imageControlViewModel2 = new ImageControlViewModel(string.Concat("EPGUMortgageStatement", EPGUPhotocopyTypeConsts.Svr), Convert.ToInt64(-newCar.DocIndex), base.IsReadOnly);
                                     else
                                         imageControlViewModel2 = new ImageControlViewModel(true);
 
-                                    if (UI.Common.ClientOptionManager.UsePhotocopy)
+                                    if (GTNExpert.UI.Common.ClientOptionManager.UsePhotocopy)
                                         imageControlViewModel3 = new ImageControlViewModel(string.Concat("EPGUMortgageStatement", EPGUPhotocopyTypeConsts.Talon), Convert.ToInt64(-newCar.DocIndex), base.IsReadOnly);
                                     else
                                         imageControlViewModel3 = new ImageControlViewModel(true);

@@ -6,6 +6,7 @@ using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.DAL.NSI;
+using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.Platform.Controller;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -143,7 +144,5 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
         }
 
-        public delegate List<GISGMPPayment> MyGISGMPPaymentDelegate(IEPGUStatementForGISGMP statement);
-        public delegate SMEVQuestion MySMEVQuestionDelegateFNS(bool isUL, long inspector_Id, long? person_Id, string epguId, string INN, string OGRN, string OGRIN);
     }
 }

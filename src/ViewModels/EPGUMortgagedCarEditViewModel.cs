@@ -12,6 +12,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.Core.Data.Consts;
 
 

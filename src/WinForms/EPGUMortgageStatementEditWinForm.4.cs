@@ -5,7 +5,6 @@ using IS.GTNExpert.DAL.EPGU.Statements;
 using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.UI.Common.Services.Authority;
 using IS.GTNExpert.UI.EPGU.Presenters;
-using Application = IS.GTNExpert.UI.Common.Application;
 using DevExpress.XtraGrid.Columns;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.DAL.SMEV;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Common.Logging;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using IS.GTNExpert.BLL.Common;
@@ -18,7 +17,6 @@ using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.UI.Common.ResourceHelpers;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.Platform.Common.ModelLocator;
-using IS.GTNExpert.UI.EPGU.Resources;
 using IS.GTNExpert.UI.EPGU.Views;
 using System.Data.SqlClient;
 using IS.GTNExpert.UI.Common.WinControls;
@@ -26,7 +24,6 @@ using IS.GTNExpert.UI.GISGMP.Views;
 using IS.GTNExpert.UI.Payment.Views;
 using Microsoft.Win32;
 using IS.GTNExpert.UI.Common;
-using IS.GTNExpert.UI.EPGU.Resources.Local.FilesByTareasDTO;
 
 namespace IS.GTNExpert.UI.EPGU.WinForms
 {

@@ -24,7 +24,6 @@ using IS.GTNExpert.UI.GisGmp.Loaders;
 using IS.GTNExpert.UI.EPGU.WinForms.Controls;
 using IS.GTNExpert.UI.EPGU.WPF.Controls;
 using System.Windows;
-using CefSharp.WinForms;
 using IS.GTNExpert.BLL.EPGU;
 using IS.GTNExpert.BLL.EPGU.Loaders;
 using IS.GTNExpert.UI.EPGU.Commands;

@@ -5,7 +5,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// <summary>
     /// Empty subclass; all editing behaviour comes from AbstractEditWinForm for this record type.
     /// </summary>
-    public class FakeEPGUMortgageStatementEditWinForm : AbstractEditWinForm<Core.Data.EPGUMortgageStatement>
+    public abstract class FakeEPGUMortgageStatementEditWinForm : AbstractEditWinForm<Core.Data.EPGUMortgageStatement>
     {
 
     }

@@ -8,6 +8,12 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class CarView : DomainObject
     {
+        private Boolean _isChecked;
+        private Boolean? _isInMortgage;
+        private Boolean? _hasNoCheckup;
+        private Boolean? _isActiveCarOperation;
+        private String _checkupSerieNumber;
+        private DateTime? _checkupDate;
         private Int64? _car_Id;
         private String _issuedGrz;
         private String _psmSerie;
@@ -153,6 +159,41 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _issuedGrz; }
             set { Set(ref _issuedGrz, value); }
+        }
+        public Boolean IsChecked
+        {
+            get { return _isChecked; }
+            set { Set(ref _isChecked, value); }
+        }
+
+        public Boolean? IsInMortgage
+        {
+            get { return _isInMortgage; }
+            set { Set(ref _isInMortgage, value); }
+        }
+
+        public Boolean? HasNoCheckup
+        {
+            get { return _hasNoCheckup; }
+            set { Set(ref _hasNoCheckup, value); }
+        }
+
+        public Boolean? IsActiveCarOperation
+        {
+            get { return _isActiveCarOperation; }
+            set { Set(ref _isActiveCarOperation, value); }
+        }
+
+        public String CheckupSerieNumber
+        {
+            get { return _checkupSerieNumber; }
+            set { Set(ref _checkupSerieNumber, value); }
+        }
+
+        public DateTime? CheckupDate
+        {
+            get { return _checkupDate; }
+            set { Set(ref _checkupDate, value); }
         }
     }
 }

@@ -40,5 +40,13 @@ namespace IS.GTNExpert.DAL.Registration
         {
             return null;
         }
+
+        /// <summary>
+        /// The registered machines of the owner; none here.
+        /// </summary>
+        public System.Collections.Generic.List<CarView> GetCarsByPersonId(Int64 personId)
+        {
+            return new System.Collections.Generic.List<CarView>();
+        }
     }
 }

@@ -53,5 +53,13 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String RegistrationCertificate = "RegistrationCertificate";
         public const String UnregisteredEGRP = "UnregisteredEGRP";
         public const String WriteOffEGRP = "WriteOffEGRP";
+        public const String Talon = "Talon";
+        public const String MortgageeEmpoweredPower = "MortgageeEmpoweredPower";
+        public const String MortgageeEmpoweredIdentityDocument = "MortgageeEmpoweredIdentityDocument";
+        public const String MortgageCertificate = "MortgageCertificate";
+        public const String MortgageAgreement = "MortgageAgreement";
+        public const String MortgageAcceptance = "MortgageAcceptance";
+        public const String FSSPConstraint = "FSSPConstraint";
+        public const String ConstraintRemovalResolution = "ConstraintRemovalResolution";
     }
 }

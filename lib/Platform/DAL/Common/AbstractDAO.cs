@@ -66,7 +66,12 @@ namespace IS.GTNExpert.Platform.DAL.Common
 
         public void DeleteAndCommit(T item)
         {
-            T stored = GetById(item.Id);
+            DeleteAndCommit(item.Id);
+        }
+
+        public void DeleteAndCommit(Int64 id)
+        {
+            T stored = GetById(id);
             if (stored != null)
             {
                 Set.Remove(stored);

@@ -25,6 +25,7 @@ namespace IS.GTNExpert.Platform.DAL.Common
             IDictionary mapping = (IDictionary)charSetMap.GetField("mapping", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             if (!mapping.Contains("utf8mb3"))
                 mapping["utf8mb3"] = mapping["utf8"];
+            System.Data.Entity.Infrastructure.Interception.DbInterception.Add(new LikeParameterInterceptor());
         }
 
         public UnitOfWorkBase(Boolean readOnly)

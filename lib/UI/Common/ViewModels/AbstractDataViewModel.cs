@@ -68,6 +68,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         public RangeListCollectionView DataCollection { get; private set; }
 
         public MyCommand AddCommand { get; private set; }
+
+        /// <summary>
+        /// The add command, as the lists with a group of add commands name it.
+        /// </summary>
+        public MyCommand AddNewCommand
+        {
+            get { return AddCommand; }
+        }
         public MyCommand EditCommand { get; private set; }
         public MyCommand DeleteCommand { get; private set; }
         public MyCommand ShowCommand { get; private set; }
@@ -92,6 +100,12 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         public event EventHandler ToolbarCreated;
+
+        /// <summary>
+        /// Whether the rows may be changed from this list; a list shown inside a read-only form is
+        /// not.
+        /// </summary>
+        public Boolean IsReadOnly { get; protected set; }
 
         /// <summary>
         /// What the edit form gets as its properties.

@@ -20,14 +20,14 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private readonly OpenRegisterMortgageOperationDataWinFormDelegate _openRegisterMortgageOperationDataWinFormDelegate;
         private readonly Func<IExecutableForm<PhysicalPerson>> _physicalPersonEditForm;
         private readonly Func<IExecutableForm<JuridicalPerson>> _juridicalPersonEditForm;
-        private readonly OpenInsuranceCompanyFormDelegate _openInsuranceCompanyFormDelegate;
+        private readonly OpenMortgageCompanyFormDelegate _openMortgageCompanyFormDelegate;
         private readonly DateTimePicker[] _period;
         private EPGUMortgageStatementDataViewModel _viewModel;
 
         public EPGUMortgageStatementDataWinForm(OpenMortgageFormDelegate mdel, OpenGISGMPChargeFormDelegate gisdel,
             OpenRegisterMortgageOperationDataWinFormDelegate regmortdel,
             Func<IExecutableForm<PhysicalPerson>> physicalPersonEditForm, Func<IExecutableForm<JuridicalPerson>> juridicalPersonEditForm,
-            OpenInsuranceCompanyFormDelegate insdel)
+            OpenMortgageCompanyFormDelegate mcdel)
         {
             Text = "Заявления на регистрацию залога";
             _openMortgageFormDelegate = mdel;
@@ -35,7 +35,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _openRegisterMortgageOperationDataWinFormDelegate = regmortdel;
             _physicalPersonEditForm = physicalPersonEditForm;
             _juridicalPersonEditForm = juridicalPersonEditForm;
-            _openInsuranceCompanyFormDelegate = insdel;
+            _openMortgageCompanyFormDelegate = mcdel;
             _period = AddPeriod();
 
             AddColumn("PguId", "Номер заявления", 110);
@@ -79,7 +79,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUMortgageStatement> EditForm
         {
-            get { throw new InvalidOperationException("Форма заявления на регистрацию залога ещё не собрана."); }
+            get { return new EPGUMortgageStatementEditWinForm(_openMortgageCompanyFormDelegate); }
         }
 
         public IExecutableForm<EPGUMortgageStatement> EPGUMortgageStatementEditForm

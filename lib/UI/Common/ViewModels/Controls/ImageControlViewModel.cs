@@ -46,6 +46,19 @@ namespace IS.GTNExpert.UI.Common.ViewModels.Controls
 
         public Int64 CurrentObjectId { get; set; }
 
+        /// <summary>
+        /// The kind of document the copies are of.
+        /// </summary>
+        public String CurrentObjectType
+        {
+            get { return _objectType; }
+        }
+
+        /// <summary>
+        /// Stored copies to delete by SaveImages (those of a row deleted from the form).
+        /// </summary>
+        public List<EPGUPhotocopy> ListImagesToDeleteEPGU { get; } = new List<EPGUPhotocopy>();
+
         public Boolean IsReadOnly { get; private set; }
 
         /// <summary>
@@ -69,17 +82,19 @@ namespace IS.GTNExpert.UI.Common.ViewModels.Controls
         }
 
         /// <summary>
-        /// Stores the copies not stored yet under CurrentObjectId.
+        /// Stores the copies not stored yet under CurrentObjectId and deletes those marked for it.
         /// </summary>
         public void SaveImages()
         {
             if (_objectType == null || CurrentObjectId == 0)
                 return;
             List<EPGUPhotocopy> added = ImagesEPGU.Where(x => x.Id == 0).ToList();
-            if (added.Count == 0)
+            List<Int64> deleted = ListImagesToDeleteEPGU.Where(x => x.Id != 0).Select(x => x.Id).ToList();
+            if (added.Count == 0 && deleted.Count == 0)
                 return;
             using (UnitOfWork context = new UnitOfWork())
             {
+                context.DbSet<EPGUPhotocopy>().RemoveRange(context.DbSet<EPGUPhotocopy>().Where(x => deleted.Contains(x.Id)).ToList());
                 foreach (EPGUPhotocopy photo in added)
                 {
                     photo.ObjectType = photo.ObjectType ?? _objectType;

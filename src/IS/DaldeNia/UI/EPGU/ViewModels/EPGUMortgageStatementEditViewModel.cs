@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.DAL.EPGU;
-using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.EPGU.Views;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.EPGU.Views;
 
-namespace IS.DaldeNia.UI.EPGU.ViewModels
+namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
 	public partial class EPGUMortgageStatementEditViewModel : AbstractEditViewModel<EPGUMortgageStatement, EPGUMortgageStatementDAO, IEPGUMortgageStatementEditView>
 	{
