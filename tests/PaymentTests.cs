@@ -54,9 +54,11 @@ namespace IS.GTNExpert.Tests
         /// <summary>
         /// The payments service's store is made afresh with the database, once a run.
         /// </summary>
+        public static readonly String StorePath = Path.Combine(Path.GetTempPath(), "gisgmp-test-" + Guid.NewGuid().ToString("N") + ".xml");
+
         static PaymentTests()
         {
-            GisGmpServer.StorePath = Path.Combine(Path.GetTempPath(), "gisgmp-test-" + Guid.NewGuid().ToString("N") + ".xml");
+            GisGmpServer.StorePath = StorePath;
         }
 
         private static GISGMPCharge SaveThroughChargeForm(Statement statement, Int64 paymentGroup)

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Linq;
+using GisGmpService;
+using IS.GTNExpert.UI.EPGU.WinForms;
 using System.Threading;
 using System.Windows.Forms;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -78,6 +80,7 @@ namespace IS.GTNExpert.Tests
             {
                 Controls.Add(new LinkLabel { Name = "linkLabel1" });
                 Controls.Add(new Button { Name = "btnFNSULSMEV" });
+                Controls.Add(new LinkLabel { Name = "linkLabel2" });
             }
 
             public IExecutableDataForm<OriginFactory> SelectOriginFactoryDataForm { get { return null; } }
@@ -151,6 +154,33 @@ namespace IS.GTNExpert.Tests
             Assert.Contains("Не заполнен ОГРН", refused.Messages.Single());
             using (var context = new UnitOfWork())
                 Assert.Null(new SMEVQuestionDAO(context).GetLastOnType(SMEVQuestionTypeEnum.FNSRequest, false, null, null, "1000000001", true, false));
+        }
+
+        [Fact]
+        public void ClaimsCommissionPaymentRequestStoresThePayersPaymentsForItsList()
+        {
+            GisGmpServer.StorePath = PaymentTests.StorePath;
+            using (var context = new UnitOfWork())
+            {
+                var juridical = context.DbSet<EPGUPretentionComission>().Single(x => x.PguId == "2-0101-091");
+                juridical.JuridicalInn = "7600000002";
+                juridical.JuridicalKpp = "760001001";
+                context.SaveChanges();
+            }
+            new GisGmpServer().RecordPayment(null, "27600000002760001001", "СПК «Заря»", 150000, DateTime.Today, "Оплата экспертизы");
+
+            var viewModel = new EPGUPretentionComissionEditViewModel(ExecuteType.Edit, Pretention("2-0101-091"), new PretentionView(), new Object[0]);
+            viewModel.PaymentCommand.Execute(null);
+            for (Int32 i = 0; i < 200 && viewModel.GISGMPPayment == null; i++)
+                Thread.Sleep(50);
+
+            GISGMPPayment payment = viewModel.GISGMPPayment.Single();
+            Assert.NotEqual(0, payment.Id);
+            Assert.Equal(1500m, payment.Payment);
+            var form = new EPGUStatementGISGMPPaymentDataWinForm();
+            form.Execute(DataFormExecuteType.Show, null, viewModel.GISGMPPayment);
+            Assert.Equal("СПК «Заря»", ((GISGMPPaymentView)Dialogs.Find<DataGridView>(form).Rows[0].DataBoundItem).PayerName);
+            form.Close();
         }
     }
 }
