@@ -136,7 +136,15 @@ namespace IS.GTNExpert.Tests
         {
             EPGUEducationLicenseStatementView statement;
             using (var context = new UnitOfWork())
-                statement = new EPGUEducationLicenseStatementViewDAO(context).Get(DateTime.Today.AddMonths(-1), DateTime.Today.AddDays(1)).Single(x => x.PguId == "2-01-07[" + DateTime.Today.Year + "]/1");
+            {
+                context.DbSet<EPGUEducationLicenseStatement>().Add(new EPGUEducationLicenseStatement
+                {
+                    PguId = "0200000035", ServiceCode = "EducationLicense", Inspectorate = 2, StatementDate = DateTime.Now.AddHours(-1),
+                    NotFromPortal = true, JuridicalName = "ООО \"Школа\"", JuridicalInn = "7600000035", JuridicalKpp = "760001035",
+                });
+                context.SaveChanges();
+                statement = new EPGUEducationLicenseStatementViewDAO(context).Get(DateTime.Today.AddMonths(-1), DateTime.Today.AddDays(1)).Single(x => x.PguId == "0200000035");
+            }
             String label = null, link = null;
             Dialogs.Run(() => new CreateGISGMPCharges35().Execute(statement, true), form =>
             {
@@ -160,7 +168,7 @@ namespace IS.GTNExpert.Tests
             Assert.Equal("Добавлено (отправлено)" + Environment.NewLine + "сумма: 7500 руб.", label);
             Assert.Equal("открыть", link);
             using (var context = new UnitOfWork())
-                Assert.Equal("18810807081011000110", new GISGMPChargeViewDAO(context).GetByPguId("2-01-07[" + DateTime.Today.Year + "]/1").Single().KBK);
+                Assert.Equal("18810807081011000110", new GISGMPChargeViewDAO(context).GetByPguId("0200000035").Single().KBK);
         }
 
         [Fact]
