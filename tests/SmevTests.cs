@@ -4,6 +4,7 @@ using System.Windows;
 using System.Linq;
 using GisGmpService;
 using IS.GTNExpert.UI.EPGU.WinForms;
+using IS.GTNExpert.Start;
 using System.Threading;
 using System.Windows.Forms;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -53,8 +54,7 @@ namespace IS.GTNExpert.Tests
         public void DriverLicenceAndDivisionRequestsReadTheirRegistries()
         {
             SMEVQuestion deprived = new SMEVAgent().AdmViolationRequest(false, 1, null, null, "910002", new DateTime(1979, 11, 2), "76 02 654321", "Сидоров", "Павел", null, null, null, null, true);
-            Assert.Equal("Данные найдены", deprived.ShortResultText);
-            Assert.Contains("лишён до 2027-05-01", deprived.ResultText);
+            Assert.Equal("Действующее лишение: лишён до 2027-05-01", deprived.ShortResultText);
 
             new SMEVAgent().FNSRequest(true, 1, null, "910002", "7604012345", null, null);
             SMEVQuestion division = new SMEVAgent().FnsDivisionSendMessage(FnsDivisionRequestTypeEnum.Registration, 5, 1, 1, "910002");
@@ -181,6 +181,49 @@ namespace IS.GTNExpert.Tests
             form.Execute(DataFormExecuteType.Show, null, viewModel.GISGMPPayment);
             Assert.Equal("СПК «Заря»", ((GISGMPPaymentView)Dialogs.Find<DataGridView>(form).Rows[0].DataBoundItem).PayerName);
             form.Close();
+        }
+
+        /// <summary>
+        /// Opens a time resolution application from its list, presses the deprivation request and
+        /// returns what the form shows once the answer comes.
+        /// </summary>
+        private static String DeprivationShown(String pguId, String surname, DateTime birthDate)
+        {
+            using (var context = new UnitOfWork())
+            {
+                context.DbSet<EPGUTimeResolutionIssueStatement>().Add(new EPGUTimeResolutionIssueStatement
+                {
+                    PguId = pguId, ServiceCode = "TimeResolution", Inspectorate = 2, StatementDate = DateTime.Today, NotFromPortal = true,
+                    IsPhysical = true, PhysicalSurname = surname, PhysicalFirstname = "Иван", PhysicalMiddlename = "Сергеевич", PhysicalBirthDate = birthDate,
+                });
+                context.SaveChanges();
+            }
+            var form = MainWinForm.OpenTimeResolutionStatements();
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUTimeResolutionIssueStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
+            String shown = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            {
+                Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, "btnDeprivationInfo").PerformClick();
+                LinkLabel answer = Dialogs.Find<LinkLabel>(dialog, "linkLabel1");
+                for (Int32 i = 0; i < 200 && answer.Text == "Данные запрашиваются"; i++)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                shown = answer.Text;
+                Dialogs.Find<IS.GTNExpert.UI.Common.WinControls.EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            form.Close();
+            return shown;
+        }
+
+        [Fact]
+        public void TimeResolutionDeprivationRequestShowsTheInteriorMinistrysAnswer()
+        {
+            Assert.Equal("Лишения отсутствуют", DeprivationShown("2-01-07/91", "Петров", new DateTime(1985, 3, 12)));
+            Assert.Equal("Действующее лишение: лишён до 2027-05-01", DeprivationShown("2-01-07/92", "Сидоров", new DateTime(1979, 11, 2)));
+            Assert.Equal("Постановления по данному лицу не найдены", DeprivationShown("2-01-07/93", "Неизвестный", new DateTime(1970, 1, 1)));
         }
     }
 }

@@ -44,7 +44,7 @@ namespace IS.GTNExpert.DAL.SMEV
         /// registry holds), not found, or an error, which leaves IsGotResult false.
         /// </summary>
         private SMEVQuestion Ask(SMEVQuestionTypeEnum type, Boolean? isUL, Int64? inspector_Id, Int64? person_Id, Int64? inspectorate_Id, String pguId,
-            String registry, IDictionary<String, String> query, String foundText = Found)
+            String registry, IDictionary<String, String> query, String foundText = Found, String notFoundText = NotFound, Func<System.Xml.Linq.XElement, String> foundTextOf = null)
         {
             var question = new SMEVQuestion
             {
@@ -71,13 +71,15 @@ namespace IS.GTNExpert.DAL.SMEV
             switch (answer.Status)
             {
                 case AnswerStatus.Found:
+                    if (foundTextOf != null)
+                        foundText = foundTextOf(answer.Record);
                     question.ShortResultText = foundText;
                     question.ResultText = foundText + Environment.NewLine + answer.Text;
                     question.ResultXml = answer.Record.ToString();
                     break;
                 case AnswerStatus.NotFound:
-                    question.ShortResultText = NotFound;
-                    question.ResultText = NotFound + ": " + answer.Text;
+                    question.ShortResultText = notFoundText;
+                    question.ResultText = notFoundText + ": " + answer.Text;
                     break;
                 default:
                     question.ShortResultText = Error + ": " + answer.Text;
@@ -157,7 +159,8 @@ namespace IS.GTNExpert.DAL.SMEV
                     { "number", driverLicenseNum == null ? null : driverLicenseNum.Replace(" ", "") },
                     { "surname", surname },
                     { "birthdate", birthdate.HasValue ? birthdate.Value.ToString("yyyy-MM-dd") : null }
-                });
+                }, Found, "Постановления по данному лицу не найдены",
+                record => (String)record.Attribute("deprived") == "нет" ? "Лишения отсутствуют" : "Действующее лишение: " + (String)record.Attribute("deprived"));
         }
 
         /// <summary>
@@ -175,7 +178,7 @@ namespace IS.GTNExpert.DAL.SMEV
         public SMEVQuestion FederalLicenseRequest(String INN, String OGRN, Int64 inspector_Id, Int64? person_Id, String epguId, Boolean isSMEV3MVD = false)
         {
             return Ask(SMEVQuestionTypeEnum.FederalLicenseRequest, true, inspector_Id, person_Id, null, epguId, "EducationLicence",
-                new Dictionary<String, String> { { "inn", INN }, { "ogrn", OGRN } });
+                new Dictionary<String, String> { { "inn", INN }, { "ogrn", OGRN } }, Found, "Данные отсутствуют");
         }
 
         #region Статусы на портал
@@ -341,7 +344,7 @@ namespace IS.GTNExpert.DAL.SMEV
                     });
                 }
                 result.IsGotResult = true;
-                result.ShortResultText = payments.Count > 0 ? Found : NotFound;
+                result.ShortResultText = payments.Count > 0 ? "Загружено платежей: " + payments.Count : "Данные отсутствуют";
                 result.ResultText = payments.Count > 0 ? "Найдено платежей: " + payments.Count : "Платежи не найдены";
             }
             catch (GisGmpException ex)
