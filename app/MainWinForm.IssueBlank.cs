@@ -21,7 +21,7 @@ namespace IS.GTNExpert.Start
             var form = new EPGUIssueBlankToManufacturerDataWinForm();
             form.Execute(DataFormExecuteType.Page, null,
                 (OpenOperationFormDelegate)(() => new HostForm<OperationView>("Операция")),
-                (OpenGISGMPChargeFormDelegate)(() => new HostForm<GISGMPChargeView>("Начисление ГИС ГМП")),
+                ChargeForm,
                 (OpenRegisterOperationDataWinFormDelegate)(() => new HostForm<OperationView>("Реестр операций")),
                 (OpenTradingOrganizationIssueWaybillEditWinFormDelegate)(() => new HostForm<TradingOrganizationIssueWaybill>("Накладная выдачи бланков")),
                 true);

@@ -19,7 +19,7 @@ namespace IS.GTNExpert.Start
         {
             return new EPGUMortgageStatementDataWinForm(
                 () => new HostForm<MortgageOperation>("Операция регистрации залога"),
-                () => new HostForm<GISGMPChargeView>("Начисление ГИС ГМП"),
+                ChargeForm,
                 () => new HostForm<OperationView>("Реестр операций залога"),
                 () => new HostForm<PhysicalPerson>("Владелец — физическое лицо"),
                 () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"),

@@ -21,7 +21,7 @@ namespace IS.GTNExpert.Start
         {
             return new EPGUPretentionComissionDataWinForm(
                 () => new HostForm<OperationView>("Операция"),
-                () => new HostForm<GISGMPChargeView>("Начисление ГИС ГМП"),
+                ChargeForm,
                 () => new HostForm<OperationView>("Реестр операций"),
                 () => new HostForm<PhysicalPerson>("Владелец — физическое лицо"),
                 () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"),

@@ -22,7 +22,7 @@ namespace IS.GTNExpert.Start
             var form = new EPGUTempCertificateIssueStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page, null,
                 (OpenCertificateFormDelegate)(() => new HostForm<CommonCertificateOperation>("Операция выдачи удостоверения")),
-                (OpenGISGMPChargeFormDelegate)(() => new HostForm<GISGMPChargeView>("Начисление ГИС ГМП")),
+                ChargeForm,
                 (OpenRegisterTempCertificateDataWinFormDelegate)(() => new HostForm<OperationView>("Реестр временных удостоверений")),
                 true);
             return form;

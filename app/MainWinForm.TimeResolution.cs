@@ -22,7 +22,7 @@ namespace IS.GTNExpert.Start
             var form = new EPGUTimeResolutionIssueStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page, null,
                 (OpenTimeResolutionFormDelegate)(() => new HostForm<OperationView>("Операция выдачи временного разрешения")),
-                (OpenGISGMPChargeFormDelegate)(() => new HostForm<GISGMPChargeView>("Начисление ГИС ГМП")),
+                ChargeForm,
                 (OpenRegisterTimeResolutionDataWinFormDelegate)(() => new HostForm<OperationView>("Реестр операций выдачи временных разрешений")),
                 true);
             return form;
