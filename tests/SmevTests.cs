@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Linq;
+using GisGmpService;
+using IS.GTNExpert.UI.EPGU.WinForms;
+using IS.GTNExpert.Start;
 using System.Threading;
 using System.Windows.Forms;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -51,8 +54,7 @@ namespace IS.GTNExpert.Tests
         public void DriverLicenceAndDivisionRequestsReadTheirRegistries()
         {
             SMEVQuestion deprived = new SMEVAgent().AdmViolationRequest(false, 1, null, null, "910002", new DateTime(1979, 11, 2), "76 02 654321", "Сидоров", "Павел", null, null, null, null, true);
-            Assert.Equal("Данные найдены", deprived.ShortResultText);
-            Assert.Contains("лишён до 2027-05-01", deprived.ResultText);
+            Assert.Equal("Действующее лишение: лишён до 2027-05-01", deprived.ShortResultText);
 
             new SMEVAgent().FNSRequest(true, 1, null, "910002", "7604012345", null, null);
             SMEVQuestion division = new SMEVAgent().FnsDivisionSendMessage(FnsDivisionRequestTypeEnum.Registration, 5, 1, 1, "910002");
@@ -78,6 +80,7 @@ namespace IS.GTNExpert.Tests
             {
                 Controls.Add(new LinkLabel { Name = "linkLabel1" });
                 Controls.Add(new Button { Name = "btnFNSULSMEV" });
+                Controls.Add(new LinkLabel { Name = "linkLabel2" });
             }
 
             public IExecutableDataForm<OriginFactory> SelectOriginFactoryDataForm { get { return null; } }
@@ -151,6 +154,76 @@ namespace IS.GTNExpert.Tests
             Assert.Contains("Не заполнен ОГРН", refused.Messages.Single());
             using (var context = new UnitOfWork())
                 Assert.Null(new SMEVQuestionDAO(context).GetLastOnType(SMEVQuestionTypeEnum.FNSRequest, false, null, null, "1000000001", true, false));
+        }
+
+        [Fact]
+        public void ClaimsCommissionPaymentRequestStoresThePayersPaymentsForItsList()
+        {
+            GisGmpServer.StorePath = PaymentTests.StorePath;
+            using (var context = new UnitOfWork())
+            {
+                var juridical = context.DbSet<EPGUPretentionComission>().Single(x => x.PguId == "2-0101-091");
+                juridical.JuridicalInn = "7600000002";
+                juridical.JuridicalKpp = "760001001";
+                context.SaveChanges();
+            }
+            new GisGmpServer().RecordPayment(null, "27600000002760001001", "СПК «Заря»", 150000, DateTime.Today, "Оплата экспертизы");
+
+            var viewModel = new EPGUPretentionComissionEditViewModel(ExecuteType.Edit, Pretention("2-0101-091"), new PretentionView(), new Object[0]);
+            viewModel.PaymentCommand.Execute(null);
+            for (Int32 i = 0; i < 200 && viewModel.GISGMPPayment == null; i++)
+                Thread.Sleep(50);
+
+            GISGMPPayment payment = viewModel.GISGMPPayment.Single();
+            Assert.NotEqual(0, payment.Id);
+            Assert.Equal(1500m, payment.Payment);
+            var form = new EPGUStatementGISGMPPaymentDataWinForm();
+            form.Execute(DataFormExecuteType.Show, null, viewModel.GISGMPPayment);
+            Assert.Equal("СПК «Заря»", ((GISGMPPaymentView)Dialogs.Find<DataGridView>(form).Rows[0].DataBoundItem).PayerName);
+            form.Close();
+        }
+
+        /// <summary>
+        /// Opens a time resolution application from its list, presses the deprivation request and
+        /// returns what the form shows once the answer comes.
+        /// </summary>
+        private static String DeprivationShown(String pguId, String surname, DateTime birthDate)
+        {
+            using (var context = new UnitOfWork())
+            {
+                context.DbSet<EPGUTimeResolutionIssueStatement>().Add(new EPGUTimeResolutionIssueStatement
+                {
+                    PguId = pguId, ServiceCode = "TimeResolution", Inspectorate = 2, StatementDate = DateTime.Today, NotFromPortal = true,
+                    IsPhysical = true, PhysicalSurname = surname, PhysicalFirstname = "Иван", PhysicalMiddlename = "Сергеевич", PhysicalBirthDate = birthDate,
+                });
+                context.SaveChanges();
+            }
+            var form = MainWinForm.OpenTimeResolutionStatements();
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUTimeResolutionIssueStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
+            String shown = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            {
+                Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, "btnDeprivationInfo").PerformClick();
+                LinkLabel answer = Dialogs.Find<LinkLabel>(dialog, "linkLabel1");
+                for (Int32 i = 0; i < 200 && answer.Text == "Данные запрашиваются"; i++)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                shown = answer.Text;
+                Dialogs.Find<IS.GTNExpert.UI.Common.WinControls.EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            form.Close();
+            return shown;
+        }
+
+        [Fact]
+        public void TimeResolutionDeprivationRequestShowsTheInteriorMinistrysAnswer()
+        {
+            Assert.Equal("Лишения отсутствуют", DeprivationShown("2-01-07/91", "Петров", new DateTime(1985, 3, 12)));
+            Assert.Equal("Действующее лишение: лишён до 2027-05-01", DeprivationShown("2-01-07/92", "Сидоров", new DateTime(1979, 11, 2)));
+            Assert.Equal("Постановления по данному лицу не найдены", DeprivationShown("2-01-07/93", "Неизвестный", new DateTime(1970, 1, 1)));
         }
     }
 }
