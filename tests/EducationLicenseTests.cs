@@ -60,13 +60,13 @@ namespace IS.GTNExpert.Tests
             Dialogs.Find<ToolStrip>(dialog, "Tools").Items.Cast<ToolStripItem>().Single(i => i.Text == caption).PerformClick();
         }
 
-        private static Int64 AddStatement(String pguId, Boolean notFromPortal)
+        private static Int64 AddStatement(String pguId, Boolean notFromPortal, Int32 daysAgo = 0)
         {
             using (UnitOfWork context = new UnitOfWork())
             {
                 var statement = new EPGUEducationLicenseStatement
                 {
-                    PguId = pguId, ServiceCode = "EducationLicense", Inspectorate = 2, StatementDate = DateTime.Now.AddHours(-1),
+                    PguId = pguId, ServiceCode = "EducationLicense", Inspectorate = 2, StatementDate = DateTime.Now.AddHours(-1).AddDays(-daysAgo),
                     NotFromPortal = notFromPortal, JuridicalName = "ООО " + pguId, JuridicalInn = "7600000099",
                 };
                 statement.EPGUEducationInfo.Add(new EPGUEducationInfo { DocIndex = 1, Code = "01", Name = "Программа", Category = "B", EducationType = "Очная", StudentCount = 5 });
@@ -210,6 +210,18 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == number).OrderBy(x => x.Id).Select(x => x.StatusCode).ToArray());
             }
             Assert.Contains(Shown(form), x => x.PguId == number && x.StatusName == "Заявление принято к рассмотрению");
+            form.Close();
+        }
+
+        [Fact]
+        public void ApplicationPastItsPeriodIsShownRed()
+        {
+            // The service is to be done in 10 days; this one waits for 20 with no final status.
+            AddStatement("1000000503", false, 20);
+            Form form = MainWinForm.OpenEducationLicenseStatements();
+            DataGridViewRow row = Rows(form).Rows.Cast<DataGridViewRow>().Single(r => ((EPGUEducationLicenseStatementView)r.DataBoundItem).PguId == "1000000503");
+            Assert.True(((EPGUEducationLicenseStatementView)row.DataBoundItem).MissedImplementation);
+            Assert.Equal(UI.EPGU.Helpers.EpguTableHelper.LightRedColor, row.DefaultCellStyle.BackColor);
             form.Close();
         }
     }

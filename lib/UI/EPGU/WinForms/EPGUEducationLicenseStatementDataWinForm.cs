@@ -1,8 +1,10 @@
 using System;
+using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Common.Delegates;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.EPGU.Helpers;
 using IS.GTNExpert.UI.EPGU.ViewModels;
 using IS.GTNExpert.UI.EPGU.Views;
 
@@ -15,9 +17,39 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// </summary>
     public class EPGUEducationLicenseStatementDataWinForm : FakeEPGUEducationLicenseStatementDataWinForm, IEPGUEducationLicenseStatementDataView
     {
+        private readonly DateTimePicker[] _period;
+
         public EPGUEducationLicenseStatementDataWinForm()
         {
             Text = "Заявления на лицензию на образовательную деятельность";
+            _period = AddPeriod();
+            // A changed period reads the list again for it.
+            foreach (DateTimePicker side in _period)
+                side.ValueChanged += (s, e) => ((EPGUEducationLicenseStatementDataViewModel)ViewModel)?.Refresh(beginDate, endDate);
+            AddColumn("CustomPguId", "Номер заявления", 130);
+            AddColumn("StatementDate", "Дата заявления", 110);
+            AddColumn("ServiceName", "Услуга", 180);
+            AddColumn("JuridicalName", "Организация", 200);
+            AddColumn("JuridicalInn", "ИНН", 100);
+            AddColumn("StatusName", "Статус", 180);
+            AddColumn("StatusChangeDate", "Дата статуса", 110);
+            AddColumn("SlotDateTime", "Запись на приём", 110);
+            AddColumn("NotFromPortal", "Введено вручную", 70);
+            AddColumn("HasOperation", "Операция", 70);
+            AddColumn("Charges", "Начисления", 120);
+            // Each row takes the colour of its status and deadlines once the rows are bound.
+            Grid.DataBindingComplete += (s, e) =>
+            {
+                EPGUEducationLicenseStatementDataViewModel viewModel = ViewModel as EPGUEducationLicenseStatementDataViewModel;
+                if (viewModel == null)
+                    return;
+                foreach (DataGridViewRow row in Grid.Rows)
+                {
+                    IEpguStatus item = row.DataBoundItem as IEpguStatus;
+                    if (item != null)
+                        row.DefaultCellStyle.BackColor = EpguTableHelper.GetRowColor(item, viewModel.UseOldBacklight);
+                }
+            };
         }
 
         public IExecutableForm<EPGUEducationLicenseStatement> EditForm
@@ -51,17 +83,17 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         }
 
         /// <summary>
-        /// The list shows the applications of the last month (the view model's first load); a
-        /// refresh keeps that window open on both sides.
+        /// The period of the list: from the start of the first day to the end of the last; an
+        /// unchecked side is open.
         /// </summary>
         public DateTime? beginDate
         {
-            get { return null; }
+            get { return _period[0].Checked ? _period[0].Value.Date : (DateTime?)null; }
         }
 
         public DateTime? endDate
         {
-            get { return null; }
+            get { return _period[1].Checked ? _period[1].Value.Date.AddDays(1).AddTicks(-1) : (DateTime?)null; }
         }
 
         protected override IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
