@@ -224,5 +224,27 @@ namespace IS.GTNExpert.Tests
             Assert.Equal(UI.EPGU.Helpers.EpguTableHelper.LightRedColor, row.DefaultCellStyle.BackColor);
             form.Close();
         }
+
+        [Fact]
+        public void CancelledOrRefusedApplicationKeepsItsStatus()
+        {
+            // 100: cancelled by the applicant; 44: refusal (order number 10). Each is first asked
+            // about, then refused.
+            foreach (var status in new[] { new { PguId = "1000000504", Code = 100L }, new { PguId = "1000000505", Code = 44L } })
+            {
+                AddStatement(status.PguId, false);
+                using (UnitOfWork context = new UnitOfWork())
+                {
+                    context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = status.PguId, StatusCode = status.Code, StatusChangeDate = DateTime.Now, Inspector = Platform.DAL.Common.Current.Inspector_Id });
+                    context.SaveChanges();
+                }
+                Form form = MainWinForm.OpenEducationLicenseStatements();
+                Select(form, status.PguId);
+                Dialogs.Run(() => Dialogs.Click(form, "Изменить статус"), question => Yes(question), warning => warning.Close());
+                using (UnitOfWork context = new UnitOfWork())
+                    Assert.Equal(1, context.DbSet<EPGUStatementStatus>().Count(x => x.Object_Id == status.PguId));
+                form.Close();
+            }
+        }
     }
 }
