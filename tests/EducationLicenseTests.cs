@@ -216,9 +216,12 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void ApplicationPastItsPeriodIsShownRed()
         {
-            // The service is to be done in 10 days; this one waits for 20 with no final status.
-            AddStatement("1000000503", false, 20);
+            // The service is to be done in 10 days; this one waits for 40 with no final status.
+            AddStatement("1000000503", false, 40);
             Form form = MainWinForm.OpenEducationLicenseStatements();
+            // With the period's start unchecked the list reads the earlier applications too.
+            Dialogs.Find<DateTimePicker>(form, "beginDate").Checked = false;
+            Dialogs.Click(form, "Обновить");
             DataGridViewRow row = Rows(form).Rows.Cast<DataGridViewRow>().Single(r => ((EPGUEducationLicenseStatementView)r.DataBoundItem).PguId == "1000000503");
             Assert.True(((EPGUEducationLicenseStatementView)row.DataBoundItem).MissedImplementation);
             Assert.Equal(UI.EPGU.Helpers.EpguTableHelper.LightRedColor, row.DefaultCellStyle.BackColor);

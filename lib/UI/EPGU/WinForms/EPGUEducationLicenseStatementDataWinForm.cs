@@ -37,19 +37,23 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             AddColumn("NotFromPortal", "Введено вручную", 70);
             AddColumn("HasOperation", "Операция", 70);
             AddColumn("Charges", "Начисления", 120);
-            // Each row takes the colour of its status and deadlines once the rows are bound.
-            Grid.DataBindingComplete += (s, e) =>
+            // Each row takes the colour of its status and deadlines as the rows are bound, and again
+            // when the list is read anew (after the grid has made its rows).
+            Grid.DataBindingComplete += (s, e) => ColorRows();
+            ((BindingSource)Grid.DataSource).ListChanged += (s, e) => ColorRows();
+        }
+
+        private void ColorRows()
+        {
+            EPGUEducationLicenseStatementDataViewModel viewModel = ViewModel as EPGUEducationLicenseStatementDataViewModel;
+            if (viewModel == null)
+                return;
+            foreach (DataGridViewRow row in Grid.Rows)
             {
-                EPGUEducationLicenseStatementDataViewModel viewModel = ViewModel as EPGUEducationLicenseStatementDataViewModel;
-                if (viewModel == null)
-                    return;
-                foreach (DataGridViewRow row in Grid.Rows)
-                {
-                    IEpguStatus item = row.DataBoundItem as IEpguStatus;
-                    if (item != null)
-                        row.DefaultCellStyle.BackColor = EpguTableHelper.GetRowColor(item, viewModel.UseOldBacklight);
-                }
-            };
+                IEpguStatus item = row.DataBoundItem as IEpguStatus;
+                if (item != null)
+                    row.DefaultCellStyle.BackColor = EpguTableHelper.GetRowColor(item, viewModel.UseOldBacklight);
+            }
         }
 
         public IExecutableForm<EPGUEducationLicenseStatement> EditForm
