@@ -60,13 +60,13 @@ namespace IS.GTNExpert.Tests
             Dialogs.Find<ToolStrip>(dialog, "Tools").Items.Cast<ToolStripItem>().Single(i => i.Text == caption).PerformClick();
         }
 
-        private static Int64 AddStatement(String pguId, Boolean notFromPortal)
+        private static Int64 AddStatement(String pguId, Boolean notFromPortal, Int32 daysAgo = 0)
         {
             using (UnitOfWork context = new UnitOfWork())
             {
                 var statement = new EPGUEducationLicenseStatement
                 {
-                    PguId = pguId, ServiceCode = "EducationLicense", Inspectorate = 2, StatementDate = DateTime.Now.AddHours(-1),
+                    PguId = pguId, ServiceCode = "EducationLicense", Inspectorate = 2, StatementDate = DateTime.Now.AddHours(-1).AddDays(-daysAgo),
                     NotFromPortal = notFromPortal, JuridicalName = "ООО " + pguId, JuridicalInn = "7600000099",
                 };
                 statement.EPGUEducationInfo.Add(new EPGUEducationInfo { DocIndex = 1, Code = "01", Name = "Программа", Category = "B", EducationType = "Очная", StudentCount = 5 });
@@ -211,6 +211,43 @@ namespace IS.GTNExpert.Tests
             }
             Assert.Contains(Shown(form), x => x.PguId == number && x.StatusName == "Заявление принято к рассмотрению");
             form.Close();
+        }
+
+        [Fact]
+        public void ApplicationPastItsPeriodIsShownRed()
+        {
+            // The service is to be done in 10 days; this one waits for 40 with no final status.
+            AddStatement("1000000503", false, 40);
+            Form form = MainWinForm.OpenEducationLicenseStatements();
+            // With the period's start unchecked the list reads the earlier applications too.
+            Dialogs.Find<DateTimePicker>(form, "beginDate").Checked = false;
+            Dialogs.Click(form, "Обновить");
+            DataGridViewRow row = Rows(form).Rows.Cast<DataGridViewRow>().Single(r => ((EPGUEducationLicenseStatementView)r.DataBoundItem).PguId == "1000000503");
+            Assert.True(((EPGUEducationLicenseStatementView)row.DataBoundItem).MissedImplementation);
+            Assert.Equal(UI.EPGU.Helpers.EpguTableHelper.LightRedColor, row.DefaultCellStyle.BackColor);
+            form.Close();
+        }
+
+        [Fact]
+        public void CancelledOrRefusedApplicationKeepsItsStatus()
+        {
+            // 100: cancelled by the applicant; 44: refusal (order number 10). Each is first asked
+            // about, then refused.
+            foreach (var status in new[] { new { PguId = "1000000504", Code = 100L }, new { PguId = "1000000505", Code = 44L } })
+            {
+                AddStatement(status.PguId, false);
+                using (UnitOfWork context = new UnitOfWork())
+                {
+                    context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = status.PguId, StatusCode = status.Code, StatusChangeDate = DateTime.Now, Inspector = Platform.DAL.Common.Current.Inspector_Id });
+                    context.SaveChanges();
+                }
+                Form form = MainWinForm.OpenEducationLicenseStatements();
+                Select(form, status.PguId);
+                Dialogs.Run(() => Dialogs.Click(form, "Изменить статус"), question => Yes(question), warning => warning.Close());
+                using (UnitOfWork context = new UnitOfWork())
+                    Assert.Equal(1, context.DbSet<EPGUStatementStatus>().Count(x => x.Object_Id == status.PguId));
+                form.Close();
+            }
         }
     }
 }
