@@ -116,5 +116,14 @@ namespace IS.GTNExpert.DAL.EPGU
                 return false;
             return DateTime.Now > statement.StatementDate.Value.AddDays(days.Value);
         }
+
+        /// <summary>
+        /// The rows of the register of the period and inspectorate (all when null), by the date
+        /// of the application.
+        /// </summary>
+        public List<EPGUEducationLicenseStatementReportView> GetReport(Int64? inspectorate_Id, DateTime? beginDate, DateTime? endDate, String unitNumber_Id)
+        {
+            return EPGUReportRowBuilder.Build<EPGUEducationLicenseStatement, EPGUEducationLicenseStatementReportView>(_context, inspectorate_Id, beginDate, endDate);
+        }
     }
 }

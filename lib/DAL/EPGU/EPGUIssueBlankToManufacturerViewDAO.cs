@@ -147,5 +147,14 @@ namespace IS.GTNExpert.DAL.EPGU
             }
             return rows;
         }
+
+        /// <summary>
+        /// The rows of the register of the period and inspectorate (all when null), by the date
+        /// of the application.
+        /// </summary>
+        public List<EPGUIssueBlankToManufacturerReportView> GetReport(Int64? inspectorate_Id, DateTime? beginDate, DateTime? endDate, String unitNumber_Id)
+        {
+            return EPGUReportRowBuilder.Build<EPGUIssueBlankToManufacturer, EPGUIssueBlankToManufacturerReportView>(_context, inspectorate_Id, beginDate, endDate);
+        }
     }
 }

@@ -162,5 +162,93 @@ namespace IS.GTNExpert.DAL.EPGU
                 .Where(x => inspectorate == null || x.Inspectorate_Id == inspectorate.Id)
                 .OrderBy(x => x.StatusChangeDate).ToList();
         }
+        /// <summary>
+        /// A line of a count report: how many applications share the note.
+        /// </summary>
+        public class EpguStatementCount
+        {
+            public Int32 Count { get; set; }
+            public String Note { get; set; }
+        }
+
+        /// <summary>
+        /// The refusals of a period by their notes: of the certificate services (group 4) and of
+        /// the registration services (group 1), refusals of the service and of the documents.
+        /// </summary>
+        public class EpguStatementDeclineReport
+        {
+            public List<EpguStatementCount> CertificateServiceDeclines { get; set; }
+            public List<EpguStatementCount> CertificateDocumentDeclines { get; set; }
+            public List<EpguStatementCount> CarServiceDeclines { get; set; }
+            public List<EpguStatementCount> CarDocumentDeclines { get; set; }
+        }
+
+        /// <summary>
+        /// Status codes of the refusal of the documents and of the service.
+        /// </summary>
+        private const Int64 DocumentsRefusalStatusCode = 4;
+        private const Int64 ServiceRefusalStatusCode = 44;
+
+        public EpguStatementDeclineReport GetEpguStatementDeclineReport(DateTime beginDate, DateTime endDate, Boolean printRegistration, Boolean printCertificate)
+        {
+            DateTime end = endDate.Date.AddDays(1);
+            List<EPGUStatementView> rows = Rows(new EPGUStatementDataBuilder()).Where(x => x.StatementDate >= beginDate.Date && x.StatementDate < end).ToList();
+            List<String> pguIds = rows.Select(x => x.PguId).Where(x => x != null).ToList();
+            Dictionary<String, EPGUStatementStatus> last = _context.DbSet<EPGUStatementStatus>().Where(x => pguIds.Contains(x.Object_Id)).ToList()
+                .GroupBy(x => x.Object_Id).ToDictionary(x => x.Key, x => x.OrderByDescending(s => s.StatusChangeDate).ThenByDescending(s => s.Id).First());
+            Func<Int64, Int64, Boolean, List<EpguStatementCount>> declines = (group, code, print) => !print ? new List<EpguStatementCount>()
+                : rows.Where(x => x.ServiceGroup == group && x.StatusCode == code && x.PguId != null && last.ContainsKey(x.PguId))
+                    .GroupBy(x => last[x.PguId].Note ?? String.Empty).OrderByDescending(g => g.Count())
+                    .Select(g => new EpguStatementCount { Count = g.Count(), Note = g.Key }).ToList();
+            return new EpguStatementDeclineReport
+            {
+                CertificateServiceDeclines = declines(4, ServiceRefusalStatusCode, printCertificate),
+                CertificateDocumentDeclines = declines(4, DocumentsRefusalStatusCode, printCertificate),
+                CarServiceDeclines = declines(1, ServiceRefusalStatusCode, printRegistration),
+                CarDocumentDeclines = declines(1, DocumentsRefusalStatusCode, printRegistration),
+            };
+        }
+
+        /// <summary>
+        /// Form 1-GU of a service group (or one service of it): the applications of the period of
+        /// persons (CountIsPhysical...) and of organisations (CountIs...) by how they came (entered by
+        /// hand, through an MFC, from the portal), those done, stopped by the applicant and refused.
+        /// </summary>
+        public ReportOneGUREgion48View ReportOneGU(DateTime? beginDate, DateTime? endDate, Int64 serviceGroupId, Int64? serviceId)
+        {
+            DateTime? end = endDate.HasValue ? endDate.Value.Date.AddDays(1) : (DateTime?)null;
+            List<EPGUStatementView> rows = Rows(new EPGUStatementDataBuilder())
+                .Where(x => (!beginDate.HasValue || x.StatementDate >= beginDate.Value.Date) && (!end.HasValue || x.StatementDate < end))
+                .Where(x => x.ServiceGroup == serviceGroupId && (!serviceId.HasValue || x.ServiceTypeId == serviceId.Value)).ToList();
+            Func<EPGUStatementView, Boolean> manually = x => x.NotFromPortal == true && String.IsNullOrEmpty(x.MFC);
+            Func<EPGUStatementView, Boolean> mfc = x => !String.IsNullOrEmpty(x.MFC);
+            Func<EPGUStatementView, Boolean> epgu = x => x.NotFromPortal != true && String.IsNullOrEmpty(x.MFC);
+            Func<EPGUStatementView, Boolean> done = x => x.OrderNumber == CompleteOrderNumber;
+            List<EPGUStatementView> physical = rows.Where(x => x.IsPhysical).ToList();
+            List<EPGUStatementView> juridical = rows.Where(x => !x.IsPhysical).ToList();
+            return new ReportOneGUREgion48View
+            {
+                CountIsPhysicalIsManually = physical.Count(manually),
+                CountIsPhysicalIsMFC = physical.Count(mfc),
+                CountIsPhysicalIsEPGU = physical.Count(epgu),
+                CountIsPhysicalIsRPGU = 0,
+                CountIsManually = juridical.Count(manually),
+                CountIsMFC = juridical.Count(mfc),
+                CountIsEPGU = juridical.Count(epgu),
+                CountIsRPGU = 0,
+                CountIsPhysicalIsPositiveIsManually = physical.Count(x => done(x) && manually(x)),
+                CountIsPhysicalIsPositiveIsMFC = physical.Count(x => done(x) && mfc(x)),
+                CountIsPhysicalIsPositiveIsEPGU = physical.Count(x => done(x) && epgu(x)),
+                CountIsPhysicalIsPositiveIsRPGU = 0,
+                CountIsPositiveIsManually = juridical.Count(x => done(x) && manually(x)),
+                CountIsPositiveIsMFC = juridical.Count(x => done(x) && mfc(x)),
+                CountIsPositiveIsEPGU = juridical.Count(x => done(x) && epgu(x)),
+                CountIsPositiveIsRPGU = 0,
+                CountPhysicalStopped = physical.Count(x => x.StatusCode == CancelledStatusCode),
+                CountJuricalStopped = juridical.Count(x => x.StatusCode == CancelledStatusCode),
+                CountIsNegativePhysical = physical.Count(x => x.OrderNumber == FailureOrderNumber),
+                CountIsNegativeJurical = juridical.Count(x => x.OrderNumber == FailureOrderNumber),
+            };
+        }
     }
 }

@@ -148,5 +148,14 @@ namespace IS.GTNExpert.DAL.EPGU
             row.MissedImplementation = implementation < now;
             row.MissedWarning = (order < 3 && consideration.AddDays(-1) < now) || implementation.AddDays(-1) < now;
         }
+
+        /// <summary>
+        /// The rows of the register of the period and inspectorate (all when null), by the date
+        /// of the application.
+        /// </summary>
+        public List<EPGUTechnicalEstimationReportView> GetReport(Int64? inspectorate_Id, DateTime? beginDate, DateTime? endDate, String unitNumber_Id)
+        {
+            return EPGUReportRowBuilder.Build<EPGUTechnicalEstimation, EPGUTechnicalEstimationReportView>(_context, inspectorate_Id, beginDate, endDate);
+        }
     }
 }

@@ -1,28 +1,31 @@
 namespace IS.GTNExpert.Core.Data.Consts
 {
     /// <summary>
-    /// Виды отчётов модуля.
+    /// Виды отчётов модуля. The kinds' lists name their register under names of their own:
+    /// those are aliases of the register the report form builds for the kind.
     /// </summary>
     public enum ReportType
     {
-        EPGUPretentionComissionItems,
-        expertStatementList,
-        EPGUAttractionPersonReg,
         EPGUCarRegistration,
         EPGUCertificateChange,
         EPGUCertificateDuplicate,
         EPGUCertificateIssue,
-        EPGUCertificateIssueStatementReport,
         EPGUCheckupRegistration,
         EPGUEducantionCertificateReg,
         EPGUIssueBlankToManufacturer,
         EPGUPretentionComission,
-        EPGURegister,
         EPGUTechnicalExamination,
-        GetActRequestIssueOptionalElements,
-        RequestsForParkingMark,
+        EPGUAttractionPersonReg,
         SpecialDocument_EmployeeTempCertificateList,
         StatementIssueTimeResolution,
-        StatementsEPGUView,
+
+        StatementsEPGUView = EPGUCarRegistration,
+        RequestsForParkingMark = EPGUCheckupRegistration,
+        EPGUCertificateIssueStatementReport = EPGUCertificateIssue,
+        expertStatementList = EPGUEducantionCertificateReg,
+        GetActRequestIssueOptionalElements = EPGUIssueBlankToManufacturer,
+        EPGUPretentionComissionItems = EPGUPretentionComission,
+        EPGURegister = EPGUTechnicalExamination,
+        PortalReport = EPGUAttractionPersonReg,
     }
 }

@@ -1,16 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Core.Data.Consts;
-using IS.DaldeNia.DAL.EPGU;
-using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.UI.Common.Helpers;
-using IS.DaldeNia.UI.Common.ViewModels;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Consts;
+using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.Platform.DAL.Common;
+using IS.GTNExpert.UI.Common;
+using IS.GTNExpert.UI.Common.Helpers;
+using IS.GTNExpert.UI.Common.ViewModels;
 using Microsoft.Office.Interop.Excel;
 
-namespace IS.DaldeNia.UI.EPGU
+namespace IS.GTNExpert.UI.EPGU
 {
     /// <summary>
     /// Менеджер печати для модуля ЕПГУ

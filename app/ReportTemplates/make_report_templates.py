@@ -1,0 +1,110 @@
+#!/usr/bin/env python3
+"""Makes the Excel report templates (one .xlsx a ReportTemplateConsts name) in their plainest
+working form: the title rows the reports fill, the column captions of the table and, for the
+registers, the period labels. The code writes the data below the captions."""
+import os
+import zipfile
+from xml.sax.saxutils import escape
+
+HERE = os.path.dirname(os.path.abspath(__file__))
+
+REGISTER = {  # rows 1-2 title, 6-7 period (dates in C), captions in row 10, data from row 11
+    'EpguCarRegister76': ['№ заявления', 'Дата, услуга', 'Заявитель', 'Машина', 'Принял', 'Запросы, проверил', 'Сверка номеров', 'Выдано', 'Отказ'],
+    'EpguCarCheckupRegister76': ['№ заявления', 'Дата', 'Заявитель', 'Машина', 'Принял', 'Запросы', 'Осмотр', 'Результат', 'Отказ'],
+    'EpguCertificateRegister76': ['№ заявления', 'Дата, услуга', 'Заявитель', 'Принял', 'Запросы', 'Экзамен', 'Выдано', 'Отказ'],
+    'EpguEducationLicenseRegister76': ['№ заявления', 'Дата', 'Заявитель', 'Принял', 'Способ подачи и выдачи', 'Запросы', 'Анализ документов', 'Проверка', 'Итоговое решение', 'Выдано', 'Отказ'],
+    'EpguTechnicalEstimationRegister76': ['№ заявления', 'Дата', 'Марка', 'Гос. номер', 'Заявитель', 'Адрес, телефон, эл. почта', 'Инспектор', 'Дата экспертизы', 'Примечание'],
+    'EpguPretentionComissionRegister76': ['№ заявления', 'Дата', 'Марка', 'Гос. номер', 'Заявитель', 'Адрес, телефон, эл. почта', 'Инспектор', 'Место и дата комиссии', 'Примечание'],
+    'EpguIssueBlankToManufacturerRegister76': ['№ заявления', 'Дата', 'Заявитель', 'Представитель', 'Инспектор', 'Решение'],
+    'EpguAttraction76': ['№ заявления', 'Дата, услуга', 'Заявитель', 'Аттракцион', 'Принял', 'Запросы', 'Сверка номеров', 'Выдано', 'Отказ'],
+}
+SUMMARY = {  # rows 1-2 title, captions in row 5, data from row 6
+    'EpguStatementByType': ['Вид услуги', 'Всего', 'Новые', 'В обработке', 'Исполнено', 'Отказано', 'Срок обработки', 'Срок исполнения', 'Просрочено'],
+    'EpguStatementByType50': ['Вид услуги', 'Всего', 'Новые и в обработке', 'Исполнено', 'Отказано', 'Срок исполнения'],
+    'EpguStatementByInspectorate': ['Код', 'Инспекция', 'Всего', 'Новые', 'В обработке', 'Исполнено', 'Отказано', 'Срок обработки', 'Срок исполнения', 'Просрочено'],
+    'EpguStatementByInspectorateMoscow': ['Код', 'Инспекция', 'Всего', 'Новые', 'В обработке', 'Исполнено', 'Отказано', 'Просрочено'],
+    'EpguStatementByInspectorMoscow': ['Инспектор', 'Всего', 'Новые', 'В обработке', 'Исполнено', 'Отказано', 'Просрочено'],
+    'EpguStatementByTypeMoscow': ['Вид услуги', 'Всего', 'Новые', 'В обработке', 'Исполнено', 'Отказано', 'Просрочено'],
+    'EpguStatementByStatusMoscow': ['Вид услуги', 'Статус', 'Всего', 'За сутки', 'На завтра', 'Просрочено'],
+    'EpguOperationStatement50': ['Операция', 'Вид операции', 'Есть операция', 'Дата операции', 'Примечание', 'Инспекция', 'Номер лица', 'Инспектор', 'Код инспекции', 'Номер заявления', 'Дата заявления', 'Заявитель', 'Услуга', 'Сведения'],
+    'EpguSmevQuestionReport': ['№', 'Услуга', 'Заявлений', 'ФНС', 'МВД', 'Минобрнауки', 'Росаккредитация', 'ГИС ГМП', 'Всего запросов'],
+}
+FIXED = {  # forms filled cell by cell
+    'EpguStatementReport76': ['Форма 262-ОГУ'],
+    'EpguSmevQuestionReport76': ['Межведомственные запросы'],
+    'OneGU': ['Форма 1-ГУ'],
+    'OneGUNovosib': ['Форма 1-ГУ'],
+    'EpguStatementRegister': ['Реестр заявлений'],
+    'Print77RegStatementFL': ['Заявление на регистрацию (физическое лицо)'],
+    'Print77RegStatementUL': ['Заявление на регистрацию (юридическое лицо)'],
+    'Print77ExecuteCheckupStatementFL': ['Заявление на технический осмотр (физическое лицо)'],
+    'Print77ExecuteCheckupStatementUL': ['Заявление на технический осмотр (юридическое лицо)'],
+    'Print77CertificateIssueStatement': ['Заявление на выдачу удостоверения'],
+}
+SHEETS = {'EpguApplicationsDeclinesTemplate': [
+    ('Отказы в услуге (удостоверения)', ['Количество', 'Основание']),
+    ('Отказы в документах (удост.)', ['Количество', 'Основание']),
+    ('Отказы в услуге (регистрация)', ['Количество', 'Основание']),
+    ('Отказы в документах (рег.)', ['Количество', 'Основание']),
+]}
+
+
+def column(n):
+    name = ''
+    while n:
+        n, r = divmod(n - 1, 26)
+        name = chr(65 + r) + name
+    return name
+
+
+def sheet_xml(cells):
+    rows = {}
+    for (r, c), text in cells.items():
+        rows.setdefault(r, []).append((c, text))
+    out = ['<?xml version="1.0" encoding="UTF-8" standalone="yes"?>',
+           '<worksheet xmlns="http://schemas.openxmlformats.org/spreadsheetml/2006/main"><sheetData>']
+    for r in sorted(rows):
+        out.append('<row r="%d">' % r)
+        for c, text in sorted(rows[r]):
+            out.append('<c r="%s%d" t="inlineStr"><is><t>%s</t></is></c>' % (column(c), r, escape(text)))
+        out.append('</row>')
+    out.append('</sheetData></worksheet>')
+    return ''.join(out)
+
+
+def write(name, sheets):
+    path = os.path.join(HERE, name + '.xlsx')
+    with zipfile.ZipFile(path, 'w', zipfile.ZIP_DEFLATED) as z:
+        z.writestr('[Content_Types].xml',
+                   '<?xml version="1.0" encoding="UTF-8" standalone="yes"?><Types xmlns="http://schemas.openxmlformats.org/package/2006/content-types">'
+                   '<Default Extension="rels" ContentType="application/vnd.openxmlformats-package.relationships+xml"/>'
+                   '<Default Extension="xml" ContentType="application/xml"/>'
+                   '<Override PartName="/xl/workbook.xml" ContentType="application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml"/>'
+                   + ''.join('<Override PartName="/xl/worksheets/sheet%d.xml" ContentType="application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml"/>' % (i + 1) for i in range(len(sheets)))
+                   + '</Types>')
+        z.writestr('_rels/.rels',
+                   '<?xml version="1.0" encoding="UTF-8" standalone="yes"?><Relationships xmlns="http://schemas.openxmlformats.org/package/2006/relationships">'
+                   '<Relationship Id="rId1" Type="http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument" Target="xl/workbook.xml"/></Relationships>')
+        z.writestr('xl/workbook.xml',
+                   '<?xml version="1.0" encoding="UTF-8" standalone="yes"?><workbook xmlns="http://schemas.openxmlformats.org/spreadsheetml/2006/main" '
+                   'xmlns:r="http://schemas.openxmlformats.org/officeDocument/2006/relationships"><sheets>'
+                   + ''.join('<sheet name="%s" sheetId="%d" r:id="rId%d"/>' % (escape(title[:31]), i + 1, i + 1) for i, (title, _) in enumerate(sheets))
+                   + '</sheets></workbook>')
+        z.writestr('xl/_rels/workbook.xml.rels',
+                   '<?xml version="1.0" encoding="UTF-8" standalone="yes"?><Relationships xmlns="http://schemas.openxmlformats.org/package/2006/relationships">'
+                   + ''.join('<Relationship Id="rId%d" Type="http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet" Target="worksheets/sheet%d.xml"/>' % (i + 1, i + 1) for i in range(len(sheets)))
+                   + '</Relationships>')
+        for i, (_, cells) in enumerate(sheets):
+            z.writestr('xl/worksheets/sheet%d.xml' % (i + 1), sheet_xml(cells))
+
+
+for name, captions in REGISTER.items():
+    cells = {(6, 1): 'Период с', (7, 1): 'по'}
+    cells.update({(10, c + 1): t for c, t in enumerate(captions)})
+    write(name, [('Реестр', cells)])
+for name, captions in SUMMARY.items():
+    write(name, [('Отчёт', {(5, c + 1): t for c, t in enumerate(captions)})])
+for name, (title,) in FIXED.items():
+    write(name, [('Отчёт', {(1, 1): title})])
+for name, sheets in SHEETS.items():
+    write(name, [(title, {(1, c + 1): t for c, t in enumerate(captions)}) for title, captions in sheets])
