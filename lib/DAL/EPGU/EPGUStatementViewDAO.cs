@@ -162,6 +162,7 @@ namespace IS.GTNExpert.DAL.EPGU
                 .Where(x => inspectorate == null || x.Inspectorate_Id == inspectorate.Id)
                 .OrderBy(x => x.StatusChangeDate).ToList();
         }
+
         /// <summary>
         /// A line of a count report: how many applications share the note.
         /// </summary>
