@@ -7,6 +7,7 @@ using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Start;
 using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.UI.Common.WinControls;
 using DataGridView = System.Windows.Forms.DataGridView;
@@ -147,6 +148,32 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal(Tomorrow.AddHours(9), new EPGUSlotsScheduleDAO(context).GetSlotByPguId("1900000001").VisitTime);
                 Assert.Null(new EPGUSlotsScheduleDAO(context).GetSlotByPguId("1900000002"));
             }
+        }
+
+        [Fact]
+        public void AnApplicationWithABookedSlotIsNotRedirectedFromItsList()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUEducationLicenseStatement>().Add(new EPGUEducationLicenseStatement
+                {
+                    PguId = "1900000011", ServiceCode = "EducationLicense", Inspectorate = 2, StatementDate = DateTime.Now.AddHours(-1),
+                    NotFromPortal = false, JuridicalName = "ООО «Слот»",
+                });
+                context.SaveChanges();
+                SlotsSchedule slot = new EPGUSlotsScheduleDAO(context).AddSlot(Tomorrow.AddHours(15), RegistrationService(), 30);
+                slot.PguId = "1900000011";
+                context.SaveChanges();
+            }
+            Form form = MainWinForm.OpenEducationLicenseStatements();
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUEducationLicenseStatementView)r.DataBoundItem).PguId == "1900000011").Cells[0];
+            String message = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Перенаправить в другую инспекцию"), box => { message = Dialogs.Message(box); Answer("OK")(box); });
+            Assert.Contains("назначена запись на прием", message);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(2, context.DbSet<EPGUEducationLicenseStatement>().Single(x => x.PguId == "1900000011").Inspectorate);
+            form.Close();
         }
     }
 }
