@@ -36,7 +36,9 @@ namespace IS.GTNExpert.Tests
 
         private static void ClickIn(Control parent, String caption)
         {
-            ToolStripItem item = All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == caption);
+            ToolStripItem item = All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
+                .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? ((ToolStripDropDownItem)i).DropDownItems.Cast<ToolStripItem>() : new ToolStripItem[0]))
+                .First(i => i.Text == caption);
             item.PerformClick();
         }
 
@@ -100,6 +102,69 @@ namespace IS.GTNExpert.Tests
                 Assert.Contains(saved.EPGUTempEducationDocument, x => x.Number == "УД-42" && x.DocIndex == 2 && x.EducationDocumentType == "Свидетельство о профессии");
             }
             Assert.Contains(Shown(form), x => x.PguId == "2-01-06/1" && x.PhysicalSurname == "Орлова");
+            form.Close();
+        }
+
+        /// <summary>
+        /// Enters a value in a field of the form and leaves the field, which writes it to the record.
+        /// </summary>
+        private static void Set(Form dialog, String name, Object value)
+        {
+            DevExpress.XtraEditors.BaseEdit editor = All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
+            // The field's tab is opened first.
+            for (Control parent = editor.Parent; parent != null; parent = parent.Parent)
+            {
+                DevExpress.XtraTab.XtraTabPage page = parent as DevExpress.XtraTab.XtraTabPage;
+                if (page != null)
+                    ((DevExpress.XtraTab.XtraTabControl)page.Parent).SelectedTabPage = page;
+            }
+            editor.EditValue = value;
+            foreach (Binding binding in editor.DataBindings)
+                binding.WriteValue();
+        }
+
+        [Fact]
+        public void NewApplicationGetsANumberOfTheOfficeWorkAndItsFirstStatuses()
+        {
+            Form form = MainWinForm.OpenTempCertificateStatements();
+            Int32 before = Shown(form).Length;
+            String missing = null;
+            Dialogs.Run(() => ClickIn(form, "[ФЛ] Выдача временного удостоверения"), dialog =>
+            {
+                Set(dialog, "autoCompleteEdit1", "Новиков");
+                Set(dialog, "autoCompleteEdit2", "Павел");
+                Set(dialog, "currentDateEdit9", new DateTime(1980, 5, 5));
+                Set(dialog, "dataTextEdit6", "7805 777888");
+                Set(dialog, "autoCompleteEdit4", "ОВД района");
+                Set(dialog, "currentDateEdit3", new DateTime(2005, 5, 20));
+                Set(dialog, "dataTextEdit18", "М-77");
+                Set(dialog, "autoCompleteEdit5", "Поликлиника № 2");
+                // Without the address the application is not saved: the form lists what is missing.
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            }, warning =>
+            {
+                missing = Convert.ToString(warning.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(warning));
+                warning.Close();
+                Form statement = Application.OpenForms.OfType<EPGUTempCertificateIssueStatementEditWinForm>().Single();
+                AddressControl address = Dialogs.Find<AddressControl>(statement, "addressControl1");
+                address.Value = new Address { RegionName = "Ярославская обл.", City = "Рыбинск", Street = "ул. Ленина", HouseNumber = "7" };
+                address.DataBindings[0].WriteValue();
+                Set(statement, "currentDateEdit6", new DateTime(2026, 1, 10));
+                // The first save keeps the form open for the registry requests; the second closes it.
+                Dialogs.Find<EditFormButtonsControl>(statement).btnOk.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(statement).btnOk.PerformClick();
+            });
+
+            Assert.Contains("Регион адреса", missing);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUTempCertificateIssueStatement added = context.DbSet<EPGUTempCertificateIssueStatement>().Single(x => x.PhysicalSurname == "Новиков");
+                Assert.Equal("2-01-06/2", added.PguId);
+                Assert.Equal("Рыбинск", added.PhysicalCity);
+                Assert.True(added.NotFromPortal);
+                Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).OrderBy(x => x.Id).Select(x => x.StatusCode).ToArray());
+            }
+            Assert.Equal(before + 1, Shown(form).Length);
             form.Close();
         }
     }

@@ -74,9 +74,12 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _apartmentNumber, value); }
         }
 
+        /// <summary>
+        /// The address as one line; made from its parts when not given.
+        /// </summary>
         public String FullAddress
         {
-            get { return _fullAddress; }
+            get { return _fullAddress ?? String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }.Where(x => !String.IsNullOrWhiteSpace(x))); }
             set { Set(ref _fullAddress, value); }
         }
 

@@ -31,13 +31,20 @@ namespace IS.GTNExpert.DAL.EPGU
 
         /// <summary>
         /// Number of a statement in Yaroslavl: inspectorate, office-work code and the service's
-        /// theme code, then the statement's order within them ("12-01-07/5").
+        /// theme code, then one more than the last order number within them ("12-01-07/5").
         /// </summary>
         public String GetEPGUStatementPguId76(Int32 inspectorate, String unitNumber, String themeCode)
         {
             String prefix = String.Format("{0}-{1}-{2}/", inspectorate, unitNumber, themeCode);
-            Int32 count = Set.Count(x => x.PguId.StartsWith(prefix));
-            return prefix + (count + 1);
+            // Compared in memory: the provider's LIKE of a parameter matches nothing.
+            Int32 last = 0;
+            foreach (String pguId in Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList().Where(x => x.StartsWith(prefix)))
+            {
+                Int32 number;
+                if (Int32.TryParse(pguId.Substring(prefix.Length), out number) && number > last)
+                    last = number;
+            }
+            return prefix + (last + 1);
         }
     }
 }

@@ -3,13 +3,12 @@ using System;
 namespace IS.GTNExpert.Platform.Core.Data.Consts
 {
     /// <summary>
-    /// Codes of the rights a user may hold on a form.
+    /// Codes of the rights a user may hold on a form, as the module's commands ask for them
+    /// ("IN" to add and change, "UP" to redirect).
     /// </summary>
     public static class RightType
     {
-        public const String SELECT = "SELECT";
-        public const String INSERT = "INSERT";
-        public const String UPDATE = "UPDATE";
-        public const String DELETE = "DELETE";
+        public const String INSERT = "IN";
+        public const String UPDATE = "UP";
     }
 }
