@@ -167,5 +167,36 @@ namespace IS.GTNExpert.Tests
             Assert.Equal(before + 1, Shown(form).Length);
             form.Close();
         }
+
+        [Fact]
+        public void PortalApplicationsAreNeitherEditedNorDeletedAndAManualOneIsDeletedWithItsDocuments()
+        {
+            Int64 id;
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var statement = new EPGUTempCertificateIssueStatement { PguId = "2-01-06/90", ServiceCode = "TempCertificateIssue", Inspectorate = 2, StatementDate = DateTime.Now.AddHours(-1), NotFromPortal = true, IsPhysical = true, PhysicalSurname = "Удаляемый" };
+                statement.EPGUTempEducationDocument.Add(new EPGUTempEducationDocument { DocIndex = 1, Number = "Д-1" });
+                context.DbSet<EPGUTempCertificateIssueStatement>().Add(statement);
+                context.SaveChanges();
+                id = statement.Id;
+            }
+            Form form = MainWinForm.OpenTempCertificateStatements();
+            Select(form, "1100000002");
+            // Each refusal is a warning (and no edit form opens); the application stays.
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), warning => warning.Close());
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), warning => warning.Close());
+            Assert.Contains(Shown(form), x => x.PguId == "1100000002");
+
+            Select(form, "2-01-06/90");
+            Dialogs.Click(form, "Удалить");
+            Assert.DoesNotContain(Shown(form), x => x.PguId == "2-01-06/90");
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Assert.False(context.DbSet<EPGUTempCertificateIssueStatement>().Any(x => x.Id == id));
+                Assert.False(context.DbSet<EPGUTempEducationDocument>().Any(x => x.EPGUTempCertificateIssueStatement_Id == id));
+                Assert.True(context.DbSet<EPGUTempCertificateIssueStatement>().Any(x => x.PguId == "1100000002"));
+            }
+            form.Close();
+        }
     }
 }
