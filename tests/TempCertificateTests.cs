@@ -62,14 +62,18 @@ namespace IS.GTNExpert.Tests
             Select(form, "1100000001");
             String shownSurname = null;
             Int32 shownDocuments = 0;
+            UI.Common.Helpers.WordHelper.OpenDocuments = false;
             Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog =>
             {
                 shownSurname = Convert.ToString(Dialogs.Find<AutoCompleteEdit>(dialog, "autoCompleteEdit1").EditValue);
                 shownDocuments = Dialogs.Find<DataGridControl>(dialog).DataCollection.Count;
+                // Печать заявления: the declaration blank of the application.
+                ((DevExpress.XtraBars.BarItem)dialog.GetType().GetField("barButtonItem13", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog)).PerformClick();
                 dialog.Close();
             });
             Assert.Equal("Смирнов", shownSurname);
             Assert.Equal(2, shownDocuments);
+            Assert.StartsWith("Print48DeclarationOnCertificate", System.IO.Path.GetFileName(UI.Common.Helpers.WordHelper.LastSaved));
             form.Close();
         }
 
