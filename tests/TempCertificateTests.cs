@@ -202,5 +202,24 @@ namespace IS.GTNExpert.Tests
             }
             form.Close();
         }
+
+        [Fact]
+        public void OperationOpensTheCertificateFormOfTheOtherModuleForTheChosenOwner()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<PhysicalPerson>().Add(new PhysicalPerson { Number = 501, Surname = "Кузнецова", Firstname = "Мария", BirthDate = new DateTime(1990, 9, 30), Inspectorate_Id = Platform.DAL.Common.Current.Inspectorate_Id });
+                context.SaveChanges();
+            }
+            Form form = MainWinForm.OpenTempCertificateStatements();
+            Select(form, "1100000002");
+            Dialogs.Run(() => Dialogs.Click(form, "Создать/показать операцию"),
+                found => Dialogs.Find<Button>(found).PerformClick(),
+                host => host.Close(),
+                status => status.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "No" || b.Text.Replace("&", "") == "Нет").PerformClick());
+
+            Assert.StartsWith("Операция выдачи удостоверения (Einc)", HostForm<CommonCertificateOperation>.LastCall);
+            form.Close();
+        }
     }
 }
