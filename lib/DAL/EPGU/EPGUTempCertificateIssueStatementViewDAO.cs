@@ -9,7 +9,7 @@ namespace IS.GTNExpert.DAL.EPGU
 {
     /// <summary>
     /// The rows of the temporary certificate statements' list, built from the statement, service
-    /// type, status and status type tables.
+    /// type, status, status type, operation and charge tables.
     /// </summary>
     public class EPGUTempCertificateIssueStatementViewDAO
     {
@@ -45,6 +45,9 @@ namespace IS.GTNExpert.DAL.EPGU
             List<EPGUStatementStatus> statuses = _context.DbSet<EPGUStatementStatus>().Where(x => pguIds.Contains(x.Object_Id)).ToList();
             Dictionary<Int64, EPGUStatementStatusType> statusTypes = _context.DbSet<EPGUStatementStatusType>().ToDictionary(x => x.Id);
             List<EPGUServiceType> serviceTypes = _context.DbSet<EPGUServiceType>().Where(x => x.RegionCode == regionCode).ToList();
+            HashSet<String> withOperation = new HashSet<String>(_context.DbSet<IS.GTNExpert.Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).Select(x => x.PguId).ToList());
+            ILookup<String, String> charges = _context.DbSet<GISGMPCharge>().Where(x => pguIds.Contains(x.PguId)).Select(x => new { x.PguId, x.BillSupplierBillID }).ToList()
+                .ToLookup(x => x.PguId, x => x.BillSupplierBillID);
             Dictionary<Int32, String> inspectorates = _context.DbSet<Inspectorate>().ToList().GroupBy(x => x.Code).ToDictionary(x => x.Key, x => x.First().Name);
 
             return rows.Select(x =>
@@ -54,7 +57,10 @@ namespace IS.GTNExpert.DAL.EPGU
                 EPGUStatementStatusType statusType = status != null && status.StatusCode.HasValue && statusTypes.ContainsKey(status.StatusCode.Value)
                     ? statusTypes[status.StatusCode.Value] : null;
                 EPGUServiceType serviceType = serviceTypes.FirstOrDefault(s => s.ServiceCode == x.ServiceCode);
-                return Row(x, status, statusType, serviceType, x.Inspectorate.HasValue && inspectorates.ContainsKey(x.Inspectorate.Value) ? inspectorates[x.Inspectorate.Value] : null, (Double)missedDays);
+                EPGUTempCertificateIssueStatementView row = Row(x, status, statusType, serviceType, x.Inspectorate.HasValue && inspectorates.ContainsKey(x.Inspectorate.Value) ? inspectorates[x.Inspectorate.Value] : null, (Double)missedDays);
+                row.HasOperation = x.PguId != null && withOperation.Contains(x.PguId);
+                row.Charges = x.PguId == null || !charges.Contains(x.PguId) ? null : String.Join(", ", charges[x.PguId]);
+                return row;
             }).ToList();
         }
 
