@@ -1,8 +1,10 @@
 using System;
+using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Common.Delegates;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.EPGU.Helpers;
 using IS.GTNExpert.UI.EPGU.ViewModels;
 using IS.GTNExpert.UI.EPGU.Views;
 
@@ -11,13 +13,14 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// <summary>
     /// Реестр заявлений на выдачу временного удостоверения. Execute takes the forms of other
     /// modules (certificate operation, GIS GMP charge, register of temporary certificates) and
-    /// whether the list is opened outside the register.
+    /// whether the list is opened outside the register. Rows are coloured by their status and terms.
     /// </summary>
     public class EPGUTempCertificateIssueStatementDataWinForm : FakeEPGUTempCertificateIssueStatementDataWinForm, IEPGUTempCertificateIssueStatementDataView
     {
         public EPGUTempCertificateIssueStatementDataWinForm()
         {
             Text = "Заявления на выдачу временного удостоверения";
+            Grid.RowPrePaint += Grid_RowPrePaint;
         }
 
         public IExecutableForm<EPGUTempCertificateIssueStatement> EditForm
@@ -81,6 +84,13 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
                 return;
             }
             base.RunCommand(command);
+        }
+
+        private void Grid_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            EPGUTempCertificateIssueStatementView row = Grid.Rows[e.RowIndex].DataBoundItem as EPGUTempCertificateIssueStatementView;
+            if (row != null)
+                Grid.Rows[e.RowIndex].DefaultCellStyle.BackColor = EpguTableHelper.GetRowColor(row, ((EPGUTempCertificateIssueStatementDataViewModel)ViewModel).UseOldBacklight);
         }
     }
 }
