@@ -36,7 +36,9 @@ namespace IS.GTNExpert.Tests
 
         private static void ClickIn(Control parent, String caption)
         {
-            ToolStripItem item = All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == caption);
+            ToolStripItem item = All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
+                .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? ((ToolStripDropDownItem)i).DropDownItems.Cast<ToolStripItem>() : new ToolStripItem[0]))
+                .First(i => i.Text == caption);
             item.PerformClick();
         }
 
@@ -60,14 +62,18 @@ namespace IS.GTNExpert.Tests
             Select(form, "1100000001");
             String shownSurname = null;
             Int32 shownDocuments = 0;
+            UI.Common.Helpers.WordHelper.OpenDocuments = false;
             Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog =>
             {
                 shownSurname = Convert.ToString(Dialogs.Find<AutoCompleteEdit>(dialog, "autoCompleteEdit1").EditValue);
                 shownDocuments = Dialogs.Find<DataGridControl>(dialog).DataCollection.Count;
+                // Печать заявления: the declaration blank of the application.
+                ((DevExpress.XtraBars.BarItem)dialog.GetType().GetField("barButtonItem13", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog)).PerformClick();
                 dialog.Close();
             });
             Assert.Equal("Смирнов", shownSurname);
             Assert.Equal(2, shownDocuments);
+            Assert.StartsWith("Print48DeclarationOnCertificate", System.IO.Path.GetFileName(UI.Common.Helpers.WordHelper.LastSaved));
             form.Close();
         }
 
@@ -100,6 +106,119 @@ namespace IS.GTNExpert.Tests
                 Assert.Contains(saved.EPGUTempEducationDocument, x => x.Number == "УД-42" && x.DocIndex == 2 && x.EducationDocumentType == "Свидетельство о профессии");
             }
             Assert.Contains(Shown(form), x => x.PguId == "2-01-06/1" && x.PhysicalSurname == "Орлова");
+            form.Close();
+        }
+
+        /// <summary>
+        /// Enters a value in a field of the form and leaves the field, which writes it to the record.
+        /// </summary>
+        private static void Set(Form dialog, String name, Object value)
+        {
+            DevExpress.XtraEditors.BaseEdit editor = All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
+            // The field's tab is opened first.
+            for (Control parent = editor.Parent; parent != null; parent = parent.Parent)
+            {
+                DevExpress.XtraTab.XtraTabPage page = parent as DevExpress.XtraTab.XtraTabPage;
+                if (page != null)
+                    ((DevExpress.XtraTab.XtraTabControl)page.Parent).SelectedTabPage = page;
+            }
+            editor.EditValue = value;
+            foreach (Binding binding in editor.DataBindings)
+                binding.WriteValue();
+        }
+
+        [Fact]
+        public void NewApplicationGetsANumberOfTheOfficeWorkAndItsFirstStatuses()
+        {
+            Form form = MainWinForm.OpenTempCertificateStatements();
+            Int32 before = Shown(form).Length;
+            String missing = null;
+            Dialogs.Run(() => ClickIn(form, "[ФЛ] Выдача временного удостоверения"), dialog =>
+            {
+                Set(dialog, "autoCompleteEdit1", "Новиков");
+                Set(dialog, "autoCompleteEdit2", "Павел");
+                Set(dialog, "currentDateEdit9", new DateTime(1980, 5, 5));
+                Set(dialog, "dataTextEdit6", "7805 777888");
+                Set(dialog, "autoCompleteEdit4", "ОВД района");
+                Set(dialog, "currentDateEdit3", new DateTime(2005, 5, 20));
+                Set(dialog, "dataTextEdit18", "М-77");
+                Set(dialog, "autoCompleteEdit5", "Поликлиника № 2");
+                // Without the address the application is not saved: the form lists what is missing.
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            }, warning =>
+            {
+                missing = Convert.ToString(warning.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(warning));
+                warning.Close();
+                Form statement = Application.OpenForms.OfType<EPGUTempCertificateIssueStatementEditWinForm>().Single();
+                AddressControl address = Dialogs.Find<AddressControl>(statement, "addressControl1");
+                address.Value = new Address { RegionName = "Ярославская обл.", City = "Рыбинск", Street = "ул. Ленина", HouseNumber = "7" };
+                address.DataBindings[0].WriteValue();
+                Set(statement, "currentDateEdit6", new DateTime(2026, 1, 10));
+                // The first save keeps the form open for the registry requests; the second closes it.
+                Dialogs.Find<EditFormButtonsControl>(statement).btnOk.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(statement).btnOk.PerformClick();
+            });
+
+            Assert.Contains("Регион адреса", missing);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUTempCertificateIssueStatement added = context.DbSet<EPGUTempCertificateIssueStatement>().Single(x => x.PhysicalSurname == "Новиков");
+                Assert.Equal("2-01-06/2", added.PguId);
+                Assert.Equal("Рыбинск", added.PhysicalCity);
+                Assert.True(added.NotFromPortal);
+                Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).OrderBy(x => x.Id).Select(x => x.StatusCode).ToArray());
+            }
+            Assert.Equal(before + 1, Shown(form).Length);
+            form.Close();
+        }
+
+        [Fact]
+        public void PortalApplicationsAreNeitherEditedNorDeletedAndAManualOneIsDeletedWithItsDocuments()
+        {
+            Int64 id;
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var statement = new EPGUTempCertificateIssueStatement { PguId = "2-01-06/90", ServiceCode = "TempCertificateIssue", Inspectorate = 2, StatementDate = DateTime.Now.AddHours(-1), NotFromPortal = true, IsPhysical = true, PhysicalSurname = "Удаляемый" };
+                statement.EPGUTempEducationDocument.Add(new EPGUTempEducationDocument { DocIndex = 1, Number = "Д-1" });
+                context.DbSet<EPGUTempCertificateIssueStatement>().Add(statement);
+                context.SaveChanges();
+                id = statement.Id;
+            }
+            Form form = MainWinForm.OpenTempCertificateStatements();
+            Select(form, "1100000002");
+            // Each refusal is a warning (and no edit form opens); the application stays.
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), warning => warning.Close());
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), warning => warning.Close());
+            Assert.Contains(Shown(form), x => x.PguId == "1100000002");
+
+            Select(form, "2-01-06/90");
+            Dialogs.Click(form, "Удалить");
+            Assert.DoesNotContain(Shown(form), x => x.PguId == "2-01-06/90");
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Assert.False(context.DbSet<EPGUTempCertificateIssueStatement>().Any(x => x.Id == id));
+                Assert.False(context.DbSet<EPGUTempEducationDocument>().Any(x => x.EPGUTempCertificateIssueStatement_Id == id));
+                Assert.True(context.DbSet<EPGUTempCertificateIssueStatement>().Any(x => x.PguId == "1100000002"));
+            }
+            form.Close();
+        }
+
+        [Fact]
+        public void OperationOpensTheCertificateFormOfTheOtherModuleForTheChosenOwner()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<PhysicalPerson>().Add(new PhysicalPerson { Number = 501, Surname = "Кузнецова", Firstname = "Мария", BirthDate = new DateTime(1990, 9, 30), Inspectorate_Id = Platform.DAL.Common.Current.Inspectorate_Id });
+                context.SaveChanges();
+            }
+            Form form = MainWinForm.OpenTempCertificateStatements();
+            Select(form, "1100000002");
+            Dialogs.Run(() => Dialogs.Click(form, "Создать/показать операцию"),
+                found => Dialogs.Find<Button>(found).PerformClick(),
+                host => host.Close(),
+                status => status.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "No" || b.Text.Replace("&", "") == "Нет").PerformClick());
+
+            Assert.StartsWith("Операция выдачи удостоверения (Einc)", HostForm<CommonCertificateOperation>.LastCall);
             form.Close();
         }
     }
