@@ -175,6 +175,20 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _viewModel.PrintNumber();
         }
 
+        /// <summary>
+        /// The view model's polling of the registry answers and its unit of work end with the form.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            if (_viewModel != null)
+            {
+                if (_viewModel.EPGUTempEducationDocumentDataViewModel != null)
+                    _viewModel.EPGUTempEducationDocumentDataViewModel.Dispose();
+                _viewModel.Dispose();
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
