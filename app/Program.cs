@@ -38,6 +38,10 @@ namespace IS.GTNExpert.Start
             UnitOfWorkBase.ConnectionString = connectionString;
             using (UnitOfWork context = new UnitOfWork(false))
             {
+                // A database made by an earlier version of the program holds only its seed: it is
+                // made again for this version's schema.
+                if (context.Context.Database.Exists() && !context.Context.Database.CompatibleWithModel(false))
+                    context.Context.Database.Delete();
                 if (context.Context.Database.CreateIfNotExists() || !context.DbSet<Inspectorate>().Any())
                     SeedData.Load(context, regionCode);
             }
