@@ -45,6 +45,12 @@ namespace IS.GTNExpert.Start
                 context.DbSet<Country>().Add(new Country { CountryCode = 643, FullName = "Российская Федерация", Name = "Россия" });
                 context.DbSet<Country>().Add(new Country { CountryCode = 112, FullName = "Республика Беларусь", Name = "Беларусь" });
             }
+            // The options the application's form reads: the payments service's exchange version
+            // and whether the tax service is asked for the full record.
+            if (!context.DbSet<RegionOption>().Local.Any(x => x.Code == 221) && !context.DbSet<RegionOption>().Any(x => x.Code == 221))
+                context.DbSet<RegionOption>().Add(new RegionOption { Code = 221, Name = "Версия обмена с ГИС ГМП", ValueData = "2.0" });
+            if (!context.DbSet<RegionOption>().Local.Any(x => x.Code == 161) && !context.DbSet<RegionOption>().Any(x => x.Code == 161))
+                context.DbSet<RegionOption>().Add(new RegionOption { Code = 161, Name = "Полный запрос в ФНС", ValueData = "0" });
             Inspectorate district = context.DbSet<Inspectorate>().Local.Single(x => x.Code == 2);
             context.DbSet<EPGUOfficeWork>().Add(new EPGUOfficeWork { Inspectorate_Id = district.Id, UnitNumber = "01", IsMain = true });
             context.DbSet<EPGUOfficeWork>().Add(new EPGUOfficeWork { Inspectorate_Id = district.Id, UnitNumber = "02" });

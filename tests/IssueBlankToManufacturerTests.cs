@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Start;
+using DataGridControl = IS.GTNExpert.UI.Common.WinControls.DataGridControl;
+using EditFormButtonsControl = IS.GTNExpert.UI.Common.WinControls.EditFormButtonsControl;
+using Xunit;
+
+namespace IS.GTNExpert.Tests
+{
+    /// <summary>
+    /// Applications to issue PSM blanks to manufacturers: the list from the start's menu, the
+    /// application's form with its blanks, and the rules of the list's commands.
+    /// </summary>
+    [Collection("Database")]
+    public class IssueBlankToManufacturerTests
+    {
+        private static EPGUIssueBlankToManufacturerView[] Shown(Form form)
+        {
+            return Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUIssueBlankToManufacturerView)r.DataBoundItem).ToArray();
+        }
+
+        private static void Select(Form form, String pguId)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUIssueBlankToManufacturerView)r.DataBoundItem).PguId == pguId).Cells[0];
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in All(control))
+                    yield return child;
+            }
+        }
+
+        /// <summary>
+        /// The editor of the form bound to that property of the application or its view model.
+        /// </summary>
+        private static BaseEdit Bound(Form form, String property)
+        {
+            return All(form).OfType<BaseEdit>().First(c => c.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == property));
+        }
+
+        /// <summary>
+        /// Enters a value into the editor of that property, as typing does.
+        /// </summary>
+        private static void Type(Form form, String property, Object value)
+        {
+            BaseEdit editor = Bound(form, property);
+            editor.EditValue = value;
+            foreach (Binding binding in editor.DataBindings)
+                binding.WriteValue();
+        }
+
+        private static void ClickItem(Form form, String caption)
+        {
+            All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs the handler on the dialog and closes it whatever happens.
+        /// </summary>
+        private static Action<Form> Closing(Action<Form> handler)
+        {
+            return form =>
+            {
+                try
+                {
+                    handler(form);
+                }
+                finally
+                {
+                    if (form.Visible)
+                        form.Close();
+                }
+            };
+        }
+
+        private static Int64 AddManual(String pguId)
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var statement = new EPGUIssueBlankToManufacturer
+                {
+                    PguId = pguId, ServiceCode = "IssueBlankToManufacturer", Inspectorate = 2, StatementDate = DateTime.Now.AddHours(-1),
+                    NotFromPortal = true, JuridicalName = "ООО " + pguId, JuridicalInn = "7600000099", JuridicalActivityType = 1,
+                    JuridicalRegion = "Ярославская обл.", JuridicalRegionFact = "Ярославская обл.",
+                };
+                context.DbSet<EPGUIssueBlankToManufacturer>().Add(statement);
+                context.DbSet<EPGUIssueBlankToManufacturerPSM>().Add(new EPGUIssueBlankToManufacturerPSM { EPGUIssueBlankToManufacturer = statement, Serie = "ТС", Number = "200001" });
+                context.SaveChanges();
+                return statement.Id;
+            }
+        }
+
+        [Fact]
+        public void ListShowsTheApplicationsWithTheirStatus()
+        {
+            Form form = MainWinForm.OpenIssueBlankToManufacturerStatements();
+            var rows = Shown(form);
+            Assert.Equal("Заявление принято к рассмотрению", rows.Single(x => x.PguId == "1000000301").StatusName);
+            Assert.Equal("Смирнов Алексей Петрович", rows.Single(x => x.PguId == "1000000301").Applicant);
+            Assert.Equal("АО \"Тракторный завод\"", rows.Single(x => x.PguId == "*IB1").Applicant);
+            Assert.Contains(Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().SelectMany(b => b.DropDownItems.Cast<ToolStripItem>()),
+                i => i.Text == "[ЮЛ] Выдача бланков ПСМ изготовителю");
+            form.Close();
+        }
+
+        [Fact]
+        public void EditFormChecksTheRequiredFieldsAndSavesTheApplicationWithANewBlank()
+        {
+            Int64 id = AddManual("*IB901");
+            Form list = MainWinForm.OpenIssueBlankToManufacturerStatements();
+            Select(list, "*IB901");
+            String name = null;
+            String refused = null;
+            Int32 blanksShown = 0;
+            Dialogs.Run(() => Dialogs.Click(list, "Изменить"), Closing(form =>
+            {
+                name = (String)Bound(form, "JuridicalName").EditValue;
+                blanksShown = Dialogs.Find<DataGridControl>(form).DataCollection.Count;
+                Type(form, "JuridicalPhone", "(4852) 00-00-01");
+                Dialogs.Run(() => ClickItem(form, "Добавить"), Closing(blank =>
+                {
+                    Type(blank, "Serie", "ТС");
+                    Type(blank, "Number", "200002");
+                    Dialogs.Find<EditFormButtonsControl>(blank).btnOk.PerformClick();
+                }));
+                Dialogs.Run(() => Dialogs.Find<EditFormButtonsControl>(form).btnOk.PerformClick(), Closing(box => refused = Dialogs.Message(box)));
+                Type(form, "JuridicalOgrn", "1027600000099");
+                Dialogs.Find<EditFormButtonsControl>(form).btnOk.PerformClick();
+            }));
+            Assert.Contains("Не заполнены обязательные поля формы:", refused);
+            Assert.Contains("ОГРН", refused);
+            Assert.DoesNotContain("Наименование", refused);
+            Assert.Equal("ООО *IB901", name);
+            Assert.Equal(1, blanksShown);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Assert.Equal("(4852) 00-00-01", context.DbSet<EPGUIssueBlankToManufacturer>().Single(x => x.Id == id).JuridicalPhone);
+                Assert.Equal(new[] { "200001", "200002" }, context.DbSet<EPGUIssueBlankToManufacturerPSM>().Where(x => x.EPGUIssueBlankToManufacturerId == id).Select(x => x.Number).OrderBy(x => x).ToArray());
+            }
+            list.Close();
+        }
+
+        [Fact]
+        public void PortalApplicationsAreNeitherEditedNorDeletedAndAManualOneIsDeletedWithItsBlanks()
+        {
+            Int64 id = AddManual("*IB902");
+            Form list = MainWinForm.OpenIssueBlankToManufacturerStatements();
+            String refused = null;
+            Select(list, "1000000301");
+            Dialogs.Run(() => Dialogs.Click(list, "Изменить"), Closing(box => refused = Dialogs.Message(box)));
+            Assert.Contains("Запрещено редактировать принятые с портала данные", refused);
+            Dialogs.Run(() => Dialogs.Click(list, "Удалить"), Closing(box => refused = Dialogs.Message(box)));
+            Assert.Contains("Запрещено удалять принятые с портала данные", refused);
+
+            Select(list, "*IB902");
+            Dialogs.Click(list, "Удалить");
+            Assert.DoesNotContain(Shown(list), x => x.PguId == "*IB902");
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Assert.False(context.DbSet<EPGUIssueBlankToManufacturer>().Any(x => x.Id == id));
+                Assert.False(context.DbSet<EPGUIssueBlankToManufacturerPSM>().Any(x => x.EPGUIssueBlankToManufacturerId == id));
+            }
+            list.Close();
+        }
+    }
+}
