@@ -69,6 +69,7 @@ namespace IS.GTNExpert.Start
             SeedDataPretention.Load(context, regionCode);
             SeedDataTechnicalEstimation.Load(context, regionCode);
             SeedDataMortgage.Load(context, regionCode);
+            SeedDataCheckup.Load(context, regionCode);
             SeedDataPayments.Load(context, regionCode);
             SeedDataTimeResolution.Load(context, regionCode);
             LoadSlots(context);

@@ -253,3 +253,7 @@ namespace IS.GTNExpert.UI.EPGU.WPF.ViewModels { }
 namespace IS.GTNExpert.UI.GisGMP { }
 namespace IS.GTNExpert.UI.GisGmp.Loaders { }
 namespace IS.GTNExpert.UI.GisGmp.ViewModels { }
+namespace IS.GTNExpert.Platform.Common.Logger { }
+namespace IS.GTNExpert.Platform.Common.Util { }
+namespace IS.GTNExpert.Platform.DAL.Operation { }
+namespace IS.GTNExpert.UI.NSI.UserControls.Common { }

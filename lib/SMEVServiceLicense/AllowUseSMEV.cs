@@ -17,6 +17,7 @@ namespace SMEVServiceLicense
             True,
             Payment,
             UsedPayment,
+            Да,
         }
 
         public class PortalPermission

@@ -13,7 +13,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Closes the generic base over EPGUCarCheckupStatementView so the visual designer, which
     /// cannot open generic bases, can host derived forms.
     /// </summary>
-    public class FakeEPGUCarCheckupStatementDataWinForm : AbstractDataWinForm<EPGUCarCheckupStatementView>
+    public abstract class FakeEPGUCarCheckupStatementDataWinForm : AbstractDataWinForm<EPGUCarCheckupStatementView>
     {
         /// <summary>
         /// The designer needs a public parameterless constructor.

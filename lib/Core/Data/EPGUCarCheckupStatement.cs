@@ -7,8 +7,11 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на технический осмотр машины, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCarCheckupStatement : InspectorateDomainObject
+    public class EPGUCarCheckupStatement : DomainObject
     {
+        private Boolean? _notFromPortal;
+        private String _requestId;
+        private String _paymentSum;
         private String _pguId;
         private String _serviceCode;
 
@@ -27,6 +30,17 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _serviceCode, value); }
         }
 
+        private Int32? _inspectorate;
+
+        /// <summary>
+        /// The code (Inspectorate.Code) of the inspectorate that handles the application.
+        /// </summary>
+        public Int32? Inspectorate
+        {
+            get { return _inspectorate; }
+            set { Set(ref _inspectorate, value); }
+        }
+
         private String _customClaimNumber;
 
         public String CustomClaimNumber
@@ -35,7 +49,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _customClaimNumber, value); }
         }
 
-        private ICollection<EPGUCheckupCar> _ePGUCheckupCar;
+        private ICollection<EPGUCheckupCar> _ePGUCheckupCar = new List<EPGUCheckupCar>();
 
         public virtual ICollection<EPGUCheckupCar> EPGUCheckupCar
         {
@@ -737,6 +751,24 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _taxInfo; }
             set { Set(ref _taxInfo, value); }
+        }
+
+        public Boolean? NotFromPortal
+        {
+            get { return _notFromPortal; }
+            set { Set(ref _notFromPortal, value); }
+        }
+
+        public String RequestId
+        {
+            get { return _requestId; }
+            set { Set(ref _requestId, value); }
+        }
+
+        public String PaymentSum
+        {
+            get { return _paymentSum; }
+            set { Set(ref _paymentSum, value); }
         }
     }
 }

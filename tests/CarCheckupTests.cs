@@ -1,0 +1,31 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Start;
+using Xunit;
+
+namespace IS.GTNExpert.Tests
+{
+    /// <summary>
+    /// Vehicle checkup applications: the list of the period with the applications' statuses and
+    /// their count of machines.
+    /// </summary>
+    [Collection("Database")]
+    public class CarCheckupTests
+    {
+        [Fact]
+        public void ListShowsTheApplicationsOfThePeriodWithTheirMachines()
+        {
+            var form = MainWinForm.NewCarCheckupStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCarCheckupStatementView)r.DataBoundItem).ToList();
+            Assert.Equal(new[] { "1000000221", "2-0101-022" }, rows.Select(x => x.PguId).OrderBy(x => x));
+            Assert.Equal(2, rows.Single(x => x.PguId == "2-0101-022").NumberCars);
+            Assert.Equal("Кузнецов Олег Викторович", rows.Single(x => x.PguId == "1000000221").Applicant);
+            Assert.NotNull(rows.Single(x => x.PguId == "1000000221").StatusName);
+            form.Close();
+        }
+    }
+}
