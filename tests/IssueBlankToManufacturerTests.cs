@@ -7,6 +7,7 @@ using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Start;
 using DataGridControl = IS.GTNExpert.UI.Common.WinControls.DataGridControl;
+using AddressControl = IS.GTNExpert.UI.Common.WinControls.AddressControl;
 using EditFormButtonsControl = IS.GTNExpert.UI.Common.WinControls.EditFormButtonsControl;
 using Xunit;
 
@@ -54,7 +55,10 @@ namespace IS.GTNExpert.Tests
         private static void Type(Form form, String property, Object value)
         {
             BaseEdit editor = Bound(form, property);
-            editor.EditValue = value;
+            if (editor is AddressControl)
+                ((AddressControl)editor).Value = value;
+            else
+                editor.EditValue = value;
             foreach (Binding binding in editor.DataBindings)
                 binding.WriteValue();
         }
@@ -147,6 +151,37 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal("(4852) 00-00-01", context.DbSet<EPGUIssueBlankToManufacturer>().Single(x => x.Id == id).JuridicalPhone);
                 Assert.Equal(new[] { "200001", "200002" }, context.DbSet<EPGUIssueBlankToManufacturerPSM>().Where(x => x.EPGUIssueBlankToManufacturerId == id).Select(x => x.Number).OrderBy(x => x).ToArray());
             }
+            list.Close();
+        }
+
+        [Fact]
+        public void AddedApplicationGetsItsNumberAndFirstStatuses()
+        {
+            Form list = MainWinForm.OpenIssueBlankToManufacturerStatements();
+            Boolean finishShown = false;
+            Dialogs.Run(() => Dialogs.Find<ToolStrip>(list).Items.OfType<ToolStripDropDownButton>().SelectMany(b => b.DropDownItems.Cast<ToolStripItem>())
+                .First(i => i.Text == "[ЮЛ] Выдача бланков ПСМ изготовителю").PerformClick(), Closing(form =>
+            {
+                Type(form, "JuridicalActivityType", 1L);
+                Type(form, "JuridicalName", "ООО \"Новый изготовитель\"");
+                Type(form, "JuridicalInn", "7600000077");
+                Type(form, "JuridicalOgrn", "1027600000077");
+                Type(form, "JuridicalAddress", new Address { RegionName = "Ярославская обл.", City = "Ярославль" });
+                Type(form, "JuridicalFactAddress", new Address { RegionName = "Ярославская обл.", City = "Ярославль" });
+                Dialogs.Find<EditFormButtonsControl>(form).btnOk.PerformClick();
+                finishShown = form.Visible && All(form).First(c => c.Name == "btnFinish").Visible;
+                Dialogs.Find<EditFormButtonsControl>(form).btnOk.PerformClick();
+            }));
+            Assert.True(finishShown);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUIssueBlankToManufacturer added = context.DbSet<EPGUIssueBlankToManufacturer>().Single(x => x.JuridicalName == "ООО \"Новый изготовитель\"");
+                Assert.Equal("IB02-01-1[" + DateTime.Now.Year + "]", added.PguId);
+                Assert.True(added.NotFromPortal);
+                Assert.Equal("Ярославль", added.JuridicalCityFact);
+                Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).Select(x => x.StatusCode).OrderBy(x => x).ToArray());
+            }
+            Assert.Contains(Shown(list), x => x.JuridicalName == "ООО \"Новый изготовитель\"" && x.StatusName == "Заявление принято к рассмотрению");
             list.Close();
         }
 
