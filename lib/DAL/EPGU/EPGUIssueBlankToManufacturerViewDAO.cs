@@ -78,6 +78,11 @@ namespace IS.GTNExpert.DAL.EPGU
             Int64 regionCode = Current.RegionCode;
             List<EPGUServiceType> serviceTypes = _context.DbSet<EPGUServiceType>().Where(x => x.RegionCode == regionCode).ToList();
             Dictionary<Int32, String> documentTypes = _context.DbSet<IdentityDocumentType>().ToList().GroupBy(x => x.Code).ToDictionary(g => g.Key, g => g.First().Name);
+            // An operation is made on the application, or a waybill issued its blanks.
+            HashSet<String> withOperation = new HashSet<String>(_context.DbSet<IS.GTNExpert.Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).Select(x => x.PguId).ToList()
+                .Concat(_context.DbSet<TradingOrganizationIssueWaybill>().Where(x => pguIds.Contains(x.EPGUStatementId)).Select(x => x.EPGUStatementId).ToList()));
+            ILookup<String, String> charges = _context.DbSet<GISGMPCharge>().Where(x => pguIds.Contains(x.PguId)).Select(x => new { x.PguId, x.BillSupplierBillID }).ToList()
+                .ToLookup(x => x.PguId, x => x.BillSupplierBillID);
             DateTime now = DateTime.Now;
 
             List<EPGUIssueBlankToManufacturerView> rows = new List<EPGUIssueBlankToManufacturerView>();
@@ -104,7 +109,8 @@ namespace IS.GTNExpert.DAL.EPGU
                     BlankNumber = x.BlankNumber,
                     Inspectorate = x.Inspectorate,
                     NotFromPortal = x.NotFromPortal,
-                    HasOperation = false,
+                    HasOperation = x.PguId != null && withOperation.Contains(x.PguId),
+                    Charges = x.PguId == null || !charges.Contains(x.PguId) ? null : String.Join(", ", charges[x.PguId]),
                     RequestId = x.RequestId,
                     IsPhysical = x.IsPhysical,
                     Inn = x.IsPhysical ? x.PhysicalInn : x.JuridicalInn,

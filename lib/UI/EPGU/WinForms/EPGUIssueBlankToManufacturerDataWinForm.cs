@@ -21,6 +21,32 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         {
             Text = "Заявления на выдачу бланков ПСМ изготовителям";
             Grid.RowPrePaint += Grid_RowPrePaint;
+            Grid.DataBindingComplete += (s, e) => ShowColumns();
+        }
+
+        private static readonly String[,] Columns =
+        {
+            { "PguId", "№ заявления" }, { "StatementDate", "Дата заявления" }, { "ServiceName", "Услуга" }, { "Applicant", "Заявитель" },
+            { "Inn", "ИНН" }, { "BlankNumber", "Кол-во бланков" }, { "StatusName", "Статус" }, { "StatusChangeDate", "Дата статуса" },
+            { "NotFromPortal", "Введено вручную" }, { "HasOperation", "Операция" }, { "Charges", "Начисления" },
+        };
+
+        /// <summary>
+        /// The list shows the application's number, date, service, applicant, blanks and status.
+        /// </summary>
+        private void ShowColumns()
+        {
+            foreach (DataGridViewColumn column in Grid.Columns)
+                column.Visible = false;
+            for (Int32 i = 0; i < Columns.GetLength(0); i++)
+            {
+                DataGridViewColumn column = Grid.Columns[Columns[i, 0]];
+                if (column == null)
+                    continue;
+                column.Visible = true;
+                column.HeaderText = Columns[i, 1];
+                column.DisplayIndex = i;
+            }
         }
 
         public IExecutableForm<EPGUIssueBlankToManufacturer> EditForm
