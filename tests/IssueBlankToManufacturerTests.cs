@@ -186,6 +186,32 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void TaxServiceIsAskedFromTheFormAndItsAnswerShown()
+        {
+            Form list = MainWinForm.OpenIssueBlankToManufacturerStatements();
+            Select(list, "*IB1");
+            String answer = null;
+            Dialogs.Run(() => Dialogs.Click(list, "Изменить"), Closing(form =>
+            {
+                ((DevExpress.XtraEditors.SimpleButton)All(form).First(c => c.Name == "btnFNSULSMEV")).PerformClick();
+                Control link = All(form).First(c => c.Name == "linkLabel1");
+                for (Int32 i = 0; i < 100 && (link.Text == "Не запрашивались" || link.Text == "Данные запрашиваются"); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                answer = link.Text;
+            }));
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                SMEVQuestion question = context.DbSet<SMEVQuestion>().Where(x => x.PguId == "*IB1").OrderByDescending(x => x.Id).First();
+                Assert.Equal(true, question.IsUL);
+                Assert.Equal(question.ShortResultText, answer);
+            }
+            list.Close();
+        }
+
+        [Fact]
         public void PortalApplicationsAreNeitherEditedNorDeletedAndAManualOneIsDeletedWithItsBlanks()
         {
             Int64 id = AddManual("*IB902");
