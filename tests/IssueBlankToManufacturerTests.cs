@@ -186,6 +186,24 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void ShownApplicationIsPrinted()
+        {
+            Form list = MainWinForm.OpenIssueBlankToManufacturerStatements();
+            Select(list, "1000000301");
+            UI.Common.Helpers.WordHelper.OpenDocuments = false;
+            String surname = null;
+            Dialogs.Run(() => Dialogs.Click(list, "Просмотр"), Closing(form =>
+            {
+                surname = (String)Bound(form, "PhysicalSurname").EditValue;
+                // Печать заявления: the application's blank.
+                ((DevExpress.XtraBars.BarItem)form.GetType().GetField("biPrintStatement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).PerformClick();
+            }));
+            Assert.Equal("Смирнов", surname);
+            Assert.StartsWith("Print76IssueBlankToManufacturer", System.IO.Path.GetFileName(UI.Common.Helpers.WordHelper.LastSaved));
+            list.Close();
+        }
+
+        [Fact]
         public void TaxServiceIsAskedFromTheFormAndItsAnswerShown()
         {
             Form list = MainWinForm.OpenIssueBlankToManufacturerStatements();
