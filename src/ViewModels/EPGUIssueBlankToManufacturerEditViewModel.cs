@@ -41,7 +41,7 @@ using RegionOptionDAO = IS.GTNExpert.DAL.Common.RegionOptionDAO;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
-    public class EPGUIssueBlankToManufacturerEditViewModel : AbstractEditViewModel
+    public partial class EPGUIssueBlankToManufacturerEditViewModel : AbstractEditViewModel
         <EPGUIssueBlankToManufacturer, EPGUIssueBlankToManufacturerDAO, IEPGUIssueBlankToManufacturerEditView>
     {
         private DateTime dateTimeCreateViewModel;
