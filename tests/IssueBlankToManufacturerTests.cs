@@ -105,9 +105,14 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
-        public void ListShowsTheApplicationsWithTheirStatus()
+        public void ListFromTheMainMenuShowsTheApplicationsWithTheirStatus()
         {
-            Form form = MainWinForm.OpenIssueBlankToManufacturerStatements();
+            using (var main = new MainWinForm())
+            {
+                ToolStripMenuItem top = Dialogs.Find<MenuStrip>(main).Items.Cast<ToolStripMenuItem>().Single(x => x.Text == "Заявления");
+                top.DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Заявления на выдачу бланков ПСМ изготовителям").PerformClick();
+            }
+            Form form = Application.OpenForms.OfType<UI.EPGU.WinForms.EPGUIssueBlankToManufacturerDataWinForm>().Last();
             var rows = Shown(form);
             Assert.Equal("Заявление принято к рассмотрению", rows.Single(x => x.PguId == "1000000301").StatusName);
             Assert.Equal("Смирнов Алексей Петрович", rows.Single(x => x.PguId == "1000000301").Applicant);
