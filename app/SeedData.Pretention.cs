@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Start
 {
@@ -19,6 +20,51 @@ namespace IS.GTNExpert.Start
             serviceType.IsJuridical = true;
             serviceType.ShortDescription = "Рассмотрение претензии комиссией";
             serviceType.ThemeCode = "09";
+
+            // The dictionaries the edit form looks up; the first of each is the default of a new
+            // application (passport, Russia, private person, other activity).
+            context.DbSet<IdentityDocumentType>().AddRange(new[]
+            {
+                new IdentityDocumentType { Code = 21, Name = "Паспорт гражданина Российской Федерации", Mask = "00 00 000000" },
+                new IdentityDocumentType { Code = 10, Name = "Паспорт иностранного гражданина", Mask = "" },
+            });
+            context.DbSet<Country>().AddRange(new[]
+            {
+                new Country { CountryCode = 643, Name = "Россия", FullName = "Российская Федерация" },
+                new Country { CountryCode = 112, Name = "Беларусь", FullName = "Республика Беларусь" },
+            });
+            context.DbSet<PhysicalPersonType>().AddRange(new[]
+            {
+                new PhysicalPersonType { Name = "Частное лицо" },
+                new PhysicalPersonType { Name = "Индивидуальный предприниматель" },
+                new PhysicalPersonType { Name = "Глава крестьянского (фермерского) хозяйства" },
+            });
+            context.DbSet<ActivityType>().AddRange(new[]
+            {
+                new ActivityType { Name = "Прочие организации" },
+                new ActivityType { Name = "Агропромышленный комплекс" },
+            });
+            context.DbSet<OwnershipDocumentType>().AddRange(new[]
+            {
+                new OwnershipDocumentType { Name = "Паспорт самоходной машины" },
+                new OwnershipDocumentType { Name = "Гарантийный талон" },
+                new OwnershipDocumentType { Name = "Акт выполненных работ" },
+            });
+            Inspectorate district = context.DbSet<Inspectorate>().Local.Single(x => x.Code == 2);
+            context.DbSet<EPGUOfficeWork>().AddRange(new[]
+            {
+                new EPGUOfficeWork { UnitNumber = "0101", Name = "Делопроизводство инспекции", IsMain = true, Inspectorate_Id = district.Id },
+                new EPGUOfficeWork { UnitNumber = "0102", Name = "Делопроизводство отдела", IsMain = false, Inspectorate_Id = district.Id },
+            });
+
+            // The region's options the forms of applications read: payments answered at once (70),
+            // the short FNS request (161), the GIS GMP version (221).
+            foreach (var option in new[] { Tuple.Create(70L, "Асинхронная загрузка платежей ГИС ГМП", "0"), Tuple.Create(161L, "Полный запрос в ФНС", "0"),
+                Tuple.Create(221L, "Версия ГИС ГМП", "2.4") })
+            {
+                if (!context.DbSet<RegionOption>().Local.Any(x => x.Code == option.Item1) && !context.DbSet<RegionOption>().Any(x => x.Code == option.Item1))
+                    context.DbSet<RegionOption>().Add(new RegionOption { Code = option.Item1, Name = option.Item2, ValueData = option.Item3 });
+            }
 
             DateTime today = DateTime.Today;
             EPGUPretentionComission portal = new EPGUPretentionComission

@@ -1,9 +1,22 @@
 // Stand-in for WPF's control classes at run time under Mono: only the class chain of the controls
-// the program's WPF controls hold, so that their types load; no WPF runs here.
+// the program's WPF controls hold, so that their types load and can be made (empty); no WPF runs
+// here.
 namespace System.Windows
 {
     public class FrameworkElement : UIElement
     {
+        public object DataContext { get; set; }
+    }
+
+    /// <summary>
+    /// LoadComponent builds a control's content from its XAML; no WPF runs here, so the content
+    /// stays unbuilt (the control is never shown).
+    /// </summary>
+    public class Application
+    {
+        public static void LoadComponent(object component, Uri resourceLocator)
+        {
+        }
     }
 }
 

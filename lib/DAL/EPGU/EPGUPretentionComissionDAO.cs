@@ -37,7 +37,8 @@ namespace IS.GTNExpert.DAL.EPGU
         {
             String prefix = inspectorate + "-" + unitNumber + "-" + themeCode;
             Int64 max = 0;
-            foreach (String pguId in Set.Where(x => x.PguId.StartsWith(prefix)).Select(x => x.PguId).ToList())
+            // Filtered here: the provider's LIKE for StartsWith(variable) finds nothing.
+            foreach (String pguId in Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList().Where(x => x.StartsWith(prefix)))
             {
                 Int64 number;
                 if (Int64.TryParse(pguId.Substring(prefix.Length), out number) && number > max)

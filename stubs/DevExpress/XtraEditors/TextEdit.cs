@@ -12,6 +12,7 @@ namespace DevExpress.XtraEditors
         private readonly TextBox textBox;
         private bool updating;
         private bool showingNullText;
+        private bool edited;
         private bool typing;
 
         public TextEdit()
@@ -154,6 +155,7 @@ namespace DevExpress.XtraEditors
         {
             if (updating || showingNullText)
                 return;
+            edited = true;
             OnTextChanged(EventArgs.Empty);
             if (CommitsWhileTyping && TextEditable)
             {
@@ -180,11 +182,13 @@ namespace DevExpress.XtraEditors
             updating = false;
         }
 
-        /// <summary>Takes the typed text as the value (when it fits) and shows the value formatted.</summary>
+        /// <summary>Takes the typed text as the value (when it fits) and shows the value formatted; an
+        /// editor left without typing keeps its value (an empty one stays null).</summary>
         private void CommitText()
         {
-            if (TextEditable && !showingNullText)
+            if (TextEditable && !showingNullText && edited)
             {
+                edited = false;
                 string text = textBox.Text;
                 if (AcceptsText(text))
                     SetEditValueByUser(ParseEditText(text));
