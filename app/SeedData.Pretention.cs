@@ -21,41 +21,56 @@ namespace IS.GTNExpert.Start
             serviceType.ShortDescription = "Рассмотрение претензии комиссией";
             serviceType.ThemeCode = "09";
 
-            // The dictionaries the edit form looks up; the first of each is the default of a new
-            // application (passport, Russia, private person, other activity).
-            context.DbSet<IdentityDocumentType>().AddRange(new[]
+            // The dictionaries the edit form looks up, when no other part has seeded them; the first of
+            // each is the default of a new application (passport, Russia, private person, other activity).
+            if (!context.DbSet<IdentityDocumentType>().Local.Any() && !context.DbSet<IdentityDocumentType>().Any())
             {
-                new IdentityDocumentType { Code = 21, Name = "Паспорт гражданина Российской Федерации", Mask = "00 00 000000" },
-                new IdentityDocumentType { Code = 10, Name = "Паспорт иностранного гражданина", Mask = "" },
-            });
-            context.DbSet<Country>().AddRange(new[]
+                context.DbSet<IdentityDocumentType>().AddRange(new[]
+                {
+                    new IdentityDocumentType { Code = 21, Name = "Паспорт гражданина Российской Федерации", Mask = "00 00 000000" },
+                    new IdentityDocumentType { Code = 10, Name = "Паспорт иностранного гражданина", Mask = "" },
+                });
+            }
+            if (!context.DbSet<Country>().Local.Any() && !context.DbSet<Country>().Any())
             {
-                new Country { CountryCode = 643, Name = "Россия", FullName = "Российская Федерация" },
-                new Country { CountryCode = 112, Name = "Беларусь", FullName = "Республика Беларусь" },
-            });
-            context.DbSet<PhysicalPersonType>().AddRange(new[]
+                context.DbSet<Country>().AddRange(new[]
+                {
+                    new Country { CountryCode = 643, Name = "Россия", FullName = "Российская Федерация" },
+                    new Country { CountryCode = 112, Name = "Беларусь", FullName = "Республика Беларусь" },
+                });
+            }
+            if (!context.DbSet<PhysicalPersonType>().Local.Any() && !context.DbSet<PhysicalPersonType>().Any())
             {
-                new PhysicalPersonType { Name = "Частное лицо" },
-                new PhysicalPersonType { Name = "Индивидуальный предприниматель" },
-                new PhysicalPersonType { Name = "Глава крестьянского (фермерского) хозяйства" },
-            });
-            context.DbSet<ActivityType>().AddRange(new[]
+                context.DbSet<PhysicalPersonType>().AddRange(new[]
+                {
+                    new PhysicalPersonType { Name = "Частное лицо" },
+                    new PhysicalPersonType { Name = "Индивидуальный предприниматель" },
+                    new PhysicalPersonType { Name = "Глава крестьянского (фермерского) хозяйства" },
+                });
+            }
+            if (!context.DbSet<ActivityType>().Local.Any() && !context.DbSet<ActivityType>().Any())
             {
-                new ActivityType { Name = "Прочие организации" },
-                new ActivityType { Name = "Агропромышленный комплекс" },
-            });
-            context.DbSet<OwnershipDocumentType>().AddRange(new[]
+                context.DbSet<ActivityType>().AddRange(new[]
+                {
+                    new ActivityType { Name = "Прочие организации" },
+                    new ActivityType { Name = "Агропромышленный комплекс" },
+                });
+            }
+            if (!context.DbSet<OwnershipDocumentType>().Local.Any() && !context.DbSet<OwnershipDocumentType>().Any())
             {
-                new OwnershipDocumentType { Name = "Паспорт самоходной машины" },
-                new OwnershipDocumentType { Name = "Гарантийный талон" },
-                new OwnershipDocumentType { Name = "Акт выполненных работ" },
-            });
+                context.DbSet<OwnershipDocumentType>().AddRange(new[]
+                {
+                    new OwnershipDocumentType { Name = "Паспорт самоходной машины" },
+                    new OwnershipDocumentType { Name = "Гарантийный талон" },
+                    new OwnershipDocumentType { Name = "Акт выполненных работ" },
+                });
+            }
             Inspectorate district = context.DbSet<Inspectorate>().Local.Single(x => x.Code == 2);
-            context.DbSet<EPGUOfficeWork>().AddRange(new[]
+            if (!context.DbSet<EPGUOfficeWork>().Local.Any() && !context.DbSet<EPGUOfficeWork>().Any())
             {
-                new EPGUOfficeWork { UnitNumber = "0101", Name = "Делопроизводство инспекции", IsMain = true, Inspectorate_Id = district.Id },
-                new EPGUOfficeWork { UnitNumber = "0102", Name = "Делопроизводство отдела", IsMain = false, Inspectorate_Id = district.Id },
-            });
+                context.DbSet<EPGUOfficeWork>().Add(new EPGUOfficeWork { Inspectorate_Id = district.Id, UnitNumber = "01", IsMain = true });
+                context.DbSet<EPGUOfficeWork>().Add(new EPGUOfficeWork { Inspectorate_Id = district.Id, UnitNumber = "02" });
+            }
 
             // The region's options the forms of applications read: payments answered at once (70),
             // the short FNS request (161), the GIS GMP version (221).

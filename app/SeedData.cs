@@ -63,9 +63,16 @@ namespace IS.GTNExpert.Start
             LoadEducation(context, regionCode);
 
             context.SaveChanges();
+            LoadIssueBlank(context, regionCode);
             SeedDataStatuses.Load(context, regionCode);
             SeedDataTempCertificate.Load(context, regionCode);
             SeedDataPretention.Load(context, regionCode);
+            SeedDataTechnicalEstimation.Load(context, regionCode);
+            SeedDataMortgage.Load(context, regionCode);
+            SeedDataCheckup.Load(context, regionCode);
+            SeedDataPayments.Load(context, regionCode);
+            SeedDataTimeResolution.Load(context, regionCode);
+            LoadSlots(context);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

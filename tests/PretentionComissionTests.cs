@@ -193,12 +193,16 @@ namespace IS.GTNExpert.Tests
         public void NewApplicationIsCheckedNumberedAndSavedWithItsDocuments()
         {
             Int64 serviceTypeId;
+            String unitNumber;
             using (UnitOfWork context = new UnitOfWork())
+            {
                 serviceTypeId = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "PretentionComission" && x.RegionCode == Database.RegionCode).Id;
+                unitNumber = context.DbSet<EPGUOfficeWork>().Where(x => x.Inspectorate_Id == Current.Inspectorate_Id && x.IsMain == true).OrderBy(x => x.UnitNumber).First().UnitNumber;
+            }
             // The view model works with the edit form (not shown: its documents list is WPF).
             var view = new EPGUPretentionComissionEditWinForm(null);
             var viewModel = new EPGUPretentionComissionEditViewModel(ExecuteType.Insert, null, view, new object[] { serviceTypeId, false });
-            Assert.Equal("0101", viewModel.UnitNumber);
+            Assert.Equal(unitNumber, viewModel.UnitNumber);
             Assert.True(viewModel.Model.NotFromPortal);
 
             // Nothing is filled in: the form is told which fields are missing, nothing is saved.
@@ -222,12 +226,13 @@ namespace IS.GTNExpert.Tests
             // The first save numbers the application and keeps the form open for the requests.
             viewModel.OkCommand.Execute(null);
             Assert.NotEqual(0, model.Id);
-            Assert.Equal("2-0101-093", model.PguId);
+            String pguId = "2-" + unitNumber + "-09" + (unitNumber == "0101" ? "3" : "1");
+            Assert.Equal(pguId, model.PguId);
             Assert.True(viewModel.AllowSmev);
             viewModel.OkCommand.Execute(null);
             using (UnitOfWork context = new UnitOfWork())
             {
-                Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == "2-0101-093").OrderBy(x => x.Id).Select(x => x.StatusCode).ToArray());
+                Assert.Equal(new Int64?[] { 1, 2, 6 }, context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == pguId).OrderBy(x => x.Id).Select(x => x.StatusCode).ToArray());
                 Assert.Equal(new[] { "1:ПСМ 1", "2:Талон 2" }, context.DbSet<EPGUOwnershipComissionDocument>().Where(x => x.EPGUPretentionComission_Id == model.Id)
                     .OrderBy(x => x.DocIndex).ToList().Select(x => x.DocIndex + ":" + x.Number));
             }

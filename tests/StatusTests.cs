@@ -37,6 +37,19 @@ namespace IS.GTNExpert.Tests
             return Rows(form).Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToArray();
         }
 
+        /// <summary>
+        /// Opens a list through the main window's menu, as the start does.
+        /// </summary>
+        private static T OpenFromMenu<T>(String menu, String item) where T : Form
+        {
+            using (var main = new IS.GTNExpert.Start.MainWinForm())
+            {
+                ToolStripMenuItem top = Dialogs.Find<MenuStrip>(main).Items.Cast<ToolStripMenuItem>().Single(x => x.Text == menu);
+                top.DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == item).PerformClick();
+            }
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
         [Fact]
         public void HistoryListsTheStatusesInOrderAndTheLastIsTheCurrentOne()
         {
@@ -71,10 +84,25 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void StatusesOfferedAreTheServicesOnesAndTheCurrentOne()
+        {
+            Int64 serviceTypeId;
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUStatementStatusType>().Add(new EPGUStatementStatusType { Id = 901, Name = "Статус другой услуги", OrderNumber = 2 });
+                context.SaveChanges();
+                serviceTypeId = new EPGUServiceTypeDAO(context).GetByServiceCode("Mortgage", Current.RegionCode).Id;
+            }
+            var offered = IS.GTNExpert.UI.EPGU.ViewModels.EPGUHelper.GetEPGUStatementStatusTypeByRegionCodeAndStatement(Current.RegionCode,
+                new EPGUStatementView { ServiceTypeId = serviceTypeId, StatusCode = 901 }, Current.Inspector);
+            Assert.Equal(new Int64[] { 901, 1, 2 }, offered.Take(3).Select(x => x.Id));
+            Assert.Equal(12, offered.Count);
+        }
+
+        [Fact]
         public void StatusNoteIsAddedForAServiceAndStatus()
         {
-            var form = new EPGUStatementStatusNoteDataWinForm();
-            form.Execute(DataFormExecuteType.Page);
+            var form = OpenFromMenu<EPGUStatementStatusNoteDataWinForm>("Справочники", "Примечания к статусам заявлений");
             Int32 before = Rows(form).Rows.Count;
 
             Dialogs.Run(() => Dialogs.Click(form, "Добавить"), dialog =>
@@ -129,8 +157,7 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void SentRecordWithAnErrorIsMarkedForResendAndShowsItsRequest()
         {
-            var form = new EPGUSentStatementDataWinForm();
-            form.Execute(DataFormExecuteType.Page);
+            var form = OpenFromMenu<EPGUSentStatementDataWinForm>("Заявления", "Отправленные заявления");
             DataGridView grid = Rows(form);
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUSentStatementView)r.DataBoundItem).PguId == "0000000001").Cells[0];
             String refused = null;
@@ -156,6 +183,35 @@ namespace IS.GTNExpert.Tests
                 question => { request = Dialogs.Find<TextBox>(question, "Question").Text; question.Close(); });
             Assert.Equal("Ожидает повторной отправки", status);
             Assert.Contains("Сведения не найдены", request);
+            form.Close();
+        }
+    
+        [Fact]
+        public void MfcRegisterPrintsTheMarkedApplicationsOfTheChosenMfc()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "M-1", ServiceCode = "CarRegistrationMain", StatementDate = DateTime.Today, MFC = "МФЦ Северного района", Inspectorate_Id = Current.Inspectorate_Id });
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "M-2", ServiceCode = "CarRegistrationMain", StatementDate = DateTime.Today, MFC = "МФЦ Центрального района", Inspectorate_Id = Current.Inspectorate_Id });
+                context.SaveChanges();
+            }
+            var form = OpenFromMenu<IS.GTNExpert.UI.EPGU.UI.WinForms.EPGURegisterMFCDocumentsDataWinForm>("Заявления", "Реестр документов МФЦ");
+            String refused = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Печать"), box => { refused = Dialogs.Message(box); box.Close(); });
+            Assert.Contains("Выберите МФЦ", refused);
+
+            ComboBox mfc = Dialogs.Find<ComboBox>(form, "MFC");
+            mfc.SelectedItem = mfc.Items.Cast<Mfc>().Single(x => x.Name == "МФЦ Северного района");
+            Dialogs.Find<Button>(form, "btnShow").PerformClick();
+            Assert.Equal(new[] { "M-1" }, Items(form).Cast<EPGUStatementView>().Select(x => x.PguId));
+            Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().Single().DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Отметить все").PerformClick();
+            Dialogs.Click(form, "Печать");
+
+            String file = System.IO.Path.Combine(IS.GTNExpert.UI.EPGU.ViewModels.EPGUBlankWordManager.DocumentsFolder, "Реестр документов МФЦ № 1.docx");
+            using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(file, false))
+                Assert.Contains("M-1", document.MainDocumentPart.Document.InnerText);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(2, new IS.GTNExpert.BLL.EPGU.EPGURegisterMFCDocumentsBLL(new IS.GTNExpert.DAL.Common.RegionOptionDAO(context)).GetNumberForRegisterMFCDocuments());
             form.Close();
         }
     }

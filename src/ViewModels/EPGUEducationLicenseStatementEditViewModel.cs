@@ -37,7 +37,6 @@ using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.UI.NSI.WinForms;
 using IS.GTNExpert.UI.Common.ViewModels.Controls;
-using IS.GTNExpert.UI.Stealing;
 using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.UI.Common.WinForms;
 using IS.GTNExpert.DAL.AdministrativeViolation;
@@ -50,7 +49,7 @@ using IS.GTNExpert.DAL.SpecialDocument;
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
 #pragma warning disable 0169
-    public class EPGUEducationLicenseStatementEditViewModel : AbstractEditViewModel<EPGUEducationLicenseStatement, EPGUEducationLicenseStatementDAO, IEPGUEducationLicenseStatementEditView>
+    public partial class EPGUEducationLicenseStatementEditViewModel : AbstractEditViewModel<EPGUEducationLicenseStatement, EPGUEducationLicenseStatementDAO, IEPGUEducationLicenseStatementEditView>
     {
         private System.Threading.Timer _timer;
         private bool _initialized;
@@ -550,17 +549,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 ClonePhoto(statement.Id, "EPGUEducationLicenseStatement" + EPGUPhotocopyTypeConsts.EducationProgram, ImageControlModelEducationProgram);
                 ClonePhoto(statement.Id, "EPGUEducationLicenseStatement" + EPGUPhotocopyTypeConsts.PersonalData, ImageControlModelPersonalData);
 
-                foreach (EPGUEducationInfo item in statement.EPGUEducationInfo.ToList())
+                foreach (EPGUEducationInfo info in statement.EPGUEducationInfo.ToList())
                 {
                     // Programmes are rebuilt as new objects without Id or parent, so saving the
                     // copy inserts them instead of moving the source rows.
                     EPGUEducationInfo tmpItem = new EPGUEducationInfo();
-                    tmpItem.Category = item.Category;
-                    tmpItem.Code = item.Code;
-                    tmpItem.DocIndex = item.DocIndex;
-                    tmpItem.EducationType = item.EducationType;
-                    tmpItem.Name = item.Name;
-                    tmpItem.StudentCount = item.StudentCount;
+                    tmpItem.Category = info.Category;
+                    tmpItem.Code = info.Code;
+                    tmpItem.DocIndex = info.DocIndex;
+                    tmpItem.EducationType = info.EducationType;
+                    tmpItem.Name = info.Name;
+                    tmpItem.StudentCount = info.StudentCount;
                     EPGUEducationInfoCollection.Add(tmpItem);
                 }
 

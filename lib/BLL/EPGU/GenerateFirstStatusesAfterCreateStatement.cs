@@ -73,5 +73,53 @@ namespace IS.GTNExpert.BLL.EPGU
                     Note = comissionDate.Value.ToString("dd.MM.yyyy HH:mm") });
             return statuses;
         }
+
+        /// <summary>
+        /// The statuses of an application to issue blanks to a manufacturer entered by hand:
+        /// received and registered when it was opened, taken into consideration when saved.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementIssueBlankToManufacturer(DateTime created, String pguId, String serviceCode,
+            DateTime? unused, Int64 regionCode, Int64 inspectorId)
+        {
+            return new List<EPGUStatementStatus>
+            {
+                new EPGUStatementStatus { Object_Id = pguId, StatusCode = 1, StatusChangeDate = created, Inspector = inspectorId },
+                new EPGUStatementStatus { Object_Id = pguId, StatusCode = 2, StatusChangeDate = created, Inspector = inspectorId },
+                new EPGUStatementStatus { Object_Id = pguId, StatusCode = 6, StatusChangeDate = DateTime.Now, Inspector = inspectorId },
+            };
+        }
+
+        /// <summary>
+        /// The statuses of a technical estimation application entered by hand: received and
+        /// registered when it was opened, taken into consideration when saved, and the invitation
+        /// to the estimation (its date as the note) when that date is known.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementTechnicalEstimation(DateTime created, String pguId, String serviceCode,
+            DateTime? estimationDate, Int64 regionCode, Int64 inspectorId)
+        {
+            return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, estimationDate, regionCode, inspectorId);
+        }
+
+        /// <summary>
+        /// The statuses of an education licence application entered by hand: received and
+        /// registered when it was opened, taken into consideration when saved, and the invitation
+        /// to the inspection (its date as the note) when that date is known.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementEducationLicense(DateTime created, String pguId, String serviceCode,
+            DateTime? inspectionDate, Int64 regionCode, Int64 inspectorId)
+        {
+            return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, inspectionDate, regionCode, inspectorId);
+        }
+
+        /// <summary>
+        /// The statuses of a temporary certificate application entered by hand: received and
+        /// registered when it was opened, taken into consideration when saved, and the invitation
+        /// (its date as the note) when that date is known.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementTempCertificateIssue(DateTime created, String pguId, String serviceCode,
+            DateTime? invitationDate, Int64 regionCode, Int64 inspectorId)
+        {
+            return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, invitationDate, regionCode, inspectorId);
+        }
     }
 }

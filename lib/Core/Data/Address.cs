@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -73,10 +74,24 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _apartmentNumber, value); }
         }
 
+        /// <summary>
+        /// The address as one line; made from its parts when not given.
+        /// </summary>
         public String FullAddress
         {
-            get { return _fullAddress; }
+            get { return _fullAddress ?? String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }.Where(x => !String.IsNullOrWhiteSpace(x))); }
             set { Set(ref _fullAddress, value); }
+        }
+
+        /// <summary>
+        /// The address in one line: the full address when it is kept, else its parts in order.
+        /// </summary>
+        public override String ToString()
+        {
+            if (!String.IsNullOrEmpty(FullAddress))
+                return FullAddress;
+            return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
+                .Where(x => !String.IsNullOrWhiteSpace(x)));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -6,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Строка реестра заявлений на лицензию: the statement with its current status, operation, slot and charges; not a table, EPGUEducationLicenseStatementViewDAO builds it from the tables.
     /// </summary>
-    public class EPGUEducationLicenseStatementView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP
+    public class EPGUEducationLicenseStatementView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP, IEPGUStatement
     {
         private String _pguId;
         private String _customPguId;
@@ -211,5 +212,17 @@ namespace IS.GTNExpert.Core.Data
             get { return _missedWarning; }
             set { Set(ref _missedWarning, value); }
         }
+
+        // The applicant as the answers printed for an application (IEPGUStatement) read it.
+        public Int64? PhysicalPersonGroup { get; set; }
+        public String PhysicalSurname { get; set; }
+        public String PhysicalFirstname { get; set; }
+        public String PhysicalMiddlename { get; set; }
+        public Int32? PhysicalIdentityDocumentType { get; set; }
+        public String PhysicalIdentityDocumentNumber { get; set; }
+        public DateTime? PhysicalIdentityDocumentIssueDate { get; set; }
+        public String PhysicalInn { get; set; }
+        public String PhysicalOgrn { get; set; }
+        public String JuridicalOgrn { get; set; }
     }
 }

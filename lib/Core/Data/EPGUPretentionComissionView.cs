@@ -1,4 +1,5 @@
 using System;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -8,7 +9,7 @@ namespace IS.GTNExpert.Core.Data
     /// статусом, видом услуги, операцией, начислениями и записью на приём. Не таблица: строится
     /// EPGUPretentionComissionViewDAO.
     /// </summary>
-    public class EPGUPretentionComissionView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP
+    public class EPGUPretentionComissionView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP, IEPGUStatement
     {
         public String PguId { get; set; }
         public DateTime? StatementDate { get; set; }
@@ -50,6 +51,16 @@ namespace IS.GTNExpert.Core.Data
         public Boolean? MissedWarning { get; set; }
 
         Boolean IEPGUStatementForGISGMP.IsPhysical
+        {
+            get { return IsPhysical == true; }
+        }
+
+        // The applicant as the answers printed for an application (IEPGUStatement) read it.
+        public DateTime? PhysicalIdentityDocumentIssueDate { get; set; }
+        public String PhysicalOgrn { get; set; }
+        public String JuridicalOgrn { get; set; }
+
+        Boolean IEPGUStatement.IsPhysical
         {
             get { return IsPhysical == true; }
         }

@@ -44,7 +44,7 @@ namespace IS.GTNExpert.DAL.SMEV
         /// registry holds), not found, or an error, which leaves IsGotResult false.
         /// </summary>
         private SMEVQuestion Ask(SMEVQuestionTypeEnum type, Boolean? isUL, Int64? inspector_Id, Int64? person_Id, Int64? inspectorate_Id, String pguId,
-            String registry, IDictionary<String, String> query, String foundText = Found)
+            String registry, IDictionary<String, String> query, String foundText = Found, String notFoundText = NotFound, Func<System.Xml.Linq.XElement, String> foundTextOf = null)
         {
             var question = new SMEVQuestion
             {
@@ -71,13 +71,15 @@ namespace IS.GTNExpert.DAL.SMEV
             switch (answer.Status)
             {
                 case AnswerStatus.Found:
+                    if (foundTextOf != null)
+                        foundText = foundTextOf(answer.Record);
                     question.ShortResultText = foundText;
                     question.ResultText = foundText + Environment.NewLine + answer.Text;
                     question.ResultXml = answer.Record.ToString();
                     break;
                 case AnswerStatus.NotFound:
-                    question.ShortResultText = NotFound;
-                    question.ResultText = NotFound + ": " + answer.Text;
+                    question.ShortResultText = notFoundText;
+                    question.ResultText = notFoundText + ": " + answer.Text;
                     break;
                 default:
                     question.ShortResultText = Error + ": " + answer.Text;
@@ -157,7 +159,17 @@ namespace IS.GTNExpert.DAL.SMEV
                     { "number", driverLicenseNum == null ? null : driverLicenseNum.Replace(" ", "") },
                     { "surname", surname },
                     { "birthdate", birthdate.HasValue ? birthdate.Value.ToString("yyyy-MM-dd") : null }
-                });
+                }, Found, "Постановления по данному лицу не найдены",
+                record => (String)record.Attribute("deprived") == "нет" ? "Лишения отсутствуют" : "Действующее лишение: " + (String)record.Attribute("deprived"));
+        }
+
+        /// <summary>
+        /// The same request without the inspectorate.
+        /// </summary>
+        public SMEVQuestion AdmViolationRequest(Boolean isUL, Int64 inspector_Id, Int64? person_Id, String epgu_id, DateTime? birthdate,
+            String driverLicenseNum, String surname, String firstName, String middleName, String numDoc, String GRZ, String uniqNumber, Boolean isSMEV3MVD)
+        {
+            return AdmViolationRequest(isUL, inspector_Id, person_Id, null, epgu_id, birthdate, driverLicenseNum, surname, firstName, middleName, numDoc, GRZ, uniqNumber, isSMEV3MVD);
         }
 
         /// <summary>
@@ -166,8 +178,37 @@ namespace IS.GTNExpert.DAL.SMEV
         public SMEVQuestion FederalLicenseRequest(String INN, String OGRN, Int64 inspector_Id, Int64? person_Id, String epguId, Boolean isSMEV3MVD = false)
         {
             return Ask(SMEVQuestionTypeEnum.FederalLicenseRequest, true, inspector_Id, person_Id, null, epguId, "EducationLicence",
-                new Dictionary<String, String> { { "inn", INN }, { "ogrn", OGRN } });
+                new Dictionary<String, String> { { "inn", INN }, { "ogrn", OGRN } }, Found, "Данные отсутствуют");
         }
+
+        #region Статусы на портал
+
+        /// <summary>
+        /// Sends a status of an application to the portal through the exchange (SMEV 3): "OK" when
+        /// the portal took it, else its message.
+        /// </summary>
+        public String SetStatusEPGUSmev3(String pguId, String inspectorName, String note, DateTime date, Int64 status, Int32 inspectorateCode)
+        {
+            Int64 applicationId;
+            if (!Int64.TryParse(pguId, out applicationId))
+                return "Неверный номер заявления: " + pguId;
+            String error = new IS.GTNExpert.DAL.GISGMP.GtnOrderServiceReference.GtnOrderServiceClient("SMEV3", "smev3:" + inspectorateCode)
+                .SetStatus(note, applicationId, status, note, inspectorName, false, date.ToString("s"));
+            return error ?? "OK";
+        }
+
+        /// <summary>
+        /// Сообщает порталу об оплате (status 7) of an application of the regions where the portal
+        /// learns of payments this way.
+        /// </summary>
+        public void SetStatusPaidDornenorRegion(String pguId)
+        {
+            String result = SetStatusEPGUSmev3(pguId, Current.Inspector != null ? Current.Inspector.FullName : "", "Оплачено", DateTime.Now, 7, Current.InspectorateCode);
+            if (result != "OK")
+                throw new ApplicationException(result);
+        }
+
+        #endregion
 
         #region ГИС ГМП
 
@@ -303,7 +344,7 @@ namespace IS.GTNExpert.DAL.SMEV
                     });
                 }
                 result.IsGotResult = true;
-                result.ShortResultText = payments.Count > 0 ? Found : NotFound;
+                result.ShortResultText = payments.Count > 0 ? "Загружено платежей: " + payments.Count : "Данные отсутствуют";
                 result.ResultText = payments.Count > 0 ? "Найдено платежей: " + payments.Count : "Платежи не найдены";
             }
             catch (GisGmpException ex)

@@ -58,6 +58,25 @@ namespace IS.GTNExpert.UI.Common
         }
 
         /// <summary>
+        /// Whether applicants' unpaid fines are checked before a document is issued.
+        /// </summary>
+        public static Boolean CheckFine
+        {
+            get { return GetBoolean("CheckFine", false); }
+            set { Options["CheckFine"] = value ? "1" : "0"; }
+        }
+
+        /// <summary>
+        /// Whether the numbers of a machine entered in an application are checked against the
+        /// registered machines and thefts.
+        /// </summary>
+        public static Boolean CheckRegistrationOrChange
+        {
+            get { return GetBoolean("CheckRegistrationOrChange", false); }
+            set { Options["CheckRegistrationOrChange"] = value ? "1" : "0"; }
+        }
+
+        /// <summary>
         /// Scanned copies of the documents are kept with the applications.
         /// </summary>
         public static Boolean UsePhotocopy

@@ -1,11 +1,31 @@
 namespace IS.GTNExpert.Core.Data.Consts
 {
     /// <summary>
-    /// Виды отчётов модуля.
+    /// Виды отчётов модуля. The kinds' lists name their register under names of their own:
+    /// those are aliases of the register the report form builds for the kind.
     /// </summary>
     public enum ReportType
     {
-        EPGUPretentionComissionItems,
-        expertStatementList,
+        EPGUCarRegistration,
+        EPGUCertificateChange,
+        EPGUCertificateDuplicate,
+        EPGUCertificateIssue,
+        EPGUCheckupRegistration,
+        EPGUEducantionCertificateReg,
+        EPGUIssueBlankToManufacturer,
+        EPGUPretentionComission,
+        EPGUTechnicalExamination,
+        EPGUAttractionPersonReg,
+        SpecialDocument_EmployeeTempCertificateList,
+        StatementIssueTimeResolution,
+
+        StatementsEPGUView = EPGUCarRegistration,
+        RequestsForParkingMark = EPGUCheckupRegistration,
+        EPGUCertificateIssueStatementReport = EPGUCertificateIssue,
+        expertStatementList = EPGUEducantionCertificateReg,
+        GetActRequestIssueOptionalElements = EPGUIssueBlankToManufacturer,
+        EPGUPretentionComissionItems = EPGUPretentionComission,
+        EPGURegister = EPGUTechnicalExamination,
+        PortalReport = EPGUAttractionPersonReg,
     }
 }

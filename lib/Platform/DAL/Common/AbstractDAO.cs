@@ -46,6 +46,14 @@ namespace IS.GTNExpert.Platform.DAL.Common
             }
         }
 
+        /// <summary>
+        /// A new record of this type, not yet added.
+        /// </summary>
+        public T Create()
+        {
+            return Activator.CreateInstance<T>();
+        }
+
         public void Create(T item)
         {
             Set.Add(item);
@@ -58,7 +66,12 @@ namespace IS.GTNExpert.Platform.DAL.Common
 
         public void DeleteAndCommit(T item)
         {
-            T stored = GetById(item.Id);
+            DeleteAndCommit(item.Id);
+        }
+
+        public void DeleteAndCommit(Int64 id)
+        {
+            T stored = GetById(id);
             if (stored != null)
             {
                 Set.Remove(stored);

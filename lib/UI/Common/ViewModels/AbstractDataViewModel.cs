@@ -38,6 +38,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         protected TView _view;
         private TItem _selectedItem;
 
+        /// <summary>
+        /// The properties the last form opened from the list got.
+        /// </summary>
+        protected Object[] properties;
+
         protected AbstractDataViewModel(TView view)
             : this(DataFormExecuteType.Page, view)
         {
@@ -63,6 +68,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         public RangeListCollectionView DataCollection { get; private set; }
 
         public MyCommand AddCommand { get; private set; }
+
+        /// <summary>
+        /// The add command, as the lists with a group of add commands name it.
+        /// </summary>
+        public MyCommand AddNewCommand
+        {
+            get { return AddCommand; }
+        }
         public MyCommand EditCommand { get; private set; }
         public MyCommand DeleteCommand { get; private set; }
         public MyCommand ShowCommand { get; private set; }
@@ -87,6 +100,12 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         public event EventHandler ToolbarCreated;
+
+        /// <summary>
+        /// Whether the rows may be changed from this list; a list shown inside a read-only form is
+        /// not.
+        /// </summary>
+        public Boolean IsReadOnly { get; protected set; }
 
         /// <summary>
         /// What the edit form gets as its properties.
@@ -116,11 +135,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         /// <summary>
-        /// Reads the list again in a fresh unit of work, so that what other forms saved shows.
+        /// Reads the list again in a fresh unit of work, so that what other forms saved shows. The
+        /// old one is left to the services the view model built on it (its BLLs keep it).
         /// </summary>
         public void RefreshCollection()
         {
-            _context.Dispose();
             _context = new DAL.Common.UnitOfWork(false);
             Client = GetDAO<TDAO>();
             RefreshCollection(null);
@@ -154,12 +173,21 @@ namespace IS.GTNExpert.UI.Common.ViewModels
 
         protected virtual void Edit()
         {
-            _view.EditForm.Execute(ExecuteType.Update, new T { Id = SelectedItem.Id }, item => RefreshCollectionById(item), EditFormProperties);
+            _view.EditForm.Execute(ExecuteType.Update, SelectedRecord, item => RefreshCollectionById(item), EditFormProperties);
         }
 
         protected virtual void Show()
         {
-            _view.EditForm.Execute(ExecuteType.Read, new T { Id = SelectedItem.Id }, null, EditFormProperties);
+            _view.EditForm.Execute(ExecuteType.Read, SelectedRecord, null, EditFormProperties);
+        }
+
+        /// <summary>
+        /// The record of the selected row: the row itself where the rows are records (a sub-list
+        /// edits its rows as they are), else a record of the row's Id.
+        /// </summary>
+        private T SelectedRecord
+        {
+            get { return SelectedItem as T ?? new T { Id = SelectedItem.Id }; }
         }
 
         protected virtual void Delete()
@@ -173,6 +201,18 @@ namespace IS.GTNExpert.UI.Common.ViewModels
                 _context.SaveChanges();
             }
             RefreshCollection();
+        }
+
+        /// <summary>
+        /// Builds the toolbar of a view model whose constructor leaves that to its form.
+        /// </summary>
+        public void InitializeToolBar()
+        {
+            if (Bars.Count == 0)
+            {
+                CreateToolBar();
+                OnToolbarCreated();
+            }
         }
 
         /// <summary>

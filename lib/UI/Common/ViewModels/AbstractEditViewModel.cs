@@ -55,6 +55,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
 
         public Boolean IsSaved { get; private set; }
 
+        /// <summary>
+        /// Whether the form's print is offered now.
+        /// </summary>
+        public Boolean AllowPrint { get; set; }
+
         public ICommand SaveAndExitCommand { get; private set; }
 
         public virtual ICommand CancelCommand { get; private set; }
@@ -65,6 +70,17 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         public ICommand OkCommand
         {
             get { return SaveAndExitCommand; }
+        }
+
+        /// <summary>
+        /// The name of the property of a record of type TModel that the expression names.
+        /// </summary>
+        protected String GetPropertyName<TModel>(Expression<Func<TModel, Object>> property)
+        {
+            Expression body = property.Body;
+            if (body is UnaryExpression)
+                body = ((UnaryExpression)body).Operand;
+            return ((MemberExpression)body).Member.Name;
         }
 
         protected String GetPropertyName<TProperty>(Expression<Func<T, TProperty>> property)

@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
+using System.Windows;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.UI.Common.ViewModels
 {
@@ -33,6 +36,23 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             OnPropertyChanged(((MemberExpression)property.Body).Member.Name);
         }
 
+        private readonly Dictionary<DependencyProperty, Object> _values = new Dictionary<DependencyProperty, Object>();
+
+        /// <summary>
+        /// The value the view model keeps under a registered property; its default when none was set.
+        /// </summary>
+        protected Object GetValue(DependencyProperty property)
+        {
+            Object value;
+            return _values.TryGetValue(property, out value) ? value : property.DefaultMetadata.DefaultValue;
+        }
+
+        protected void SetValue(DependencyProperty property, Object value)
+        {
+            _values[property] = value;
+            OnPropertyChanged(property.Name);
+        }
+
         /// <summary>
         /// A DAO of the given type on this view model's unit of work.
         /// </summary>
@@ -47,6 +67,15 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         protected Boolean UserHasRights(String right)
         {
             return Platform.DAL.Common.Current.UserRights.Contains(right);
+        }
+
+        /// <summary>
+        /// Whether the signed-in user holds the right (IN, UP...) on records of type T: granted
+        /// as the plain code or as "TypeName.Code".
+        /// </summary>
+        protected Boolean UserHasRights<T>(String right)
+        {
+            return Current.UserRights.Contains(right) || Current.UserRights.Contains(typeof(T).Name + "." + right);
         }
 
         public virtual void Dispose()

@@ -8,6 +8,13 @@ namespace IS.GTNExpert.Platform.Core.Data.Consts
         /// <summary>
         /// Участие в комиссии (рассмотрение претензии).
         /// </summary>
+        public const long MortgageOperation = 32;
         public const long AttendInCommision = 45;
+        public const long GavePSMEACBlankToTraindingOrganization = 46;
+
+        // Операции с аттракционами.
+        public const long AttractionDeregistrationOperation = 50;
+        public const long AttractionChangeOperation = 51;
+        public const long IssueCertificateActionsOnAttraction = 52;
     }
 }

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.UI.EPGU.ViewModels
+{
+    /// <summary>
+    /// Common actions of the applications' forms that the view models call beside those of
+    /// src/ViewModels/EPGUHelper.cs.
+    /// </summary>
+    public static partial class EPGUHelper
+    {
+        /// <summary>
+        /// Puts the applications of the MFC register in the order they were filed, the order the
+        /// register lists them in.
+        /// </summary>
+        public static void PreparationForPrintingRegisterMFCDocuments(List<EPGUStatementView> items)
+        {
+            items.Sort((a, b) => Nullable.Compare(a.StatementDate, b.StatementDate) != 0 ? Nullable.Compare(a.StatementDate, b.StatementDate) : String.CompareOrdinal(a.PguId, b.PguId));
+        }
+
+        /// <summary>
+        /// The statuses an application may be given: those of its service in the region, and its
+        /// current status, so that it can stay as it is.
+        /// </summary>
+        public static List<EPGUStatementStatusType> GetEPGUStatementStatusTypeByRegionCodeAndStatement(Int64 regionCode, EPGUStatementView statement, Inspector inspector)
+        {
+            using (UnitOfWork unitOfWork = new UnitOfWork(true))
+            {
+                EPGUStatementStatusTypeDAO dao = new EPGUStatementStatusTypeDAO(unitOfWork);
+                List<EPGUStatementStatusType> types = dao.GetForServiceType(statement.ServiceTypeId, regionCode);
+                if (statement.StatusCode.HasValue && !types.Any(x => x.Id == statement.StatusCode.Value))
+                {
+                    EPGUStatementStatusType current = dao.GetStatementStatusByCode(statement.StatusCode.Value);
+                    if (current != null)
+                        types.Insert(0, current);
+                }
+                return types;
+            }
+        }
+
+        /// <summary>
+        /// The result text of a request as the application keeps it: no longer than 900 characters.
+        /// </summary>
+        public static String SetResultText900(String text)
+        {
+            if (text == null || text.Length <= 900)
+                return text;
+            return text.Substring(0, 900);
+        }
+    }
+}
