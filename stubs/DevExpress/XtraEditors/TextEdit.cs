@@ -12,7 +12,6 @@ namespace DevExpress.XtraEditors
         private readonly TextBox textBox;
         private bool updating;
         private bool showingNullText;
-        private bool edited;
         private bool typing;
 
         public TextEdit()
@@ -155,7 +154,6 @@ namespace DevExpress.XtraEditors
         {
             if (updating || showingNullText)
                 return;
-            edited = true;
             OnTextChanged(EventArgs.Empty);
             if (CommitsWhileTyping && TextEditable)
             {
@@ -182,13 +180,11 @@ namespace DevExpress.XtraEditors
             updating = false;
         }
 
-        /// <summary>Takes the typed text as the value (when it fits) and shows the value formatted; an
-        /// editor left without typing keeps its value (an empty one stays null).</summary>
+        /// <summary>Takes the typed text as the value (when it fits) and shows the value formatted.</summary>
         private void CommitText()
         {
-            if (TextEditable && !showingNullText && edited)
+            if (TextEditable && !showingNullText)
             {
-                edited = false;
                 string text = textBox.Text;
                 if (AcceptsText(text))
                     SetEditValueByUser(ParseEditText(text));

@@ -21,24 +21,9 @@ namespace IS.GTNExpert.UI.Common.WinForms
         {
         }
 
-        /// <summary>
-        /// An emptied field writes null to its property (as the .NET bindings do); Mono's bindings
-        /// would write DBNull, which no property of a record takes.
-        /// </summary>
-        private static void WriteEmptyAsNull(Control parent)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                foreach (Binding binding in control.DataBindings)
-                    binding.DataSourceNullValue = null;
-                WriteEmptyAsNull(control);
-            }
-        }
-
         public void Execute(ExecuteType executeType, T item, AfterExecuteAction<T> afterExecute = null, params object[] properties)
         {
             IAbstractEditViewModel<T> viewModel = CreateEditViewModel(executeType, item, properties);
-            WriteEmptyAsNull(this);
             ShowDialog();
             if (viewModel.IsSaved && afterExecute != null)
                 afterExecute(viewModel.Model);
