@@ -150,8 +150,19 @@ namespace IS.GTNExpert.Tests
             {
                 var form = MainWinForm.NewPretentionComissionDataWinForm();
                 form.Execute(DataFormExecuteType.Page);
-                Assert.Equal(new[] { "[ФЛ] Претензия", "[ЮЛ] Претензия" },
-                    Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().First().DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+                ToolStripDropDownButton add = Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().First();
+                Assert.Equal(new[] { "[ФЛ] Претензия", "[ЮЛ] Претензия" }, add.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+
+                // An entry of the add menu opens the form empty; cancelling is confirmed.
+                Object emptyName = "";
+                Dialogs.Run(() => add.DropDownItems[1].PerformClick(),
+                    dialog =>
+                    {
+                        emptyName = Bound(dialog, "JuridicalName").EditValue;
+                        Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+                    },
+                    confirm => confirm.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "OK").PerformClick());
+                Assert.Null(emptyName);
 
                 Select(form, "1000000001");
                 Dialogs.Run(() => Dialogs.Click(form, "Удалить"), warning => warning.Close());
