@@ -133,12 +133,12 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUStatementStatus> EPGUStatementStatusEditForm
         {
-            get { return null; }
+            get { throw new InvalidOperationException("Форму смены статуса приносит часть статусов."); }
         }
 
         public IExecutableDataForm<EPGUStatementStatusView> EPGUStatementStatusHistoryDataForm
         {
-            get { return null; }
+            get { return new EPGUStatementStatusHistoryDataWinForm(); }
         }
 
         public IExecutableForm<PhysicalPerson> PhysicalPersonEditForm
