@@ -73,6 +73,7 @@ namespace IS.GTNExpert.Start
             SeedDataPayments.Load(context, regionCode);
             SeedDataTimeResolution.Load(context, regionCode);
             LoadSlots(context);
+            SeedDataStatusForm.Load(context, regionCode);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

@@ -452,7 +452,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     textConstarctor = textConstarctor.Replace("{Время (мин)}", string.Format("{0:mm}", SlotDateTime));
                     // Commas are passed through RemoveCommas before the address goes into the
                     // sentence.
-                    textConstarctor = textConstarctor.Replace("{Адрес}", Parsers.StringParserAdapter.RemoveCommas(Current.Inspectorate.Address, true));
+                    textConstarctor = textConstarctor.Replace("{Адрес}", BLL.Common.Parsers.StringParserAdapter.RemoveCommas(Current.Inspectorate.Address, true));
                     // An empty phone number is printed as "-".
                     textConstarctor = textConstarctor.Replace("{Телефон}", !string.IsNullOrEmpty(Current.Inspectorate.PhoneNumber) ? Current.Inspectorate.PhoneNumber : "-");
                     EPGUStatementStatusNote = textConstarctor;
@@ -1933,7 +1933,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 EPGUBlankWordManager.PrintMFCCarRegistration(
                        carRegistrationStatementView,
                        Model,
-                       Current.RegionCode,
+                       (byte)Current.RegionCode,
                        Current.Inspector,
                        Current.Inspectorate,
                        isCorrect,
@@ -2271,7 +2271,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             EPGUBlankWordManager.PrintMFCCarCheckup(
                 carCheckupStatementView,
                 Model,
-                Current.RegionCode,
+                (byte)Current.RegionCode,
                 Current.Inspector,
                 Current.Inspectorate,
                 isCorrect,
@@ -2288,7 +2288,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 EPGUBlankWordManager.PrintMFCCertificate(
                     certificateIssueStatementView,
                     Model,
-                    Current.RegionCode,
+                    (byte)Current.RegionCode,
                     Current.Inspector,
                     Current.Inspectorate,
                     isCorrect,
@@ -2573,7 +2573,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             EPGUBlankWordManager.PrintMFCEducationLicense(
                 educationLicenseStatementView,
                 Model,
-                Current.RegionCode,
+                (byte)Current.RegionCode,
                 Current.Inspector,
                 Current.Inspectorate,
                 isCorrect,
@@ -2588,7 +2588,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             EPGUBlankWordManager.PrintMFCMortgage(
                 mortgageStatementView,
                 Model,
-                Current.RegionCode,
+                (byte)Current.RegionCode,
                 Current.Inspector,
                 Current.Inspectorate,
                 isCorrect,
@@ -2603,7 +2603,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             EPGUBlankWordManager.PrintMFCPretentionComission(
                 pretentionComissionView,
                 Model,
-                Current.RegionCode,
+                (byte)Current.RegionCode,
                 Current.Inspector,
                 Current.Inspectorate,
                 isCorrect,
@@ -2618,7 +2618,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             EPGUBlankWordManager.PrintMFCTechnicalEstimation(
                 technicalEstimationView,
                 Model,
-                Current.RegionCode,
+                (byte)Current.RegionCode,
                 Current.Inspector,
                 Current.Inspectorate,
                 isCorrect,
@@ -2633,7 +2633,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             EPGUBlankWordManager.PrintMFCTempCertificate(
                 tempCertificateIssueStatementView,
                 Model,
-                Current.RegionCode,
+                (byte)Current.RegionCode,
                 Current.Inspector,
                 Current.Inspectorate,
                 isCorrect,
@@ -2648,7 +2648,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             EPGUBlankWordManager.PrintMFCTimeResolution(
                 timeResolutionIssuestatementView,
                 Model,
-                Current.RegionCode,
+                (byte)Current.RegionCode,
                 Current.Inspector,
                 Current.Inspectorate,
                 isCorrect,
@@ -2663,7 +2663,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             EPGUBlankWordManager.PrintMFCAttraction(
                 attractionStatementView,
                 Model,
-                Current.RegionCode,
+                (byte)Current.RegionCode,
                 Current.Inspector,
                 Current.Inspectorate,
                 isCorrect,
@@ -2678,7 +2678,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             EPGUBlankWordManager.PrintMFCIssueBlankToManufacturer(
                 issueBlankToManufacturerView,
                 Model,
-                Current.RegionCode,
+                (byte)Current.RegionCode,
                 Current.Inspector,
                 Current.Inspectorate,
                 isCorrect,

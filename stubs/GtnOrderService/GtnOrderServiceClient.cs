@@ -50,5 +50,38 @@ namespace IS.GTNExpert.DAL.GISGMP.GtnOrderServiceReference
             }
             return null;
         }
+
+        /// <summary>
+        /// Sends a status of an application of region 71: with the case number, the inspectorate's
+        /// address and, for an appointment, its time and what to do with the booking (prefix ADD,
+        /// UPDATE or CANCEL). Returns null when the service took it, else its error message.
+        /// </summary>
+        public String SetStatus71(String requestId, String caseNumber, Int64 applicationId, Int64 statusCode, String statusName, String inspectorName, String address, Boolean isNotification, DateTime? slotDateTime, String prefix)
+        {
+            if (applicationId <= 0)
+                return "Заявление не найдено: " + applicationId;
+            if (statusCode <= 0)
+                return "Неизвестный статус: " + statusCode;
+            if ((prefix == "ADD" || prefix == "UPDATE") && slotDateTime == null)
+                return "Не указано время записи на приём";
+            lock (Lock)
+            {
+                XDocument store = File.Exists(StorePath) ? XDocument.Load(StorePath) : new XDocument(new XElement("statuses"));
+                store.Root.Add(new XElement("status",
+                    new XAttribute("address", _address ?? ""),
+                    new XAttribute("requestId", requestId ?? ""),
+                    new XAttribute("caseNumber", caseNumber ?? ""),
+                    new XAttribute("applicationId", applicationId),
+                    new XAttribute("code", statusCode),
+                    new XAttribute("name", statusName ?? ""),
+                    new XAttribute("inspector", inspectorName ?? ""),
+                    new XAttribute("inspectorateAddress", address ?? ""),
+                    new XAttribute("slot", slotDateTime == null ? "" : slotDateTime.Value.ToString("s")),
+                    new XAttribute("prefix", prefix ?? ""),
+                    new XAttribute("date", DateTime.Now.ToString("s"))));
+                store.Save(StorePath);
+            }
+            return null;
+        }
     }
 }

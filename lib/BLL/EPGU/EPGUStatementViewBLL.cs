@@ -103,5 +103,14 @@ namespace IS.GTNExpert.BLL.EPGU
         {
             return statusCode == CancelledStatusCode || CheckCompleteStatus(statusCode, statusName, regionCode) || CheckFailureStatus(statusCode);
         }
+
+        /// <summary>
+        /// Processing has ended at that status (the order number is looked up when not given);
+        /// withoutCancel leaves the cancellation out.
+        /// </summary>
+        public Boolean CheckEndStatus(Int64? statusCode, String statusName, Int64 regionCode, Int32? orderNumber, Boolean withoutCancel)
+        {
+            return (!withoutCancel && statusCode == CancelledStatusCode) || CheckCompleteStatus(statusCode, statusName, regionCode) || CheckFailureStatus(statusCode, orderNumber, statusName);
+        }
     }
 }

@@ -208,6 +208,26 @@ namespace IS.GTNExpert.DAL.SMEV
                 throw new ApplicationException(result);
         }
 
+        /// <summary>
+        /// The document to go with a status to the portal: the file and, when isSign, its detached
+        /// signature (CMS, base64) made with the exchange's certificate.
+        /// </summary>
+        public EPGUStatementStatusFile[] GetDocumentByStatus(EPGUStatementStatusFile file, Boolean isSign, out String signingString)
+        {
+            signingString = null;
+            if (file == null || String.IsNullOrEmpty(file.Bytes))
+                return null;
+            if (isSign)
+            {
+                var certificate = IS.GTNExpert.BLL.Common.Signers.SmevXmlSignerHelper.GetCertificate(Thumbprint, false);
+                var cms = new System.Security.Cryptography.Pkcs.SignedCms(new System.Security.Cryptography.Pkcs.ContentInfo(Convert.FromBase64String(file.Bytes)), true);
+                cms.ComputeSignature(new System.Security.Cryptography.Pkcs.CmsSigner(certificate));
+                signingString = Convert.ToBase64String(cms.Encode());
+                return new[] { file, new EPGUStatementStatusFile { Name = file.Name + ".sig", Bytes = signingString } };
+            }
+            return new[] { file };
+        }
+
         #endregion
 
         #region ГИС ГМП

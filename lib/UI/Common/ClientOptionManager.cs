@@ -104,6 +104,25 @@ namespace IS.GTNExpert.UI.Common
             set { Options["TemplatesType"] = value; }
         }
 
+        /// <summary>
+        /// Address of the status service for this workplace; when empty the region option 76 is
+        /// used ("LOCALSTATUS": statuses are kept locally only).
+        /// </summary>
+        public static String AddressGtnOrderService
+        {
+            get { String value; return Options.TryGetValue("AddressGtnOrderService", out value) ? value : null; }
+            set { Options["AddressGtnOrderService"] = value; }
+        }
+
+        /// <summary>
+        /// Office of this workplace is 2007 or later: documents are saved as .docx, else as .doc.
+        /// </summary>
+        public static Boolean IsMsOfficeVersionEquealOrMore2007
+        {
+            get { return GetBoolean("IsMsOfficeVersionEquealOrMore2007", true); }
+            set { Options["IsMsOfficeVersionEquealOrMore2007"] = value ? "1" : "0"; }
+        }
+
         public static void Save()
         {
             Directory.CreateDirectory(Path.GetDirectoryName(FileName));

@@ -11,6 +11,7 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String PrintIssueBlankToManufacturerRefuse = "PrintIssueBlankToManufacturerRefuse";
         public const String PrintCertificateRefuse = "PrintCertificateRefuse";
         public const String PrintNumber = "PrintNumber";
+        public const String PrintMFCAkt = "PrintMFCAkt";
         public const String Print48DeclarationOnCertificate = "Print48DeclarationOnCertificate";
         public const String Print48EducationLicenseStatement = "Print48EducationLicenseStatement";
         public const String Print48MorgaggeDeclaration = "Print48MorgaggeDeclaration";

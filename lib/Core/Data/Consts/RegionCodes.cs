@@ -19,5 +19,9 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const Int32 Udmurtia = 18;
         public const Int32 Voronezh = 36;
         public const Int32 Yaroslavl = 76;
+        public const Int32 MoscowRegionCode = 50;
+        public const Int32 BelgorodRegionCode = 31;
+        public const Int32 PenzaRegionCode = 58;
+        public const Int32 PermKrayRegionCode = 59;
     }
 }

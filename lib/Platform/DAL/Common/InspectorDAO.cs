@@ -22,5 +22,13 @@ namespace IS.GTNExpert.Platform.DAL.Common
         {
             return Set.Include(x => x.Inspectorate).ToList();
         }
+
+        /// <summary>
+        /// Whether an inspector with that id exists.
+        /// </summary>
+        public bool IsExists(long id)
+        {
+            return Set.Any(x => x.Id == id);
+        }
     }
 }

@@ -142,6 +142,8 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         /// </summary>
         protected void RaiseExecutionFinishedEvent(T item)
         {
+            if (item != null)
+                IsSaved = true;
             _view.Close();
         }
     }

@@ -297,5 +297,27 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 Name(statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename), Name(statement.EmpoweredSurname, statement.EmpoweredFirstname, statement.EmpoweredMiddlename),
                 statement.PaymentNumber, statement.PaymentDate, statement.MFCCorrect, statement.MFCNote, status, currentRegionCode, inspector, inspectorate, isCorrect, isFailureOfService, templatesType);
         }
+
+        /// <summary>
+        /// The act of the transfer of a registration application's documents to the MFC: the
+        /// application, its applicant and machine, the date and the inspector who hands them over.
+        /// </summary>
+        public static void PrintMFCAkt(EPGUCarRegistrationStatementView statement, Inspector inspector)
+        {
+            Object word = WordHelper.OpenWorkbook();
+            Object doc = WordHelper.GetDoc(PrintTypeConsts.PrintMFCAkt, ref word);
+            if (WordHelper.TemplatesType.Equals("2") && doc == null)
+                PrintHelper.NotLoadTemplateInOpenOffice(WordHelper.IsService);
+            WordHelper.SetTemplate(doc, word, "NUMBER", !String.IsNullOrEmpty(statement.CustomClaimNumber) ? statement.CustomClaimNumber : statement.PguId);
+            WordHelper.SetTemplate(doc, word, "STATEMENTDATE", String.Format("{0:dd.MM.yyyy}", statement.StatementDate));
+            WordHelper.SetTemplate(doc, word, "SERVICE", statement.ServiceName ?? " ");
+            WordHelper.SetTemplate(doc, word, "MFC", String.IsNullOrEmpty(statement.MFC) ? " " : statement.MFC);
+            WordHelper.SetTemplate(doc, word, "APPLICANT", statement.IsPhysical ? Name(statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename) : statement.JuridicalName ?? " ");
+            WordHelper.SetTemplate(doc, word, "CAR", String.Format("{0} {1}", statement.CarName, statement.Grz).Trim());
+            WordHelper.SetTemplate(doc, word, "DATE", String.Format("{0:dd.MM.yyyy}", DateTime.Now));
+            WordHelper.SetTemplate(doc, word, "INSPECTOR", inspector == null ? " " : inspector.InitialsName);
+            WordHelper.SetTemplate(doc, word, "POSITION", inspector == null ? " " : inspector.Post);
+            WordHelper.ReleaseWord(word, doc);
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.Platform.Core.Data;
@@ -51,6 +52,44 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (text == null || text.Length <= 900)
                 return text;
             return text.Substring(0, 900);
+        }
+
+        /// <summary>
+        /// Books the application's appointment at the signed-in inspectorate for that time (a slot
+        /// of the slot service type given, if any); no time frees the slot it had booked.
+        /// </summary>
+        public static void SetSlotDateTimeByPguId(String pguId, DateTime? slotDateTime, Int64? serviceType)
+        {
+            using (UnitOfWork unitOfWork = new UnitOfWork(false))
+            {
+                SlotsSchedule slot = new EPGUSlotsScheduleDAO(unitOfWork).GetSlotByPguId(pguId);
+                if (slotDateTime == null)
+                {
+                    if (slot != null)
+                    {
+                        slot.PguId = null;
+                        slot.Status = EPGUSlotsSheduleStatusConst.Free;
+                    }
+                }
+                else
+                {
+                    if (slot == null)
+                    {
+                        slot = new SlotsSchedule
+                        {
+                            SlotsId = Guid.NewGuid(),
+                            Inspectorate_Id = IS.GTNExpert.Platform.DAL.Common.Current.Inspectorate_Id,
+                            Duration = IS.GTNExpert.UI.Common.ClientOptionManager.DurationSlot,
+                            ServiceType_Id = serviceType ?? 0,
+                            PguId = pguId,
+                        };
+                        unitOfWork.DbSet<SlotsSchedule>().Add(slot);
+                    }
+                    slot.VisitTime = slotDateTime.Value;
+                    slot.Status = EPGUSlotsSheduleStatusConst.Booked;
+                }
+                unitOfWork.SaveChanges();
+            }
         }
     }
 }
