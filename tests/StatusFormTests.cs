@@ -61,5 +61,41 @@ namespace IS.GTNExpert.Tests
             Assert.Equal("Заявление готово к выдаче", grid.Rows.Cast<DataGridViewRow>().Select(r => (EPGUTechnicalEstimationView)r.DataBoundItem).Single(x => x.PguId == "1000000801").StatusName);
             form.Close();
         }
+
+        [Fact]
+        public void RefusalWithoutANoteIsNotSavedWhereTheRegionRequiresIt()
+        {
+            SetOption(187, "1");
+            try
+            {
+                var form = OpenFromMenu<EPGUTechnicalEstimationDataWinForm>("Заявления", "Заявления на выдачу экспертного заключения");
+                Select(form, "2-0101-081");
+                String refused = null;
+                Dialogs.Run(() => Dialogs.Click(form, "Изменить статус"), dialog =>
+                {
+                    DataLookUpEdit status = Dialogs.Find<DataLookUpEdit>(dialog);
+                    status.EditValue = ((System.Collections.IEnumerable)((BindingSource)status.Properties.DataSource).DataSource).Cast<EPGUStatementStatusType>().Single(x => x.Id == 44);
+                    Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                    dialog.Close();
+                }, box => { refused = Dialogs.Message(box); box.Close(); });
+                Assert.Contains("Не заполнено примечание статуса 'Отказ'", refused);
+                using (UnitOfWork context = new UnitOfWork())
+                    Assert.NotEqual(44, new EPGUStatementStatusDAO(context).GetByPguId("2-0101-081")?.StatusCode);
+                form.Close();
+            }
+            finally
+            {
+                SetOption(187, "0");
+            }
+        }
+
+        private static void SetOption(Int64 code, String value)
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                new RegionOptionDAO(context).Get(code).ValueData = value;
+                context.SaveChanges();
+            }
+        }
     }
 }
