@@ -133,12 +133,12 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUStatementStatus> EPGUStatementStatusEditForm
         {
-            get { throw new InvalidOperationException("Форму смены статуса приносит часть статусов."); }
+            get { return new EPGUStatementStatusEditWinForm(); }
         }
 
         public IExecutableDataForm<EPGUStatementStatusView> EPGUStatementStatusHistoryDataForm
         {
-            get { return new EPGUStatementStatusHistoryDataWinForm(); }
+            get { return null; }
         }
 
         public IExecutableForm<PhysicalPerson> PhysicalPersonEditForm
