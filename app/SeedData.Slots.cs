@@ -21,7 +21,7 @@ namespace IS.GTNExpert.Start
             context.SaveChanges();
 
             Inspectorate district = context.DbSet<Inspectorate>().Single(x => x.Code == 2);
-            context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "1900000001", ServiceCode = "CarRegistrationMain", Inspectorate = district });
+            context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "1900000001", ServiceCode = "CarRegistrationMain", Inspectorate = district.Code });
             DateTime tomorrow = DateTime.Today.AddDays(1);
             foreach (Int32 minutes in new[] { 9 * 60, 9 * 60, 9 * 60 + 30, 10 * 60 })
             {

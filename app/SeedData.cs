@@ -70,6 +70,7 @@ namespace IS.GTNExpert.Start
             SeedDataTechnicalEstimation.Load(context, regionCode);
             SeedDataMortgage.Load(context, regionCode);
             SeedDataCheckup.Load(context, regionCode);
+            SeedDataCarRegistration.Load(context, regionCode);
             SeedDataPayments.Load(context, regionCode);
             SeedDataTimeResolution.Load(context, regionCode);
             LoadSlots(context);

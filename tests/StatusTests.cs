@@ -138,8 +138,8 @@ namespace IS.GTNExpert.Tests
         {
             using (UnitOfWork context = new UnitOfWork())
             {
-                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "V-1", ServiceCode = "CarRegistrationMain", Inspectorate_Id = Current.Inspectorate_Id });
-                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "V-2", ServiceCode = "CarDeregistration", Inspectorate_Id = Current.Inspectorate_Id });
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "V-1", ServiceCode = "CarRegistrationMain", Inspectorate = Current.InspectorateCode });
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "V-2", ServiceCode = "CarDeregistration", Inspectorate = Current.InspectorateCode });
                 new EPGUStatementStatusDAO(context).Add(new EPGUStatementStatus { Object_Id = "V-1", StatusCode = 6, StatusChangeDate = DateTime.Now, Inspector = Current.Inspector_Id });
                 context.SaveChanges();
             }
@@ -191,8 +191,8 @@ namespace IS.GTNExpert.Tests
         {
             using (UnitOfWork context = new UnitOfWork())
             {
-                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "M-1", ServiceCode = "CarRegistrationMain", StatementDate = DateTime.Today, MFC = "МФЦ Северного района", Inspectorate_Id = Current.Inspectorate_Id });
-                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "M-2", ServiceCode = "CarRegistrationMain", StatementDate = DateTime.Today, MFC = "МФЦ Центрального района", Inspectorate_Id = Current.Inspectorate_Id });
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "M-1", ServiceCode = "CarRegistrationMain", StatementDate = DateTime.Today, MFC = "МФЦ Северного района", Inspectorate = Current.InspectorateCode });
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "M-2", ServiceCode = "CarRegistrationMain", StatementDate = DateTime.Today, MFC = "МФЦ Центрального района", Inspectorate = Current.InspectorateCode });
                 context.SaveChanges();
             }
             var form = OpenFromMenu<IS.GTNExpert.UI.EPGU.UI.WinForms.EPGURegisterMFCDocumentsDataWinForm>("Заявления", "Реестр документов МФЦ");

@@ -296,7 +296,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // several.
             if (Current.RegionCode == 35)
             {
-                _ = new CreateGISGMPCharges35().Execute(SelectedItem, false);
+                new CreateGISGMPCharges35().Execute(SelectedItem, false);
                 return;
             }
 
@@ -1193,7 +1193,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     return;
                 }
 
-                _ = new CreateGISGMPCharges35().Execute(SelectedItem, true);
+                new CreateGISGMPCharges35().Execute(SelectedItem, true);
 
                 return;
             }
@@ -1361,9 +1361,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     if (FakeSelectedItem.OrderNumber == 3)
                     {
                         var generatorObj = new GenerateFirstStatusesAfterCreateStatementFactory(Current.RegionCode);
-                        string label;
-                        string label2;
-                        var limitDate = generatorObj.GetGenerator().GetLimitSpecialDateAndLabel(1, FakeSelectedItem.StatementDate, out label, out label2);
+                        string label = null;
+                        string label2 = null;
+                        var limitDate = generatorObj.GetGenerator().GetLimitSpecialDateAndLabel(1, FakeSelectedItem.StatementDate, ref label, ref label2);
                         DateTime? dt = null;
                         var form = new EnterDateTimeWinForm();
                         form.SetLabelInfo(label);

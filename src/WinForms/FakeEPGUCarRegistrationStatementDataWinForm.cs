@@ -13,7 +13,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Empty data form for the statement view; it adds nothing to the base form, so all behaviour
     /// comes from AbstractDataWinForm.
     /// </summary>
-    public class FakeEPGUCarRegistrationStatementDataWinForm : AbstractDataWinForm<EPGUCarRegistrationStatementView>
+    public abstract class FakeEPGUCarRegistrationStatementDataWinForm : AbstractDataWinForm<EPGUCarRegistrationStatementView>
     {
         public FakeEPGUCarRegistrationStatementDataWinForm() : base() { }
     }

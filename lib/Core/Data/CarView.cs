@@ -160,6 +160,14 @@ namespace IS.GTNExpert.Core.Data
             get { return _issuedGrz; }
             set { Set(ref _issuedGrz, value); }
         }
+        public DateTime? DeregistrationDate { get; set; }
+
+        public Boolean? IsInStealing { get; set; }
+
+        public Boolean? IsInLeasing { get; set; }
+
+        public Boolean? IsInConstraint { get; set; }
+
         public Boolean IsChecked
         {
             get { return _isChecked; }

@@ -7,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на регистрацию машины, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCarRegistrationStatement : InspectorateDomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget
+    public class EPGUCarRegistrationStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget
     {
         private String _pguId;
         private String _serviceCode;
@@ -42,6 +42,57 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _mfc; }
             set { Set(ref _mfc, value); }
+        }
+
+        private Int32? _inspectorate;
+        private Int32? _createdInspectorate;
+
+        /// <summary>
+        /// Код инспекции, рассматривающей заявление.
+        /// </summary>
+        public Int32? Inspectorate
+        {
+            get { return _inspectorate; }
+            set { Set(ref _inspectorate, value); }
+        }
+
+        /// <summary>
+        /// Код инспекции, создавшей заявление.
+        /// </summary>
+        public Int32? CreatedInspectorate
+        {
+            get { return _createdInspectorate; }
+            set { Set(ref _createdInspectorate, value); }
+        }
+
+        private Int32? _physicalSex;
+
+        /// <summary>
+        /// Пол заявителя — физического лица (0 — мужской, 1 — женский).
+        /// </summary>
+        public Int32? PhysicalSex
+        {
+            get { return _physicalSex; }
+            set { Set(ref _physicalSex, value); }
+        }
+
+        private Boolean? _notFromPortal;
+
+        /// <summary>
+        /// Введено вручную (не пришло с портала).
+        /// </summary>
+        public Boolean? NotFromPortal
+        {
+            get { return _notFromPortal; }
+            set { Set(ref _notFromPortal, value); }
+        }
+
+        private String _requestId;
+
+        public String RequestId
+        {
+            get { return _requestId; }
+            set { Set(ref _requestId, value); }
         }
 
         private String _carName;

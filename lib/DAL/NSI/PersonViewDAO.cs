@@ -90,12 +90,12 @@ namespace IS.GTNExpert.DAL.NSI
         /// <summary>
         /// The physical owners of the inspectorate with that identity document.
         /// </summary>
-        public List<PersonView> GetPersonByIdentityDocument(Int32 documentType, String number, Int64 inspectorateId)
+        public List<PersonView> GetPersonByIdentityDocument(Int64 documentType, String number, Int64 inspectorateId)
         {
             return ByIds(_context.DbSet<PhysicalPerson>().Where(x => x.IdentityDocumentType.Code == documentType && x.IdentityDocumentNumber == number && x.Inspectorate_Id == inspectorateId).Select(x => x.Id));
         }
 
-        public List<PersonView> GetPersonByIdentityDocumentAllInspectorates(Int32 documentType, String number)
+        public List<PersonView> GetPersonByIdentityDocumentAllInspectorates(Int64 documentType, String number)
         {
             return ByIds(_context.DbSet<PhysicalPerson>().Where(x => x.IdentityDocumentType.Code == documentType && x.IdentityDocumentNumber == number).Select(x => x.Id));
         }

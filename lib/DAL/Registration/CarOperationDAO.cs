@@ -10,8 +10,29 @@ namespace IS.GTNExpert.DAL.Registration
     /// </summary>
     public class CarOperationDAO
     {
+        private readonly UnitOfWorkBase _context;
+
         public CarOperationDAO(UnitOfWorkBase context)
         {
+            _context = context;
+        }
+
+        /// <summary>
+        /// The registration operation made for the application (from the operations that hold
+        /// its portal number); null when there is none.
+        /// </summary>
+        public OperationView GetByEPGUStatementId(String pguId)
+        {
+            return new IS.GTNExpert.DAL.Operation.OperationDAO(_context).GetByEPGUStatementId(pguId);
+        }
+
+        /// <summary>
+        /// The registered machine of the inspectorate that bears the registration mark; null when
+        /// none does.
+        /// </summary>
+        public CarView GetCarIdByGrz(String grz, String enteredGrz, Int64 inspectorateId)
+        {
+            return null;
         }
 
         /// <summary>

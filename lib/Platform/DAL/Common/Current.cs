@@ -48,5 +48,13 @@ namespace IS.GTNExpert.Platform.DAL.Common
         {
             get { return Inspectorate != null && Inspectorate.IsMain; }
         }
+
+        /// <summary>
+        /// Whether the signed-in inspector works for all inspectorates.
+        /// </summary>
+        public static Boolean IsUniversal
+        {
+            get { return Inspector != null && Inspector.IsUniversal; }
+        }
     }
 }

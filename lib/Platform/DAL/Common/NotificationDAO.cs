@@ -16,9 +16,9 @@ namespace IS.GTNExpert.Platform.DAL.Common
         /// <summary>
         /// Adds a notification for the inspector and saves it.
         /// </summary>
-        public void AddNotification(String title, String text, Int32 notificationType, Int32 groupingType, DateTime date, Int64 inspectorId)
+        public void AddNotification(String title, String text, Int32 notificationType, Int32 groupingType, DateTime date, Int64 inspId)
         {
-            Set.Add(new Notification { Title = title, Text = text, NotificationType = notificationType, GroupingType = groupingType, Date = date, Inspector_Id = inspectorId });
+            Set.Add(new Notification { Title = title, Text = text, NotificationType = notificationType, GroupingType = groupingType, Date = date, Inspector_Id = inspId });
             _context.SaveChanges();
         }
     }

@@ -9,6 +9,12 @@ namespace IS.GTNExpert.Platform.Core.Data.Consts
         /// Участие в комиссии (рассмотрение претензии).
         /// </summary>
         public const long MortgageOperation = 32;
+
+        // Операции регистрации машин.
+        public const long CarDuplicateOperation = 26;
+        public const long CarAggregateWithoutPsmOperation = 27;
+        public const long IssueTransit = 28;
+        public const long GaveHelpToPersonAboutRegisterAction = 29;
         public const long AttendInCommision = 45;
         public const long GavePSMEACBlankToTraindingOrganization = 46;
 

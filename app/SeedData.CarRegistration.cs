@@ -1,0 +1,48 @@
+using System;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+
+namespace IS.GTNExpert.Start
+{
+    /// <summary>
+    /// The seed of the vehicle registration part: its service types offered to physical and
+    /// juridical persons, and two applications (one from the portal, one entered by hand) with
+    /// their statuses.
+    /// </summary>
+    public static class SeedDataCarRegistration
+    {
+        public static void Load(UnitOfWork context, Int64 regionCode)
+        {
+            EPGUServiceType registration = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "CarRegistrationMain" && x.RegionCode == regionCode);
+            registration.IsPhysical = true;
+            registration.IsJuridical = true;
+            registration.ShortDescription = "Регистрация машины";
+            registration.ThemeCode = "01";
+            EPGUServiceType deregistration = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "CarDeregistration" && x.RegionCode == regionCode);
+            deregistration.IsPhysical = true;
+            deregistration.ShortDescription = "Снятие машины с учёта";
+            deregistration.ThemeCode = "01";
+
+            DateTime today = DateTime.Today;
+            EPGUCarRegistrationStatement portal = new EPGUCarRegistrationStatement
+            {
+                PguId = "1000000111", ServiceCode = registration.ServiceCode, IsPhysical = true, NotFromPortal = false,
+                Inspectorate = 2, StatementDate = today.AddDays(-2), PhysicalSurname = "Смирнов", PhysicalFirstname = "Алексей", PhysicalMiddlename = "Николаевич",
+                PhysicalBirthDate = new DateTime(1982, 3, 14), PhysicalInn = "760000000101", PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "7600 000101",
+                Mark = "Беларус", CarName = "Трактор Беларус-892", IssueYear = "2020", WorkNumber = "89200101", Grz = "7611 АВ 76",
+                PsmSerie = "RU СВ", PsmNumber = "000101", ReasonForRegistration = "Приобретение",
+            };
+            EPGUCarRegistrationStatement juridical = new EPGUCarRegistrationStatement
+            {
+                PguId = "2-0101-012", ServiceCode = deregistration.ServiceCode, IsPhysical = false, NotFromPortal = true,
+                Inspectorate = 2, StatementDate = today, JuridicalName = "ООО «Агротехника»", JuridicalInn = "7600000101", JuridicalKpp = "760001001",
+                Mark = "Кировец", CarName = "Трактор К-424", IssueYear = "2016", WorkNumber = "42400102", Grz = "7612 АВ 76",
+                ReasonForDeregistration = "Продажа",
+            };
+            context.DbSet<EPGUCarRegistrationStatement>().AddRange(new[] { portal, juridical });
+            context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = portal.PguId, StatusCode = 1, StatusChangeDate = today.AddDays(-2), Note = "Заявление получено" });
+            context.SaveChanges();
+        }
+    }
+}

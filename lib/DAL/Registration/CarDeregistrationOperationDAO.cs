@@ -1,0 +1,26 @@
+using System;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.DAL.Common;
+
+namespace IS.GTNExpert.DAL.Registration
+{
+    /// <summary>
+    /// Stand-in for the registration module's deregistration operation records, which this program does not hold:
+    /// the operation made for an application is the one of the operations table that holds its
+    /// portal number.
+    /// </summary>
+    public class CarDeregistrationOperationDAO
+    {
+        private readonly UnitOfWorkBase _context;
+
+        public CarDeregistrationOperationDAO(UnitOfWorkBase context)
+        {
+            _context = context;
+        }
+
+        public OperationView GetByEPGUStatementId(String pguId)
+        {
+            return new IS.GTNExpert.DAL.Operation.OperationDAO(_context).GetByEPGUStatementId(pguId);
+        }
+    }
+}

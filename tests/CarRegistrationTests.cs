@@ -1,0 +1,78 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Start;
+using Xunit;
+
+namespace IS.GTNExpert.Tests
+{
+    /// <summary>
+    /// Vehicle registration applications: the list of the period with the applications' statuses
+    /// and machines; deleting applications.
+    /// </summary>
+    [Collection("Database")]
+    public class CarRegistrationTests
+    {
+        [Fact]
+        public void ListShowsTheApplicationsOfThePeriodWithTheirStatusAndMachine()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            var rows = Shown(form);
+            Assert.Contains(rows, x => x.PguId == "2-0101-012" && x.NotFromPortal == true && x.ServiceName == "Снятие машины с учёта");
+            EPGUCarRegistrationStatementView portal = rows.Single(x => x.PguId == "1000000111");
+            Assert.Equal("Смирнов Алексей Николаевич", portal.Applicant);
+            Assert.Equal("7611 АВ 76", portal.Grz);
+            Assert.NotNull(portal.StatusName);
+            Assert.Contains(Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().SelectMany(b => b.DropDownItems.Cast<ToolStripItem>()),
+                i => i.Text == "[ЮЛ] Регистрация машины");
+            form.Close();
+        }
+
+        [Fact]
+        public void PortalApplicationIsNotDeletedAndAManualOneIsDeleted()
+        {
+            Int64 id;
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var statement = new EPGUCarRegistrationStatement { PguId = "2-0101-019", ServiceCode = "CarRegistrationMain", NotFromPortal = true, Inspectorate = 2, StatementDate = DateTime.Today };
+                statement.EPGUOwnershipDocument = new[] { new EPGUOwnershipDocument { Number = "ДКП-019" } }.ToList();
+                context.DbSet<EPGUCarRegistrationStatement>().Add(statement);
+                context.SaveChanges();
+                id = statement.Id;
+            }
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+
+            Select(form, "1000000111");
+            String refused = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), box => { refused = Dialogs.Message(box); box.Close(); });
+            Assert.Contains("Запрещено удалять принятые с портала данные", refused);
+
+            Select(form, "2-0101-019");
+            Dialogs.Click(form, "Удалить");
+            Assert.DoesNotContain(Shown(form), x => x.PguId == "2-0101-019");
+            Assert.Contains(Shown(form), x => x.PguId == "1000000111");
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Assert.False(context.DbSet<EPGUCarRegistrationStatement>().Any(x => x.Id == id));
+                Assert.False(context.DbSet<EPGUOwnershipDocument>().Any(x => x.Number == "ДКП-019"));
+            }
+            form.Close();
+        }
+
+        private static System.Collections.Generic.List<EPGUCarRegistrationStatementView> Shown(Form form)
+        {
+            return Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCarRegistrationStatementView)r.DataBoundItem).ToList();
+        }
+
+        private static void Select(Form form, String pguId)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarRegistrationStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
+        }
+    }
+}
