@@ -312,7 +312,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             WordHelper.SetTemplate(doc, word, "STATEMENTDATE", String.Format("{0:dd.MM.yyyy}", statement.StatementDate));
             WordHelper.SetTemplate(doc, word, "SERVICE", statement.ServiceName ?? " ");
             WordHelper.SetTemplate(doc, word, "MFC", String.IsNullOrEmpty(statement.MFC) ? " " : statement.MFC);
-            WordHelper.SetTemplate(doc, word, "APPLICANT", statement.IsPhysical ? Name(statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename) : statement.JuridicalName ?? " ");
+            WordHelper.SetTemplate(doc, word, "APPLICANT", statement.IsPhysical == true ? Name(statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename) : statement.JuridicalName ?? " ");
             WordHelper.SetTemplate(doc, word, "CAR", String.Format("{0} {1}", statement.CarName, statement.Grz).Trim());
             WordHelper.SetTemplate(doc, word, "DATE", String.Format("{0:dd.MM.yyyy}", DateTime.Now));
             WordHelper.SetTemplate(doc, word, "INSPECTOR", inspector == null ? " " : inspector.InitialsName);
