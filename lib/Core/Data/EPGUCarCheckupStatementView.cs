@@ -12,7 +12,7 @@ namespace IS.GTNExpert.Core.Data
     public class EPGUCarCheckupStatementView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP, IEPGUStatement
     {
         private Int32 _numberCars;
-        private String _typePGU;
+        private Int32? _typePGU;
         private String _customPguId;
         public String PguId { get; set; }
         public DateTime? StatementDate { get; set; }
@@ -73,7 +73,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _numberCars, value); }
         }
 
-        public String TypePGU
+        public Int32? TypePGU
         {
             get { return _typePGU; }
             set { Set(ref _typePGU, value); }

@@ -18,7 +18,7 @@ namespace IS.GTNExpert.Core.Data
         public String ServiceCode { get; set; }
         public Int64? ServiceType_Id { get; set; }
         public String ServiceName { get; set; }
-        public String TypePGU { get; set; }
+        public Int32? TypePGU { get; set; }
         public String MFC { get; set; }
         public Boolean? IsPhysical { get; set; }
         public String Applicant { get; set; }

@@ -18,7 +18,7 @@ namespace IS.GTNExpert.Core.Data
         private Int32? _inspectorate;
         private String _inspectorateName;
         private Boolean? _notFromPortal;
-        private String _typePGU;
+        private Int32? _typePGU;
         private String _requestId;
         private Int64? _statusCode;
         private String _statusName;
@@ -100,7 +100,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _notFromPortal, value); }
         }
 
-        public String TypePGU
+        public Int32? TypePGU
         {
             get { return _typePGU; }
             set { Set(ref _typePGU, value); }

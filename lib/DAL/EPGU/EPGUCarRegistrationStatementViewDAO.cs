@@ -96,7 +96,6 @@ namespace IS.GTNExpert.DAL.EPGU
                     PguId = item.PguId,
                     CustomPguId = item.PguId + (String.IsNullOrEmpty(item.MFCCode) ? "" : " / " + item.MFCCode),
                     CustomClaimNumber = item.CustomClaimNumber,
-                    TypePGU = item.NotFromPortal == true ? "Личный приём" : "ЕПГУ",
                     MFC = item.MFC,
                     StatementDate = item.StatementDate,
                     ServiceCode = item.ServiceCode,

@@ -89,7 +89,6 @@ namespace IS.GTNExpert.DAL.EPGU
                     Id = item.Id,
                     PguId = item.PguId,
                     CustomPguId = item.PguId + (String.IsNullOrEmpty(item.MFCCode) ? "" : " / " + item.MFCCode),
-                    TypePGU = item.NotFromPortal == true ? "Личный приём" : "ЕПГУ",
                     NumberCars = item.EPGUMortgagedCar.Count,
                     StatementDate = item.StatementDate,
                     ServiceCode = item.ServiceCode,

@@ -55,7 +55,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             AddColumn("StatusName", "Статус", 180);
             AddColumn("StatusChangeDate", "Дата статуса", 110);
             AddColumn("InspectorateName", "Инспекция", 150);
-            AddColumn("TypePGU", "Источник", 100);
+            AddColumn("NotFromPortal", "Личный приём", 100);
             AddColumn("HasOperation", "Операция", 70);
             AddColumn("Charges", "Начисления", 150);
             Grid.RowPrePaint += (s, e) =>

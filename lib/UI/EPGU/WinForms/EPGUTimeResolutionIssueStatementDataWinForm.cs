@@ -37,7 +37,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             AddColumn("CertificateNumber", "Номер удостоверения", 90);
             AddColumn("StatusName", "Статус", 180);
             AddColumn("StatusChangeDate", "Дата статуса", 110);
-            AddColumn("TypePGU", "Способ подачи", 100);
+            AddColumn("NotFromPortal", "Личный приём", 100);
             AddColumn("SlotDateTime", "Запись на приём", 110);
             AddColumn("InspectorateName", "Инспекция", 150);
             AddColumn("HasOperation", "Операция", 70);
