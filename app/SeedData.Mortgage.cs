@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Start
 {
@@ -29,8 +30,10 @@ namespace IS.GTNExpert.Start
             portal.EPGUMortgagedCar.Add(new EPGUMortgagedCar { DocIndex = 1, Grz = "7601 АВ 76", Mark = "Беларус", CarName = "Трактор Беларус-1221", IssueYear = "2018" });
             EPGUMortgageStatement juridical = new EPGUMortgageStatement
             {
-                PguId = "2-0101-031", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
+                PguId = "2-01-031", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
                 Inspectorate = 2, StatementDate = today, JuridicalName = "АО «Агролизинг»", JuridicalInn = "7600000301", JuridicalKpp = "760001001",
+                JuridicalOgrn = "1027600000301", JuridicalActivityType = context.DbSet<ActivityType>().Select(x => x.Id).FirstOrDefault(),
+                JuridicalRegion = "Ярославская обл.", JuridicalRegionFact = "Ярославская обл.",
             };
             juridical.EPGUMortgagedCar.Add(new EPGUMortgagedCar { DocIndex = 1, Grz = "7602 АВ 76", Mark = "Кировец", CarName = "Трактор К-525" });
             juridical.EPGUMortgagedCar.Add(new EPGUMortgagedCar { DocIndex = 2, Grz = "7603 АВ 76", Mark = "МТЗ", CarName = "Трактор МТЗ-82" });

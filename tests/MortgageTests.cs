@@ -22,8 +22,8 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewMortgageStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUMortgageStatementView)r.DataBoundItem).ToList();
-            Assert.Equal(new[] { "1000000301", "2-0101-031" }, rows.Select(x => x.PguId).OrderBy(x => x));
-            Assert.Equal(2, rows.Single(x => x.PguId == "2-0101-031").NumberCars);
+            Assert.Equal(new[] { "1000000301", "2-01-031" }, rows.Select(x => x.PguId).OrderBy(x => x));
+            Assert.Equal(2, rows.Single(x => x.PguId == "2-01-031").NumberCars);
             Assert.Equal("Белов Игорь Андреевич", rows.Single(x => x.PguId == "1000000301").Applicant);
             Assert.NotNull(rows.Single(x => x.PguId == "1000000301").StatusName);
             form.Close();
@@ -35,7 +35,7 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewMortgageStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             DataGridView grid = Dialogs.Find<DataGridView>(form);
-            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUMortgageStatementView)r.DataBoundItem).PguId == "2-0101-031").Index;
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUMortgageStatementView)r.DataBoundItem).PguId == "2-01-031").Index;
             grid.CurrentCell = grid.Rows[row].Cells[0];
             String shown = null;
             Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
