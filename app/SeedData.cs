@@ -73,6 +73,7 @@ namespace IS.GTNExpert.Start
             SeedDataCarRegistration.Load(context, regionCode);
             SeedDataPayments.Load(context, regionCode);
             SeedDataTimeResolution.Load(context, regionCode);
+            SeedDataAttraction.Load(context, regionCode);
             LoadSlots(context);
             SeedDataStatusForm.Load(context, regionCode);
         }

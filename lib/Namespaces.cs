@@ -257,3 +257,13 @@ namespace IS.GTNExpert.Platform.Common.Logger { }
 namespace IS.GTNExpert.Platform.Common.Util { }
 namespace IS.GTNExpert.Platform.DAL.Operation { }
 namespace IS.GTNExpert.UI.NSI.UserControls.Common { }
+namespace IS.GTNExpert.Core.Data.Domain.Control { }
+namespace IS.GTNExpert.Core.Data.EPGUBlank { }
+namespace IS.GTNExpert.DAL.Reminder { }
+namespace IS.GTNExpert.DAL.TableCatalog { }
+namespace IS.GTNExpert.UI.Common.ViewModels.CommonReport { }
+namespace IS.GTNExpert.UI.Common.ViewModels.TabPages { }
+namespace IS.GTNExpert.UI.EPGU.Helpers.EPGUAdminViolation { }
+namespace IS.GTNExpert.UI.EPGU.Helpers.TableCatalog { }
+namespace IS.GTNExpert.UI.EPGU.UI.WinForms.Filter { }
+namespace IS.GTNExpert.UI.EPGU.ViewModels.Filter { }

@@ -39,10 +39,8 @@ using IS.GTNExpert.UI.EPGU.UI.WinForms.Filter;
 using IS.GTNExpert.UI.EPGU.ViewModels.Filter;
 using IS.GTNExpert.DAL.Reminder;
 using IS.GTNExpert.Core.Data.Domain.Control;
-using PersonControlViewModel = IS.GTNExpert.UI.EPGU.ViewModels.Filter.PersonControlViewModel;
 using IS.GTNExpert.DAL.AdministrativeViolation;
 using IS.GTNExpert.DAL.Operation;
-using IS.GTNExpert.UI.Stealing.Helpers;
 using IS.Core.Data;
 
 using System.IO;
@@ -444,7 +442,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 if (SelectedItem.HasOperation.Value)
                 {
-                    var personId = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId((long)SelectedItem.PguId);
+                    var personId = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId);
                     ShowPersonCallback.CallbackEventHandler(GetDAO<PersonViewDAO>().GetById((long)personId), PersonOperationPage.Statements);
                 }
             }
@@ -495,13 +493,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     ((IExecutableForm<AttractionOperation>)_openAttractionRegistrationFormDelegate()).Execute(
                         ExecuteType.View,
-                        GetDAO<AttractionOperationDAO>().GetByEPGUStatementId((long)SelectedItem.PguId));
+                        GetDAO<AttractionOperationDAO>().GetByEPGUStatementId(SelectedItem.PguId));
                 }
                 else if (SelectedItem.ServiceCode == "AttractionDeregistration")
                 {
                     ((IExecutableForm<AttractionDeregistrationOperation>)_openAttractionDeregistrationFormDelegate()).Execute(
                         ExecuteType.View,
-                        GetDAO<AttractionDeregistrationOperationDAO>().GetByEPGUStatementId((long)SelectedItem.PguId));
+                        GetDAO<AttractionDeregistrationOperationDAO>().GetByEPGUStatementId(SelectedItem.PguId));
                 }
             }
         }
@@ -513,7 +511,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             // A statement already linked to an operation is never converted a second time. The
             // message at the end of this method covers that case.
-            if (!GetDAO<OperationDAO>().HasStatement((long)SelectedItem.PguId))
+            if (!GetDAO<OperationDAO>().HasStatement(SelectedItem.PguId))
             {
                 // The person picked on an earlier conversion is cleared, so it cannot carry over
                 // into this one.
@@ -668,7 +666,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     // amount means a document may already exist. The user chooses
                                     // whether to create it again, and the operation goes ahead
                                     // either way.
-                                    var paymentExist = dao.GetEquelsPaymentByPersonNumber((decimal)person.Number, SelectedItem.PaymentNumber, paymentSum);
+                                    var paymentExist = dao.GetEquelsPaymentByPersonNumber(person.Number.Value, SelectedItem.PaymentNumber, paymentSum);
                                     bool flagProceedСreatePayment = true;
 
                                     if (paymentExist.Count > 0)
@@ -691,11 +689,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                             Id = person.Id,
                                             FullName = person.Name,
                                             Address = person.Address,
-                                            Number = (decimal)person.Number
+                                            Number = person.Number.Value
                                         };
                                         // The amount is passed as the original string, not as the
                                         // parsed paymentSum.
-                                        parametrs[1] = Core.Data.Enum.TypePaymentDocument.Statement;
+                                        parametrs[1] = Core.Data.Consts.TypePaymentDocument.Statement;
 
                                         parametrs[2] = SelectedItem.PaymentType;
                                         parametrs[3] = SelectedItem.PaymentSum;
@@ -846,9 +844,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                         Id = (long)personRec.Id,
                                                         FullName = personRec.Name,
                                                         Address = personRec.Address,
-                                                        Number = (decimal)personRec.Number
+                                                        Number = personRec.Number.Value
                                                     };
-                                                    parametrs[1] = Core.Data.Enum.TypePaymentDocument.Statement;
+                                                    parametrs[1] = Core.Data.Consts.TypePaymentDocument.Statement;
 
                                                     parametrs[2] = SelectedItem.PaymentType;
                                                     parametrs[3] = SelectedItem.PaymentSum;
@@ -1082,7 +1080,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     // A manual statement can be deleted only while no operation refers to it.
                     // After deletion the list reloads for the view's current date range.
-                    if (!GetDAO<OperationDAO>().HasStatement((long)SelectedItem.PguId))
+                    if (!GetDAO<OperationDAO>().HasStatement(SelectedItem.PguId))
                     {
                         Client.DeleteAndCommit(SelectedItem);
                         Refresh(_view.beginDate, _view.endDate, _view.missedDays);
@@ -1407,7 +1405,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                             foreach (var inspector in (new InspectorDAO(uow1)).GetAll().Where(x => x.Inspectorate.Code == inspCode).ToList())
                             {
-                                (new NotificationDAO(uow1)).AddNotification(null, "Вам было переадресовано заявление №" + FakeSelectedItem.CustomPguId, Platform.Core.Data.Consts.NotificationTypeConst.NotificationInformation, Platform.Core.Data.Consts.NotificationTypeForGroupingConst.EPGU, DateTime.Now, inspector.Id);
+                                (new NotificationDAO(uow1)).AddNotification(null, "Вам было переадресовано заявление №" + FakeSelectedItem.CustomPguId, Core.Data.Consts.NotificationTypeConst.NotificationInformation, Core.Data.Consts.NotificationTypeForGroupingConst.EPGU, DateTime.Now, inspector.Id);
                             }
                         }
 

@@ -13,7 +13,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Shows EPGUAttractionStatementView records using only the inherited AbstractDataWinForm
     /// behaviour; nothing is overridden here.
     /// </summary>
-    public class FakeEPGUAttractionStatementDataWinForm : AbstractDataWinForm<EPGUAttractionStatementView>
+    public abstract class FakeEPGUAttractionStatementDataWinForm : AbstractDataWinForm<EPGUAttractionStatementView>
     {
         public FakeEPGUAttractionStatementDataWinForm()
         {}

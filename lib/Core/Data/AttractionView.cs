@@ -9,6 +9,14 @@ namespace IS.GTNExpert.Core.Data
     public class AttractionView
     {
 
+        public Int64 Id { get; set; }
+
+        public Int64? Attraction_Id { get; set; }
+
+        public DateTime? DeregistrationDate { get; set; }
+
+        public Int64 PersonNumber { get; set; }
+
         public String AttractionMark { get; set; }
 
         public String AttractionMarkGroup { get; set; }

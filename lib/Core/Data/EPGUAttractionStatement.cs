@@ -5,11 +5,33 @@ using System.Collections.Generic;
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// Заявление на регистрацию аттракциона. Only its type is named yet (by the list view of
-    /// these applications); its part adds the rest.
+    /// Заявление на регистрацию аттракциона.
     /// </summary>
     public class EPGUAttractionStatement : DomainObject
     {
+
+
+        private Int32? _inspectorate;
+        private Boolean? _notFromPortal;
+        private String _requestId;
+
+        private DateTime? _physicalBirthDate;
+
+        private String _juridicalKpp;
+        private String _paymentSum;
+
+        private String _mFCCode;
+
+        private ICollection<EPGUAttractionDocument> _ePGUAttractionDocument = new List<EPGUAttractionDocument>();
+
+        /// <summary>
+        /// Документы заявления.
+        /// </summary>
+        public virtual ICollection<EPGUAttractionDocument> EPGUAttractionDocument
+        {
+            get { return _ePGUAttractionDocument; }
+            set { Set(ref _ePGUAttractionDocument, value); }
+        }
 
         private String _attractionInstallationPositionAddress;
 
@@ -201,6 +223,17 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _paymentType; }
             set { Set(ref _paymentType, value); }
+        }
+
+        private Int32? _physicalSex;
+
+        /// <summary>
+        /// Пол заявителя (индекс в списке формы).
+        /// </summary>
+        public Int32? PhysicalSex
+        {
+            get { return _physicalSex; }
+            set { Set(ref _physicalSex, value); }
         }
 
         private String _pguId;
@@ -409,6 +442,51 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _workNumber; }
             set { Set(ref _workNumber, value); }
+        }
+
+        /// <summary>
+        /// The code (Inspectorate.Code) of the inspectorate that handles the application.
+        /// </summary>
+        public Int32? Inspectorate
+        {
+            get { return _inspectorate; }
+            set { Set(ref _inspectorate, value); }
+        }
+
+        public Boolean? NotFromPortal
+        {
+            get { return _notFromPortal; }
+            set { Set(ref _notFromPortal, value); }
+        }
+
+        public String RequestId
+        {
+            get { return _requestId; }
+            set { Set(ref _requestId, value); }
+        }
+
+        public DateTime? PhysicalBirthDate
+        {
+            get { return _physicalBirthDate; }
+            set { Set(ref _physicalBirthDate, value); }
+        }
+
+        public String JuridicalKpp
+        {
+            get { return _juridicalKpp; }
+            set { Set(ref _juridicalKpp, value); }
+        }
+
+        public String PaymentSum
+        {
+            get { return _paymentSum; }
+            set { Set(ref _paymentSum, value); }
+        }
+
+        public String MFCCode
+        {
+            get { return _mFCCode; }
+            set { Set(ref _mFCCode, value); }
         }
     }
 }

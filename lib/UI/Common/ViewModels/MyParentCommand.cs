@@ -27,6 +27,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             Caption = caption;
         }
 
+        public MyParentCommand(MyParentCommandType type, Action execute, Color color)
+            : this(type, execute, color, null)
+        {
+        }
+
         public MyParentCommandType CommandType { get; private set; }
 
         /// <summary>

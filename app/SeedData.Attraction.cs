@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+
+namespace IS.GTNExpert.Start
+{
+    /// <summary>
+    /// The seed of the attraction part: its registration service offered to physical and
+    /// juridical persons, and two applications with their documents and statuses.
+    /// </summary>
+    public static class SeedDataAttraction
+    {
+        public static void Load(UnitOfWork context, Int64 regionCode)
+        {
+            EPGUServiceType serviceType = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "AttractionRegistration" && x.RegionCode == regionCode);
+            serviceType.IsPhysical = true;
+            serviceType.IsJuridical = true;
+            serviceType.ShortDescription = "Регистрация аттракциона";
+            serviceType.ThemeCode = "11";
+
+            DateTime today = DateTime.Today;
+            EPGUAttractionStatement portal = new EPGUAttractionStatement
+            {
+                PguId = "1000001101", ServiceCode = serviceType.ServiceCode, IsPhysical = true, NotFromPortal = false,
+                Inspectorate = 2, StatementDate = today.AddDays(-3), PhysicalSurname = "Зайцев", PhysicalFirstname = "Олег", PhysicalMiddlename = "Петрович",
+                PhysicalBirthDate = new DateTime(1975, 6, 12), PhysicalInn = "760000001101", AttractionMark = "Колесо обозрения КО-30", WorkNumber = "КО-1101",
+            };
+            portal.EPGUAttractionDocument.Add(new EPGUAttractionDocument { Type = "Паспорт аттракциона", Serie = "ПА", Number = "001101" });
+            EPGUAttractionStatement juridical = new EPGUAttractionStatement
+            {
+                PguId = "2-0101-111", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
+                Inspectorate = 2, StatementDate = today, JuridicalName = "ООО «Парк развлечений»", JuridicalInn = "7600001101", JuridicalKpp = "760001001",
+                AttractionMark = "Карусель «Ромашка»", WorkNumber = "КР-1102",
+            };
+            context.DbSet<EPGUAttractionStatement>().AddRange(new[] { portal, juridical });
+            context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = portal.PguId, StatusCode = 1, StatusChangeDate = today.AddDays(-3), Note = "Заявление получено" });
+            context.SaveChanges();
+        }
+    }
+}
