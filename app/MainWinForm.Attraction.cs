@@ -13,7 +13,7 @@ namespace IS.GTNExpert.Start
 
         /// <summary>
         /// The list of attraction applications, with the forms of the attractions, charges and
-        /// owners modules handed in as stand-ins.
+        /// owners modules and the attractions module's dictionaries handed in as stand-ins.
         /// </summary>
         public static EPGUAttractionStatementDataWinForm NewAttractionStatementDataWinForm()
         {
@@ -24,7 +24,11 @@ namespace IS.GTNExpert.Start
                 () => new HostForm<AttractionView>("Реестр аттракционов"),
                 () => new HostForm<AttractionDeregistrationOperationView>("Реестр операций снятия аттракционов с учёта"),
                 () => new HostForm<PhysicalPerson>("Владелец — физическое лицо"),
-                () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"));
+                () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"),
+                () => new HostForm<AttractionMark>("Марки аттракционов"),
+                () => new HostForm<AttractionSupplier>("Поставщики аттракционов"),
+                () => new HostForm<Tenant>("Арендаторы аттракционов"),
+                () => new HostForm<AttractionInstallationPosition>("Места установки аттракционов"));
         }
     }
 }

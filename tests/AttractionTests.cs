@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -27,6 +28,30 @@ namespace IS.GTNExpert.Tests
             Assert.NotNull(rows.Single(x => x.PguId == "1000001101").StatusName);
             Assert.Contains("Изменить статус", Dialogs.Find<ToolStrip>(form).Items.Cast<ToolStripItem>().Select(i => i.Text));
             form.Close();
+        }
+
+        [Fact]
+        public void ApplicationOpensFromTheListInItsEditForm()
+        {
+            var form = MainWinForm.NewAttractionStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == "2-0101-111").Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            String shown = null;
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
+                dialog =>
+                {
+                    shown = String.Join(" ", Texts(dialog));
+                    dialog.Close();
+                });
+            Assert.Contains("7600001101", shown);
+            form.Close();
+        }
+
+        private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
+        {
+            return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts));
         }
     }
 }

@@ -43,7 +43,6 @@ using System.Windows;
 using System.Drawing;
 using IS.GTNExpert.UI.EPGU.Properties;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Base.Layout;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {

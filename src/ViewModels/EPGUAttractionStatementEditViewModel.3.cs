@@ -29,7 +29,7 @@ using IS.GTNExpert.UI.EPGU.Properties;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.Operation;
-using GISGMPHelper = IS.GTNExpert.DAL.GISGMP.Helper.GISGMPHelper;
+using GISGMPHelper = IS.Core.Data.GISGMPHelper;
 using GTNContext = IS.GTNExpert.Platform.DAL.Common.UnitOfWorkBase;
 using System.Windows.Controls;
 

@@ -20,6 +20,7 @@ using IS.GTNExpert.DAL.NSI;
 using IS.GTNExpert.DAL.Operation;
 using IS.GTNExpert.DAL.Registration;
 using IS.GTNExpert.Platform.Common;
+using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.PMLNSI;
 using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.UI.Common.Common;
@@ -27,7 +28,6 @@ using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.EPGU.EPGURequester;
 using IS.GTNExpert.UI.EPGU.Utils;
 using IS.GTNExpert.UI.EPGU.Views;
-using WordManager;
 
 #endregion
 

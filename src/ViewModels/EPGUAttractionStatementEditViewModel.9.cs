@@ -7,6 +7,8 @@ using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.DAL.NSI;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Platform.DAL.Common;
+using IS.GTNExpert.UI.Common;
+using Consts = IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.EPGU.UI.WinForms;
 using IS.GTNExpert.UI.EPGU.Views;

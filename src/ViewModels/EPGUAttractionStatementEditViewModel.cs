@@ -57,11 +57,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         /// </summary>
         private bool _initialized;
 
-        /// <summary>
-        /// Three states: null means the service-centre data has not been checked yet, so it must
-        /// not be treated as false.
-        /// </summary>
-        public Nullable<bool> MFCCorrect { get; set; }
 
         /// <summary>
         /// Разрешение обращаться к СМЭВ

@@ -11,8 +11,6 @@ using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.UI.EPGU.ViewModels;
 using System.Windows.Forms.Integration;
-using CefSharp;
-using CefSharp.WinForms;
 using DevExpress.Utils;
 using IS.GTNExpert.BLL.NSI;
 using IS.GTNExpert.DAL.Common;

@@ -12,7 +12,6 @@ using DevExpress.Data;
 using IS.GTNExpert.UI.Common.Binders;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using IS.GTNExpert.UI.Common.Actions;
 using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.Core.Data.Enums;

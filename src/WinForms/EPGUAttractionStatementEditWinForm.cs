@@ -2,48 +2,23 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     using System;
     using System.Windows.Forms;
-    using BLL.Attraction.Interfaces;
-    using BLL.GISGMP.Helpers;
-    using BLL.NSI.Interfaces;
-    using CefSharp;
     using Common.Delegates;
     using Common.ViewModels;
     using DAL.Attraction;
-    using DAL.Attraction.Queries;
-    using DAL.NSI.Models;
     using DevExpress.XtraEditors;
-    using Gisgmp.WinForm;
     using Core.Data;
     using Core.Data.Enum;
     using Platform.Encryption;
-    using Core.Satellite;
     using DAL.EPGU;
-    using DAL.EPGU.Queries;
-    using DAL.SpecialDocument.Queries;
     using Helpers;
     using Platform.Common;
-    using Platform.Common.Attributes;
-    using UI.Common.Attributes;
-    using UI.Common.Models;
-    using UI.Common.WinControls;
-    using UI.NSI.ViewModels;
-    using Interfaces.GisGMP;
-    using Core.Data.Dto.GisGmp.State;
     using Platform.Core.Data.Enum;
     using Payment.WinForms;
     using Platform.Core.Data;
     using Platform.DAL.Common;
-    using Attraction.ViewModels;
-    using Attraction.WinForms;
-    using BLL.NSI.Models.Department;
-    using Core.Data.Dto.NSI;
     using DAL.Common;
-    using GeoAdrClient;
-    using Operation.WinForms;
-    using Platform.Common.Controls;
     using Views;
     using ViewModels;
-    using AttractionStatementSpecialDocumentViewModel = ViewModels.AttractionStatementSpecialDocumentViewModel;
 
     /// <summary>
     ///     Форма редактирования \ добавления аттракциона
@@ -671,10 +646,4 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem106;
     }
 
-    /// <summary>
-    /// Форма без расширений
-    /// </summary>
-    public class FakeEPGUAttractionStatementEditWinForm : XtraFormBase
-    {
-    }
 }

@@ -14,7 +14,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Edit window for EPGUAttractionStatement records; all editing behaviour comes from
     /// AbstractEditWinForm, and this class adds no members.
     /// </summary>
-    public class FakeEPGUAttractionStatementEditWinForm : AbstractEditWinForm<EPGUAttractionStatement>
+    public abstract class FakeEPGUAttractionStatementEditWinForm : AbstractEditWinForm<EPGUAttractionStatement>
     {
         /// <summary>
         /// Only chains to the base constructor, so any setup must go into AbstractEditWinForm.

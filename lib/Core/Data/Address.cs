@@ -44,6 +44,17 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _city, value); }
         }
 
+        private String _cityDistrict;
+
+        /// <summary>
+        /// Район города.
+        /// </summary>
+        public String CityDistrict
+        {
+            get { return _cityDistrict; }
+            set { Set(ref _cityDistrict, value); }
+        }
+
         public String Village
         {
             get { return _village; }

@@ -45,7 +45,7 @@ namespace IS.GTNExpert.Core.Data
 
         public String InstallationPosition { get; set; }
 
-        public String IssueYear { get; set; }
+        public Int32? IssueYear { get; set; }
 
         public String IssuedGRZ { get; set; }
 
@@ -76,5 +76,49 @@ namespace IS.GTNExpert.Core.Data
         public Int64? RegistrationOperation_Id { get; set; }
 
         public String WorkNumber { get; set; }
+
+        public String TenantName { get; set; }
+
+        public DateTime? TechnicalEndCheckupDate { get; set; }
+
+        public String TechnicalCheckupSerieNumber { get; set; }
+
+        public String TechnicalCheckupIssueOrganization { get; set; }
+
+        public DateTime? TechnicalCheckupDate { get; set; }
+
+        public String RegistrationNumber { get; set; }
+
+        public String PassportSerie { get; set; }
+
+        public String PassportNumber { get; set; }
+
+        public DateTime? PassportIssueDate { get; set; }
+
+        public String Note { get; set; }
+
+        public Int32? ManufacturerCountry { get; set; }
+
+        public String LeaseContractNumber { get; set; }
+
+        public String InventoryNumber { get; set; }
+
+        public String InstallationPositionName { get; set; }
+
+        public String InstallationPositionAddress { get; set; }
+
+        public DateTime? ExpiryDate { get; set; }
+
+        public DateTime? DateEndRegistration { get; set; }
+
+        public DateTime? DateEndPlacement { get; set; }
+
+        public String CurrentCertificate { get; set; }
+
+        public String ContractOfSaleNumber { get; set; }
+
+        public DateTime? ContractOfSaleDate { get; set; }
+
+        public String AttractionSupplierName { get; set; }
     }
 }

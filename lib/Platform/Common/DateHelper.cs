@@ -11,7 +11,7 @@ namespace IS.GTNExpert.Platform.Common
         /// <summary>
         /// The date as dd.MM.yyyy; null when there is none.
         /// </summary>
-        public static String GetDate(DateTime? date)
+        public static String GetDate(this DateTime? date)
         {
             return date.HasValue ? date.Value.ToString("dd.MM.yyyy") : null;
         }

@@ -126,6 +126,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             return true;
         }
 
+        /// <summary>
+        /// Saves and keeps the form open.
+        /// </summary>
+        protected Boolean Save()
+        {
+            return Save(false);
+        }
+
         protected virtual void SaveAndExit()
         {
             Save(true);
@@ -145,6 +153,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             if (item != null)
                 IsSaved = true;
             _view.Close();
+        }
+
+        /// <summary>
+        /// Ends the form's work with nothing made.
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent()
+        {
+            RaiseExecutionFinishedEvent(default(T));
         }
     }
 }

@@ -23,6 +23,7 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             collection.AddRange(items);
             collection.CollectionChangedEnabled = true;
             collection.Refresh();
+            collection.RaiseListCollectionChanged();
             DomainObject selected = item as DomainObject;
             if (selected == null)
                 return;

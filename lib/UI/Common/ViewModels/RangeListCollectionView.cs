@@ -25,6 +25,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         /// </summary>
         public Boolean CollectionChangedEnabled { get; set; }
 
+        /// <summary>
+        /// Raised when the rows were replaced (Refresh, CollectionHelper.Refresh).
+        /// </summary>
+        public event Action ListCollectionChanged;
+
         public void AddRange(IEnumerable items)
         {
             foreach (Object item in items)
@@ -44,6 +49,16 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             AddRange(items);
             CollectionChangedEnabled = true;
             Refresh();
+            RaiseListCollectionChanged();
+        }
+
+        /// <summary>
+        /// Tells the listeners of ListCollectionChanged that the rows were replaced.
+        /// </summary>
+        public void RaiseListCollectionChanged()
+        {
+            if (ListCollectionChanged != null)
+                ListCollectionChanged();
         }
 
         public void Clear()

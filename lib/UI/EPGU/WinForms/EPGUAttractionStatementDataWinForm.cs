@@ -23,13 +23,19 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private readonly OpenAttractionDeregistrationOperationDataWinFormDelegate _openAttractionDeregistrationOperationDataWinFormDelegate;
         private readonly Func<IExecutableForm<PhysicalPerson>> _physicalPersonEditForm;
         private readonly Func<IExecutableForm<JuridicalPerson>> _juridicalPersonEditForm;
+        private readonly OpenAttractionMarkDataWinFormDelegate _openAttractionMarkDataWinFormDelegate;
+        private readonly OpenAttractionSupplierDataWinFormDelegate _openAttractionSupplierDataWinFormDelegate;
+        private readonly OpenTenantDataWinFormDelegate _openTenantDataWinFormDelegate;
+        private readonly OpenAttractionInstallationPositionDataWinFormDelegate _openAttractionInstallationPositionDataWinFormDelegate;
         private readonly DateTimePicker[] _period;
         private readonly NumericUpDown _missedDays;
         private EPGUAttractionStatementDataViewModel _viewModel;
 
         public EPGUAttractionStatementDataWinForm(OpenAttractionRegistrationFormDelegate del, OpenAttractionDeregistrationFormDelegate derdel,
             OpenGISGMPChargeFormDelegate gisdel, OpenAttractionRegisterDataWinFormDelegate attrr, OpenAttractionDeregistrationOperationDataWinFormDelegate attrd,
-            Func<IExecutableForm<PhysicalPerson>> physicalPersonEditForm, Func<IExecutableForm<JuridicalPerson>> juridicalPersonEditForm)
+            Func<IExecutableForm<PhysicalPerson>> physicalPersonEditForm, Func<IExecutableForm<JuridicalPerson>> juridicalPersonEditForm,
+            OpenAttractionMarkDataWinFormDelegate attrm, OpenAttractionSupplierDataWinFormDelegate attrs, OpenTenantDataWinFormDelegate attrt,
+            OpenAttractionInstallationPositionDataWinFormDelegate attri)
         {
             Text = "Заявления на регистрацию аттракционов";
             _openAttractionRegistrationFormDelegate = del;
@@ -39,6 +45,10 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _openAttractionDeregistrationOperationDataWinFormDelegate = attrd;
             _physicalPersonEditForm = physicalPersonEditForm;
             _juridicalPersonEditForm = juridicalPersonEditForm;
+            _openAttractionMarkDataWinFormDelegate = attrm;
+            _openAttractionSupplierDataWinFormDelegate = attrs;
+            _openTenantDataWinFormDelegate = attrt;
+            _openAttractionInstallationPositionDataWinFormDelegate = attri;
             _period = AddPeriod();
             _missedDays = new NumericUpDown { Name = "missedDays", Width = 60, Maximum = 365 };
             _period[1].Parent.Controls.Add(new Label { Text = "Дней отсутствия", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
@@ -91,7 +101,12 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUAttractionStatement> EditForm
         {
-            get { throw new InvalidOperationException("Форма заявления на регистрацию аттракциона ещё не в сборке."); }
+            get
+            {
+                return new EPGUAttractionStatementEditWinForm(_openAttractionMarkDataWinFormDelegate, _openAttractionSupplierDataWinFormDelegate,
+                    _openTenantDataWinFormDelegate, _openAttractionInstallationPositionDataWinFormDelegate,
+                    _openAttractionRegisterDataWinFormDelegate, _openAttractionDeregistrationOperationDataWinFormDelegate);
+            }
         }
 
         public IExecutableForm<EPGUAttractionStatement> EPGUAttractionStatementEditForm

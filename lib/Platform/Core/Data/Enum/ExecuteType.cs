@@ -44,5 +44,6 @@ namespace IS.GTNExpert.Platform.Core.Data.Enum
         CreateOnBasis = 20,
         Command = 21,
         AddFromStatement = 22,
+        Command_Execute = 23,
     }
 }

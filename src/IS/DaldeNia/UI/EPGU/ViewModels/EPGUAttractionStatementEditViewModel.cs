@@ -1,10 +1,10 @@
-namespace IS.DaldeNia.UI.EPGU.ViewModels
+namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
-    using IS.DaldeNia.Core.Data;
-    using IS.DaldeNia.Core.Data.Domain.EPGU;
-    using IS.DaldeNia.UI.EPGU.Views;
+    using IS.GTNExpert.Core.Data;
+    using IS.GTNExpert.Core.Data.Domain.EPGU;
+    using IS.GTNExpert.UI.EPGU.Views;
 
-    public partial class EPGUAttractionStatementEditViewModel : IS.DaldeNia.UI.Common.ViewModels.AbstractEditViewModel<IS.DaldeNia.Core.Data.EPGUAttractionStatement, IS.DaldeNia.DAL.EPGU.EPGUAttractionStatementDAO, IEPGUAttractionStatementEditView>
+    public partial class EPGUAttractionStatementEditViewModel : IS.GTNExpert.UI.Common.ViewModels.AbstractEditViewModel<IS.GTNExpert.Core.Data.EPGUAttractionStatement, IS.GTNExpert.DAL.EPGU.EPGUAttractionStatementDAO, IEPGUAttractionStatementEditView>
     {
         #region Delegate
 
@@ -12,7 +12,7 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
         /// Callback signature for asking the tax service about a person or company. The isUL flag
         /// picks which identifiers apply; person_Id may be null.
         /// </summary>
-        public delegate IS.DaldeNia.Core.Data.SMEVQuestion MySMEVQuestionDelegateFNS(bool isUL, long inspector_Id, long? person_Id,
+        public delegate IS.GTNExpert.Core.Data.SMEVQuestion MySMEVQuestionDelegateFNS(bool isUL, long inspector_Id, long? person_Id,
                                 string epguId, string INN, string OGRN, string OGRIN);
 
         /// <summary>

@@ -2,10 +2,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.UI.Common.WinForms;
+using IS.GTNExpert.UI.Common;
+using IS.GTNExpert.UI.Common.WinForms;
 
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     partial class EPGUAttractionStatementEditWinForm
     {

@@ -5,31 +5,31 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.BLL.Common;
-using IS.DaldeNia.DAL.Common;
-using IS.DaldeNia.Platform.Common;
-using IS.DaldeNia.Platform.Common.Delegates;
-using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.Platform.Encryption;
-using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.Common.WinForms;
-using IS.DaldeNia.UI.Common.WinControls.DataTypes;
-using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.UI.EPGU.ViewModels;
-using IS.DaldeNia.UI.EPGU.Views;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.BLL.Common;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.Platform.Common;
+using IS.GTNExpert.Platform.Common.Delegates;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Platform.Encryption;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.Common.WinForms;
+using IS.GTNExpert.UI.Common.WinControls.DataTypes;
+using IS.GTNExpert.UI.Common;
+using IS.GTNExpert.UI.EPGU.ViewModels;
+using IS.GTNExpert.UI.EPGU.Views;
 using DevExpress.XtraGrid;
-using IS.DaldeNia.BLL.EPGU;
-using IS.DaldeNia.DAL.NSI;
-using IS.DaldeNia.BLL.NSI.Common;
-using IS.DaldeNia.UI.Common.WinControls;
-using IS.DaldeNia.DAL.SMEV;
-using IS.DaldeNia.SMEV.Client;
-using IS.DaldeNia.Platform.Core.Data.CustomAttributes;
-using IS.DaldeNia.Core.Data.SMEV;
-using IS.DaldeNia.SMEV;
+using IS.GTNExpert.BLL.EPGU;
+using IS.GTNExpert.DAL.NSI;
+using IS.GTNExpert.BLL.NSI.Common;
+using IS.GTNExpert.UI.Common.WinControls;
+using IS.GTNExpert.DAL.SMEV;
+using IS.GTNExpert.SMEV.Client;
+using IS.GTNExpert.Platform.Core.Data.CustomAttributes;
+using IS.GTNExpert.Core.Data.SMEV;
+using IS.GTNExpert.SMEV;
 
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     public partial class EPGUAttractionStatementEditWinForm : FakeEPGUAttractionStatementEditWinForm, IEPGUAttractionStatementEditView
     {

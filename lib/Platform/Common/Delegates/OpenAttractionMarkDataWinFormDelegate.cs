@@ -1,0 +1,10 @@
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.Common.ViewModels;
+
+namespace IS.GTNExpert.Platform.Common.Delegates
+{
+    /// <summary>
+    /// Makes the dictionary of attraction marks of the attractions module.
+    /// </summary>
+    public delegate IExecutableDataForm<AttractionMark> OpenAttractionMarkDataWinFormDelegate();
+}
