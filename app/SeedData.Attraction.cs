@@ -7,7 +7,8 @@ namespace IS.GTNExpert.Start
 {
     /// <summary>
     /// The seed of the attraction part: its registration service offered to physical and
-    /// juridical persons, and two applications with their documents and statuses.
+    /// juridical persons, the degrees of biomechanical risk, and two applications with their documents and
+    /// statuses.
     /// </summary>
     public static class SeedDataAttraction
     {
@@ -29,10 +30,17 @@ namespace IS.GTNExpert.Start
             portal.EPGUAttractionDocument.Add(new EPGUAttractionDocument { Type = "Паспорт аттракциона", Serie = "ПА", Number = "001101" });
             EPGUAttractionStatement juridical = new EPGUAttractionStatement
             {
-                PguId = "2-0101-111", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
+                PguId = "2-01-111", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
                 Inspectorate = 2, StatementDate = today, JuridicalName = "ООО «Парк развлечений»", JuridicalInn = "7600001101", JuridicalKpp = "760001001",
-                AttractionMark = "Карусель «Ромашка»", WorkNumber = "КР-1102",
+                JuridicalOgrn = "1027600001102", JuridicalActivityType = 1, JuridicalRegion = "Ярославская обл.", JuridicalRegionFact = "Ярославская обл.",
+                JuridicalCity = "Ярославль", JuridicalStreet = "ул. Кирова", JuridicalHouseNumber = "5", AttractionMark = "Карусель «Ромашка»", WorkNumber = "КР-1102",
+                IssueYear = "2019", PotentialBiomechanicalRisk = "Высокая", RegistrationNumber = "АТ-1102", AttractionInstallationPositionName = "Парк культуры",
+                AttractionInstallationPositionAddress = "Ярославль, ул. Кирова, 5", CheckupSerieNumber = "ТО 001102", CheckupIssueOrganization = "АНО «Аттракцион-Эксперт»",
+                CheckupDate = today.AddMonths(-1), CheckupEndDate = today.AddMonths(11),
             };
+            context.DbSet<PotentialBiomechanicalRiskType>().Add(new PotentialBiomechanicalRiskType { Code = 1, Title = "Высокая" });
+            context.DbSet<PotentialBiomechanicalRiskType>().Add(new PotentialBiomechanicalRiskType { Code = 2, Title = "Средняя" });
+            context.DbSet<PotentialBiomechanicalRiskType>().Add(new PotentialBiomechanicalRiskType { Code = 3, Title = "Низкая" });
             context.DbSet<EPGUAttractionStatement>().AddRange(new[] { portal, juridical });
             context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = portal.PguId, StatusCode = 1, StatusChangeDate = today.AddDays(-3), Note = "Заявление получено" });
             context.SaveChanges();

@@ -3,9 +3,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Start;
+using IS.GTNExpert.UI.Common.WinControls;
 using Xunit;
+using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace IS.GTNExpert.Tests
 {
@@ -22,9 +25,9 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewAttractionStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUAttractionStatementView)r.DataBoundItem).ToList();
-            Assert.Equal(new[] { "1000001101", "2-0101-111" }, rows.Select(x => x.PguId).OrderBy(x => x));
+            Assert.Equal(new[] { "1000001101", "2-01-111" }, rows.Select(x => x.PguId).OrderBy(x => x));
             Assert.Equal("Зайцев Олег Петрович", rows.Single(x => x.PguId == "1000001101").Applicant);
-            Assert.Equal("КР-1102", rows.Single(x => x.PguId == "2-0101-111").WorkNumber);
+            Assert.Equal("КР-1102", rows.Single(x => x.PguId == "2-01-111").WorkNumber);
             Assert.NotNull(rows.Single(x => x.PguId == "1000001101").StatusName);
             Assert.Contains("Изменить статус", Dialogs.Find<ToolStrip>(form).Items.Cast<ToolStripItem>().Select(i => i.Text));
             form.Close();
@@ -36,7 +39,7 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewAttractionStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             DataGridView grid = Dialogs.Find<DataGridView>(form);
-            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == "2-0101-111").Index;
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == "2-01-111").Index;
             grid.CurrentCell = grid.Rows[row].Cells[0];
             String shown = null;
             Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
@@ -47,6 +50,44 @@ namespace IS.GTNExpert.Tests
                 });
             Assert.Contains("7600001101", shown);
             form.Close();
+        }
+
+        [Fact]
+        public void ChangedApplicationIsSavedAndShownInTheList()
+        {
+            var form = MainWinForm.NewAttractionStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == "2-01-111").Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            String message = null;
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
+                dialog =>
+                {
+                    try
+                    {
+                        Control edit = Bound(dialog, "WorkNumber").First();
+                        for (Control page = edit; page != null; page = page.Parent)
+                            if (page is TabPage)
+                                ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                        edit.GetType().GetProperty("EditValue").SetValue(edit, "КР-2000");
+                        edit.DataBindings.Cast<Binding>().Single().WriteValue();
+                        Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                    }
+                    catch (Exception e) { message = e.ToString(); }
+                    if (dialog.Visible) { message = (message ?? "") + " still open"; dialog.Close(); }
+                });
+            Assert.True(message == null, message);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("КР-2000", context.DbSet<EPGUAttractionStatement>().Single(x => x.PguId == "2-01-111").WorkNumber);
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => ((EPGUAttractionStatementView)r.DataBoundItem).WorkNumber == "КР-2000");
+            form.Close();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Bound(Control control, String property)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => Bound(c, property))
+                .Concat(control.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == property) ? new[] { control } : new Control[0]);
         }
 
         private static System.Collections.Generic.IEnumerable<String> Texts(Control control)

@@ -9,7 +9,7 @@ namespace IS.GTNExpert.Core.Data
     public class PotentialBiomechanicalRiskType : DomainObject
     {
         private Int64? _code;
-        private String _name;
+        private String _title;
 
         public Int64? Code
         {
@@ -17,10 +17,10 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _code, value); }
         }
 
-        public String Name
+        public String Title
         {
-            get { return _name; }
-            set { Set(ref _name, value); }
+            get { return _title; }
+            set { Set(ref _title, value); }
         }
     }
 }

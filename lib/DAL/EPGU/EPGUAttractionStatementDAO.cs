@@ -23,7 +23,7 @@ namespace IS.GTNExpert.DAL.EPGU
         /// <summary>
         /// The number of an application entered by hand in region 76: inspectorate code, office
         /// unit number, then the service's theme code followed by the running number, e.g.
-        /// "2-0101-111" (the unit number stands between the first and the last '-').
+        /// "2-01-111" (the unit number stands between the first and the last '-').
         /// </summary>
         public String GetEPGUStatementPguId76(Int32 inspectorate, String unitNumber, String themeCode)
         {
