@@ -84,6 +84,34 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void ApplicationWithoutARequiredFieldIsNotSaved()
+        {
+            var form = MainWinForm.NewAttractionStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == "2-01-111").Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            String message = null;
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
+                dialog =>
+                {
+                    Control edit = Bound(dialog, "JuridicalOgrn").First();
+                    for (Control page = edit; page != null; page = page.Parent)
+                        if (page is TabPage)
+                            ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                    edit.GetType().GetProperty("EditValue").SetValue(edit, null);
+                    edit.DataBindings.Cast<Binding>().Single().WriteValue();
+                    Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                    dialog.Close();
+                },
+                box => { message = Dialogs.Message(box); box.Close(); });
+            Assert.Contains("ОГРН", message);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("1027600001102", context.DbSet<EPGUAttractionStatement>().Single(x => x.PguId == "2-01-111").JuridicalOgrn);
+            form.Close();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Bound(Control control, String property)
         {
             return control.Controls.Cast<Control>().SelectMany(c => Bound(c, property))
