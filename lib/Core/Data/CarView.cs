@@ -8,6 +8,33 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class CarView : DomainObject
     {
+        private String _grzNumber;
+        private String _grzSerie;
+        private String _grzRegion;
+        private String _osago;
+        private Int64? _person_Id;
+        private Boolean? _isArchive;
+        private String _personName;
+        private String _personAddress;
+        private String _insuranceCompanyName;
+        private String _discardPsmSerie;
+        private String _discardPsmNumber;
+        private String _discardSvrSerie;
+        private String _discardSvrNumber;
+
+        private String _engineNumber;
+
+        private String _mainAxleNumber;
+        private DateTime? _osagoEndDate;
+        private DateTime? _osagoStartDate;
+
+        private String _otherAxleNumbers;
+
+        private String _transmissionNumber;
+        private String _vIN;
+
+        private String _workNumber;
+
         private Boolean _isChecked;
         private Boolean? _isInMortgage;
         private Boolean? _hasNoCheckup;
@@ -202,6 +229,131 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _checkupDate; }
             set { Set(ref _checkupDate, value); }
+        }
+
+        public String EngineNumber
+        {
+            get { return _engineNumber; }
+            set { Set(ref _engineNumber, value); }
+        }
+
+        public String MainAxleNumber
+        {
+            get { return _mainAxleNumber; }
+            set { Set(ref _mainAxleNumber, value); }
+        }
+
+        public DateTime? OsagoEndDate
+        {
+            get { return _osagoEndDate; }
+            set { Set(ref _osagoEndDate, value); }
+        }
+
+        public DateTime? OsagoStartDate
+        {
+            get { return _osagoStartDate; }
+            set { Set(ref _osagoStartDate, value); }
+        }
+
+        public String OtherAxleNumbers
+        {
+            get { return _otherAxleNumbers; }
+            set { Set(ref _otherAxleNumbers, value); }
+        }
+
+        public String TransmissionNumber
+        {
+            get { return _transmissionNumber; }
+            set { Set(ref _transmissionNumber, value); }
+        }
+
+        public String VIN
+        {
+            get { return _vIN; }
+            set { Set(ref _vIN, value); }
+        }
+
+        public String WorkNumber
+        {
+            get { return _workNumber; }
+            set { Set(ref _workNumber, value); }
+        }
+        public String GrzNumber
+        {
+            get { return _grzNumber; }
+            set { Set(ref _grzNumber, value); }
+        }
+
+        public String GrzSerie
+        {
+            get { return _grzSerie; }
+            set { Set(ref _grzSerie, value); }
+        }
+
+        public String GrzRegion
+        {
+            get { return _grzRegion; }
+            set { Set(ref _grzRegion, value); }
+        }
+
+        public String Osago
+        {
+            get { return _osago; }
+            set { Set(ref _osago, value); }
+        }
+
+        public Int64? Person_Id
+        {
+            get { return _person_Id; }
+            set { Set(ref _person_Id, value); }
+        }
+
+        public Boolean? IsArchive
+        {
+            get { return _isArchive; }
+            set { Set(ref _isArchive, value); }
+        }
+
+        public String PersonName
+        {
+            get { return _personName; }
+            set { Set(ref _personName, value); }
+        }
+
+        public String PersonAddress
+        {
+            get { return _personAddress; }
+            set { Set(ref _personAddress, value); }
+        }
+
+        public String InsuranceCompanyName
+        {
+            get { return _insuranceCompanyName; }
+            set { Set(ref _insuranceCompanyName, value); }
+        }
+
+        public String DiscardPsmSerie
+        {
+            get { return _discardPsmSerie; }
+            set { Set(ref _discardPsmSerie, value); }
+        }
+
+        public String DiscardPsmNumber
+        {
+            get { return _discardPsmNumber; }
+            set { Set(ref _discardPsmNumber, value); }
+        }
+
+        public String DiscardSvrSerie
+        {
+            get { return _discardSvrSerie; }
+            set { Set(ref _discardSvrSerie, value); }
+        }
+
+        public String DiscardSvrNumber
+        {
+            get { return _discardSvrNumber; }
+            set { Set(ref _discardSvrNumber, value); }
         }
     }
 }

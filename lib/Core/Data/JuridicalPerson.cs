@@ -9,6 +9,7 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class JuridicalPerson : InspectorateDomainObject
     {
+        private String _organizationTypeChange;
         private Int64? _number;
         private String _name;
         private String _inn;
@@ -136,6 +137,11 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _address; }
             set { Set(ref _address, value); }
+        }
+        public String OrganizationTypeChange
+        {
+            get { return _organizationTypeChange; }
+            set { Set(ref _organizationTypeChange, value); }
         }
     }
 }

@@ -1,0 +1,300 @@
+using System;
+using IS.GTNExpert.Platform.Core.Data;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// Строка списка машин заявления на технический осмотр: машина с её результатом осмотра и
+    /// операцией. Не таблица: строится EPGUCheckupCarViewDAO.
+    /// </summary>
+    public class EPGUCheckupCarView : DomainObject
+    {
+        private String _osagoSerieNumber;
+        private String _psmSerieNumber;
+        private String _svrSerieNumber;
+        private String _checkupResult;
+
+
+        private String _carName;
+
+        private String _color;
+        private Int32 _docIndex;
+        private Int64? _ePGUCarCheckupStatement_Id;
+
+        private String _engineNumber;
+
+        private String _grz;
+        private String _grzFromOperation;
+
+        private String _issueYear;
+
+        private String _mainAxleNumber;
+
+        private String _mark;
+        private DateTime? _medicalCertificateIssueDate;
+        private String _medicalCertificateIssued;
+        private String _medicalCertificateNumber;
+        private String _originFactory;
+        private DateTime? _osagoEndDate;
+        private String _osagoInsuranceCompany;
+        private String _osagoNumber;
+        private String _osagoSerie;
+        private DateTime? _osagoStartDate;
+
+        private String _otherAxleNumbers;
+        private DateTime? _paymentDate;
+        private String _paymentNumber;
+        private Int32? _paymentSum;
+        private String _paymentType;
+        private DateTime? _psmIssueDate;
+        private String _psmIssued;
+
+        private String _psmNumber;
+
+        private String _psmSerie;
+        private DateTime? _svrIssueDate;
+        private String _svrIssued;
+
+        private String _svrNumber;
+
+        private String _svrSerie;
+
+        private String _transmissionNumber;
+        private String _vIN;
+
+        private String _workNumber;
+
+        public String CarName
+        {
+            get { return _carName; }
+            set { Set(ref _carName, value); }
+        }
+
+        public String Color
+        {
+            get { return _color; }
+            set { Set(ref _color, value); }
+        }
+
+        public Int32 DocIndex
+        {
+            get { return _docIndex; }
+            set { Set(ref _docIndex, value); }
+        }
+
+        public Int64? EPGUCarCheckupStatement_Id
+        {
+            get { return _ePGUCarCheckupStatement_Id; }
+            set { Set(ref _ePGUCarCheckupStatement_Id, value); }
+        }
+
+        public String EngineNumber
+        {
+            get { return _engineNumber; }
+            set { Set(ref _engineNumber, value); }
+        }
+
+        public String Grz
+        {
+            get { return _grz; }
+            set { Set(ref _grz, value); }
+        }
+
+        public String GrzFromOperation
+        {
+            get { return _grzFromOperation; }
+            set { Set(ref _grzFromOperation, value); }
+        }
+
+        public String IssueYear
+        {
+            get { return _issueYear; }
+            set { Set(ref _issueYear, value); }
+        }
+
+        public String MainAxleNumber
+        {
+            get { return _mainAxleNumber; }
+            set { Set(ref _mainAxleNumber, value); }
+        }
+
+        public String Mark
+        {
+            get { return _mark; }
+            set { Set(ref _mark, value); }
+        }
+
+        public DateTime? MedicalCertificateIssueDate
+        {
+            get { return _medicalCertificateIssueDate; }
+            set { Set(ref _medicalCertificateIssueDate, value); }
+        }
+
+        public String MedicalCertificateIssued
+        {
+            get { return _medicalCertificateIssued; }
+            set { Set(ref _medicalCertificateIssued, value); }
+        }
+
+        public String MedicalCertificateNumber
+        {
+            get { return _medicalCertificateNumber; }
+            set { Set(ref _medicalCertificateNumber, value); }
+        }
+
+        public String OriginFactory
+        {
+            get { return _originFactory; }
+            set { Set(ref _originFactory, value); }
+        }
+
+        public DateTime? OsagoEndDate
+        {
+            get { return _osagoEndDate; }
+            set { Set(ref _osagoEndDate, value); }
+        }
+
+        public String OsagoInsuranceCompany
+        {
+            get { return _osagoInsuranceCompany; }
+            set { Set(ref _osagoInsuranceCompany, value); }
+        }
+
+        public String OsagoNumber
+        {
+            get { return _osagoNumber; }
+            set { Set(ref _osagoNumber, value); }
+        }
+
+        public String OsagoSerie
+        {
+            get { return _osagoSerie; }
+            set { Set(ref _osagoSerie, value); }
+        }
+
+        public DateTime? OsagoStartDate
+        {
+            get { return _osagoStartDate; }
+            set { Set(ref _osagoStartDate, value); }
+        }
+
+        public String OtherAxleNumbers
+        {
+            get { return _otherAxleNumbers; }
+            set { Set(ref _otherAxleNumbers, value); }
+        }
+
+        public DateTime? PaymentDate
+        {
+            get { return _paymentDate; }
+            set { Set(ref _paymentDate, value); }
+        }
+
+        public String PaymentNumber
+        {
+            get { return _paymentNumber; }
+            set { Set(ref _paymentNumber, value); }
+        }
+
+        public Int32? PaymentSum
+        {
+            get { return _paymentSum; }
+            set { Set(ref _paymentSum, value); }
+        }
+
+        public String PaymentType
+        {
+            get { return _paymentType; }
+            set { Set(ref _paymentType, value); }
+        }
+
+        public DateTime? PsmIssueDate
+        {
+            get { return _psmIssueDate; }
+            set { Set(ref _psmIssueDate, value); }
+        }
+
+        public String PsmIssued
+        {
+            get { return _psmIssued; }
+            set { Set(ref _psmIssued, value); }
+        }
+
+        public String PsmNumber
+        {
+            get { return _psmNumber; }
+            set { Set(ref _psmNumber, value); }
+        }
+
+        public String PsmSerie
+        {
+            get { return _psmSerie; }
+            set { Set(ref _psmSerie, value); }
+        }
+
+        public DateTime? SvrIssueDate
+        {
+            get { return _svrIssueDate; }
+            set { Set(ref _svrIssueDate, value); }
+        }
+
+        public String SvrIssued
+        {
+            get { return _svrIssued; }
+            set { Set(ref _svrIssued, value); }
+        }
+
+        public String SvrNumber
+        {
+            get { return _svrNumber; }
+            set { Set(ref _svrNumber, value); }
+        }
+
+        public String SvrSerie
+        {
+            get { return _svrSerie; }
+            set { Set(ref _svrSerie, value); }
+        }
+
+        public String TransmissionNumber
+        {
+            get { return _transmissionNumber; }
+            set { Set(ref _transmissionNumber, value); }
+        }
+
+        public String VIN
+        {
+            get { return _vIN; }
+            set { Set(ref _vIN, value); }
+        }
+
+        public String WorkNumber
+        {
+            get { return _workNumber; }
+            set { Set(ref _workNumber, value); }
+        }
+        public String OsagoSerieNumber
+        {
+            get { return _osagoSerieNumber; }
+            set { Set(ref _osagoSerieNumber, value); }
+        }
+
+        public String PsmSerieNumber
+        {
+            get { return _psmSerieNumber; }
+            set { Set(ref _psmSerieNumber, value); }
+        }
+
+        public String SvrSerieNumber
+        {
+            get { return _svrSerieNumber; }
+            set { Set(ref _svrSerieNumber, value); }
+        }
+
+        public String CheckupResult
+        {
+            get { return _checkupResult; }
+            set { Set(ref _checkupResult, value); }
+        }
+    }
+}
