@@ -12,8 +12,8 @@ namespace IS.GTNExpert.Start
         }
 
         /// <summary>
-        /// The list of vehicle checkup applications, with the forms of the registration, owners
-        /// and charges modules handed in as stand-ins.
+        /// The list of vehicle checkup applications, with the forms of the registration, owners,
+        /// stealing, insurance and charges modules handed in as stand-ins.
         /// </summary>
         public static EPGUCarCheckupStatementDataWinForm NewCarCheckupStatementDataWinForm()
         {
@@ -25,7 +25,12 @@ namespace IS.GTNExpert.Start
                 () => new HostForm<PersonView>("Владелец и его операции"),
                 () => new HostForm<CheckupOperationView>("Реестр операций технического осмотра"),
                 () => new HostForm<TempRegistrationView>("Реестр технических осмотров машин других инспекций"),
-                () => new HostForm<CarView>("Акт технического осмотра нескольких машин"));
+                () => new HostForm<CarView>("Акт технического осмотра нескольких машин"),
+                () => new HostForm<InsuranceCompany>("Страховые компании"),
+                () => new HostForm<CheckupRegisteredCarOperation>("Печать заявления на технический осмотр нескольких машин"),
+                () => new HostForm<CarView>("Карточка машины"),
+                () => new HostForm<Stealing>("Угон"),
+                () => new HostForm<StealingSpecialDocument>("Спецдокумент розыска"));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -26,6 +27,35 @@ namespace IS.GTNExpert.Tests
             Assert.Equal("Кузнецов Олег Викторович", rows.Single(x => x.PguId == "1000000221").Applicant);
             Assert.NotNull(rows.Single(x => x.PguId == "1000000221").StatusName);
             form.Close();
+        }
+
+        [Fact]
+        public void ApplicationOpensFromTheListInItsEditForm()
+        {
+            var form = MainWinForm.NewCarCheckupStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            String shown = null;
+            OpenRow(form, "2-0101-022", dialog =>
+            {
+                shown = String.Join(" ", Texts(dialog));
+                dialog.Close();
+            });
+            Assert.Contains("7600000201", shown);
+            form.Close();
+        }
+
+        private static void OpenRow(Form form, String pguId, Action<Form> onDialog)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarCheckupStatementView)r.DataBoundItem).PguId == pguId).Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
+                onDialog);
+        }
+
+        private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
+        {
+            return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts));
         }
     }
 }

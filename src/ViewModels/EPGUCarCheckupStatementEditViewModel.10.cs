@@ -46,7 +46,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         /// <summary>
         /// Holds up to three nullable results so one delegate call can return them together.
         /// </summary>
-        public struct BoolWithLongWithString
+        public class BoolWithLongWithString
         {
             public bool? Bool { get; set; }
             public long? Long { get; set; }

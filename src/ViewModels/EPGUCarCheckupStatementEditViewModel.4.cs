@@ -13,7 +13,6 @@ using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.Common.WinForms;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.EPGU.WinForms;
-using IS.GTNExpert.UI.Stealing.Infrastructure;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.DAL.SMEV;

@@ -27,7 +27,6 @@ using IS.GTNExpert.UI.EPGU.Properties;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.GISGMP;
 using IS.GTNExpert.UI.Payment.Views;
-using IS.GTNExpert.UI.Stealing;
 using IS.GTNExpert.DAL.Attraction;
 using IS.GTNExpert.DAL.Stealing;
 

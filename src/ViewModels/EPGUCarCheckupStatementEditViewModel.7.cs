@@ -19,11 +19,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
     public partial class EPGUCarCheckupStatementEditViewModel : AbstractEditViewModel<EPGUCarCheckupStatement, EPGUCarCheckupStatementDAO, IEPGUCarCheckupStatementEditView>
     {
         /// <summary>
-        /// Идентификатор заявления
-        /// </summary>
-        public string PguId { get; set; }
-
-        /// <summary>
         /// Направить все запросы
         /// </summary>
         public void AllRequest()

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.AccessControl;
 using System.Windows;
-using DevExpress.Data.Helpers;
 using IS.GTNExpert.BLL.EPGU;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;

@@ -18,8 +18,6 @@ using IS.GTNExpert.Platform.Common.Infrastructure.ViewSpecificity.Abstracts;
 using IS.GTNExpert.Platform.Common.Operations;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.EPGU.Views;
-using CarrierDAO = IS.GTNExpert.DAL.SMEV.CarrierDAO;
-using DriverDAO = IS.GTNExpert.DAL.SMEV.DriverDAO;
 using IS.GTNExpert.Platform.Common;
 using IS.GTNExpert.Platform.Common.Delegates;
  

@@ -17,6 +17,7 @@ using IS.GTNExpert.DAL.GISGMP;
 using IS.GTNExpert.DAL.Operation;
 using IS.GTNExpert.DAL.Registration;
 using IS.GTNExpert.Platform.Common.Delegates;
+using IS.GTNExpert.Platform.Core.Data.Consts;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.UI.Common;
@@ -882,7 +883,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     if (_ePGUCarCheckupStatementEditViewModel.Model.NotFromPortal == true && Current.RegionCode == 76)
                     {
                         bool needComeback = false;
-                        foreach (var item in DataCollection)
+                        foreach (EPGUCheckupCarView item in DataCollection)
                         {
                             if (item.CheckupResult == "Не проводился")
                                 needComeback = true;
@@ -1044,7 +1045,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     if (_ePGUCarCheckupStatementEditViewModel.Model.NotFromPortal == true && Current.RegionCode == 76)
                     {
                         bool needComeback = false;
-                        foreach (var item in DataCollection)
+                        foreach (EPGUCheckupCarView item in DataCollection)
                         {
                             if (item.CheckupResult == "Не проводился")
                                 needComeback = true;
@@ -1150,7 +1151,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     if (_ePGUCarCheckupStatementEditViewModel.Model.NotFromPortal == true && Current.RegionCode == 76)
                     {
                         bool needComeback = false;
-                        foreach (var item in DataCollection)
+                        foreach (EPGUCheckupCarView item in DataCollection)
                         {
                             if (item.CheckupResult == "Не проводился")
                                 needComeback = true;
@@ -1388,7 +1389,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     if (_ePGUCarCheckupStatementEditViewModel.Model.NotFromPortal == true && Current.RegionCode == 76)
                     {
                         bool needComeback = false;
-                        foreach (var item in DataCollection)
+                        foreach (EPGUCheckupCarView item in DataCollection)
                         {
                             if (item.CheckupResult == "Не проводился")
                                 needComeback = true;

@@ -24,7 +24,6 @@ using IS.GTNExpert.UI.EPGU.Presenters;
 using IS.GTNExpert.UI.EPGU.ViewModels;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.EPGU.Views;
-using IS.GTNExpert.UI.Stealing.Views;
 using IS.GTNExpert.UI.GISGMP.Views;
 using IS.GTNExpert.UI.NSI.Views;
 using IS.GTNExpert.UI.Payment.Views;

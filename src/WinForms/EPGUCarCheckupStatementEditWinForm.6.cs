@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.UI.EPGU.ViewModels.Views;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.Common.ViewModels.Controls;
 using IS.GTNExpert.UI.Common.ViewModels.WinForms;

@@ -1,5 +1,4 @@
 using DevExpress.XtraBars;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
@@ -28,14 +27,10 @@ using IS.GTNExpert.UI.GISGMP.ViewModels;
 using IS.GTNExpert.UI.GISGMP.Views;
 using IS.GTNExpert.UI.Payment.ViewModels;
 using IS.GTNExpert.UI.Payment.Views;
-using IS.GTNExpert.UI.Stealing.Models;
-using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.ServiceLocation;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using OP = IS.GTNExpert.UI.EPGU.Resources.OperationPlugin;
 
 namespace IS.GTNExpert.UI.EPGU.WinForms
 {

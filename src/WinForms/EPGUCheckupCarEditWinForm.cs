@@ -31,11 +31,14 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         #endregion Constructor
 
         #region Methods
+        private object _viewModel;
+
         protected override IAbstractEditViewModel<EPGUCheckupCar> CreateEditViewModel(ExecuteType executeType, EPGUCheckupCar item, object[] properties)
         {
             // The view model receives this form as its view, so it can call the mask methods and
             // open the selection forms below.
             var result = new EPGUCheckupCarEditViewModel(executeType, item, this, properties);
+            _viewModel = result;
 
             // The cast requires properties[0] to be the parent statement's view model; a different
             // type throws InvalidCastException, and an empty array throws
@@ -284,7 +287,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         {
             // The delegate is invoked on each access, so each call gets whatever form it returns.
             // A null delegate throws here.
-            get { return _openInsuranceCompanyFormDelegate(); }
+            get { return (IExecutableDataForm<InsuranceCompany>)_openInsuranceCompanyFormDelegate(); }
         }
         #endregion
       

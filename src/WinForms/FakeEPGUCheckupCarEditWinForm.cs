@@ -6,7 +6,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// <summary>
     /// Класс Windows-формы редактирования данных автотранспорта {фейк}
     /// </summary>
-    public class FakeEPGUCheckupCarEditWinForm : AbstractEditWinForm<EPGUCheckupCar>
+    public abstract class FakeEPGUCheckupCarEditWinForm : AbstractEditWinForm<EPGUCheckupCar>
     {
     }
 }

@@ -132,5 +132,16 @@ namespace IS.GTNExpert.BLL.EPGU
         {
             return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, revisionDate, regionCode, inspectorId);
         }
+
+        /// <summary>
+        /// The statuses of a checkup application entered by hand: received and registered when it
+        /// was opened, taken into consideration when saved, and the invitation to the checkup (its
+        /// date as the note) when that date is known.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementCarCheckup(DateTime created, String pguId, String serviceCode,
+            DateTime? checkupDate, Int64 regionCode, Int64 inspectorId)
+        {
+            return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, checkupDate, regionCode, inspectorId);
+        }
     }
 }

@@ -8,9 +8,9 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class CarView : DomainObject
     {
-        private String _grzNumber;
+        private Int32? _grzNumber;
         private String _grzSerie;
-        private String _grzRegion;
+        private Int32? _grzRegion;
         private String _osago;
         private Int64? _person_Id;
         private Boolean? _isArchive;
@@ -18,9 +18,9 @@ namespace IS.GTNExpert.Core.Data
         private String _personAddress;
         private String _insuranceCompanyName;
         private String _discardPsmSerie;
-        private String _discardPsmNumber;
+        private Int32? _discardPsmNumber;
         private String _discardSvrSerie;
-        private String _discardSvrNumber;
+        private Int32? _discardSvrNumber;
 
         private String _engineNumber;
 
@@ -278,7 +278,7 @@ namespace IS.GTNExpert.Core.Data
             get { return _workNumber; }
             set { Set(ref _workNumber, value); }
         }
-        public String GrzNumber
+        public Int32? GrzNumber
         {
             get { return _grzNumber; }
             set { Set(ref _grzNumber, value); }
@@ -290,7 +290,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _grzSerie, value); }
         }
 
-        public String GrzRegion
+        public Int32? GrzRegion
         {
             get { return _grzRegion; }
             set { Set(ref _grzRegion, value); }
@@ -338,7 +338,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _discardPsmSerie, value); }
         }
 
-        public String DiscardPsmNumber
+        public Int32? DiscardPsmNumber
         {
             get { return _discardPsmNumber; }
             set { Set(ref _discardPsmNumber, value); }
@@ -350,7 +350,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _discardSvrSerie, value); }
         }
 
-        public String DiscardSvrNumber
+        public Int32? DiscardSvrNumber
         {
             get { return _discardSvrNumber; }
             set { Set(ref _discardSvrNumber, value); }

@@ -7,13 +7,39 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на технический осмотр машины, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCarCheckupStatement : DomainObject
+    public class EPGUCarCheckupStatement : DomainObject, IEPGUStatementForGISGMP
     {
+        private String _actualLocationOfCars;
+        private String _checkupType;
+        private DateTime? _desiredDateAndTimeOfCheckup;
+        private DateTime? _documentConfirmingAuthorityEndData;
+        private String _documentConfirmingAuthorityIssued;
+        private String _iPAddress;
+        private String _iPName;
+        private DateTime? _iPRegistrationDate;
+        private String _infoForInforming;
+        private String _legalForm;
+        private Int32 _physicalSex;
+        private String _serviceLocation;
+        private String _wayOfInforming;
+
+
+
+
+
+        private String _documentConfirmingAuthority;
+
+        private DateTime? _documentConfirmingAuthorityData;
+
+        private String _documentConfirmingAuthorityNumber;
+
+        private String _empoweredEmail;
+
+
         private String _requestResultFnsDivisionRegistration;
         private Int32? _requestStatusCodeFnsDivisionRegistration;
         private String _requestResultFnsDivisionDeregistration;
         private Int32? _requestStatusCodeFnsDivisionDeregistration;
-        private String _ePGUCheckupTrakMash;
         private String _checkupAddress;
         private DateTime? _checkupDate;
         private String _competencesIssued;
@@ -1029,11 +1055,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _requestStatusCodeFnsDivisionDeregistration, value); }
         }
 
-        public String EPGUCheckupTrakMash
-        {
-            get { return _ePGUCheckupTrakMash; }
-            set { Set(ref _ePGUCheckupTrakMash, value); }
-        }
+        public virtual ICollection<EPGUCheckupTrakMash> EPGUCheckupTrakMash { get; set; } = new List<EPGUCheckupTrakMash>();
 
         public String CheckupAddress
         {
@@ -1465,6 +1487,107 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _requestStatusCodeGISGMP; }
             set { Set(ref _requestStatusCodeGISGMP, value); }
+        }
+
+        public String DocumentConfirmingAuthority
+        {
+            get { return _documentConfirmingAuthority; }
+            set { Set(ref _documentConfirmingAuthority, value); }
+        }
+
+        public DateTime? DocumentConfirmingAuthorityData
+        {
+            get { return _documentConfirmingAuthorityData; }
+            set { Set(ref _documentConfirmingAuthorityData, value); }
+        }
+
+        public String DocumentConfirmingAuthorityNumber
+        {
+            get { return _documentConfirmingAuthorityNumber; }
+            set { Set(ref _documentConfirmingAuthorityNumber, value); }
+        }
+
+        public String EmpoweredEmail
+        {
+            get { return _empoweredEmail; }
+            set { Set(ref _empoweredEmail, value); }
+        }
+        public String ActualLocationOfCars
+        {
+            get { return _actualLocationOfCars; }
+            set { Set(ref _actualLocationOfCars, value); }
+        }
+
+        public String CheckupType
+        {
+            get { return _checkupType; }
+            set { Set(ref _checkupType, value); }
+        }
+
+        public DateTime? DesiredDateAndTimeOfCheckup
+        {
+            get { return _desiredDateAndTimeOfCheckup; }
+            set { Set(ref _desiredDateAndTimeOfCheckup, value); }
+        }
+
+        public DateTime? DocumentConfirmingAuthorityEndData
+        {
+            get { return _documentConfirmingAuthorityEndData; }
+            set { Set(ref _documentConfirmingAuthorityEndData, value); }
+        }
+
+        public String DocumentConfirmingAuthorityIssued
+        {
+            get { return _documentConfirmingAuthorityIssued; }
+            set { Set(ref _documentConfirmingAuthorityIssued, value); }
+        }
+
+        public String IPAddress
+        {
+            get { return _iPAddress; }
+            set { Set(ref _iPAddress, value); }
+        }
+
+        public String IPName
+        {
+            get { return _iPName; }
+            set { Set(ref _iPName, value); }
+        }
+
+        public DateTime? IPRegistrationDate
+        {
+            get { return _iPRegistrationDate; }
+            set { Set(ref _iPRegistrationDate, value); }
+        }
+
+        public String InfoForInforming
+        {
+            get { return _infoForInforming; }
+            set { Set(ref _infoForInforming, value); }
+        }
+
+        public String LegalForm
+        {
+            get { return _legalForm; }
+            set { Set(ref _legalForm, value); }
+        }
+
+        public Int32 PhysicalSex
+        {
+            get { return _physicalSex; }
+            set { Set(ref _physicalSex, value); }
+        }
+
+        public String ServiceLocation
+        {
+            get { return _serviceLocation; }
+            set { Set(ref _serviceLocation, value); }
+        }
+
+        public String WayOfInforming
+        {
+            get { return _wayOfInforming; }
+            set { Set(ref _wayOfInforming, value); }
         }
     }
 }

@@ -9,7 +9,7 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class JuridicalPerson : InspectorateDomainObject
     {
-        private String _organizationTypeChange;
+        private Boolean _organizationTypeChange;
         private Int64? _number;
         private String _name;
         private String _inn;
@@ -138,7 +138,7 @@ namespace IS.GTNExpert.Core.Data
             get { return _address; }
             set { Set(ref _address, value); }
         }
-        public String OrganizationTypeChange
+        public Boolean OrganizationTypeChange
         {
             get { return _organizationTypeChange; }
             set { Set(ref _organizationTypeChange, value); }

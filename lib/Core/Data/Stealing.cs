@@ -8,5 +8,15 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class Stealing : DomainObject
     {
+        private String _workNumber;
+
+        /// <summary>
+        /// Заводской номер машины в розыске.
+        /// </summary>
+        public String WorkNumber
+        {
+            get { return _workNumber; }
+            set { Set(ref _workNumber, value); }
+        }
     }
 }

@@ -21,5 +21,14 @@ namespace IS.GTNExpert.DAL.NSI
         {
             return Set.FirstOrDefault(x => x.Code == code);
         }
+
+        /// <summary>
+        /// The name of the identity document type of that code; null when there is none.
+        /// </summary>
+        public String GetIdentityDocumentTypeNameByCode(Int32 code)
+        {
+            IdentityDocumentType type = GetByCode(code);
+            return type == null ? null : type.Name;
+        }
     }
 }

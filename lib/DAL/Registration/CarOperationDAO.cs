@@ -69,5 +69,14 @@ namespace IS.GTNExpert.DAL.Registration
         {
             return new System.Collections.Generic.List<CarView>();
         }
+
+        /// <summary>
+        /// The registered machine bearing the registration mark of the owner of that number, in
+        /// any inspectorate; null when none does.
+        /// </summary>
+        public CarView GetCarIdByGrzAndPersonNumberAllInspectorate(String grz, Int64 personNumber, Object unused)
+        {
+            return null;
+        }
     }
 }

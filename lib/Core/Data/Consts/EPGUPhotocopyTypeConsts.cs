@@ -61,5 +61,13 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String MortgageAcceptance = "MortgageAcceptance";
         public const String FSSPConstraint = "FSSPConstraint";
         public const String ConstraintRemovalResolution = "ConstraintRemovalResolution";
+        public const String EPGUCheckupTrakMash = "EPGUCheckupTrakMash";
+        public const String DocumentConfirmingAgreementToDrive = "DocumentConfirmingAgreementToDrive";
+        public const String TransitStatement = "TransitStatement";
+        public const String TrakMashStatement = "TrakMashStatement";
+        public const String SvrStatement = "SvrStatement";
+        public const String PsmStatement = "PsmStatement";
+        public const String OsagoStatement = "OsagoStatement";
+        public const String DocumentConfirmingAgreementToDriveStatement = "DocumentConfirmingAgreementToDriveStatement";
     }
 }

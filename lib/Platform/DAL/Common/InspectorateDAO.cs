@@ -26,5 +26,14 @@ namespace IS.GTNExpert.Platform.DAL.Common
         {
             return GetById(id);
         }
+
+        /// <summary>
+        /// The region's inspectorate (the main one, above the district ones); null when there is
+        /// none.
+        /// </summary>
+        public Inspectorate GetZeroInspectorate()
+        {
+            return Set.FirstOrDefault(x => x.IsMain);
+        }
     }
 }

@@ -24,6 +24,11 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private readonly OpenRegisterCheckupOperationDataWinFormDelegate _openRegisterCheckupOperationDataWinFormDelegate;
         private readonly OpenRegisterCheckupOtherInspectorateDataWinFormDelegate _openRegisterCheckupOtherInspectorateDataWinFormDelegate;
         private readonly OpenActCheckupOnMoreCarEditWinFormDelegate _openActCheckupOnMoreCarEditWinFormDelegate;
+        private readonly OpenInsuranceCompanyFormDelegate _openInsuranceCompanyFormDelegate;
+        private readonly OpenPrintDeclarationOnMoreCarWinFormDelegate _openPrintDeclarationOnMoreCarWinFormDelegate;
+        private readonly OpenCarInfoFormDelegate _openCarInfoFormDelegate;
+        private readonly OpenStealingFormDelegate _openStealingFormDelegate;
+        private readonly OpenStealingSpecialDocumentFormDelegate _openStealingSpecialDocumentFormDelegate;
         private readonly DateTimePicker[] _period;
         private readonly NumericUpDown _missedDays;
         private EPGUCarCheckupStatementDataViewModel _viewModel;
@@ -31,7 +36,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         public EPGUCarCheckupStatementDataWinForm(OpenGISGMPChargeFormDelegate gisdel, OpenCheckupRegisteredCarOperationEditWinFormDelegate chrdel,
             OpenCheckupOtherInspectorateEditWinFormDelegate chordel, OpenCheckupOnGroupCarDataWinFormDelegate chrgdel,
             OpenPersonOperationFormDelegate podel, OpenRegisterCheckupOperationDataWinFormDelegate regcheckdel,
-            OpenRegisterCheckupOtherInspectorateDataWinFormDelegate regcheckotdel, OpenActCheckupOnMoreCarEditWinFormDelegate actdel)
+            OpenRegisterCheckupOtherInspectorateDataWinFormDelegate regcheckotdel, OpenActCheckupOnMoreCarEditWinFormDelegate actdel,
+            OpenInsuranceCompanyFormDelegate icdel, OpenPrintDeclarationOnMoreCarWinFormDelegate oppdel, OpenCarInfoFormDelegate infdel,
+            OpenStealingFormDelegate stealdel, OpenStealingSpecialDocumentFormDelegate ssddel)
         {
             Text = "Заявления на технический осмотр машин";
             _openGISGMPChargeFormDelegate = gisdel;
@@ -42,6 +49,11 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _openRegisterCheckupOperationDataWinFormDelegate = regcheckdel;
             _openRegisterCheckupOtherInspectorateDataWinFormDelegate = regcheckotdel;
             _openActCheckupOnMoreCarEditWinFormDelegate = actdel;
+            _openInsuranceCompanyFormDelegate = icdel;
+            _openPrintDeclarationOnMoreCarWinFormDelegate = oppdel;
+            _openCarInfoFormDelegate = infdel;
+            _openStealingFormDelegate = stealdel;
+            _openStealingSpecialDocumentFormDelegate = ssddel;
             _period = AddPeriod();
             _missedDays = new NumericUpDown { Name = "missedDays", Width = 60, Maximum = 365 };
             _period[1].Parent.Controls.Add(new Label { Text = "Дней отсутствия", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
@@ -95,7 +107,13 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUCarCheckupStatement> EditForm
         {
-            get { throw new InvalidOperationException("Форма заявления на технический осмотр ещё не в сборке."); }
+            get
+            {
+                return new EPGUCarCheckupStatementEditWinForm(_openInsuranceCompanyFormDelegate, _openPrintDeclarationOnMoreCarWinFormDelegate,
+                    _openCheckupRegisteredCarOperationEditWinFormDelegate, _openCheckupOnGroupCarDataWinFormDelegate, _openCheckupOtherInspectorateEditWinFormDelegate,
+                    _openActCheckupOnMoreCarEditWinFormDelegate, _openCarInfoFormDelegate, _openStealingFormDelegate, _openStealingSpecialDocumentFormDelegate,
+                    _openRegisterCheckupOperationDataWinFormDelegate, _openRegisterCheckupOtherInspectorateDataWinFormDelegate);
+            }
         }
 
         public IExecutableForm<EPGUCarCheckupStatement> EPGUCarCheckupStatementEditForm

@@ -15,6 +15,11 @@ namespace IS.GTNExpert.Platform.Core.Data.Consts
         public const long CarAggregateWithoutPsmOperation = 27;
         public const long IssueTransit = 28;
         public const long GaveHelpToPersonAboutRegisterAction = 29;
+
+        /// <summary>
+        /// Технический осмотр машины.
+        /// </summary>
+        public const long CheckupOperation = 33;
         public const long AttendInCommision = 45;
         public const long GavePSMEACBlankToTraindingOrganization = 46;
 

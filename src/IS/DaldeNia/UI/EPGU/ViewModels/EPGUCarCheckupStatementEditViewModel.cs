@@ -7,25 +7,26 @@ using System.Windows.Forms;
 using System.Windows.Input;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Core.Data.Consts;
-using IS.DaldeNia.Core.Data.Consts.SMEV;
-using IS.DaldeNia.Core.Data.Domain.EPGU.Arguments;
-using IS.DaldeNia.DAL.EPGU;
-using IS.DaldeNia.DAL.NSI;
-using IS.DaldeNia.Platform.Common;
-using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.UI.Common.Helpers;
-using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.EPGU.UI.WinForms;
-using IS.DaldeNia.UI.EPGU.Views;
-using IS.DaldeNia.UI.NSI.WinForms;
-using IS.DaldeNia.DAL.Registration;
-using IS.DaldeNia.BLL.NSI;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Consts;
+using IS.GTNExpert.Core.Data.Consts.SMEV;
+using IS.GTNExpert.Core.Data.Domain.EPGU.Arguments;
+using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.DAL.NSI;
+using IS.GTNExpert.Platform.Common;
+using IS.GTNExpert.Platform.Core.Data.Consts;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Platform.DAL.Common;
+using IS.GTNExpert.UI.Common;
+using IS.GTNExpert.UI.Common.Helpers;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.EPGU.UI.WinForms;
+using IS.GTNExpert.UI.EPGU.Views;
+using IS.GTNExpert.UI.NSI.WinForms;
+using IS.GTNExpert.DAL.Registration;
+using IS.GTNExpert.BLL.NSI;
 
-namespace IS.DaldeNia.UI.EPGU.ViewModels
+namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
     public partial class EPGUCarCheckupStatementEditViewModel : AbstractEditViewModel<
         EPGUCarCheckupStatement,
@@ -347,7 +348,7 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
                         : string.Empty;
                 }
 
-                IS.DaldeNia.UI.NSI.Print.Checkup
+                IS.GTNExpert.UI.NSI.Print.Checkup
                                  .PrintDeclarationInspectionCheckupPersonEPGU(statement, true, lstActNumbers,
                                                                               new IdentityDocumentTypeBLL(
                                                                                   Current.UserRights,

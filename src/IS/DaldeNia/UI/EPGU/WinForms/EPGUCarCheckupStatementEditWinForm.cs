@@ -2,25 +2,25 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.UI.EPGU.Controllers;
-using IS.DaldeNia.UI.EPGU.ViewModels;
-using IS.DaldeNia.UI.EPGU.Views;
-using IS.DaldeNia.UI.GISGMP.Controllers;
-using IS.DaldeNia.UI.GISGMP.Views;
-using IS.DaldeNia.UI.NSI.Controllers;
-using IS.DaldeNia.UI.NSI.Views;
-using IS.DaldeNia.UI.WinForms.ControlContainers;
-using IS.DaldeNia.UI.WinForms.Controllers;
-using IS.DaldeNia.UI.WinForms.Views;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.EPGU.Controllers;
+using IS.GTNExpert.UI.EPGU.ViewModels;
+using IS.GTNExpert.UI.EPGU.Views;
+using IS.GTNExpert.UI.GISGMP.Controllers;
+using IS.GTNExpert.UI.GISGMP.Views;
+using IS.GTNExpert.UI.NSI.Controllers;
+using IS.GTNExpert.UI.NSI.Views;
+using IS.GTNExpert.UI.WinForms.ControlContainers;
+using IS.GTNExpert.UI.WinForms.Controllers;
+using IS.GTNExpert.UI.WinForms.Views;
 using DevExpress.XtraEditors;
-using IS.DaldeNia.Platform.Core.DataAccess;
-using IS.DaldeNia.Platform.Localization;
-using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.NSI.ViewModels;
-using IS.DaldeNia.UI.WinForms.Util;
+using IS.GTNExpert.Platform.Core.DataAccess;
+using IS.GTNExpert.Platform.Localization;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.NSI.ViewModels;
+using IS.GTNExpert.UI.WinForms.Util;
 
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     /// <summary>
     /// Редактирование заявления ТО на ПГУ
@@ -85,7 +85,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             // 
             // inspectorateBindingSource
             // 
-            this.inspectorateBindingSource.DataSource = typeof(IS.DaldeNia.Platform.Core.Data.Inspectorate);
+            this.inspectorateBindingSource.DataSource = typeof(IS.GTNExpert.Platform.Core.Data.Inspectorate);
             // 
             // label3
             // 
@@ -182,7 +182,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             // 
             // ePGUOfficeWorkBindingSource
             // 
-            this.ePGUOfficeWorkBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.EPGUOfficeWork);
+            this.ePGUOfficeWorkBindingSource.DataSource = typeof(IS.GTNExpert.Core.Data.EPGUOfficeWork);
             // 
             // labelControl2
             // 
@@ -303,7 +303,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             // 
             // ePGUServiceTypeBindingSource
             // 
-            this.ePGUServiceTypeBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.EPGUServiceType);
+            this.ePGUServiceTypeBindingSource.DataSource = typeof(IS.GTNExpert.Core.Data.EPGUServiceType);
             // 
             // currentDateEdit6
             // 

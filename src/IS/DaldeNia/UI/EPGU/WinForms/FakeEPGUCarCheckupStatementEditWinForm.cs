@@ -4,17 +4,17 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.UI.Common.WinForms;
-using IS.DaldeNia.UI.Common.WinForms.Controls.MainEditControl;
-using IS.DaldeNia.UI.Common.WinForms.Controls.MainEditControl.HintProcessing;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.UI.Common.WinForms;
+using IS.GTNExpert.UI.Common.WinForms.Controls.MainEditControl;
+using IS.GTNExpert.UI.Common.WinForms.Controls.MainEditControl.HintProcessing;
 
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     /// <summary>
     ///     Окно редактирования КПРТС по запросу ЕПГУ
     /// </summary>
-    public class FakeEPGUCarCheckupStatementEditWinForm : AbstractEditWinForm<EPGUCarCheckupStatement>
+    public abstract class FakeEPGUCarCheckupStatementEditWinForm : AbstractEditWinForm<EPGUCarCheckupStatement>
     {
         /// <summary>
         /// Parameterless constructor adds no setup; all editing behaviour for
