@@ -26,7 +26,7 @@ namespace IS.GTNExpert.Tests
             form.Execute(DataFormExecuteType.Page);
             var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCarCheckupStatementView)r.DataBoundItem).ToList();
             Assert.Equal(new[] { "1000000221", "2-01-022" }, rows.Select(x => x.PguId).OrderBy(x => x));
-            Assert.Equal(2, rows.Single(x => x.PguId == "2-01-022").NumberCars);
+            Assert.Equal(1, rows.Single(x => x.PguId == "1000000221").NumberCars);
             Assert.Equal("Кузнецов Олег Викторович", rows.Single(x => x.PguId == "1000000221").Applicant);
             Assert.NotNull(rows.Single(x => x.PguId == "1000000221").StatusName);
             form.Close();
@@ -54,20 +54,62 @@ namespace IS.GTNExpert.Tests
             form.Execute(DataFormExecuteType.Page);
             OpenRow(form, "2-01-022", dialog =>
             {
-                DevExpress.XtraEditors.BaseEdit name = All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == "dataTextEdit8");
-                name.EditValue = "СПК «Заря»";
-                foreach (Binding binding in name.DataBindings)
-                    binding.WriteValue();
+                Set(dialog, "dataTextEdit8", "СПК «Заря»");
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
             using (UnitOfWork context = new UnitOfWork())
             {
                 EPGUCarCheckupStatement saved = context.DbSet<EPGUCarCheckupStatement>().Include("EPGUCheckupCar").Single(x => x.PguId == "2-01-022");
                 Assert.Equal("СПК «Заря»", saved.JuridicalName);
-                Assert.Equal(2, saved.EPGUCheckupCar.Count);
             }
             Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCarCheckupStatementView)r.DataBoundItem), x => x.PguId == "2-01-022" && x.Applicant == "СПК «Заря»");
             form.Close();
+        }
+
+        [Fact]
+        public void MachineAddedInTheEditFormIsSavedWithTheApplication()
+        {
+            var form = MainWinForm.NewCarCheckupStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            OpenRow(form, "2-01-022", dialog =>
+            {
+                Command(dialog, "Добавить").PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            }, car =>
+            {
+                Set(car, "grzEdit1", "7624 АВ 76");
+                Set(car, "buttonEdit1", "МТЗ");
+                Set(car, "dataTextEdit1", "Трактор МТЗ-1221");
+                Set(car, "carNumberEdit2", "12210204");
+                Dialogs.Find<EditFormButtonsControl>(car).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUCarCheckupStatement saved = context.DbSet<EPGUCarCheckupStatement>().Include("EPGUCheckupCar").Single(x => x.PguId == "2-01-022");
+                Assert.Equal(3, saved.EPGUCheckupCar.Count);
+                Assert.Contains(saved.EPGUCheckupCar, x => x.Grz == "7624 АВ 76" && x.CarName == "Трактор МТЗ-1221" && x.WorkNumber == "12210204");
+            }
+            form.Close();
+        }
+
+        /// <summary>
+        /// A command of the machines' toolbar of the application's form.
+        /// </summary>
+        private static DevExpress.XtraBars.BarItem Command(Form dialog, String caption)
+        {
+            var bar = (DevExpress.XtraBars.BarManager)dialog.GetType().GetField("dataBarManager1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dialog);
+            return bar.Items.Cast<DevExpress.XtraBars.BarItem>().First(x => x.Caption == caption);
+        }
+
+        /// <summary>
+        /// Enters a value in a field of the form and leaves the field, which writes it to the record.
+        /// </summary>
+        private static void Set(Form dialog, String name, Object value)
+        {
+            DevExpress.XtraEditors.BaseEdit editor = All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
+            editor.EditValue = value;
+            foreach (Binding binding in editor.DataBindings)
+                binding.WriteValue();
         }
 
         private static void OpenRow(Form form, String pguId, params Action<Form>[] onDialog)

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using DevExpress.XtraBars;
@@ -37,6 +38,25 @@ namespace IS.GTNExpert.UI.Common.WinControls
                     foreach (MyCommand command in model.Commands)
                     {
                         MyCommand current = command;
+                        MyGroupCommand group = current as MyGroupCommand;
+                        if (group != null)
+                        {
+                            // A group is a drop-down of its commands; one without a caption shows "...".
+                            BarSubItem menu = new BarSubItem { Caption = String.IsNullOrEmpty(group.Caption) ? "..." : group.Caption, Glyph = group.SmallGlyph, Enabled = group.IsEnabled, Manager = this };
+                            foreach (MyCommand sub in group.Commands)
+                            {
+                                MyCommand entry = sub;
+                                BarButtonItem subItem = new BarButtonItem { Caption = entry.Caption, Glyph = entry.SmallGlyph, Enabled = entry.IsEnabled, Manager = this };
+                                subItem.ItemClick += (s, e) => entry.Execute(null);
+                                entry.CanExecuteChanged += (s, e) => subItem.Enabled = entry.IsEnabled;
+                                Items.Add(subItem);
+                                menu.LinksPersistInfo.Add(new LinkPersistInfo(subItem));
+                            }
+                            group.CanExecuteChanged += (s, e) => menu.Enabled = group.IsEnabled;
+                            Items.Add(menu);
+                            bar.LinksPersistInfo.Add(new LinkPersistInfo(menu));
+                            continue;
+                        }
                         BarButtonItem item = new BarButtonItem { Caption = current.Caption, Glyph = current.SmallGlyph, Enabled = current.IsEnabled, Manager = this };
                         item.ItemClick += (s, e) => current.Execute(null);
                         current.CanExecuteChanged += (s, e) => item.Enabled = current.IsEnabled;
