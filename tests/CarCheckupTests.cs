@@ -92,12 +92,37 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
-        /// <summary>
-        /// A command of the machines' toolbar of the application's form.
-        /// </summary>
-        private static DevExpress.XtraBars.BarItem Command(Form dialog, String caption)
+        [Fact]
+        public void TractorLicenceAddedInTheEditFormIsSavedWithTheApplication()
         {
-            var bar = (DevExpress.XtraBars.BarManager)dialog.GetType().GetField("dataBarManager1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dialog);
+            var form = MainWinForm.NewCarCheckupStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            OpenRow(form, "2-01-022", dialog =>
+            {
+                Command(dialog, "Добавить", "dataBarManager2").PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            }, licence =>
+            {
+                Dialogs.Find<TextBox>(licence, "TrakMashSerie").Text = "76 СК";
+                Dialogs.Find<TextBox>(licence, "TrakMashNumber").Text = "123456";
+                Dialogs.Find<TextBox>(licence, "TrakMashIssued").Text = "Гостехнадзор района";
+                Dialogs.Find<TextBox>(licence, "TrakMashIssueDate").Text = new DateTime(2020, 5, 12).ToString("d");
+                Dialogs.Find<EditFormButtonsControl>(licence).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUCarCheckupStatement saved = context.DbSet<EPGUCarCheckupStatement>().Include("EPGUCheckupTrakMash").Single(x => x.PguId == "2-01-022");
+                Assert.Contains(saved.EPGUCheckupTrakMash, x => x.TrakMashSerie == "76 СК" && x.TrakMashNumber == "123456" && x.DocIndex == 1001);
+            }
+            form.Close();
+        }
+
+        /// <summary>
+        /// A command of a toolbar of the application's form (its machines' by default).
+        /// </summary>
+        private static DevExpress.XtraBars.BarItem Command(Form dialog, String caption, String manager = "dataBarManager1")
+        {
+            var bar = (DevExpress.XtraBars.BarManager)dialog.GetType().GetField(manager, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dialog);
             return bar.Items.Cast<DevExpress.XtraBars.BarItem>().First(x => x.Caption == caption);
         }
 

@@ -43,6 +43,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         private bool _parentReadOnly { get; set; }
         private long? _regId;
         private EPGUCarCheckupStatementEditViewModel _ePGUCarCheckupStatementEditViewModel { get; set; }
+
+        protected override object[] EditFormProperties
+        {
+            get { return new object[] { _ePGUCarCheckupStatementEditViewModel }; }
+        }
         #endregion
 
         protected override void RefreshCollection(EPGUCheckupTrakMash item)

@@ -35,7 +35,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
 		IExecutableForm<EPGUCheckupTrakMash> IDataView<EPGUCheckupTrakMash>.EditForm
 		{
-			get { return  null; }
+			get { return EditFormTM; }
 		}
 
 		public IExecutableForm<EPGUCheckupTrakMash> EditFormTM

@@ -25,6 +25,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             AddTextField("Серия", "TrakMashSerie");
             AddTextField("Номер", "TrakMashNumber");
             AddTextField("Кем выдано", "TrakMashIssued");
+            AddTextField("Дата выдачи", "TrakMashIssueDate");
             return viewModel;
         }
     }
