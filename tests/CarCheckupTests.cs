@@ -33,6 +33,23 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void PortalApplicationIsNeitherEditedNorDeletedFromTheList()
+        {
+            var form = MainWinForm.NewCarCheckupStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarCheckupStatementView)r.DataBoundItem).PguId == "1000000221").Cells[0];
+            String refused = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), box => { refused = Dialogs.Message(box); box.Close(); });
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), box => { refused += Dialogs.Message(box); box.Close(); });
+            Assert.Contains("Запрещено удалять принятые с портала данные", refused);
+            Assert.Contains("Запрещено редактировать принятые с портала данные", refused);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.True(context.DbSet<EPGUCarCheckupStatement>().Any(x => x.PguId == "1000000221"));
+            form.Close();
+        }
+
+        [Fact]
         public void ApplicationOpensFromTheListInItsEditForm()
         {
             var form = MainWinForm.NewCarCheckupStatementDataWinForm();
