@@ -74,6 +74,7 @@ namespace IS.GTNExpert.Start
             SeedDataPayments.Load(context, regionCode);
             SeedDataTimeResolution.Load(context, regionCode);
             SeedDataAttraction.Load(context, regionCode);
+            SeedDataCertificate.Load(context, regionCode);
             LoadSlots(context);
             SeedDataStatusForm.Load(context, regionCode);
         }

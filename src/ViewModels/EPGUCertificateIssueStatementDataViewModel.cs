@@ -871,7 +871,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         return;
                     }
 
-                    if (!CheckPersonHelper.CheckAge(createdId))
+                    if (!EPGUHelper.CheckPersonHelper.CheckAge(createdId))
                     {
                         _view.ShowMessage("Гражданин младше 16 лет на момент выдачи. Открытие категорий доступно только для граждан 16 лет и старше.", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                         return;
@@ -881,7 +881,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                     // Issuing needs a passed violations check and a person who is not deprived of
                     // the right. IsDeprivation.Value throws if the value is missing.
-                    if (CheckPersonHelper.CheckPersonViolationsCertificate(_view, createdId) && !personView1.IsDeprivation.Value)
+                    if (EPGUHelper.CheckPersonHelper.CheckPersonViolationsCertificate(_view, createdId) && !personView1.IsDeprivation.Value)
                     {
                         if (SelectedItem.PaymentType != null && SelectedItem.PaymentSum != null)
                         {

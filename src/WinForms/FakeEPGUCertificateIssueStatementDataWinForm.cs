@@ -13,7 +13,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Adds no members: every field, layout and save behaviour comes from AbstractDataWinForm for
     /// EPGUCertificateIssueStatementView.
     /// </summary>
-    public class FakeEPGUCertificateIssueStatementDataWinForm : AbstractDataWinForm<EPGUCertificateIssueStatementView>
+    public abstract class FakeEPGUCertificateIssueStatementDataWinForm : AbstractDataWinForm<EPGUCertificateIssueStatementView>
     {
         /// <summary>
         /// Empty constructor; the base constructor runs implicitly.

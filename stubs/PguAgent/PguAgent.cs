@@ -19,6 +19,14 @@ namespace IS.GTNExpert.DAL.EPGU
             ConfigurationManager.AppSettings["PguAgentStore"] ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pgu-store.xml");
 
         /// <summary>
+        /// Sends the status of the application with its note and the inspector, without files.
+        /// </summary>
+        public void SetStatus(String pguId, Int64 statusCode, String note, String inspectorName)
+        {
+            SetStatus(pguId, statusCode, note, inspectorName, null, null);
+        }
+
+        /// <summary>
         /// Sends the status of the application with its note, the inspector, and the files of the
         /// status with their signature.
         /// </summary>

@@ -7,8 +7,18 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на выдачу удостоверения тракториста-машиниста, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCertificateIssueStatement : InspectorateDomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget
+    public class EPGUCertificateIssueStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget
     {
+        private Int32? _inspectorate;
+        private Int32? _createdInspectorate;
+        private Boolean? _notFromPortal;
+        private String _requestId;
+        private DateTime? _slotDatetime;
+        private String _paymentSum;
+        private Int64? _physicalPersonGroup;
+        private String _physicalInn;
+        private String _physicalOgrn;
+        private String _juridicalInn;
         private String _pguId;
         private String _serviceCode;
 
@@ -107,7 +117,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _e, value); }
         }
 
-        private ICollection<EPGUEducationDocument> _ePGUEducationDocument;
+        private ICollection<EPGUEducationDocument> _ePGUEducationDocument = new List<EPGUEducationDocument>();
 
         public virtual ICollection<EPGUEducationDocument> EPGUEducationDocument
         {
@@ -558,6 +568,72 @@ namespace IS.GTNExpert.Core.Data
         Boolean? IEPGUEmpoweredTarget.IsPhysical
         {
             get { return IsPhysical; }
+        }
+
+        /// <summary>
+        /// Код инспекции, которой адресовано заявление.
+        /// </summary>
+        public Int32? Inspectorate
+        {
+            get { return _inspectorate; }
+            set { Set(ref _inspectorate, value); }
+        }
+
+        /// <summary>
+        /// Код инспекции, создавшей заявление.
+        /// </summary>
+        public Int32? CreatedInspectorate
+        {
+            get { return _createdInspectorate; }
+            set { Set(ref _createdInspectorate, value); }
+        }
+
+        public Boolean? NotFromPortal
+        {
+            get { return _notFromPortal; }
+            set { Set(ref _notFromPortal, value); }
+        }
+
+        public String RequestId
+        {
+            get { return _requestId; }
+            set { Set(ref _requestId, value); }
+        }
+
+        public DateTime? SlotDatetime
+        {
+            get { return _slotDatetime; }
+            set { Set(ref _slotDatetime, value); }
+        }
+
+        public String PaymentSum
+        {
+            get { return _paymentSum; }
+            set { Set(ref _paymentSum, value); }
+        }
+
+        public Int64? PhysicalPersonGroup
+        {
+            get { return _physicalPersonGroup; }
+            set { Set(ref _physicalPersonGroup, value); }
+        }
+
+        public String PhysicalInn
+        {
+            get { return _physicalInn; }
+            set { Set(ref _physicalInn, value); }
+        }
+
+        public String PhysicalOgrn
+        {
+            get { return _physicalOgrn; }
+            set { Set(ref _physicalOgrn, value); }
+        }
+
+        public String JuridicalInn
+        {
+            get { return _juridicalInn; }
+            set { Set(ref _juridicalInn, value); }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -11,6 +12,7 @@ namespace IS.GTNExpert.Core.Data
     {
 
         private Int64? _ePGUCertificateIssueStatement_Id;
+        private EPGUCertificateIssueStatement _ePGUCertificateIssueStatement;
 
         public Int64? EPGUCertificateIssueStatement_Id
         {
@@ -56,6 +58,13 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _categories; }
             set { Set(ref _categories, value); }
+        }
+
+        [ForeignKey("EPGUCertificateIssueStatement_Id")]
+        public virtual EPGUCertificateIssueStatement EPGUCertificateIssueStatement
+        {
+            get { return _ePGUCertificateIssueStatement; }
+            set { Set(ref _ePGUCertificateIssueStatement, value); }
         }
     }
 }

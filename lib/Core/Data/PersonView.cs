@@ -15,6 +15,7 @@ namespace IS.GTNExpert.Core.Data
         private Int64 _inspectorate_Id;
         private Boolean _isPhysical;
         private Int64? _activityType_Id;
+        private Boolean? _isDeprivation;
 
         public Int64? Number
         {
@@ -56,6 +57,15 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _activityType_Id; }
             set { Set(ref _activityType_Id, value); }
+        }
+
+        /// <summary>
+        /// Лишён ли владелец права управления.
+        /// </summary>
+        public Boolean? IsDeprivation
+        {
+            get { return _isDeprivation; }
+            set { Set(ref _isDeprivation, value); }
         }
     }
 }

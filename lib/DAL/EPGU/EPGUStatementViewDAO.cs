@@ -127,6 +127,22 @@ namespace IS.GTNExpert.DAL.EPGU
                 .ToList();
         }
 
+        /// <summary>
+        /// A warning naming the other open applications of the same applicant (by full name; the
+        /// rows of the kinds carry no birth date) for the same service, or null when there are none.
+        /// </summary>
+        public String GetDuplicationStatementMessage(String fullName, DateTime birthDate, DateTime statementDate, String pguId, String serviceCode, Int64 regionCode)
+        {
+            String name = fullName == null ? null : fullName.Trim();
+            List<EPGUStatementView> others = Rows(new EPGUStatementDataBuilder())
+                .Where(x => x.ServiceCode == serviceCode && x.PguId != pguId && String.Equals(x.FullName, name, StringComparison.OrdinalIgnoreCase))
+                .Where(x => x.StatusCode != CancelledStatusCode && x.OrderNumber != CompleteOrderNumber && x.OrderNumber != FailureOrderNumber)
+                .OrderBy(x => x.StatementDate).ToList();
+            if (others.Count == 0)
+                return null;
+            return "Заявитель " + name + " подал другие заявления на эту услугу: " + String.Join(", ", others.Select(x => "№" + x.PguId + (x.StatementDate.HasValue ? " от " + x.StatementDate.Value.ToString("dd.MM.yyyy") : "")));
+        }
+
         public EPGUStatementView GetByPguId(String pguId)
         {
             return Rows(new EPGUStatementDataBuilder()).FirstOrDefault(x => x.PguId == pguId);

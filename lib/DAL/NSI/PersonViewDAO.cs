@@ -50,6 +50,8 @@ namespace IS.GTNExpert.DAL.NSI
                 Address = x.Address == null ? null : x.Address.FullAddress,
                 Inspectorate_Id = x.Inspectorate_Id,
                 IsPhysical = true,
+                // The owners here keep no deprivations of the right; the registry request tells of them.
+                IsDeprivation = false,
                 ActivityType_Id = x.ActivityType_Id,
             });
         }

@@ -20,6 +20,11 @@ namespace IS.GTNExpert.UI.Common
             Cursor.Current = Cursors.Default;
         }
 
+        public static MessageBoxResult ShowMessage(String message, String caption, MessageBoxButton button)
+        {
+            return ShowMessage(message, caption, button, MessageBoxImage.None);
+        }
+
         public static MessageBoxResult ShowMessage(String message, String caption, MessageBoxButton button, MessageBoxImage image)
         {
             MessageBoxButtons buttons = button == MessageBoxButton.YesNo ? MessageBoxButtons.YesNo

@@ -23,5 +23,8 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const Int32 BelgorodRegionCode = 31;
         public const Int32 PenzaRegionCode = 58;
         public const Int32 PermKrayRegionCode = 59;
+        public const Int32 Samara_63 = 63;
+        public const Int32 VladimirReg_24 = 24;
+        public const Int32 Vologda35 = 35;
     }
 }

@@ -29,6 +29,21 @@ namespace IS.GTNExpert.Platform.DAL.Common
         /// </summary>
         public static Object SelectedPersonInPersonDataForm { get; set; }
 
+        /// <summary>
+        /// The exchange version of the payments service (region option 221).
+        /// </summary>
+        public static String VersionGISGMP
+        {
+            get
+            {
+                using (var unitOfWork = new IS.GTNExpert.DAL.Common.UnitOfWork(false))
+                {
+                    var option = new IS.GTNExpert.DAL.Common.RegionOptionDAO(unitOfWork).Get(221);
+                    return option == null ? null : option.ValueData;
+                }
+            }
+        }
+
         public static Int64 Inspector_Id
         {
             get { return Inspector == null ? 0 : Inspector.Id; }

@@ -9,5 +9,6 @@ namespace IS.GTNExpert.Core.Data.Consts.Certificate
     {
         public const Int32 Certificate = 1;
         public const Int32 TempCertificate = 2;
+        public const Int32 StudyAtMilitaryFaculty = 3;
     }
 }

@@ -39,7 +39,9 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             };
         }
 
-        public Action GetInspectorateMethod { get; set; }
+        public delegate void GetInspectorate();
+
+        public GetInspectorate GetInspectorateMethod { get; set; }
 
         /// <summary>
         /// Code of the chosen inspectorate.
