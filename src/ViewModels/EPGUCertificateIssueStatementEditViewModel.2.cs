@@ -1,11 +1,9 @@
 using System;
-using System.ServiceModel;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows;
 using System.Windows.Data;
-using System.ServiceModel.Channels;
 using System.Windows.Resources;
 using System.Drawing;
 using System.IO;
@@ -25,25 +23,18 @@ using IS.GTNExpert.UI.Common.WinForms;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.UI.Payment.PaymentService;
-using PaymentServiceReference;
 using FileStream = System.IO.FileStream;
 using IS.GTNExpert.UI.EPGU.Properties;
 using IS.GTNExpert.UI.Common.ViewModels.Controls;
-using GTNExpert.MVDPortalService;
 using IS.GTNExpert.DAL.NSI;
-using DevExpress.XtraPrinting;
 using System.IO.Compression;
 using IS.GTNExpert.DAL.Attraction;
-using GTNExpertTypes.PortalTypes.ПротоколПроверкиНавыкаУправления;
 using IS.GTNExpert.DAL.GISGMP;
-using SmevServices;
-using GetMessagesFromSMEVService;
 using System.Windows.Forms;
 using IS.GTNExpert.DAL.Operation;
 using System.Windows.Threading;
 using IS.GTNExpert.DAL.SMEV;
 using IS.GTNExpert.DAL.Registration;
-using GTNExpertTypes.PortalTypes.Сведения_о_выдаче_ВУ;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {

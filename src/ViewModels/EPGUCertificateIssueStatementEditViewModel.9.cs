@@ -23,7 +23,6 @@ using IS.GTNExpert.UI.Common.Helpers;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.DAL.Common;
-using GISGMPServiceLicense;
 using IS.GTNExpert.Core.Data.RequestProcessData;
 using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.UI.Payment.Views;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Runtime.Remoting.Messaging;
 using System.Threading;
-using System.Transactions;
 using System.Windows.Data;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
@@ -67,7 +66,6 @@ using IS.GTNExpert.Platform.UI.Common.ViewModels.Controls;
 using IS.GTNExpert.Platform.UI.Common.ViewModels.Parameters;
 using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.UI.Payment.Views;
-using IS.GTNExpert.UI.Stealing;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.DAL.Registration;
@@ -81,7 +79,6 @@ using IS.GTNExpert.BLL.NSI.NSI_ML;
 using IS.GTNExpert.BLL.Payment;
 using IS.GTNExpert.DAL.Payment;
 using IS.GTNExpert.Core.Data.Examination.SysProc;
-using Category = IS.GTNExpert.Core.Data.Category;
 using IS.GTNExpert.UI.Payment;
 using IS.GTNExpert.UI.Payment.Views;
 using IS.GTNExpert.BLL.SpecialDocument;
@@ -98,9 +95,7 @@ using IS.GTNExpert.DAL.Vehicle.Statistic;
 using IS.GTNExpert.Core.Data.Consts.Examination;
 using IS.GTNExpert.BLL.Operation;
 using IS.GTNExpert.BLL.Operation.Rosreestr;
-using VehicleRegistrationPrivateClient;
 using IS.GTNExpert.Platform.HTTP.Data;
-using System.Web.Script.Serialization;
 
 using System.Windows.Data;
 
@@ -125,10 +120,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             /// </summary>
             public long? Long;
         }
-
-        private readonly Regex rgxCertSerie = new Regex("[А-Я][А-Я]");
-        private readonly Regex rgxCertNumber = new Regex("[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
-        private readonly Regex rgxSnils = new Regex("[0-9][0-9][0-9]-[0-9][0-9][0-9]-[0-9][0-9][0-9] [0-9][0-9]");
 
         /// <summary>
         /// Признак того, что свидетельство выдано («Ok», «Refusal»); id созданного объекта
@@ -336,18 +327,18 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // returns them. Their image controls below use the negated DocIndex as a
                     // temporary object id.
                     int orderNumber = 1;
-                    foreach (var item in examineeEducationDocuments)
+                    foreach (var document in examineeEducationDocuments)
                     {
                         var eduDoc = new EPGUEducationDocument();
                         eduDoc.DocIndex = orderNumber;
-                        eduDoc.EducationDocumentType = UpRegister(item.Type);
-                        eduDoc.IssueDate = item.IssueDate;
+                        eduDoc.EducationDocumentType = UpRegister(document.Type);
+                        eduDoc.IssueDate = document.IssueDate;
                         // Serie and number are joined with a single space. If both are empty, the
                         // result is just " ".
-                        eduDoc.Number = UpRegister(item.Serie) + " " + UpRegister(item.Number);
-                        eduDoc.Issued = UpRegister(item.Issued);
-                        eduDoc.Categories = UpRegister(item.Categories);
-                        eduDoc.Qualifications = UpRegister(item.Qualification);
+                        eduDoc.Number = UpRegister(document.Serie) + " " + UpRegister(document.Number);
+                        eduDoc.Issued = UpRegister(document.Issued);
+                        eduDoc.Categories = UpRegister(document.Categories);
+                        eduDoc.Qualifications = UpRegister(document.Qualification);
                         EPGUEducationDocumentCollection.Add(eduDoc);
                         orderNumber += 1;
                     }
@@ -518,19 +509,19 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
 
             ImageControlViewModelCollection = new List<ImageControlViewModel>();
-            foreach (var item in EPGUEducationDocumentCollection)
+            foreach (var document in EPGUEducationDocumentCollection)
             {
                 if (ClientOptionManager.UsePhotocopy)
                 {
                     // Until the statement is saved, an education document has no id, so its images
                     // are keyed by the negated DocIndex. Example: DocIndex 2 gives -2, which
                     // cannot clash with real positive ids.
-                    ImageControlViewModel imageControlViewModel = new ImageControlViewModel("EPGUCertificateIssueStatement" + EPGUPhotocopyTypeConsts.EducationDocument, Convert.ToInt64(-item.DocIndex), IsReadOnly);
+                    ImageControlViewModel imageControlViewModel = new ImageControlViewModel("EPGUCertificateIssueStatement" + EPGUPhotocopyTypeConsts.EducationDocument, Convert.ToInt64(-document.DocIndex), IsReadOnly);
 
                     imageControlViewModel.IsEPGU = true;
 
                     if (executeType != ExecuteType.Create)
-                        imageControlViewModel.ImagesEPGU.AddRange(GetDAO<EPGUPhotocopyDAO>().GetByObjectTypeAndId("EPGUCertificateIssueStatement" + EPGUPhotocopyTypeConsts.EducationDocument, (long)item.Id));
+                        imageControlViewModel.ImagesEPGU.AddRange(GetDAO<EPGUPhotocopyDAO>().GetByObjectTypeAndId("EPGUCertificateIssueStatement" + EPGUPhotocopyTypeConsts.EducationDocument, (long)document.Id));
 
                     ImageControlViewModelCollection.Add(imageControlViewModel);
                 }
@@ -1052,17 +1043,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // loaded from Model. The rebuilt list stays aligned with the copied documents only
                 // when Model had none.
                 ImageControlViewModelCollection = new List<ImageControlViewModel>();
-                foreach (var item in certificateIssueStatement.EPGUEducationDocument.ToList())
+                foreach (var document in certificateIssueStatement.EPGUEducationDocument.ToList())
                 {
                     var eduDoc = new EPGUEducationDocument();
 
-                    eduDoc.Categories = item.Categories;
-                    eduDoc.DocIndex = item.DocIndex;
-                    eduDoc.EducationDocumentType = item.EducationDocumentType;
-                    eduDoc.Issued = item.Issued;
-                    eduDoc.IssueDate = item.IssueDate;
-                    eduDoc.Number = item.Number;
-                    eduDoc.Qualifications = item.Qualifications;
+                    eduDoc.Categories = document.Categories;
+                    eduDoc.DocIndex = document.DocIndex;
+                    eduDoc.EducationDocumentType = document.EducationDocumentType;
+                    eduDoc.Issued = document.Issued;
+                    eduDoc.IssueDate = document.IssueDate;
+                    eduDoc.Number = document.Number;
+                    eduDoc.Qualifications = document.Qualifications;
                     EPGUEducationDocumentCollection.Add(eduDoc);
 
                     if (ClientOptionManager.UsePhotocopy)
@@ -1070,11 +1061,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // Copied documents keep the source DocIndex, so their temporary image key
                         // is again the negated index. The images themselves are cloned from the
                         // source document's id.
-                        ImageControlViewModel imageControlViewModel = new ImageControlViewModel("EPGUCertificateIssueStatement" + EPGUPhotocopyTypeConsts.EducationDocument, Convert.ToInt64(-item.DocIndex), IsReadOnly);
+                        ImageControlViewModel imageControlViewModel = new ImageControlViewModel("EPGUCertificateIssueStatement" + EPGUPhotocopyTypeConsts.EducationDocument, Convert.ToInt64(-document.DocIndex), IsReadOnly);
 
                         imageControlViewModel.IsEPGU = true;
 
-                        ClonePhoto(item.Id, "EPGUCertificateIssueStatement" + EPGUPhotocopyTypeConsts.EducationDocument, imageControlViewModel);
+                        ClonePhoto(document.Id, "EPGUCertificateIssueStatement" + EPGUPhotocopyTypeConsts.EducationDocument, imageControlViewModel);
                         ImageControlViewModelCollection.Add(imageControlViewModel);
                     }
                     else

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using CefSharp;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -46,8 +45,6 @@ using IS.GTNExpert.UI.EPGU.WinForms.RequestCompensationLicences;
 using IS.GTNExpert.UI.EPGU.WinForms.Services;
 using IS.GTNExpert.UI.EPGU.WinForms.SprRLicence;
 using NSI=IS.GTNExpert.DAL.EPGU.Nsi;
-using CheckBoxEdit = DevExpress.XtraEditors.CheckBoxEdit;
-using PropertiesSessionHandle = IS.GTNExpert.Core.Data.PropertiesSessionHandle;
 
 namespace IS.GTNExpert.UI.EPGU.WinForms
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Common.Presentation.Interfaces;
 using IS.GTNExpert.BLL.Common;
 using IS.GTNExpert.BLL.EPGU.Services;
 using IS.GTNExpert.BLL.NSI.Services;
@@ -16,7 +15,6 @@ using IS.GTNExpert.UI.Common.Questionnaires;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.Common.ViewModels.Controls;
 using IS.GTNExpert.UI.Common.ViewModels.Edit;
-using NSI.Core.Data;
 using DevExpress.XtraEditors;
 using IS.GTNExpert.BLL.Exam.Services;
 using System.Xml.XPath;

@@ -205,7 +205,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
                 _viewModel.Model.SpecialNotes = (_viewModel.Model.SpecialNotes + ", " + cbSpecialNote.Text).Trim();
         }
 
-        IExecutableForm<Platform.Core.Data.USMTInformationMessage> IEPGUCertificateIssueStatementEditView.USMTInformationMessageWinForm { get { return new UI.Common.USMTInformationMessageWinForm(); } }
+        IExecutableForm<Platform.Core.Data.USMTInformationMessage> IEPGUCertificateIssueStatementEditView.USMTInformationMessageWinForm { get { return new IS.GTNExpert.UI.Common.USMTInformationMessageWinForm(); } }
         public void SetVisibleInnOgrnip(bool isVisible)
         {
             // The INN field (layoutControlItem26) and OGRNIP are always shown or hidden together.

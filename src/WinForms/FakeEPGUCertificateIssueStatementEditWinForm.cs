@@ -7,7 +7,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 	/// Adds no members; every editing behaviour comes from AbstractEditWinForm bound to
 	/// EPGUCertificateIssueStatement.
 	/// </summary>
-	public class FakeEPGUCertificateIssueStatementEditWinForm : AbstractEditWinForm<EPGUCertificateIssueStatement>
+	public abstract class FakeEPGUCertificateIssueStatementEditWinForm : AbstractEditWinForm<EPGUCertificateIssueStatement>
 	{
 		#region Конструкторы
 

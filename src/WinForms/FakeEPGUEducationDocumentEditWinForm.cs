@@ -4,6 +4,6 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Non-generic subclass of the generic edit form base, giving an education-document form a
     /// concrete base type to derive from.
     /// </summary>
-    public class FakeEPGUEducationDocumentEditWinForm : Common.WinForms.AbstractEditWinForm<Core.Data.EPGUEducationDocument>
+    public abstract class FakeEPGUEducationDocumentEditWinForm : Common.WinForms.AbstractEditWinForm<Core.Data.EPGUEducationDocument>
     { }
 }

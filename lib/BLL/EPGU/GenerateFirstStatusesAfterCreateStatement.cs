@@ -132,5 +132,15 @@ namespace IS.GTNExpert.BLL.EPGU
         {
             return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, revisionDate, regionCode, inspectorId);
         }
+
+        /// <summary>
+        /// The statuses of a certificate issue application entered by hand, as those of the
+        /// temporary certificate: the exam date is the invitation's.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementCertificateIssue(DateTime created, String pguId, String serviceCode,
+            DateTime? examDate, Int64 regionCode, Int64 inspectorId)
+        {
+            return GenerateFirstStatusesAfterCreateStatementTempCertificateIssue(created, pguId, serviceCode, examDate, regionCode, inspectorId);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -42,6 +43,47 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _isPaid; }
             set { Set(ref _isPaid, value); }
+        }
+
+        private Boolean? _certificateIsConfiscation;
+
+        public Boolean? CertificateIsConfiscation
+        {
+            get { return _certificateIsConfiscation; }
+            set { Set(ref _certificateIsConfiscation, value); }
+        }
+
+        private String _certificateSerie;
+
+        public String CertificateSerie
+        {
+            get { return _certificateSerie; }
+            set { Set(ref _certificateSerie, value); }
+        }
+
+        private String _certificateNumber;
+
+        public String CertificateNumber
+        {
+            get { return _certificateNumber; }
+            set { Set(ref _certificateNumber, value); }
+        }
+
+        private Int64? _administrationViolationDecision_Id;
+
+        public Int64? AdministrationViolationDecision_Id
+        {
+            get { return _administrationViolationDecision_Id; }
+            set { Set(ref _administrationViolationDecision_Id, value); }
+        }
+
+        private AdministrationViolationDecision _administrationViolationDecision;
+
+        [ForeignKey("AdministrationViolationDecision_Id")]
+        public virtual AdministrationViolationDecision AdministrationViolationDecision
+        {
+            get { return _administrationViolationDecision; }
+            set { Set(ref _administrationViolationDecision, value); }
         }
     }
 }

@@ -7,8 +7,142 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на выдачу удостоверения тракториста-машиниста, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCertificateIssueStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget
+    public class EPGUCertificateIssueStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP
     {
+        private String _requestResultDeprivation;
+        private Int32? _requestStatusCodeDeprivation;
+        private String _requestResultEducationLicense;
+        private Int32? _requestStatusCodeEducationLicense;
+        private String _requestResultCertificate;
+        private Int32? _requestStatusCodeCertificate;
+        private Boolean? _theoryAI;
+        private Boolean? _practiceAI;
+        private Boolean? _theoryAII;
+        private Boolean? _practiceAII;
+        private Boolean? _theoryAIII;
+        private Boolean? _practiceAIII;
+        private Boolean? _theoryAIV;
+        private Boolean? _practiceAIV;
+        private Boolean? _theoryBOperationOfCar;
+        private Boolean? _theoryBSafeExploitation;
+        private Boolean? _practiceB;
+        private Boolean? _theoryCOperationOfCar;
+        private Boolean? _theoryCSafeExploitation;
+        private Boolean? _practiceC;
+        private Boolean? _theoryDOperationOfCar;
+        private Boolean? _theoryDSafeExploitation;
+        private Boolean? _practiceD;
+        private Boolean? _theoryEOperationOfCar;
+        private Boolean? _theoryESafeExploitation;
+        private Boolean? _practiceE;
+        private Boolean? _theoryFOperationOfCar;
+        private Boolean? _theoryFSafeExploitation;
+        private Boolean? _practiceF;
+        private Boolean? _theoryPDD;
+        private Boolean? _theoryElectricDrive;
+        private Boolean? _practiceElectricDrive;
+        private String _requestResultAdministration;
+        private Int32? _requestStatusCodeAdministration;
+        private String _requestResultGibdd;
+        private Int32? _requestStatusCodeGibdd;
+        private String _requestResultGISGMP;
+        private Int32? _requestStatusCodeGISGMP;
+        private String _requestResultUSMT;
+        private Int32? _requestStatusCodeUSMT;
+        private DateTime? _examProtocolDate;
+        private String _examProtocolNumber;
+        private String _physicalIndexWork;
+        private String _physicalRegionDistrictWork;
+        private String _physicalCityWork;
+        private String _physicalVillageWork;
+        private String _physicalStreetWork;
+        private String _physicalHouseNumberWork;
+        private String _physicalBuildingWork;
+        private String _physicalApartmentNumberWork;
+        private String _physicalRegionWork;
+        private String _trainingType;
+        private String _individKartaIssued;
+        private DateTime? _individKartaIssueDate;
+        private String _individKartaNumber;
+        private String _individKartaSerie;
+        private String _infoAboutCertificateBefore;
+        private DateTime? _licenseEducationDateRequest;
+        private String _licenseEducationDocReceived;
+        private String _licenseEducationIsExecuted;
+        private String _licenseEducationIssued;
+        private DateTime? _licenseEducationIssueDate;
+        private String _licenseEducationNumber;
+        private String _licenseEducationNumberRequest;
+        private String _licenseEducationSerie;
+        private DateTime? _netpravaDateRequest;
+        private String _netpravaDocReceived;
+        private String _netpravaIsExecuted;
+        private String _netpravaIssued;
+        private DateTime? _netpravaIssueDate;
+        private String _netpravaNumber;
+        private String _netpravaNumberRequest;
+        private String _netpravaSerie;
+        private String _notesIssued;
+        private DateTime? _notesIssueDate;
+        private String _notesNumber;
+        private String _notesProvide;
+        private String _notesSerie;
+        private DateTime? _paymentDateRequest;
+        private String _paymentDocReceived;
+        private String _paymentIsExecuted;
+        private String _paymentNumberRequest;
+
+        private String _physicalCityArea;
+
+
+
+        private String _juridicalKpp;
+
+        private String _categoryDriversLicense;
+        private Boolean _driversLicenseA;
+        private Boolean _driversLicenseB;
+        private Boolean _driversLicenseC;
+        private Boolean _driversLicenseD;
+        private Boolean _driversLicenseE;
+        private Boolean _driversLicenseF;
+        private DateTime? _educationDateFrom;
+        private DateTime? _educationDateTo;
+        private DateTime? _empoweredBirthDate;
+        private String _gostaxInfo;
+        private String _licenseSupplyMethod;
+        private String _personType;
+        private Int64? _physicalActivityType;
+        private String _physicalAddressString;
+        private String _physicalApartmentNumberFact;
+        private String _physicalBirthCity;
+        private String _physicalBirthCountry;
+        private String _physicalBirthRegion;
+        private String _physicalBirthRegionDistrict;
+        private String _physicalBirthVillage;
+        private String _physicalBirthplace;
+        private String _physicalBuildingFact;
+        private Int64? _physicalCitizenship;
+        private String _physicalCityFact;
+        private String _physicalHouseNumberFact;
+        private String _physicalIndexFact;
+        private String _physicalRegionDistrictFact;
+        private String _physicalRegionFact;
+        private String _physicalSnils;
+        private String _physicalStreetFact;
+        private String _physicalVillageFact;
+        private String _specialNotesAI;
+        private String _specialNotesAII;
+        private String _specialNotesAIII;
+        private String _specialNotesAIV;
+        private String _specialNotesB;
+        private String _specialNotesC;
+        private String _specialNotesD;
+        private String _specialNotesE;
+        private String _specialNotesF;
+        private String _taxInfo;
+        private Int64? _typeCertificateBefore;
+        private String _typeDeclarant;
+        private String _userId;
         private Int32? _inspectorate;
         private Int32? _createdInspectorate;
         private Boolean? _notFromPortal;
@@ -634,6 +768,779 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _juridicalInn; }
             set { Set(ref _juridicalInn, value); }
+        }
+
+        public String CategoryDriversLicense
+        {
+            get { return _categoryDriversLicense; }
+            set { Set(ref _categoryDriversLicense, value); }
+        }
+
+        public Boolean DriversLicenseA
+        {
+            get { return _driversLicenseA; }
+            set { Set(ref _driversLicenseA, value); }
+        }
+
+        public Boolean DriversLicenseB
+        {
+            get { return _driversLicenseB; }
+            set { Set(ref _driversLicenseB, value); }
+        }
+
+        public Boolean DriversLicenseC
+        {
+            get { return _driversLicenseC; }
+            set { Set(ref _driversLicenseC, value); }
+        }
+
+        public Boolean DriversLicenseD
+        {
+            get { return _driversLicenseD; }
+            set { Set(ref _driversLicenseD, value); }
+        }
+
+        public Boolean DriversLicenseE
+        {
+            get { return _driversLicenseE; }
+            set { Set(ref _driversLicenseE, value); }
+        }
+
+        public Boolean DriversLicenseF
+        {
+            get { return _driversLicenseF; }
+            set { Set(ref _driversLicenseF, value); }
+        }
+
+        public DateTime? EducationDateFrom
+        {
+            get { return _educationDateFrom; }
+            set { Set(ref _educationDateFrom, value); }
+        }
+
+        public DateTime? EducationDateTo
+        {
+            get { return _educationDateTo; }
+            set { Set(ref _educationDateTo, value); }
+        }
+
+        public DateTime? EmpoweredBirthDate
+        {
+            get { return _empoweredBirthDate; }
+            set { Set(ref _empoweredBirthDate, value); }
+        }
+
+        public String GostaxInfo
+        {
+            get { return _gostaxInfo; }
+            set { Set(ref _gostaxInfo, value); }
+        }
+
+        public String LicenseSupplyMethod
+        {
+            get { return _licenseSupplyMethod; }
+            set { Set(ref _licenseSupplyMethod, value); }
+        }
+
+        public String PersonType
+        {
+            get { return _personType; }
+            set { Set(ref _personType, value); }
+        }
+
+        public Int64? PhysicalActivityType
+        {
+            get { return _physicalActivityType; }
+            set { Set(ref _physicalActivityType, value); }
+        }
+
+        public String PhysicalAddressString
+        {
+            get { return _physicalAddressString; }
+            set { Set(ref _physicalAddressString, value); }
+        }
+
+        public String PhysicalApartmentNumberFact
+        {
+            get { return _physicalApartmentNumberFact; }
+            set { Set(ref _physicalApartmentNumberFact, value); }
+        }
+
+        public String PhysicalBirthCity
+        {
+            get { return _physicalBirthCity; }
+            set { Set(ref _physicalBirthCity, value); }
+        }
+
+        public String PhysicalBirthCountry
+        {
+            get { return _physicalBirthCountry; }
+            set { Set(ref _physicalBirthCountry, value); }
+        }
+
+        public String PhysicalBirthRegion
+        {
+            get { return _physicalBirthRegion; }
+            set { Set(ref _physicalBirthRegion, value); }
+        }
+
+        public String PhysicalBirthRegionDistrict
+        {
+            get { return _physicalBirthRegionDistrict; }
+            set { Set(ref _physicalBirthRegionDistrict, value); }
+        }
+
+        public String PhysicalBirthVillage
+        {
+            get { return _physicalBirthVillage; }
+            set { Set(ref _physicalBirthVillage, value); }
+        }
+
+        public String PhysicalBirthplace
+        {
+            get { return _physicalBirthplace; }
+            set { Set(ref _physicalBirthplace, value); }
+        }
+
+        public String PhysicalBuildingFact
+        {
+            get { return _physicalBuildingFact; }
+            set { Set(ref _physicalBuildingFact, value); }
+        }
+
+        public Int64? PhysicalCitizenship
+        {
+            get { return _physicalCitizenship; }
+            set { Set(ref _physicalCitizenship, value); }
+        }
+
+        public String PhysicalCityFact
+        {
+            get { return _physicalCityFact; }
+            set { Set(ref _physicalCityFact, value); }
+        }
+
+        public String PhysicalHouseNumberFact
+        {
+            get { return _physicalHouseNumberFact; }
+            set { Set(ref _physicalHouseNumberFact, value); }
+        }
+
+        public String PhysicalIndexFact
+        {
+            get { return _physicalIndexFact; }
+            set { Set(ref _physicalIndexFact, value); }
+        }
+
+        public String PhysicalRegionDistrictFact
+        {
+            get { return _physicalRegionDistrictFact; }
+            set { Set(ref _physicalRegionDistrictFact, value); }
+        }
+
+        public String PhysicalRegionFact
+        {
+            get { return _physicalRegionFact; }
+            set { Set(ref _physicalRegionFact, value); }
+        }
+
+        public String PhysicalSnils
+        {
+            get { return _physicalSnils; }
+            set { Set(ref _physicalSnils, value); }
+        }
+
+        public String PhysicalStreetFact
+        {
+            get { return _physicalStreetFact; }
+            set { Set(ref _physicalStreetFact, value); }
+        }
+
+        public String PhysicalVillageFact
+        {
+            get { return _physicalVillageFact; }
+            set { Set(ref _physicalVillageFact, value); }
+        }
+
+        public String SpecialNotesAI
+        {
+            get { return _specialNotesAI; }
+            set { Set(ref _specialNotesAI, value); }
+        }
+
+        public String SpecialNotesAII
+        {
+            get { return _specialNotesAII; }
+            set { Set(ref _specialNotesAII, value); }
+        }
+
+        public String SpecialNotesAIII
+        {
+            get { return _specialNotesAIII; }
+            set { Set(ref _specialNotesAIII, value); }
+        }
+
+        public String SpecialNotesAIV
+        {
+            get { return _specialNotesAIV; }
+            set { Set(ref _specialNotesAIV, value); }
+        }
+
+        public String SpecialNotesB
+        {
+            get { return _specialNotesB; }
+            set { Set(ref _specialNotesB, value); }
+        }
+
+        public String SpecialNotesC
+        {
+            get { return _specialNotesC; }
+            set { Set(ref _specialNotesC, value); }
+        }
+
+        public String SpecialNotesD
+        {
+            get { return _specialNotesD; }
+            set { Set(ref _specialNotesD, value); }
+        }
+
+        public String SpecialNotesE
+        {
+            get { return _specialNotesE; }
+            set { Set(ref _specialNotesE, value); }
+        }
+
+        public String SpecialNotesF
+        {
+            get { return _specialNotesF; }
+            set { Set(ref _specialNotesF, value); }
+        }
+
+        public String TaxInfo
+        {
+            get { return _taxInfo; }
+            set { Set(ref _taxInfo, value); }
+        }
+
+        public Int64? TypeCertificateBefore
+        {
+            get { return _typeCertificateBefore; }
+            set { Set(ref _typeCertificateBefore, value); }
+        }
+
+        public String TypeDeclarant
+        {
+            get { return _typeDeclarant; }
+            set { Set(ref _typeDeclarant, value); }
+        }
+
+        public String UserId
+        {
+            get { return _userId; }
+            set { Set(ref _userId, value); }
+        }
+
+        public String JuridicalKpp
+        {
+            get { return _juridicalKpp; }
+            set { Set(ref _juridicalKpp, value); }
+        }
+
+        public String PhysicalCityArea
+        {
+            get { return _physicalCityArea; }
+            set { Set(ref _physicalCityArea, value); }
+        }
+        public String RequestResultDeprivation
+        {
+            get { return _requestResultDeprivation; }
+            set { Set(ref _requestResultDeprivation, value); }
+        }
+
+        public Int32? RequestStatusCodeDeprivation
+        {
+            get { return _requestStatusCodeDeprivation; }
+            set { Set(ref _requestStatusCodeDeprivation, value); }
+        }
+
+        public String RequestResultEducationLicense
+        {
+            get { return _requestResultEducationLicense; }
+            set { Set(ref _requestResultEducationLicense, value); }
+        }
+
+        public Int32? RequestStatusCodeEducationLicense
+        {
+            get { return _requestStatusCodeEducationLicense; }
+            set { Set(ref _requestStatusCodeEducationLicense, value); }
+        }
+
+        public String RequestResultCertificate
+        {
+            get { return _requestResultCertificate; }
+            set { Set(ref _requestResultCertificate, value); }
+        }
+
+        public Int32? RequestStatusCodeCertificate
+        {
+            get { return _requestStatusCodeCertificate; }
+            set { Set(ref _requestStatusCodeCertificate, value); }
+        }
+
+        public Boolean? TheoryAI
+        {
+            get { return _theoryAI; }
+            set { Set(ref _theoryAI, value); }
+        }
+
+        public Boolean? PracticeAI
+        {
+            get { return _practiceAI; }
+            set { Set(ref _practiceAI, value); }
+        }
+
+        public Boolean? TheoryAII
+        {
+            get { return _theoryAII; }
+            set { Set(ref _theoryAII, value); }
+        }
+
+        public Boolean? PracticeAII
+        {
+            get { return _practiceAII; }
+            set { Set(ref _practiceAII, value); }
+        }
+
+        public Boolean? TheoryAIII
+        {
+            get { return _theoryAIII; }
+            set { Set(ref _theoryAIII, value); }
+        }
+
+        public Boolean? PracticeAIII
+        {
+            get { return _practiceAIII; }
+            set { Set(ref _practiceAIII, value); }
+        }
+
+        public Boolean? TheoryAIV
+        {
+            get { return _theoryAIV; }
+            set { Set(ref _theoryAIV, value); }
+        }
+
+        public Boolean? PracticeAIV
+        {
+            get { return _practiceAIV; }
+            set { Set(ref _practiceAIV, value); }
+        }
+
+        public Boolean? TheoryBOperationOfCar
+        {
+            get { return _theoryBOperationOfCar; }
+            set { Set(ref _theoryBOperationOfCar, value); }
+        }
+
+        public Boolean? TheoryBSafeExploitation
+        {
+            get { return _theoryBSafeExploitation; }
+            set { Set(ref _theoryBSafeExploitation, value); }
+        }
+
+        public Boolean? PracticeB
+        {
+            get { return _practiceB; }
+            set { Set(ref _practiceB, value); }
+        }
+
+        public Boolean? TheoryCOperationOfCar
+        {
+            get { return _theoryCOperationOfCar; }
+            set { Set(ref _theoryCOperationOfCar, value); }
+        }
+
+        public Boolean? TheoryCSafeExploitation
+        {
+            get { return _theoryCSafeExploitation; }
+            set { Set(ref _theoryCSafeExploitation, value); }
+        }
+
+        public Boolean? PracticeC
+        {
+            get { return _practiceC; }
+            set { Set(ref _practiceC, value); }
+        }
+
+        public Boolean? TheoryDOperationOfCar
+        {
+            get { return _theoryDOperationOfCar; }
+            set { Set(ref _theoryDOperationOfCar, value); }
+        }
+
+        public Boolean? TheoryDSafeExploitation
+        {
+            get { return _theoryDSafeExploitation; }
+            set { Set(ref _theoryDSafeExploitation, value); }
+        }
+
+        public Boolean? PracticeD
+        {
+            get { return _practiceD; }
+            set { Set(ref _practiceD, value); }
+        }
+
+        public Boolean? TheoryEOperationOfCar
+        {
+            get { return _theoryEOperationOfCar; }
+            set { Set(ref _theoryEOperationOfCar, value); }
+        }
+
+        public Boolean? TheoryESafeExploitation
+        {
+            get { return _theoryESafeExploitation; }
+            set { Set(ref _theoryESafeExploitation, value); }
+        }
+
+        public Boolean? PracticeE
+        {
+            get { return _practiceE; }
+            set { Set(ref _practiceE, value); }
+        }
+
+        public Boolean? TheoryFOperationOfCar
+        {
+            get { return _theoryFOperationOfCar; }
+            set { Set(ref _theoryFOperationOfCar, value); }
+        }
+
+        public Boolean? TheoryFSafeExploitation
+        {
+            get { return _theoryFSafeExploitation; }
+            set { Set(ref _theoryFSafeExploitation, value); }
+        }
+
+        public Boolean? PracticeF
+        {
+            get { return _practiceF; }
+            set { Set(ref _practiceF, value); }
+        }
+
+        public Boolean? TheoryPDD
+        {
+            get { return _theoryPDD; }
+            set { Set(ref _theoryPDD, value); }
+        }
+
+        public Boolean? TheoryElectricDrive
+        {
+            get { return _theoryElectricDrive; }
+            set { Set(ref _theoryElectricDrive, value); }
+        }
+
+        public Boolean? PracticeElectricDrive
+        {
+            get { return _practiceElectricDrive; }
+            set { Set(ref _practiceElectricDrive, value); }
+        }
+
+        public String RequestResultAdministration
+        {
+            get { return _requestResultAdministration; }
+            set { Set(ref _requestResultAdministration, value); }
+        }
+
+        public Int32? RequestStatusCodeAdministration
+        {
+            get { return _requestStatusCodeAdministration; }
+            set { Set(ref _requestStatusCodeAdministration, value); }
+        }
+
+        public String RequestResultGibdd
+        {
+            get { return _requestResultGibdd; }
+            set { Set(ref _requestResultGibdd, value); }
+        }
+
+        public Int32? RequestStatusCodeGibdd
+        {
+            get { return _requestStatusCodeGibdd; }
+            set { Set(ref _requestStatusCodeGibdd, value); }
+        }
+
+        public String RequestResultGISGMP
+        {
+            get { return _requestResultGISGMP; }
+            set { Set(ref _requestResultGISGMP, value); }
+        }
+
+        public Int32? RequestStatusCodeGISGMP
+        {
+            get { return _requestStatusCodeGISGMP; }
+            set { Set(ref _requestStatusCodeGISGMP, value); }
+        }
+
+        public String RequestResultUSMT
+        {
+            get { return _requestResultUSMT; }
+            set { Set(ref _requestResultUSMT, value); }
+        }
+
+        public Int32? RequestStatusCodeUSMT
+        {
+            get { return _requestStatusCodeUSMT; }
+            set { Set(ref _requestStatusCodeUSMT, value); }
+        }
+
+        public DateTime? ExamProtocolDate
+        {
+            get { return _examProtocolDate; }
+            set { Set(ref _examProtocolDate, value); }
+        }
+
+        public String ExamProtocolNumber
+        {
+            get { return _examProtocolNumber; }
+            set { Set(ref _examProtocolNumber, value); }
+        }
+
+        public String PhysicalIndexWork
+        {
+            get { return _physicalIndexWork; }
+            set { Set(ref _physicalIndexWork, value); }
+        }
+
+        public String PhysicalRegionDistrictWork
+        {
+            get { return _physicalRegionDistrictWork; }
+            set { Set(ref _physicalRegionDistrictWork, value); }
+        }
+
+        public String PhysicalCityWork
+        {
+            get { return _physicalCityWork; }
+            set { Set(ref _physicalCityWork, value); }
+        }
+
+        public String PhysicalVillageWork
+        {
+            get { return _physicalVillageWork; }
+            set { Set(ref _physicalVillageWork, value); }
+        }
+
+        public String PhysicalStreetWork
+        {
+            get { return _physicalStreetWork; }
+            set { Set(ref _physicalStreetWork, value); }
+        }
+
+        public String PhysicalHouseNumberWork
+        {
+            get { return _physicalHouseNumberWork; }
+            set { Set(ref _physicalHouseNumberWork, value); }
+        }
+
+        public String PhysicalBuildingWork
+        {
+            get { return _physicalBuildingWork; }
+            set { Set(ref _physicalBuildingWork, value); }
+        }
+
+        public String PhysicalApartmentNumberWork
+        {
+            get { return _physicalApartmentNumberWork; }
+            set { Set(ref _physicalApartmentNumberWork, value); }
+        }
+
+        public String PhysicalRegionWork
+        {
+            get { return _physicalRegionWork; }
+            set { Set(ref _physicalRegionWork, value); }
+        }
+
+        public String TrainingType
+        {
+            get { return _trainingType; }
+            set { Set(ref _trainingType, value); }
+        }
+
+        public String IndividKartaIssued
+        {
+            get { return _individKartaIssued; }
+            set { Set(ref _individKartaIssued, value); }
+        }
+
+        public DateTime? IndividKartaIssueDate
+        {
+            get { return _individKartaIssueDate; }
+            set { Set(ref _individKartaIssueDate, value); }
+        }
+
+        public String IndividKartaNumber
+        {
+            get { return _individKartaNumber; }
+            set { Set(ref _individKartaNumber, value); }
+        }
+
+        public String IndividKartaSerie
+        {
+            get { return _individKartaSerie; }
+            set { Set(ref _individKartaSerie, value); }
+        }
+
+        public String InfoAboutCertificateBefore
+        {
+            get { return _infoAboutCertificateBefore; }
+            set { Set(ref _infoAboutCertificateBefore, value); }
+        }
+
+        public DateTime? LicenseEducationDateRequest
+        {
+            get { return _licenseEducationDateRequest; }
+            set { Set(ref _licenseEducationDateRequest, value); }
+        }
+
+        public String LicenseEducationDocReceived
+        {
+            get { return _licenseEducationDocReceived; }
+            set { Set(ref _licenseEducationDocReceived, value); }
+        }
+
+        public String LicenseEducationIsExecuted
+        {
+            get { return _licenseEducationIsExecuted; }
+            set { Set(ref _licenseEducationIsExecuted, value); }
+        }
+
+        public String LicenseEducationIssued
+        {
+            get { return _licenseEducationIssued; }
+            set { Set(ref _licenseEducationIssued, value); }
+        }
+
+        public DateTime? LicenseEducationIssueDate
+        {
+            get { return _licenseEducationIssueDate; }
+            set { Set(ref _licenseEducationIssueDate, value); }
+        }
+
+        public String LicenseEducationNumber
+        {
+            get { return _licenseEducationNumber; }
+            set { Set(ref _licenseEducationNumber, value); }
+        }
+
+        public String LicenseEducationNumberRequest
+        {
+            get { return _licenseEducationNumberRequest; }
+            set { Set(ref _licenseEducationNumberRequest, value); }
+        }
+
+        public String LicenseEducationSerie
+        {
+            get { return _licenseEducationSerie; }
+            set { Set(ref _licenseEducationSerie, value); }
+        }
+
+        public DateTime? NetpravaDateRequest
+        {
+            get { return _netpravaDateRequest; }
+            set { Set(ref _netpravaDateRequest, value); }
+        }
+
+        public String NetpravaDocReceived
+        {
+            get { return _netpravaDocReceived; }
+            set { Set(ref _netpravaDocReceived, value); }
+        }
+
+        public String NetpravaIsExecuted
+        {
+            get { return _netpravaIsExecuted; }
+            set { Set(ref _netpravaIsExecuted, value); }
+        }
+
+        public String NetpravaIssued
+        {
+            get { return _netpravaIssued; }
+            set { Set(ref _netpravaIssued, value); }
+        }
+
+        public DateTime? NetpravaIssueDate
+        {
+            get { return _netpravaIssueDate; }
+            set { Set(ref _netpravaIssueDate, value); }
+        }
+
+        public String NetpravaNumber
+        {
+            get { return _netpravaNumber; }
+            set { Set(ref _netpravaNumber, value); }
+        }
+
+        public String NetpravaNumberRequest
+        {
+            get { return _netpravaNumberRequest; }
+            set { Set(ref _netpravaNumberRequest, value); }
+        }
+
+        public String NetpravaSerie
+        {
+            get { return _netpravaSerie; }
+            set { Set(ref _netpravaSerie, value); }
+        }
+
+        public String NotesIssued
+        {
+            get { return _notesIssued; }
+            set { Set(ref _notesIssued, value); }
+        }
+
+        public DateTime? NotesIssueDate
+        {
+            get { return _notesIssueDate; }
+            set { Set(ref _notesIssueDate, value); }
+        }
+
+        public String NotesNumber
+        {
+            get { return _notesNumber; }
+            set { Set(ref _notesNumber, value); }
+        }
+
+        public String NotesProvide
+        {
+            get { return _notesProvide; }
+            set { Set(ref _notesProvide, value); }
+        }
+
+        public String NotesSerie
+        {
+            get { return _notesSerie; }
+            set { Set(ref _notesSerie, value); }
+        }
+
+        public DateTime? PaymentDateRequest
+        {
+            get { return _paymentDateRequest; }
+            set { Set(ref _paymentDateRequest, value); }
+        }
+
+        public String PaymentDocReceived
+        {
+            get { return _paymentDocReceived; }
+            set { Set(ref _paymentDocReceived, value); }
+        }
+
+        public String PaymentIsExecuted
+        {
+            get { return _paymentIsExecuted; }
+            set { Set(ref _paymentIsExecuted, value); }
+        }
+
+        public String PaymentNumberRequest
+        {
+            get { return _paymentNumberRequest; }
+            set { Set(ref _paymentNumberRequest, value); }
         }
     }
 }

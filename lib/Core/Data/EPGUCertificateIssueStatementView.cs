@@ -62,5 +62,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return String.Join(" ", new[] { PhysicalSurname, PhysicalFirstname, PhysicalMiddlename }.Where(x => !String.IsNullOrEmpty(x))); }
         }
+        public String EducationalInstitutionName { get; set; }
     }
 }

@@ -11,6 +11,9 @@ namespace IS.GTNExpert.Core.Data
     public class EPGUEducationDocument : DomainObject
     {
 
+        private Int64? _docIndex;
+        private String _qualifications;
+
         private Int64? _ePGUCertificateIssueStatement_Id;
         private EPGUCertificateIssueStatement _ePGUCertificateIssueStatement;
 
@@ -65,6 +68,21 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _ePGUCertificateIssueStatement; }
             set { Set(ref _ePGUCertificateIssueStatement, value); }
+        }
+
+        /// <summary>
+        /// Номер документа в заявлении, с 1.
+        /// </summary>
+        public Int64? DocIndex
+        {
+            get { return _docIndex; }
+            set { Set(ref _docIndex, value); }
+        }
+
+        public String Qualifications
+        {
+            get { return _qualifications; }
+            set { Set(ref _qualifications, value); }
         }
     }
 }

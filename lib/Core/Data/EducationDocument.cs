@@ -59,5 +59,20 @@ namespace IS.GTNExpert.Core.Data
             get { return _categories; }
             set { Set(ref _categories, value); }
         }
+
+        /// <summary>
+        /// The kind of the document under the name the certificate application's copy reads.
+        /// </summary>
+        [NotMapped]
+        public String Type
+        {
+            get { return EducationDocumentType; }
+        }
+
+        [NotMapped]
+        public String Qualification
+        {
+            get { return Qualifications; }
+        }
     }
 }

@@ -10,6 +10,8 @@ namespace IS.GTNExpert.Core.Data
     {
         Boolean? IsPhysical { get; }
 
+        Int32? PhysicalIdentityDocumentType { get; }
+
         String PhysicalSurname { get; }
 
         String PhysicalFirstname { get; }

@@ -1,4 +1,5 @@
 using System;
+using System.Data.Entity;
 using System.Linq;
 using IS.GTNExpert.Platform.DAL.Common;
 
@@ -21,6 +22,14 @@ namespace IS.GTNExpert.DAL.AdministrativeViolation
                 return null;
             return "У заявителя имеются неоплаченные штрафы:" + Environment.NewLine
                 + String.Join(Environment.NewLine, fines.Select(x => String.Format("{0:dd.MM.yyyy} {1}: {2:0.00} руб.", x.ViolationDate, x.Article, x.FineSum)));
+        }
+
+        /// <summary>
+        /// The violations of a person with their decisions.
+        /// </summary>
+        public System.Collections.Generic.List<IS.GTNExpert.Core.Data.AdministrativeViolation> AdministrativeViolationViolationByPersonId(Int64 personId)
+        {
+            return Set.Include("AdministrationViolationDecision").Where(x => x.Person_Id == personId).ToList();
         }
     }
 }

@@ -16,5 +16,23 @@ namespace IS.GTNExpert.DAL.EPGU
         {
             return Set.FirstOrDefault(x => x.PguId == pguId);
         }
+
+        /// <summary>
+        /// Number of a statement in Yaroslavl: inspectorate, office-work code and the service's
+        /// theme code, then one more than the last order number within them ("12-01-07/5").
+        /// </summary>
+        public String GetEPGUStatementPguId76(Int32 inspectorate, String unitNumber, String themeCode)
+        {
+            String prefix = String.Format("{0}-{1}-{2}/", inspectorate, unitNumber, themeCode);
+            // Compared in memory: the provider's LIKE of a parameter matches nothing.
+            Int32 last = 0;
+            foreach (String pguId in Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList().Where(x => x.StartsWith(prefix)))
+            {
+                Int32 number;
+                if (Int32.TryParse(pguId.Substring(prefix.Length), out number) && number > last)
+                    last = number;
+            }
+            return prefix + (last + 1);
+        }
     }
 }

@@ -112,6 +112,7 @@ namespace IS.GTNExpert.DAL.EPGU
                 IsPhysical = x.IsPhysical,
                 JuridicalInn = x.JuridicalInn,
                 CustomClaimNumber = x.CustomClaimNumber,
+                EducationalInstitutionName = x.EducationName,
             };
             // A statement is late for consideration while it has no status past the consideration
             // period, and late for implementation while it is not ended (order 9 and on) past the

@@ -21,5 +21,19 @@ namespace IS.GTNExpert.DAL.NSI
         {
             return Set.FirstOrDefault(x => x.Code == code);
         }
+
+        public IdentityDocumentType GetByCode(Int64 code)
+        {
+            return GetByCode((Int32)code);
+        }
+
+        /// <summary>
+        /// The name of the identity document kind with that code, or an empty line.
+        /// </summary>
+        public String GetIdentityDocumentTypeNameByCode(Int32 code)
+        {
+            IdentityDocumentType type = GetByCode(code);
+            return type == null ? String.Empty : type.Name;
+        }
     }
 }

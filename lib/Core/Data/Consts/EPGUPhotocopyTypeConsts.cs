@@ -61,5 +61,20 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String MortgageAcceptance = "MortgageAcceptance";
         public const String FSSPConstraint = "FSSPConstraint";
         public const String ConstraintRemovalResolution = "ConstraintRemovalResolution";
+        public const String CertificateAnotherState = "CertificateAnotherState";
+        public const String ChangePersonalData = "ChangePersonalData";
+        public const String Claim = "Claim";
+        public const String DocumentConfirmingAgreementToDrive = "DocumentConfirmingAgreementToDrive";
+        public const String DocumentConfirmingRegistration = "DocumentConfirmingRegistration";
+        public const String EducationDocument = "EducationDocument";
+        public const String EducationLicense = "EducationLicense";
+        public const String EducationProtocol = "EducationProtocol";
+        public const String ExamProtocol = "ExamProtocol";
+        public const String NationalCertificate = "NationalCertificate";
+        public const String OtherDocument = "OtherDocument";
+        public const String PaymentOfServiceGostax = "PaymentOfServiceGostax";
+        public const String PaymentOfServiceTax = "PaymentOfServiceTax";
+        public const String Photo = "Photo";
+        public const String Vicarious = "Vicarious";
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Data.Entity;
 using System.Reflection;
 using MySql.Data.MySqlClient;
@@ -46,6 +48,14 @@ namespace IS.GTNExpert.Platform.DAL.Common
         /// <summary>
         /// Saves with Entity Framework's validation of the entities.
         /// </summary>
+        /// <summary>
+        /// Rows of a query the caller writes, its values ({0}, {1}...) passed as parameters.
+        /// </summary>
+        public IEnumerable<T> ExecuteQuery<T>(String sql, params Object[] parameters)
+        {
+            return Context.Database.SqlQuery<T>(sql, parameters).ToList();
+        }
+
         public void SaveChanges()
         {
             Context.Configuration.ValidateOnSaveEnabled = true;

@@ -6,7 +6,7 @@ namespace IS.GTNExpert.UI.Common.WinControls
     /// <summary>
     /// A text editor that offers the values entered before.
     /// </summary>
-    public class AutoCompleteEdit : ComboBoxEdit
+    public class AutoCompleteEdit : DataComboBoxEdit
     {
         /// <summary>
         /// The kind of values offered (surname, first name, who issued a document...).

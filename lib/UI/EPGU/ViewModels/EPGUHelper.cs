@@ -91,5 +91,23 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 unitOfWork.SaveChanges();
             }
         }
+
+        /// <summary>
+        /// Writes the answer of the latest answered registry (USMT) request of the application
+        /// into the certificate issue application with that number (or the answer given).
+        /// </summary>
+        public static void SetUSMTEPGUStatement(String pguId, USMTInformationMessage answer = null)
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                answer = answer ?? unitOfWork.DbSet<USMTInformationMessage>().Where(x => x.PguId == pguId && x.IsGotResult)
+                    .OrderByDescending(x => x.ResultDate).FirstOrDefault();
+                EPGUCertificateIssueStatement statement = new EPGUCertificateIssueStatementDAO(unitOfWork).GetByPguId(pguId);
+                if (answer == null || statement == null)
+                    return;
+                statement.RequestResultUSMT = answer.ResultText + "#" + answer.Id;
+                unitOfWork.SaveChanges();
+            }
+        }
     }
 }

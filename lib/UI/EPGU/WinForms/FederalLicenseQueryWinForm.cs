@@ -40,8 +40,12 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public String OGRN { get; private set; }
 
-        public Action GetINNMethod { get; set; }
+        public delegate void GetINN();
 
-        public Action GetOGRNMethod { get; set; }
+        public delegate void GetOGRN();
+
+        public GetINN GetINNMethod { get; set; }
+
+        public GetOGRN GetOGRNMethod { get; set; }
     }
 }

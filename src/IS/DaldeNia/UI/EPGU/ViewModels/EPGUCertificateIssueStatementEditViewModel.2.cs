@@ -1,50 +1,50 @@
-using IS.DaldeNia.BLL.EPGU;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Core.Data.Attributes;
-using IS.DaldeNia.Core.Data.Consts;
-using IS.DaldeNia.Core.Data.Domain.EPGU;
-using IS.DaldeNia.Core.Data.Domain.EPGU.Arguments;
-using IS.DaldeNia.DAL.AdministrativeViolation;
-using IS.DaldeNia.DAL.Certificate;
-using IS.DaldeNia.DAL.Common;
-using IS.DaldeNia.DAL.EPGU;
-using IS.DaldeNia.DAL.Exam;
-using IS.DaldeNia.DAL.GISGMP;
-using IS.DaldeNia.DAL.Operation;
-using IS.DaldeNia.DAL.Payment;
-using IS.DaldeNia.DAL.NSI;
-using IS.DaldeNia.DAL.Registration;
-using IS.DaldeNia.DAL.SMEV;
-using IS.DaldeNia.Platform.Common.Extensions;
-using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.Common.WinForms;
-using IS.DaldeNia.UI.EPGU.UI.WinForms;
-using IS.DaldeNia.UI.EPGU.Views;
-using IS.DaldeNia.UI.GISGMP.WinForms;
-using IS.DaldeNia.UI.NSI.WinForms;
-using IS.DaldeNia.UI.Payment.WinForms;
+using IS.GTNExpert.BLL.EPGU;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Attributes;
+using IS.GTNExpert.Core.Data.Consts;
+using IS.GTNExpert.Core.Data.Domain.EPGU;
+using IS.GTNExpert.Core.Data.Domain.EPGU.Arguments;
+using IS.GTNExpert.DAL.AdministrativeViolation;
+using IS.GTNExpert.DAL.Certificate;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.DAL.Exam;
+using IS.GTNExpert.DAL.GISGMP;
+using IS.GTNExpert.DAL.Operation;
+using IS.GTNExpert.DAL.Payment;
+using IS.GTNExpert.DAL.NSI;
+using IS.GTNExpert.DAL.Registration;
+using IS.GTNExpert.DAL.SMEV;
+using IS.GTNExpert.Platform.Common.Extensions;
+using IS.GTNExpert.Platform.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Platform.DAL.Common;
+using IS.GTNExpert.UI.Common;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.Common.WinForms;
+using IS.GTNExpert.UI.EPGU.UI.WinForms;
+using IS.GTNExpert.UI.EPGU.Views;
+using IS.GTNExpert.UI.GISGMP.WinForms;
+using IS.GTNExpert.UI.NSI.WinForms;
+using IS.GTNExpert.UI.Payment.WinForms;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using Platform = IS.DaldeNia.Platform;
+using Platform = IS.GTNExpert.Platform;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
-using IS.DaldeNia.DAL.SMEV.OutputModel;
-using IS.DaldeNia.BLL.GISGMP;
-using IS.DaldeNia.BLL.GISGMP.SoapService;
-using IS.DaldeNia.UI.Common.WinForms.Util;
+using IS.GTNExpert.DAL.SMEV.OutputModel;
+using IS.GTNExpert.BLL.GISGMP;
+using IS.GTNExpert.BLL.GISGMP.SoapService;
+using IS.GTNExpert.UI.Common.WinForms.Util;
 using System.Collections.Concurrent;
-using IS.DaldeNia.UI.EPGU.WinForms;
-using IS.DaldeNia.BLL.Common;
-using IS.DaldeNia.BLL.NSI;
-using IS.DaldeNia.BLL.NSI.Model;
+using IS.GTNExpert.UI.EPGU.WinForms;
+using IS.GTNExpert.BLL.Common;
+using IS.GTNExpert.BLL.NSI;
+using IS.GTNExpert.BLL.NSI.Model;
 
-namespace IS.DaldeNia.UI.EPGU.ViewModels
+namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
     public partial class EPGUCertificateIssueStatementEditViewModel : AbstractEditViewModel<EPGUCertificateIssueStatement, EPGUCertificateIssueStatementDAO, IEPGUCertificateIssueStatementEditView>
     {
@@ -224,7 +224,7 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
                             // Initial statuses are generated only for the Yaroslavl region code.
                             // Existing statuses for this PguId are deleted first, so a repeated
                             // save replaces the set instead of adding duplicates.
-                            if (Platform.DAL.Common.Current.RegionCode == IS.DaldeNia.Core.Data.Consts.Regions.YaroslavlOblast)
+                            if (Platform.DAL.Common.Current.RegionCode == IS.GTNExpert.Core.Data.Consts.Regions.YaroslavlOblast)
                             {
                                 var dao = new EPGUStatementStatusDAO(unitOfWork);
                                 dao.DeleteStatusByPguId(Model.PguId);
@@ -357,7 +357,7 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
             if (createdId != 0)
             {
                 ShowPersonCallback.CallbackEventHandler(GetDAO<PersonViewDAO>()
-                    .GetById(createdId), Consts.PersonOperationPage.Statement);
+                    .GetById(createdId), PersonOperationPage.Statement);
             }
         }
 
@@ -397,7 +397,7 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
         {
             (_view as EPGUCertificateIssueStatementEditWinForm).BeginInvoke(new Action(() =>
             {
-                (_view.GetControlByName(linkName) as System.Windows.Forms.LinkLabel).Text = "Ошибка: " + IS.DaldeNia.Platform.Common.ExceptionHelper.GetFullMessage(ex);
+                (_view.GetControlByName(linkName) as System.Windows.Forms.LinkLabel).Text = "Ошибка: " + IS.GTNExpert.Platform.Common.ExceptionHelper.GetFullMessage(ex);
                 (_view.GetControlByName(linkName) as System.Windows.Forms.LinkLabel).LinkColor = System.Drawing.Color.Red;
             }));
         }
@@ -440,20 +440,14 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
             public string ResultMessage { get; set; }
         }
 
-        public struct BoolWithLong
-        {
-            public bool? Bool { get; set; }
-            public long? Long { get; set; }
-        }
-
         public delegate void MyUSMT(string surName, string firstName, string middleName, DateTime birthDate, int? identityDocumentTypeId, string identityDocumentSerieNumber, DateTime? identityDocumentIssueDate);
 
-        public delegate IS.DaldeNia.Core.Data.SMEVQuestion MySMEVQuestionDelegateEducationLicence(string INN, string OGRN, long inspector_Id, long? person_Id, string epguId, bool isSMEV3MVD);
+        public delegate IS.GTNExpert.Core.Data.SMEVQuestion MySMEVQuestionDelegateEducationLicence(string INN, string OGRN, long inspector_Id, long? person_Id, string epguId, bool isSMEV3MVD);
 
-        public delegate IS.DaldeNia.Core.Data.SMEVQuestion MySMEVQuestionDelegateDeprivationInfo(bool isUL, long inspector_Id, long? person_Id, string epguId, DateTime? birthdate, string driverLicenseNum,
+        public delegate IS.GTNExpert.Core.Data.SMEVQuestion MySMEVQuestionDelegateDeprivationInfo(bool isUL, long inspector_Id, long? person_Id, string epguId, DateTime? birthdate, string driverLicenseNum,
             string surname, string firstName, string middleName, string numDoc, string GRZ, string uniqNumber, bool isSMEV3MVD);
 
-        public delegate ListGISGMPPaymentWithMessage MyGISGMPPaymentDelegate(IEPGUStatementForGISGMP statement, out IS.DaldeNia.Core.Data.SMEVQuestion result);
+        public delegate ListGISGMPPaymentWithMessage MyGISGMPPaymentDelegate(IEPGUStatementForGISGMP statement, out IS.GTNExpert.Core.Data.SMEVQuestion result);
 
         public delegate BoolWithLong MyCertificate(string surName, string firstName, string middleName, DateTime birthDate, CheckCategoryEPGUArgument arg);
 

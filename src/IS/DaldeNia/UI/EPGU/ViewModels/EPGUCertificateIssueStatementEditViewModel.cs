@@ -1,13 +1,13 @@
-using IS.DaldeNia.DAL.EPGU;
-using IS.DaldeNia.UI.EPGU.Views;
+using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.UI.EPGU.Views;
 using System.Text.RegularExpressions;
-using IS.DaldeNia.UI.Common.ViewModels;
+using IS.GTNExpert.UI.Common.ViewModels;
 using System;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Platform.Core.Data;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Core.Data;
 using System.Collections.Generic;
 
-namespace IS.DaldeNia.UI.EPGU.ViewModels
+namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
 	public partial class EPGUCertificateIssueStatementEditViewModel : AbstractEditViewModel<EPGUCertificateIssueStatement, EPGUCertificateIssueStatementDAO, IEPGUCertificateIssueStatementEditView>
         {
@@ -41,8 +41,8 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
                 /// </summary>
                 private Regex rgxSnils = new Regex(@"^[0-9]{3}\-[0-9]{3}\-[0-9]{3}\s[0-9]{2}$");
 
-                public IS.DaldeNia.UI.Common.ViewModels.RangeListCollectionView EPGUDocumentChangePersonalData;
-		public IS.DaldeNia.UI.Common.ViewModels.RangeListCollectionView EPGUDocumentPaymentGosTax;
+                public IS.GTNExpert.UI.Common.ViewModels.RangeListCollectionView EPGUDocumentChangePersonalData;
+		public IS.GTNExpert.UI.Common.ViewModels.RangeListCollectionView EPGUDocumentPaymentGosTax;
                 private MySMEVQuestionDelegateDeprivationInfo _myAsyncSMEVQuestionDelegateDeprivationInfo;
                 private MySMEVQuestionDelegateEducationLicence _myAsyncSMEVQuestionDelegateEducationLicence;
                 private MyGISGMPPaymentDelegate _myAsyncGISGMPPaymentDelegate;
@@ -55,9 +55,6 @@ namespace IS.DaldeNia.UI.EPGU.ViewModels
                 public SMEVQuestion CreatedEducationLicenceSMEVQuestion;
                 public List<GISGMPPayment> CreatedGISGMPPayment;
                 public SMEVQuestion CreatedGISGMPPaymentSMEVQuestion;
-                public BoolWithLong CreatedCertificate;
-                public BoolWithLong CreatedAdministration;
-                public BoolWithLong CreatedGibdd;
                 public USMTInformationMessage CreatedUSMT;
                 private string _unitNumber;
                 private string _oldPguId;

@@ -1,0 +1,17 @@
+using System;
+
+namespace IS.GTNExpert.Core.Data
+{
+    /// <summary>
+    /// Коды результата запроса в УСМТ (RequestStatusCodeUSMT), как у запроса о лишении.
+    /// </summary>
+    public static class ResultLicenceUSMT
+    {
+        public const Int32 NotModified = 0;
+        public const Int32 InProgress = 1;
+        public const Int32 Success = 2;
+        public const Int32 Error = 3;
+        public const Int32 NotAvailableInRegion = 4;
+        public const Int32 AnyError = 5;
+    }
+}
