@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Start;
@@ -24,6 +25,36 @@ namespace IS.GTNExpert.Tests
             Assert.NotNull(rows.Single(x => x.PguId == "1200000001").StatusName);
             Assert.Equal("Личный приём", rows.Single(x => x.PguId == "2-01-04/1").TypePGU);
             form.Close();
+        }
+
+        [Fact]
+        public void ApplicationOpensFromTheListInItsEditForm()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCertificateIssueStatementView)r.DataBoundItem).PguId == "2-01-04/1").Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            String shown = null;
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
+                dialog =>
+                {
+                    shown = String.Join(" ", Texts(dialog)) + " " + Dialogs.Message(dialog) + " " + String.Join(" ", Grids(dialog)
+                        .SelectMany(g => g.Rows.Cast<DataGridViewRow>()).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)));
+                    dialog.Close();
+                });
+            Assert.True(shown.Contains("Лебедев"), shown);
+            Assert.Contains("СВ-777", shown);
+            form.Close();
+        }
+
+        private static System.Collections.Generic.IEnumerable<DataGridView> Grids(Control control)
+        {
+            return control.Controls.OfType<DataGridView>().Concat(control.Controls.Cast<Control>().SelectMany(Grids));
+        }
+
+        private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
+        {
+            return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts));
         }
     }
 }

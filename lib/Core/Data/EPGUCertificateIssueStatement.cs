@@ -9,6 +9,37 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class EPGUCertificateIssueStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP
     {
+        private String _serieCertificateBeforeNational;
+        private String _basisForCertificate;
+        private String _certificateIsLost;
+        private String _haveCertificate;
+        private String _infoForInforming;
+        private Boolean? _isDriversLicense;
+        private Boolean? _isEditFio;
+        private Boolean? _isEducation;
+        private Boolean? _isEndTerm;
+        private Boolean? _isLost;
+        private Boolean? _isPassportInPayment;
+        private DateTime? _issueDateCertificateBeforeNational;
+        private DateTime? _issueDateResolution;
+        private String _issuedCertificateBeforeNational;
+        private String _numberCertificateBeforeNational;
+        private String _numberResolution;
+        private String _serviceLocation;
+        private String _stateOfExtradition;
+        private String _stateOfExtraditionNational;
+        private String _tempRegistrationAddress;
+        private String _wayOfInforming;
+
+
+        private String _empoweredEmail;
+
+        private String _empoweredPhone;
+
+        private Int32? _physicalSex;
+
+        private String _identityDocumentUnitCode;
+        private String _qualificationsCertificateBefore;
         private String _requestResultDeprivation;
         private Int32? _requestStatusCodeDeprivation;
         private String _requestResultEducationLicense;
@@ -388,6 +419,7 @@ namespace IS.GTNExpert.Core.Data
         }
 
         private String _mFCCode;
+        private String _mfc;
 
         public String MFCCode
         {
@@ -1541,6 +1573,172 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _paymentNumberRequest; }
             set { Set(ref _paymentNumberRequest, value); }
+        }
+
+        public String IdentityDocumentUnitCode
+        {
+            get { return _identityDocumentUnitCode; }
+            set { Set(ref _identityDocumentUnitCode, value); }
+        }
+
+        public String QualificationsCertificateBefore
+        {
+            get { return _qualificationsCertificateBefore; }
+            set { Set(ref _qualificationsCertificateBefore, value); }
+        }
+
+        public String EmpoweredEmail
+        {
+            get { return _empoweredEmail; }
+            set { Set(ref _empoweredEmail, value); }
+        }
+
+        public String EmpoweredPhone
+        {
+            get { return _empoweredPhone; }
+            set { Set(ref _empoweredPhone, value); }
+        }
+
+        /// <summary>
+        /// МФЦ, через который подано заявление.
+        /// </summary>
+        public String MFC
+        {
+            get { return _mfc; }
+            set { Set(ref _mfc, value); }
+        }
+
+        /// <summary>
+        /// Пол заявителя — физического лица (0 — мужской, 1 — женский).
+        /// </summary>
+        public Int32? PhysicalSex
+        {
+            get { return _physicalSex; }
+            set { Set(ref _physicalSex, value); }
+        }
+        public String BasisForCertificate
+        {
+            get { return _basisForCertificate; }
+            set { Set(ref _basisForCertificate, value); }
+        }
+
+        public String CertificateIsLost
+        {
+            get { return _certificateIsLost; }
+            set { Set(ref _certificateIsLost, value); }
+        }
+
+        public String HaveCertificate
+        {
+            get { return _haveCertificate; }
+            set { Set(ref _haveCertificate, value); }
+        }
+
+        public String InfoForInforming
+        {
+            get { return _infoForInforming; }
+            set { Set(ref _infoForInforming, value); }
+        }
+
+        public Boolean? IsDriversLicense
+        {
+            get { return _isDriversLicense; }
+            set { Set(ref _isDriversLicense, value); }
+        }
+
+        public Boolean? IsEditFio
+        {
+            get { return _isEditFio; }
+            set { Set(ref _isEditFio, value); }
+        }
+
+        public Boolean? IsEducation
+        {
+            get { return _isEducation; }
+            set { Set(ref _isEducation, value); }
+        }
+
+        public Boolean? IsEndTerm
+        {
+            get { return _isEndTerm; }
+            set { Set(ref _isEndTerm, value); }
+        }
+
+        public Boolean? IsLost
+        {
+            get { return _isLost; }
+            set { Set(ref _isLost, value); }
+        }
+
+        public Boolean? IsPassportInPayment
+        {
+            get { return _isPassportInPayment; }
+            set { Set(ref _isPassportInPayment, value); }
+        }
+
+        public DateTime? IssueDateCertificateBeforeNational
+        {
+            get { return _issueDateCertificateBeforeNational; }
+            set { Set(ref _issueDateCertificateBeforeNational, value); }
+        }
+
+        public DateTime? IssueDateResolution
+        {
+            get { return _issueDateResolution; }
+            set { Set(ref _issueDateResolution, value); }
+        }
+
+        public String IssuedCertificateBeforeNational
+        {
+            get { return _issuedCertificateBeforeNational; }
+            set { Set(ref _issuedCertificateBeforeNational, value); }
+        }
+
+        public String NumberCertificateBeforeNational
+        {
+            get { return _numberCertificateBeforeNational; }
+            set { Set(ref _numberCertificateBeforeNational, value); }
+        }
+
+        public String NumberResolution
+        {
+            get { return _numberResolution; }
+            set { Set(ref _numberResolution, value); }
+        }
+
+        public String ServiceLocation
+        {
+            get { return _serviceLocation; }
+            set { Set(ref _serviceLocation, value); }
+        }
+
+        public String StateOfExtradition
+        {
+            get { return _stateOfExtradition; }
+            set { Set(ref _stateOfExtradition, value); }
+        }
+
+        public String StateOfExtraditionNational
+        {
+            get { return _stateOfExtraditionNational; }
+            set { Set(ref _stateOfExtraditionNational, value); }
+        }
+
+        public String TempRegistrationAddress
+        {
+            get { return _tempRegistrationAddress; }
+            set { Set(ref _tempRegistrationAddress, value); }
+        }
+
+        public String WayOfInforming
+        {
+            get { return _wayOfInforming; }
+            set { Set(ref _wayOfInforming, value); }
+        }
+        public String SerieCertificateBeforeNational
+        {
+            get { return _serieCertificateBeforeNational; }
+            set { Set(ref _serieCertificateBeforeNational, value); }
         }
     }
 }

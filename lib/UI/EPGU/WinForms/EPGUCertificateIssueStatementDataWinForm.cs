@@ -78,9 +78,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUCertificateIssueStatement> EPGUCertificateIssueStatementEditForm
         {
-            // The edit form builds and makes its view model, but does not yet come up under Mono
-            // (it stops once shown); until that is found it is not opened from the list.
-            get { throw new InvalidOperationException("Форма заявления на выдачу удостоверения пока не открывается в программе."); }
+            get { return new EPGUCertificateIssueStatementEditWinForm(); }
         }
 
         public IExecutableForm<EPGUStatementStatus> EPGUStatementStatusEditForm

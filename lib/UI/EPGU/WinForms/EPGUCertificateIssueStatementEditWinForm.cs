@@ -29,6 +29,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         protected override IAbstractEditViewModel<EPGUCertificateIssueStatement> CreateEditViewModel(ExecuteType executeType, EPGUCertificateIssueStatement item, object[] properties)
         {
+            // The view model's background requests report through BeginInvoke on this form: its
+            // window is made here, on the form's own thread, before they can start.
+            CreateHandle();
             _viewModel = new EPGUCertificateIssueStatementEditViewModel(executeType, item, this, properties);
 
             ePGUServiceTypeBindingSource.DataSource = _viewModel.EPGUServiceTypeCollection;
