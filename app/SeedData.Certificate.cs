@@ -42,7 +42,7 @@ namespace IS.GTNExpert.Start
             return new EPGUCertificateIssueStatement
             {
                 PguId = pguId, ServiceCode = serviceCode, NotFromPortal = notFromPortal, StatementDate = date, IsPhysical = true,
-                Inspectorate = inspectorate, CreatedInspectorate = inspectorate, PhysicalIdentityDocumentType = 21,
+                Inspectorate = inspectorate, CreatedInspectorate = inspectorate, PhysicalIdentityDocumentType = 21, PhysicalPersonGroup = 1, PhysicalCitizenship = 643,
                 PhysicalSurname = surname, PhysicalFirstname = firstname, PhysicalMiddlename = middlename, PhysicalBirthDate = birthDate,
                 PhysicalIdentityDocumentNumber = passport, PhysicalIdentityDocumentIssueDate = birthDate.AddYears(20), PhysicalIdentityDocumentIssued = "Отделом УФМС России",
                 PhysicalPhone = "+7 900 000-00-01", PhysicalRegion = "Ярославская обл.", PhysicalCity = "Ярославль", PhysicalStreet = "ул. Кирова", PhysicalHouseNumber = "5",

@@ -31,11 +31,8 @@ namespace IS.GTNExpert.Tests
         public void ApplicationOpensFromTheListInItsEditForm()
         {
             var form = MainWinForm.OpenCertificateIssueStatements();
-            DataGridView grid = Dialogs.Find<DataGridView>(form);
-            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCertificateIssueStatementView)r.DataBoundItem).PguId == "2-01-04/1").Index;
-            grid.CurrentCell = grid.Rows[row].Cells[0];
             String shown = null;
-            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
+            Dialogs.Run(() => Open(form, "2-01-04/1"),
                 dialog =>
                 {
                     shown = String.Join(" ", Texts(dialog)) + " " + Dialogs.Message(dialog) + " " + String.Join(" ", Grids(dialog)
@@ -45,6 +42,14 @@ namespace IS.GTNExpert.Tests
             Assert.True(shown.Contains("Лебедев"), shown);
             Assert.Contains("СВ-777", shown);
             form.Close();
+        }
+
+        private static void Open(Form form, String pguId)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCertificateIssueStatementView)r.DataBoundItem).PguId == pguId).Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
         }
 
         private static System.Collections.Generic.IEnumerable<DataGridView> Grids(Control control)
