@@ -23,7 +23,7 @@ namespace IS.GTNExpert.Tests
             Assert.Equal(new[] { "1200000001", "1200000002", "2-01-04/1" }, rows.Select(x => x.PguId).Where(x => x.StartsWith("12") || x == "2-01-04/1").OrderBy(x => x));
             Assert.Equal("Волков Сергей Николаевич", rows.Single(x => x.PguId == "1200000001").FullName);
             Assert.NotNull(rows.Single(x => x.PguId == "1200000001").StatusName);
-            Assert.Equal("Личный приём", rows.Single(x => x.PguId == "2-01-04/1").TypePGU);
+            Assert.True(rows.Single(x => x.PguId == "2-01-04/1").NotFromPortal);
             form.Close();
         }
 

@@ -19,7 +19,7 @@ namespace IS.GTNExpert.Core.Data
         public String ServiceName { get; set; }
         public Int64? ServiceType_Id { get; set; }
         public String RequestId { get; set; }
-        public String TypePGU { get; set; }
+        public Int32? TypePGU { get; set; }
         public Boolean? NotFromPortal { get; set; }
         public Int32? Inspectorate { get; set; }
         public String InspectorateName { get; set; }

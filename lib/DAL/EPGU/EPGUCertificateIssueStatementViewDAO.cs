@@ -84,7 +84,6 @@ namespace IS.GTNExpert.DAL.EPGU
                 ServiceName = serviceType == null ? null : serviceType.Name,
                 ServiceType_Id = serviceType == null ? (Int64?)null : serviceType.Id,
                 RequestId = x.RequestId,
-                TypePGU = x.NotFromPortal == true ? "Личный приём" : "ЕПГУ",
                 NotFromPortal = x.NotFromPortal,
                 Inspectorate = x.Inspectorate,
                 InspectorateName = inspectorateName,

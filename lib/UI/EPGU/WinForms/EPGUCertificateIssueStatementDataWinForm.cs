@@ -35,7 +35,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             AddColumn("StatusName", "Статус", 180);
             AddColumn("StatusChangeDate", "Дата статуса", 110);
             AddColumn("InspectorateName", "Инспекция", 150);
-            AddColumn("TypePGU", "Способ подачи", 100);
+            AddColumn("NotFromPortal", "Введено вручную", 70);
             AddColumn("HasOperation", "Операция", 70);
             AddColumn("Charges", "Начисления", 150);
             Grid.RowPrePaint += (s, e) =>
