@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -10,7 +11,11 @@ namespace IS.GTNExpert.Core.Data
     public class EPGUEducationDocument : DomainObject
     {
 
+        private Int64? _docIndex;
+        private String _qualifications;
+
         private Int64? _ePGUCertificateIssueStatement_Id;
+        private EPGUCertificateIssueStatement _ePGUCertificateIssueStatement;
 
         public Int64? EPGUCertificateIssueStatement_Id
         {
@@ -56,6 +61,28 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _categories; }
             set { Set(ref _categories, value); }
+        }
+
+        [ForeignKey("EPGUCertificateIssueStatement_Id")]
+        public virtual EPGUCertificateIssueStatement EPGUCertificateIssueStatement
+        {
+            get { return _ePGUCertificateIssueStatement; }
+            set { Set(ref _ePGUCertificateIssueStatement, value); }
+        }
+
+        /// <summary>
+        /// Номер документа в заявлении, с 1.
+        /// </summary>
+        public Int64? DocIndex
+        {
+            get { return _docIndex; }
+            set { Set(ref _docIndex, value); }
+        }
+
+        public String Qualifications
+        {
+            get { return _qualifications; }
+            set { Set(ref _qualifications, value); }
         }
     }
 }

@@ -69,5 +69,19 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String PsmStatement = "PsmStatement";
         public const String OsagoStatement = "OsagoStatement";
         public const String DocumentConfirmingAgreementToDriveStatement = "DocumentConfirmingAgreementToDriveStatement";
+        public const String CertificateAnotherState = "CertificateAnotherState";
+        public const String ChangePersonalData = "ChangePersonalData";
+        public const String Claim = "Claim";
+        public const String DocumentConfirmingRegistration = "DocumentConfirmingRegistration";
+        public const String EducationDocument = "EducationDocument";
+        public const String EducationLicense = "EducationLicense";
+        public const String EducationProtocol = "EducationProtocol";
+        public const String ExamProtocol = "ExamProtocol";
+        public const String NationalCertificate = "NationalCertificate";
+        public const String OtherDocument = "OtherDocument";
+        public const String PaymentOfServiceGostax = "PaymentOfServiceGostax";
+        public const String PaymentOfServiceTax = "PaymentOfServiceTax";
+        public const String Photo = "Photo";
+        public const String Vicarious = "Vicarious";
     }
 }

@@ -1,0 +1,65 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Start;
+using Xunit;
+
+namespace IS.GTNExpert.Tests
+{
+    /// <summary>
+    /// Certificate issue applications: the list of the period with the applicants, statuses and
+    /// kinds of filing.
+    /// </summary>
+    [Collection("Database")]
+    public class CertificateIssueTests
+    {
+        [Fact]
+        public void ListShowsTheApplicationsOfThePeriodWithTheirStatuses()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem).ToList();
+            Assert.Equal(new[] { "1200000001", "1200000002", "2-01-04/1" }, rows.Select(x => x.PguId).Where(x => x.StartsWith("12") || x == "2-01-04/1").OrderBy(x => x));
+            Assert.Equal("Волков Сергей Николаевич", rows.Single(x => x.PguId == "1200000001").FullName);
+            Assert.NotNull(rows.Single(x => x.PguId == "1200000001").StatusName);
+            Assert.True(rows.Single(x => x.PguId == "2-01-04/1").NotFromPortal);
+            form.Close();
+        }
+
+        [Fact]
+        public void ApplicationOpensFromTheListInItsEditForm()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            String shown = null;
+            Dialogs.Run(() => Open(form, "2-01-04/1"),
+                dialog =>
+                {
+                    shown = String.Join(" ", Texts(dialog)) + " " + Dialogs.Message(dialog) + " " + String.Join(" ", Grids(dialog)
+                        .SelectMany(g => g.Rows.Cast<DataGridViewRow>()).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)));
+                    dialog.Close();
+                });
+            Assert.True(shown.Contains("Лебедев"), shown);
+            Assert.Contains("СВ-777", shown);
+            form.Close();
+        }
+
+        private static void Open(Form form, String pguId)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCertificateIssueStatementView)r.DataBoundItem).PguId == pguId).Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+        }
+
+        private static System.Collections.Generic.IEnumerable<DataGridView> Grids(Control control)
+        {
+            return control.Controls.OfType<DataGridView>().Concat(control.Controls.Cast<Control>().SelectMany(Grids));
+        }
+
+        private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
+        {
+            return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts));
+        }
+    }
+}
