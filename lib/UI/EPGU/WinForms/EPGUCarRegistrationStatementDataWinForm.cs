@@ -121,7 +121,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUStatementStatus> EPGUStatementStatusEditForm
         {
-            get { return null; }
+            get { return new EPGUStatementStatusEditWinForm(); }
         }
 
         public IExecutableDataForm<EPGUStatementStatusView> EPGUStatementStatusHistoryDataForm

@@ -83,7 +83,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUStatementStatus> EPGUStatementStatusEditForm
         {
-            get { throw new InvalidOperationException("Форму смены статуса приносит часть статусов."); }
+            get { return new EPGUStatementStatusEditWinForm(); }
         }
 
         public IExecutableDataForm<EPGUStatementStatusView> EPGUStatementStatusHistoryDataForm

@@ -39,7 +39,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUCertificateIssueStatement> EPGUCertificateIssueStatementEditForm
         {
-            get { throw new NotSupportedException("Форма заявления на выдачу удостоверения ещё не собрана в программе."); }
+            get { return new EPGUCertificateIssueStatementEditWinForm(); }
         }
 
         protected override IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
