@@ -8,6 +8,7 @@ import glob, os, re, zipfile
 from xml.sax.saxutils import escape
 
 files = [f for f in sorted(glob.glob('src/**/*.cs', recursive=True)) + sorted(glob.glob('lib/UI/EPGU/ViewModels/EPGUBlankWordManager*.cs'))
+         + sorted(glob.glob('lib/UI/NSI/Print/*.cs'))
          if 'WordHelper.' in open(f, encoding='utf-8-sig').read()]
 text = '\n'.join(open(f, encoding='utf-8-sig').read() for f in files)
 
@@ -65,6 +66,9 @@ def fields_of(body, seen):
 templates = {}
 for name, body in methods.items():
     types = re.findall(r'PrintTypeConsts\.(\w+)', body)
+    # Print types named as text in the call that opens the document.
+    for call in re.findall(r'WordHelper\.GetDoc\(([^;]*?),\s*ref\b', body):
+        types += [t for t in re.findall(r'"(\w+)"', call) if t not in types]
     if not types: continue
     fields, symbols, tables = fields_of(body, {name})
     for t in types:
