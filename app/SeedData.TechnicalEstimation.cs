@@ -32,7 +32,7 @@ namespace IS.GTNExpert.Start
             portal.EPGUOwnershipLegalityDocument.Add(new EPGUOwnershipLegalityDocument { DocIndex = 1, Number = "ПСМ 76 000801", Issued = "Гостехнадзор района", IssueDate = today.AddYears(-3) });
             EPGUTechnicalEstimation juridical = new EPGUTechnicalEstimation
             {
-                PguId = "2-0101-081", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
+                PguId = "2-01-081", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
                 Inspectorate = 2, CreatedInspectorate = 2, StatementDate = today, UserId = "-", TypeDeclarant = "Заявитель",
                 JuridicalName = "ООО «Нива»", JuridicalInn = "7600000801", JuridicalKpp = "760001001", JuridicalOgrn = "1027600000801",
             };

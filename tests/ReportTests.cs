@@ -49,7 +49,7 @@ namespace IS.GTNExpert.Tests
             IXLWorksheet sheet = PrintRegister(form, DateTime.Today.AddDays(-7), DateTime.Today);
             Assert.Equal("Гостехнадзор района", sheet.Cell(1, 1).GetString());
             Assert.Equal(DateTime.Today.AddDays(-7).ToString("dd.MM.yyyy"), sheet.Cell(6, 3).GetString());
-            Assert.Equal(new[] { "1000000801", "2-0101-081" }, new[] { sheet.Cell(11, 1).GetString(), sheet.Cell(12, 1).GetString() });
+            Assert.Equal(new[] { "1000000801", "2-01-081" }, new[] { sheet.Cell(11, 1).GetString(), sheet.Cell(12, 1).GetString() });
             Assert.Equal("Орлов Павел Сергеевич", sheet.Cell(11, 5).GetString());
             Assert.Equal("ООО «Нива»", sheet.Cell(12, 5).GetString());
             Assert.Equal("", sheet.Cell(13, 1).GetString());

@@ -69,7 +69,7 @@ namespace IS.GTNExpert.Tests
             try
             {
                 var form = OpenFromMenu<EPGUTechnicalEstimationDataWinForm>("Заявления", "Заявления на выдачу экспертного заключения");
-                Select(form, "2-0101-081");
+                Select(form, "2-01-081");
                 String refused = null;
                 Dialogs.Run(() => Dialogs.Click(form, "Изменить статус"), dialog =>
                 {
@@ -80,7 +80,7 @@ namespace IS.GTNExpert.Tests
                 }, box => { refused = Dialogs.Message(box); box.Close(); });
                 Assert.Contains("Не заполнено примечание статуса 'Отказ'", refused);
                 using (UnitOfWork context = new UnitOfWork())
-                    Assert.NotEqual(44, new EPGUStatementStatusDAO(context).GetByPguId("2-0101-081")?.StatusCode);
+                    Assert.NotEqual(44, new EPGUStatementStatusDAO(context).GetByPguId("2-01-081")?.StatusCode);
                 form.Close();
             }
             finally

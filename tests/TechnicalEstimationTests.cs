@@ -21,7 +21,7 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewTechnicalEstimationDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUTechnicalEstimationView)r.DataBoundItem).ToList();
-            Assert.Equal(new[] { "1000000801", "2-0101-081" }, rows.Select(x => x.PguId).OrderBy(x => x));
+            Assert.Equal(new[] { "1000000801", "2-01-081" }, rows.Select(x => x.PguId).OrderBy(x => x));
             Assert.Equal("Орлов Павел Сергеевич", rows.Single(x => x.PguId == "1000000801").Applicant);
             Assert.NotNull(rows.Single(x => x.PguId == "1000000801").StatusName);
             Assert.Contains("Изменить статус", Dialogs.Find<ToolStrip>(form).Items.Cast<ToolStripItem>().Select(i => i.Text));
