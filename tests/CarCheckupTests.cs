@@ -134,6 +134,27 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void MachineDeletedInTheEditFormIsDeletedWithTheApplication()
+        {
+            var form = MainWinForm.NewCarCheckupStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            OpenRow(form, "2-01-022", dialog =>
+            {
+                DataGridView machines = All(dialog).OfType<DataGridView>().First(g => g.Rows.Cast<DataGridViewRow>().Any(r => r.DataBoundItem is EPGUCheckupCarView));
+                machines.CurrentCell = machines.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCheckupCarView)r.DataBoundItem).Grz == "7622 АВ 76").Cells[0];
+                Command(dialog, "Удалить").PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUCarCheckupStatement saved = context.DbSet<EPGUCarCheckupStatement>().Include("EPGUCheckupCar").Single(x => x.PguId == "2-01-022");
+                Assert.DoesNotContain(saved.EPGUCheckupCar, x => x.Grz == "7622 АВ 76");
+                Assert.Contains(saved.EPGUCheckupCar, x => x.Grz == "7623 АВ 76" && x.DocIndex == 1);
+            }
+            form.Close();
+        }
+
         /// <summary>
         /// A command of a toolbar of the application's form (its machines' by default).
         /// </summary>
