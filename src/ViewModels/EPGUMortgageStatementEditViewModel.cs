@@ -93,22 +93,22 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // unset or unfiltered and the form still opens.
             try
             {
+                // The units are filtered by the record's inspectorate if it has one,
+                // otherwise by the user's current inspectorate.
+                if (Model.Inspectorate != null)
+                {
+                    EPGUOfficeWorkCollection = new ListCollectionView(GetDAO<EPGUOfficeWorkDAO>()
+                        .GetByInspectorateId(GetDAO<InspectorateDAO>().GetByCode(
+                        Model.Inspectorate).Id).OrderBy(x => x.UnitNumber).ToList());
+                }
+                else
+                {
+                    EPGUOfficeWorkCollection = new ListCollectionView(GetDAO<EPGUOfficeWorkDAO>()
+                        .GetByInspectorateId(Current.Inspectorate_Id).OrderBy(x => x.UnitNumber).ToList());
+                }
+                _view.RefreshOfficeWork(EPGUOfficeWorkCollection);
                 if (executeType == ExecuteType.Insert)
                 {
-                    // For a new record the units are filtered by the record's inspectorate if it
-                    // has one, otherwise by the user's current inspectorate.
-                    if (Model.Inspectorate != null)
-                    {
-                        EPGUOfficeWorkCollection = new ListCollectionView(GetDAO<EPGUOfficeWorkDAO>()
-                            .GetByInspectorateId(GetDAO<InspectorateDAO>().GetByCode(
-                            Model.Inspectorate).Id).OrderBy(x => x.UnitNumber).ToList());
-                    }
-                    else
-                    {
-                        EPGUOfficeWorkCollection = new ListCollectionView(GetDAO<EPGUOfficeWorkDAO>()
-                            .GetByInspectorateId(Current.Inspectorate_Id).OrderBy(x => x.UnitNumber).ToList());
-                    }
-                    _view.RefreshOfficeWork(EPGUOfficeWorkCollection);
                     if (EPGUOfficeWorkCollection.Count > 0)
                     {
                         var epguOfficeWork = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.IsMain == true);
@@ -123,7 +123,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             UnitNumber = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault().UnitNumber;//Условие если основное подразделение не найдено, то выставляем первый элемент в combo
                         }
                     }
-                }//При создании новой записи фильтруем combo-box по инспекции записи, а если она не задана, то по текущей инспекции
+                }
                 else//При загрузке записи выбираем значение combo-box по фактической инспекции записи
                 {
                     // The unit number is the text between the first and the last '-' of PguId. For
