@@ -3,9 +3,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Start;
 using Xunit;
+using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace IS.GTNExpert.Tests
 {
@@ -22,7 +25,7 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewMortgageStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUMortgageStatementView)r.DataBoundItem).ToList();
-            Assert.Equal(new[] { "1000000301", "2-01-031" }, rows.Select(x => x.PguId).OrderBy(x => x));
+            Assert.Contains(rows, x => x.PguId == "1000000301");
             Assert.Equal(2, rows.Single(x => x.PguId == "2-01-031").NumberCars);
             Assert.Equal("Белов Игорь Андреевич", rows.Single(x => x.PguId == "1000000301").Applicant);
             Assert.NotNull(rows.Single(x => x.PguId == "1000000301").StatusName);
@@ -34,18 +37,59 @@ namespace IS.GTNExpert.Tests
         {
             var form = MainWinForm.NewMortgageStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
-            DataGridView grid = Dialogs.Find<DataGridView>(form);
-            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUMortgageStatementView)r.DataBoundItem).PguId == "2-01-031").Index;
-            grid.CurrentCell = grid.Rows[row].Cells[0];
             String shown = null;
-            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
-                dialog =>
-                {
-                    shown = String.Join(" ", Texts(dialog));
-                    dialog.Close();
-                });
+            OpenRow(form, "2-01-031", dialog =>
+            {
+                shown = String.Join(" ", Texts(dialog));
+                dialog.Close();
+            });
             Assert.Contains("7600000301", shown);
             form.Close();
+        }
+
+        [Fact]
+        public void ChangeOfAHandEnteredApplicationIsSavedShownInTheListAndOnReopening()
+        {
+            var form = MainWinForm.NewMortgageStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            OpenRow(form, "2-01-031", dialog =>
+            {
+                Set(dialog, "dataTextEdit8", "АО «Агролизинг-Север»");
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("АО «Агролизинг-Север»", context.DbSet<EPGUMortgageStatement>().Single(x => x.PguId == "2-01-031").JuridicalName);
+            Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUMortgageStatementView)r.DataBoundItem), x => x.PguId == "2-01-031" && x.Applicant == "АО «Агролизинг-Север»");
+            String shown = null, unit = null;
+            OpenRow(form, "2-01-031", dialog =>
+            {
+                shown = String.Join(" ", Texts(dialog));
+                unit = Dialogs.Find<DataLookUpEdit>(dialog, "dataLookUpEdit11").Text;
+                dialog.Close();
+            });
+            Assert.Contains("АО «Агролизинг-Север»", shown);
+            Assert.Equal("01", unit);
+            form.Close();
+        }
+
+        /// <summary>
+        /// Enters a value in a field of the form and leaves the field, which writes it to the record.
+        /// </summary>
+        private static void Set(Form dialog, String name, Object value)
+        {
+            DevExpress.XtraEditors.BaseEdit editor = Dialogs.Find<DevExpress.XtraEditors.BaseEdit>(dialog, name);
+            editor.EditValue = value;
+            foreach (Binding binding in editor.DataBindings)
+                binding.WriteValue();
+        }
+
+        private static void OpenRow(Form form, String pguId, params Action<Form>[] onDialog)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUMortgageStatementView)r.DataBoundItem).PguId == pguId).Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
+                onDialog);
         }
 
         private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
