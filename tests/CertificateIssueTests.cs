@@ -3,8 +3,11 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.Start;
 using Xunit;
+using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace IS.GTNExpert.Tests
 {
@@ -42,6 +45,37 @@ namespace IS.GTNExpert.Tests
             Assert.True(shown.Contains("Лебедев"), shown);
             Assert.Contains("СВ-777", shown);
             form.Close();
+        }
+
+        [Fact]
+        public void ChangeOfAHandEnteredApplicationIsSavedAndShownInTheList()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Dialogs.Run(() => Open(form, "2-01-04/1"), dialog =>
+            {
+                Set(dialog, "autoCompleteEdit2", "Пётр");
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("Пётр", context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-04/1").PhysicalFirstname);
+            Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem), x => x.PguId == "2-01-04/1" && x.FullName == "Лебедев Пётр Олегович");
+            form.Close();
+        }
+
+        /// <summary>
+        /// Enters a value in a field of the form and leaves the field, which writes it to the record.
+        /// </summary>
+        private static void Set(Form dialog, String name, Object value)
+        {
+            DevExpress.XtraEditors.BaseEdit editor = All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
+            editor.EditValue = value;
+            foreach (Binding binding in editor.DataBindings)
+                binding.WriteValue();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         private static void Open(Form form, String pguId)

@@ -268,11 +268,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 new EPGUStatementStatusDAO(unitOfWork).Add(statementStatus);
 
                                 unitOfWork.SaveChanges();
-
-                                // The form closes only on this path. A plain edit that adds no
-                                // status saves but stays open.
-                                RaiseExecutionFinishedEvent(Model);
                             }
+
+                            RaiseExecutionFinishedEvent(Model);
                         }
                     }
                 }
