@@ -23,14 +23,14 @@ namespace IS.GTNExpert.Start
             Inspector inspector = context.DbSet<Inspector>().First(x => x.Inspectorate_Id == district.Id);
 
             EPGUCertificateIssueStatement portal = Statement("1200000001", "CertificateIssueNew", false, DateTime.Today.AddDays(-2), district.Code, "Волков", "Сергей", "Николаевич", new DateTime(1992, 2, 14), "7812 345678");
-            portal.EPGUEducationDocument.Add(new EPGUEducationDocument { EducationDocumentType = "Свидетельство о профессии", Number = "СВ-201", Issued = "Учебный центр «Агротехник»", IssueDate = new DateTime(2025, 5, 20), Categories = "B, C" });
+            portal.EPGUEducationDocument.Add(new EPGUEducationDocument { DocIndex = 1, EducationDocumentType = "Свидетельство о профессии", Number = "СВ-201", Issued = "Учебный центр «Агротехник»", IssueDate = new DateTime(2025, 5, 20), Categories = "B, C" });
             EPGUCertificateIssueStatement change = Statement("1200000002", "CertificateIssueChange", false, DateTime.Today.AddDays(-1), district.Code, "Соколова", "Анна", "Викторовна", new DateTime(1988, 11, 3), "7808 112233");
             change.SerieCertificateBefore = "СВ";
             change.NumberCertificateBefore = "654321";
             change.IssueDateCertificateBefore = new DateTime(2014, 7, 1);
             change.CategoryCertificateBefore = "B";
             EPGUCertificateIssueStatement byHand = Statement("2-01-04/1", "CertificateIssueNew", true, DateTime.Today, district.Code, "Лебедев", "Павел", "Олегович", new DateTime(1975, 6, 8), "7803 998877");
-            byHand.EPGUEducationDocument.Add(new EPGUEducationDocument { EducationDocumentType = "Свидетельство о профессии", Number = "СВ-777", Issued = "Колледж механизации", IssueDate = new DateTime(1995, 6, 30), Categories = "D" });
+            byHand.EPGUEducationDocument.Add(new EPGUEducationDocument { DocIndex = 1, EducationDocumentType = "Свидетельство о профессии", Number = "СВ-777", Issued = "Колледж механизации", IssueDate = new DateTime(1995, 6, 30), Categories = "D" });
             context.DbSet<EPGUCertificateIssueStatement>().AddRange(new[] { portal, change, byHand });
 
             context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = portal.PguId, StatusCode = 6, StatusChangeDate = DateTime.Today.AddDays(-1), Inspector = inspector.Id, Note = "Принято к рассмотрению" });

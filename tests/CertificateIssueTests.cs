@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.UI.Common.WinControls;
+using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.Start;
 using Xunit;
 using DataGridView = System.Windows.Forms.DataGridView;
@@ -60,6 +61,64 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal("Пётр", context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-04/1").PhysicalFirstname);
             Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem), x => x.PguId == "2-01-04/1" && x.FullName == "Лебедев Пётр Олегович");
             form.Close();
+        }
+
+        [Fact]
+        public void EducationDocumentsAddedEditedAndDeletedInTheEditFormAreSavedWithTheApplication()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Dialogs.Run(() => Open(form, "2-01-04/1"), dialog =>
+            {
+                SelectDocument(dialog, "СВ-777");
+                Command(dialog, "Изменить").PerformClick();
+            }, document =>
+            {
+                Dialogs.Find<TextBox>(document, "Issued").Text = "Техникум механизации";
+                Dialogs.Find<EditFormButtonsControl>(document).btnOk.PerformClick();
+                Form dialog = Application.OpenForms.OfType<EPGUCertificateIssueStatementEditWinForm>().Single();
+                Command(dialog, "Добавить").PerformClick();
+            }, document =>
+            {
+                Dialogs.Find<TextBox>(document, "Number").Text = "УД-55";
+                Dialogs.Find<TextBox>(document, "IssueDate").Text = new DateTime(2024, 6, 15).ToString("d");
+                Dialogs.Find<ComboBox>(document, "EducationDocumentType").SelectedIndex = 0;
+                Dialogs.Find<EditFormButtonsControl>(document).btnOk.PerformClick();
+                Form dialog = Application.OpenForms.OfType<EPGUCertificateIssueStatementEditWinForm>().Single();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var saved = context.DbSet<EPGUEducationDocument>().Where(x => x.EPGUCertificateIssueStatement.PguId == "2-01-04/1").OrderBy(x => x.DocIndex).ToList();
+                Assert.Equal(new[] { "СВ-777", "УД-55" }, saved.Select(x => x.Number));
+                Assert.Equal("Техникум механизации", saved[0].Issued);
+                Assert.Equal(2, saved[1].DocIndex);
+            }
+
+            Dialogs.Run(() => Open(form, "2-01-04/1"), dialog =>
+            {
+                SelectDocument(dialog, "УД-55");
+                Command(dialog, "Удалить").PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("СВ-777", context.DbSet<EPGUEducationDocument>().Single(x => x.EPGUCertificateIssueStatement.PguId == "2-01-04/1").Number);
+            form.Close();
+        }
+
+        /// <summary>
+        /// A command of the education documents' toolbar of the application's form.
+        /// </summary>
+        private static DevExpress.XtraBars.BarItem Command(Form dialog, String caption)
+        {
+            var bar = (DevExpress.XtraBars.BarManager)dialog.GetType().GetField("bmEducationDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            return bar.Items.Cast<DevExpress.XtraBars.BarItem>().First(x => x.Caption == caption);
+        }
+
+        private static void SelectDocument(Form dialog, String number)
+        {
+            var documents = (Control)dialog.GetType().GetField("dataGridControl1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            DataGridView grid = Dialogs.Find<DataGridView>(documents) ?? (DataGridView)documents.Controls.Cast<Control>().FirstOrDefault(c => c is DataGridView);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUEducationDocument)r.DataBoundItem).Number == number).Cells[0];
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
-    public class EPGUEducationDocumentDataViewModel : AbstractDataViewModel<EPGUEducationDocument, EPGUEducationDocumentDAO, IDataView<EPGUEducationDocument>>
+    public partial class EPGUEducationDocumentDataViewModel : AbstractDataViewModel<EPGUEducationDocument, EPGUEducationDocumentDAO, IDataView<EPGUEducationDocument>>
     {
         private DataFormExecuteType _dataFormExecuteType { get; set; }
         private bool _notFromPortal { get; set; }
