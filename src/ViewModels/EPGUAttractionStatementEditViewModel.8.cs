@@ -332,7 +332,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels {
                 bool isSave = false;
 
                 if (!AllowSmev) {
-                    if (Save()) {
+                    if (Save(false)) {
                         AllowSmev = true;
                         OnPropertyChanged(() => AllowSmev);
 

@@ -127,11 +127,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         /// <summary>
-        /// Saves and keeps the form open.
+        /// Saves and closes the form, as Save(true): the kinds pass false where the form stays open.
         /// </summary>
         protected Boolean Save()
         {
-            return Save(false);
+            return Save(true);
         }
 
         protected virtual void SaveAndExit()
