@@ -268,9 +268,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 new EPGUStatementStatusDAO(unitOfWork).Add(statementStatus);
 
                                 unitOfWork.SaveChanges();
-                            }
 
-                            RaiseExecutionFinishedEvent(Model);
+                                RaiseExecutionFinishedEvent(Model);
+                            }
                         }
                     }
                 }
