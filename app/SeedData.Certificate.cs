@@ -18,6 +18,7 @@ namespace IS.GTNExpert.Start
             {
                 service.IsPhysical = true;
                 service.ShortDescription = service.Name;
+                service.ThemeCode = "04";
             }
             Inspectorate district = context.DbSet<Inspectorate>().Single(x => !x.IsMain);
             Inspector inspector = context.DbSet<Inspector>().First(x => x.Inspectorate_Id == district.Id);

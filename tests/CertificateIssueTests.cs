@@ -105,6 +105,44 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void NewApplicationIsNumberedByTheOfficeWorkAndSavedWithItsFirstStatuses()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Dialogs.Run(() => ClickIn(form, "[ФЛ] Выдача удостоверения тракториста-машиниста"), dialog =>
+            {
+                Set(dialog, "autoCompleteEdit1", "Новиков");
+                Set(dialog, "autoCompleteEdit2", "Павел");
+                Set(dialog, "currentDateEdit9", new DateTime(1980, 5, 5));
+                Set(dialog, "dataTextEdit6", "7805 777888");
+                Set(dialog, "autoCompleteEdit4", "ОВД района");
+                Set(dialog, "currentDateEdit3", new DateTime(2005, 5, 20));
+                AddressControl address = Dialogs.Find<AddressControl>(dialog, "addressControl1");
+                address.Value = new Address { RegionName = "Ярославская обл.", City = "Рыбинск", Street = "ул. Ленина", HouseNumber = "7" };
+                address.DataBindings[0].WriteValue();
+                // The first save keeps the form open for the registry requests; the second closes it.
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUCertificateIssueStatement added = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PhysicalSurname == "Новиков");
+                Assert.Equal("2-01-04/2", added.PguId);
+                Assert.Equal("Рыбинск", added.PhysicalCity);
+                Assert.NotEmpty(context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).ToList());
+            }
+            Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem), x => x.PguId == "2-01-04/2");
+            form.Close();
+        }
+
+        private static void ClickIn(Control parent, String caption)
+        {
+            ToolStripItem item = All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
+                .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? ((ToolStripDropDownItem)i).DropDownItems.Cast<ToolStripItem>() : new ToolStripItem[0]))
+                .First(i => i.Text == caption);
+            item.PerformClick();
+        }
+
         /// <summary>
         /// A command of the education documents' toolbar of the application's form.
         /// </summary>
