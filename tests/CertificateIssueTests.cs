@@ -154,8 +154,7 @@ namespace IS.GTNExpert.Tests
 
         private static void SelectDocument(Form dialog, String number)
         {
-            var documents = (Control)dialog.GetType().GetField("dataGridControl1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-            DataGridView grid = Dialogs.Find<DataGridView>(documents) ?? (DataGridView)documents.Controls.Cast<Control>().FirstOrDefault(c => c is DataGridView);
+            DataGridView grid = Dialogs.Find<DataGridView>(Dialogs.Find<DataGridControl>(dialog, "dataGridControl1"));
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUEducationDocument)r.DataBoundItem).Number == number).Cells[0];
         }
 
