@@ -269,8 +269,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                                 unitOfWork.SaveChanges();
 
-                                // The form closes only on this path. A plain edit that adds no
-                                // status saves but stays open.
                                 RaiseExecutionFinishedEvent(Model);
                             }
                         }
