@@ -18,6 +18,8 @@ using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.DAL.Operation;
 using IS.GTNExpert.Platform.Common.WinAPI;
 using IS.GTNExpert.Platform.Common.Sort;
+using IS.GTNExpert.UI.Common;
+using Consts = IS.GTNExpert.Core.Data.Consts;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
@@ -193,7 +195,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // A deregistration application may not have its own deregistration operation.
                     // In that case the applicant's operations tab is opened below instead of the
                     // deregistration form.
-                    CarDeregistrationOperation op = GetDAO<CarDeregistrationOperationDAO>().GetByEPGUStatementId(SelectedItem.PguId);
+                    var op = GetDAO<CarDeregistrationOperationDAO>().GetByEPGUStatementId(SelectedItem.PguId);
                     if (op != null)
                     {
                         _openCarDeregistrationFormDelegate().Execute(ExecuteType.Edit, GetDAO<CarDeregistrationOperationDAO>().GetByEPGUStatementId(SelectedItem.PguId));
@@ -264,12 +266,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     // Inspection applications (group 2) have no direct operation lookup here. A
                     // checkup statement view model is built from this view's form delegates and
-                    // asked to convert the same record, with asChargeOnlyConvert set to false.
+                    // asked to convert the same record, with its last flag set to false.
                     // Opening the existing operation is left to that view model's Convert.
                     EPGUCarCheckupStatementDataViewModel model = new EPGUCarCheckupStatementDataViewModel(_view.EPGUCarCheckupStatementDataWinForm, _openGISGMPChargeFormDelegate,
                     _openCheckupRegisteredCarOperationEditWinFormDelegate, _openCheckupOtherInspectorateEditWinFormDelegate,
                     _openCheckupOnGroupCarDataWinFormDelegate, _openPersonOperationFormDelegate, _openRegisterCheckupOperationDataWinFormDelegate,
-                    _openRegisterCheckupOtherInspectorateDataWinFormDelegate, _openActCheckupOnMoreCarEditWinFormDelegate, asChargeOnlyConvert: false);
+                    _openRegisterCheckupOtherInspectorateDataWinFormDelegate, _openActCheckupOnMoreCarEditWinFormDelegate, false);
 
                     // The checkup view is fetched by the application's own Id, not by PguId, so
                     // both lists must share record ids.

@@ -19,7 +19,6 @@ using IS.GTNExpert.DAL.Registration;
 using IS.GTNExpert.DAL.SMEV.Epgu.PetitionForPretentionComission;
 using IS.GTNExpert.DAL.SpecialDocument;
 using IS.GTNExpert.UI.Payment.ViewModels;
-using IS.GTNExpert.UI.Stealing.ViewModels;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
@@ -122,7 +121,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     break;
 
                 case 5://Выдача ТУ
-                    new EPGUTimeResolutionIssueStatementDataViewModel(DataFormExecuteType.Add, _view.EPGUTimeResolutionIssueStatementEditWinForm, _openTimeResolutionFormDelegate,
+                    new EPGUTimeResolutionIssueStatementDataViewModel(DataFormExecuteType.Add, _view.EPGUTimeResolutionIssueStatementDataWinForm, _openTimeResolutionFormDelegate,
                         _openGISGMPChargeFormDelegate, _openRegisterTimeResolutionDataWinFormDelegate, false)
                     {
                         FakeSelectedItem = GetDAO<EPGUTimeResolutionIssueStatementViewDAO>().GetById(SelectedItem.Id), 
@@ -273,7 +272,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     break;
 
                 case 5://Выдача ТУ
-                    new EPGUTimeResolutionIssueStatementDataViewModel(DataFormExecuteType.Add, _view.EPGUTimeResolutionIssueStatementEditWinForm, _openTimeResolutionFormDelegate,
+                    new EPGUTimeResolutionIssueStatementDataViewModel(DataFormExecuteType.Add, _view.EPGUTimeResolutionIssueStatementDataWinForm, _openTimeResolutionFormDelegate,
                         _openGISGMPChargeFormDelegate, _openRegisterTimeResolutionDataWinFormDelegate, false)
                     {
                         FakeSelectedItem = GetDAO<EPGUTimeResolutionIssueStatementViewDAO>().GetById(currentItem.Id),

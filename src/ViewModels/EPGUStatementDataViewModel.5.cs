@@ -179,7 +179,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             else if (currentItem.ServiceGroup == 5)
             {
                 new EPGUTimeResolutionIssueStatementDataViewModel(DataFormExecuteType.General,
-                                                            _view.EPGUTimeResolutionIssueStatementEditWinForm,
+                                                            _view.EPGUTimeResolutionIssueStatementDataWinForm,
                                                             _openTimeResolutionFormDelegate,
                                                             _openGISGMPChargeFormDelegate,
                                                             _openRegisterTimeResolutionDataWinFormDelegate,

@@ -140,8 +140,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else if (this.SelectedItem.ServiceGroup == 5)
                 {
-                    // This group is built with the temporary certificate form.
-                    EPGUTimeResolutionIssueStatementDataViewModel vm = new EPGUTimeResolutionIssueStatementDataViewModel(DataFormExecuteType.Edit, this._view.EPGUTempCertificateIssueStatementDataWinForm,
+                    EPGUTimeResolutionIssueStatementDataViewModel vm = new EPGUTimeResolutionIssueStatementDataViewModel(DataFormExecuteType.Edit, this._view.EPGUTimeResolutionIssueStatementDataWinForm,
                         _openTimeResolutionFormDelegate, _openGISGMPChargeFormDelegate, _openRegisterTimeResolutionDataWinFormDelegate, false);
 
                     vm.CreateCharge(GetDAO<EPGUTimeResolutionIssueStatementViewDAO>().GetById(this.SelectedItem.Id));

@@ -26,22 +26,23 @@ namespace IS.GTNExpert.UI.EPGU.Views
         /// One list form per application type; the common list opens the one that matches the type
         /// of the selected row.
         /// </summary>
-        IExecutableDataForm<EPGUCarRegistrationStatementView> EPGUCarRegistrationStatementDataWinForm { get; }
-        IExecutableDataForm<EPGUCertificateIssueStatementView> EPGUCertificateIssueStatementDataWinForm { get; }
-        IExecutableDataForm<EPGUTempCertificateIssueStatementView> EPGUTempCertificateIssueStatementDataWinForm { get; }
-        IExecutableDataForm<EPGUMortgageStatementView> EPGUMortgageStatementDataWinForm { get; }
-        IExecutableDataForm<EPGUEducationLicenseStatementView> EPGUEducationLicenseStatementDataWinForm { get; }
-        IExecutableDataForm<EPGUPretentionComissionView> EPGUPretentionComissionDataWinForm { get; }
-        IExecutableDataForm<EPGUIssueBlankToManufacturerView> EPGUIssueBlankToManufacturerDataWinForm { get; }
+        IEPGUCarRegistrationStatementDataView EPGUCarRegistrationStatementDataWinForm { get; }
+        IEPGUCertificateIssueStatementDataView EPGUCertificateIssueStatementDataWinForm { get; }
+        IEPGUTempCertificateIssueStatementDataView EPGUTempCertificateIssueStatementDataWinForm { get; }
+        IEPGUMortgageStatementDataView EPGUMortgageStatementDataWinForm { get; }
+        IEPGUEducationLicenseStatementDataView EPGUEducationLicenseStatementDataWinForm { get; }
+        IEPGUPretentionComissionDataView EPGUPretentionComissionDataWinForm { get; }
+        IEPGUIssueBlankToManufacturerDataView EPGUIssueBlankToManufacturerDataWinForm { get; }
         
         /// <summary>
         /// The expert-opinion and inspection lists sit apart from the group above but are opened
         /// the same way.
         /// </summary>
-        IExecutableDataForm<EPGUTechnicalEstimationView> EPGUTechnicalEstimationDataWinForm { get; }
-        IExecutableDataForm<EPGUCarCheckupStatementView> EPGUCarCheckupStatementDataWinForm { get; }
+        IEPGUTechnicalEstimationDataView EPGUTechnicalEstimationDataWinForm { get; }
+        IEPGUCarCheckupStatementDataView EPGUCarCheckupStatementDataWinForm { get; }
 
-        IExecutableDataForm<EPGUAttractionStatementView> EPGUAttractionStatementDataWinForm { get; }
+        IEPGUAttractionStatementDataView EPGUAttractionStatementDataWinForm { get; }
+        IEPGUTimeResolutionIssueStatementDataView EPGUTimeResolutionIssueStatementDataWinForm { get; }
 
         #endregion
 

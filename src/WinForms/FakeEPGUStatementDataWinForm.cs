@@ -9,7 +9,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Adds no members; all listing behaviour comes from AbstractDataWinForm bound to
     /// EPGUStatementView records.
     /// </summary>
-    public class FakeEPGUStatementDataWinForm : AbstractDataWinForm<EPGUStatementView>
+    public abstract class FakeEPGUStatementDataWinForm : AbstractDataWinForm<EPGUStatementView>
     {
         public FakeEPGUStatementDataWinForm()
         {

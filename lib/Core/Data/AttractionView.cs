@@ -17,6 +17,8 @@ namespace IS.GTNExpert.Core.Data
 
         public Int64 PersonNumber { get; set; }
 
+        public Int64? Person_Id { get; set; }
+
         public String AttractionMark { get; set; }
 
         public String AttractionMarkGroup { get; set; }

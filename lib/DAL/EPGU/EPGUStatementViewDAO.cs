@@ -143,6 +143,11 @@ namespace IS.GTNExpert.DAL.EPGU
             return "Заявитель " + name + " подал другие заявления на эту услугу: " + String.Join(", ", others.Select(x => "№" + x.PguId + (x.StatementDate.HasValue ? " от " + x.StatementDate.Value.ToString("dd.MM.yyyy") : "")));
         }
 
+        public String GetDuplicationStatementMessage(String fullName, DateTime? birthDate, DateTime? statementDate, String pguId, String serviceCode, Int64 regionCode)
+        {
+            return GetDuplicationStatementMessage(fullName, birthDate ?? DateTime.MinValue, statementDate ?? DateTime.MinValue, pguId, serviceCode, regionCode);
+        }
+
         public EPGUStatementView GetByPguId(String pguId)
         {
             return Rows(new EPGUStatementDataBuilder()).FirstOrDefault(x => x.PguId == pguId);

@@ -120,6 +120,11 @@ namespace IS.GTNExpert.DAL.EPGU
         /// <summary>
         /// Deletes the statement of the row with its education documents.
         /// </summary>
+        public EPGUTempCertificateIssueStatementView GetById(Int64 id)
+        {
+            return Get(null, null, 0).FirstOrDefault(x => x.Id == id);
+        }
+
         public void DeleteAndCommit(EPGUTempCertificateIssueStatementView item)
         {
             EPGUTempCertificateIssueStatement stored = _context.DbSet<EPGUTempCertificateIssueStatement>().Find(item.Id);

@@ -116,6 +116,11 @@ namespace IS.GTNExpert.DAL.EPGU
         /// <summary>
         /// Deletes the statement of the row.
         /// </summary>
+        public EPGUTimeResolutionIssueStatementView GetById(Int64 id)
+        {
+            return Get(null, null).FirstOrDefault(x => x.Id == id);
+        }
+
         public void DeleteAndCommit(EPGUTimeResolutionIssueStatementView item)
         {
             EPGUTimeResolutionIssueStatement stored = _context.DbSet<EPGUTimeResolutionIssueStatement>().Find(item.Id);

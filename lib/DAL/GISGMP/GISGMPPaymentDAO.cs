@@ -67,6 +67,18 @@ namespace IS.GTNExpert.DAL.GISGMP
         }
 
         /// <summary>
+        /// Loads the payments and quittances of the charge (of the application, or of pguId when
+        /// given) from the service, as the payments of a charge are loaded.
+        /// </summary>
+        public void CheckLoadPaymentByPeriodForEPGU(GISGMPCharge charge, String pguId, Boolean isEndStatus)
+        {
+            List<GISGMPQuittance> quittances;
+            List<GISGMPPayment> payments;
+            Int32 createdCount;
+            new IS.GTNExpert.BLL.GISGMP.GISGMPPaymentBLL(Current.UserRights, (IS.GTNExpert.DAL.Common.UnitOfWork)_context, new IS.GTNExpert.DAL.Common.RegionOptionDAO(_context)).LoadGISGMPPaymentByCharge(null, pguId, charge.BillSupplierBillID, isEndStatus, out quittances, out payments, out createdCount);
+        }
+
+        /// <summary>
         /// Links the payments of an application to the person found for it.
         /// </summary>
         public void SetPersonId(Int64 personId, String pguId)

@@ -9,4 +9,12 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     {
         void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecute = null, params object[] properties);
     }
+
+    /// <summary>
+    /// A list form that opens as a page.
+    /// </summary>
+    public interface IExecutableDataForm
+    {
+        void Execute();
+    }
 }

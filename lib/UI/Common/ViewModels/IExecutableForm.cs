@@ -7,6 +7,6 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     /// </summary>
     public interface IExecutableForm<T>
     {
-        void Execute(ExecuteType executeType, T item, AfterExecuteAction<T> afterExecute = null, params object[] properties);
+        void Execute(ExecuteType executeType, T item, AfterExecuteAction<T> onAferExecute = null, params object[] param);
     }
 }

@@ -29,6 +29,11 @@ namespace IS.GTNExpert.UI.Common.ViewModels
 
         public Image SmallGlyph { get; set; }
 
+        /// <summary>
+        /// Whether the toolbar shows the caption beside the picture.
+        /// </summary>
+        public Boolean ShowCaption { get; set; }
+
         public Boolean IsEnabled
         {
             get { return _isEnabled; }

@@ -23,5 +23,6 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         Read,
         Help,
         Items,
+        ChargeDataWinForm,
     }
 }

@@ -26,6 +26,14 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         public Boolean CollectionChangedEnabled { get; set; }
 
         /// <summary>
+        /// The rows as the list shows them (its filter and order), for printing.
+        /// </summary>
+        public ListCollectionView GetForPrint()
+        {
+            return this;
+        }
+
+        /// <summary>
         /// Raised when the rows were replaced (Refresh, CollectionHelper.Refresh).
         /// </summary>
         public event Action ListCollectionChanged;

@@ -11,7 +11,7 @@ namespace IS.GTNExpert.UI.Common.WinForms
     /// A list form: the view model's toolbar above a grid of its rows. Opened as a page it stays
     /// open beside the others; opened to select, it returns the chosen row.
     /// </summary>
-    public abstract class AbstractDataWinForm<T> : AbstractWinForm, IExecutableDataForm<T>
+    public abstract class AbstractDataWinForm<T> : AbstractWinForm, IExecutableDataForm<T>, IExecutableDataForm
     {
         private readonly ToolStrip _toolStrip;
         private readonly BindingSource _rows;
@@ -86,6 +86,14 @@ namespace IS.GTNExpert.UI.Common.WinForms
         protected IAbstractDataViewModel ViewModel
         {
             get { return _viewModel; }
+        }
+
+        /// <summary>
+        /// Opens the list as a page.
+        /// </summary>
+        public void Execute()
+        {
+            Execute(DataFormExecuteType.Page);
         }
 
         public void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecute = null, params object[] properties)

@@ -10,5 +10,7 @@ namespace IS.GTNExpert.Core.Data.Consts.Certificate
         public const Int32 Certificate = 1;
         public const Int32 TempCertificate = 2;
         public const Int32 StudyAtMilitaryFaculty = 3;
+        public const Int32 CertificateOfDriver = Certificate;
+        public const Int32 TempCertificateOfDriver = TempCertificate;
     }
 }
