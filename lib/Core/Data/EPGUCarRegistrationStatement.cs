@@ -9,6 +9,13 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class EPGUCarRegistrationStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget
     {
+        private Int32? _placeForInspection;
+        private String _addressOfInspection;
+        private Boolean? _isApplicantWithoutEmpowered;
+        private String _empoweredJuridicalInn;
+        private String _empoweredJuridicalOgrn;
+        private String _ownerIdentityDocumentNumber;
+        private String _empoweredJuridicalIndex;
         private String _pguId;
         private String _serviceCode;
         private DateTime? _statementDate;
@@ -1026,6 +1033,47 @@ namespace IS.GTNExpert.Core.Data
         Boolean? IEPGUEmpoweredTarget.IsPhysical
         {
             get { return IsPhysical; }
+        }
+        public Int32? PlaceForInspection
+        {
+            get { return _placeForInspection; }
+            set { Set(ref _placeForInspection, value); }
+        }
+
+        public String AddressOfInspection
+        {
+            get { return _addressOfInspection; }
+            set { Set(ref _addressOfInspection, value); }
+        }
+
+        public Boolean? IsApplicantWithoutEmpowered
+        {
+            get { return _isApplicantWithoutEmpowered; }
+            set { Set(ref _isApplicantWithoutEmpowered, value); }
+        }
+
+        public String EmpoweredJuridicalInn
+        {
+            get { return _empoweredJuridicalInn; }
+            set { Set(ref _empoweredJuridicalInn, value); }
+        }
+
+        public String EmpoweredJuridicalOgrn
+        {
+            get { return _empoweredJuridicalOgrn; }
+            set { Set(ref _empoweredJuridicalOgrn, value); }
+        }
+
+        public String OwnerIdentityDocumentNumber
+        {
+            get { return _ownerIdentityDocumentNumber; }
+            set { Set(ref _ownerIdentityDocumentNumber, value); }
+        }
+
+        public String EmpoweredJuridicalIndex
+        {
+            get { return _empoweredJuridicalIndex; }
+            set { Set(ref _empoweredJuridicalIndex, value); }
         }
     }
 }

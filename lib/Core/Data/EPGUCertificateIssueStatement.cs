@@ -9,6 +9,8 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class EPGUCertificateIssueStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP
     {
+        private String _physicalBirthplaceAddressString;
+        private Boolean? _individualCardIsIssued;
         private String _serieCertificateBeforeNational;
         private String _basisForCertificate;
         private String _certificateIsLost;
@@ -1739,6 +1741,17 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _serieCertificateBeforeNational; }
             set { Set(ref _serieCertificateBeforeNational, value); }
+        }
+        public String PhysicalBirthplaceAddressString
+        {
+            get { return _physicalBirthplaceAddressString; }
+            set { Set(ref _physicalBirthplaceAddressString, value); }
+        }
+
+        public Boolean? IndividualCardIsIssued
+        {
+            get { return _individualCardIsIssued; }
+            set { Set(ref _individualCardIsIssued, value); }
         }
     }
 }

@@ -8,11 +8,15 @@ namespace IS.GTNExpert.Core.Data
     /// (Id is the Id in the kind's own table), its service, its current status and its deadlines.
     /// Built by EPGUStatementViewDAO from the kinds' tables.
     /// </summary>
-    public class EPGUStatementView : DomainObject, IEpguStatus
+    public class EPGUStatementView : DomainObject, IEpguStatus, IEPGUStatementRegisterPrinted
     {
         public String PguId { get; set; }
         public String ServiceCode { get; set; }
         public String ServiceName { get; set; }
+        /// <summary>
+        /// The service's name as the register prints it.
+        /// </summary>
+        public String ServiceCodeName { get; set; }
         /// <summary>
         /// EPGUServiceGroup.Code of the service: the kind of the application.
         /// </summary>
@@ -26,6 +30,14 @@ namespace IS.GTNExpert.Core.Data
         public Int32? Inspectorate { get; set; }
         public String InspectorateName { get; set; }
         public String FullName { get; set; }
+        /// <summary>
+        /// The representative's name, when the application was filed by one.
+        /// </summary>
+        public String EmpoweredFullName { get; set; }
+        /// <summary>
+        /// The applicant's address: the person's or the organisation's.
+        /// </summary>
+        public String FullAddress { get; set; }
         public Boolean IsPhysical { get; set; }
         public Boolean? NotFromPortal { get; set; }
         public String RequestId { get; set; }
@@ -36,6 +48,10 @@ namespace IS.GTNExpert.Core.Data
         public String MFC { get; set; }
         public Int64? StatusCode { get; set; }
         public String StatusName { get; set; }
+        /// <summary>
+        /// The inspector who set the current status.
+        /// </summary>
+        public String InspectorName { get; set; }
         public DateTime? StatusChangeDate { get; set; }
         public Int32? OrderNumber { get; set; }
         public Boolean? MissedConsideration { get; set; }

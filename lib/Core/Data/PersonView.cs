@@ -8,6 +8,10 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class PersonView : DomainObject
     {
+        private Int64? _personGroup_Id;
+        private String _ogrn;
+        private String _phoneNumber;
+        private String _email;
         private Int64? _number;
         private String _name;
         private String _inn;
@@ -66,6 +70,29 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _isDeprivation; }
             set { Set(ref _isDeprivation, value); }
+        }
+        public Int64? PersonGroup_Id
+        {
+            get { return _personGroup_Id; }
+            set { Set(ref _personGroup_Id, value); }
+        }
+
+        public String Ogrn
+        {
+            get { return _ogrn; }
+            set { Set(ref _ogrn, value); }
+        }
+
+        public String PhoneNumber
+        {
+            get { return _phoneNumber; }
+            set { Set(ref _phoneNumber, value); }
+        }
+
+        public String Email
+        {
+            get { return _email; }
+            set { Set(ref _email, value); }
         }
     }
 }

@@ -36,6 +36,7 @@ namespace IS.GTNExpert.DAL.EPGU
             Dictionary<String, EPGUServiceType> services = _context.DbSet<EPGUServiceType>().Where(x => x.RegionCode == regionCode).ToList()
                 .GroupBy(x => x.ServiceCode).ToDictionary(x => x.Key, x => x.First());
             Dictionary<Int64, EPGUStatementStatusType> statusTypes = _context.DbSet<EPGUStatementStatusType>().ToDictionary(x => x.Id);
+            Dictionary<Int64, String> inspectors = _context.DbSet<Inspector>().ToList().ToDictionary(x => x.Id, x => x.InitialsName);
             List<Inspectorate> inspectorateList = _context.DbSet<Inspectorate>().ToList();
             Dictionary<Int64, String> inspectorates = inspectorateList.ToDictionary(x => x.Id, x => x.Name);
             List<String> pguIds = rows.Select(x => x.PguId).Where(x => x != null).Distinct().ToList();
@@ -48,6 +49,7 @@ namespace IS.GTNExpert.DAL.EPGU
                 if (row.ServiceCode != null && services.TryGetValue(row.ServiceCode, out service) && service != null)
                 {
                     row.ServiceName = service.Name;
+                    row.ServiceCodeName = service.Name;
                     row.ServiceGroup = service.ServiceGroup;
                     row.ServiceTypeId = service.Id;
                 }
@@ -61,6 +63,9 @@ namespace IS.GTNExpert.DAL.EPGU
                 {
                     row.StatusCode = status.StatusCode;
                     row.StatusChangeDate = status.StatusChangeDate;
+                    String inspectorName;
+                    if (status.Inspector.HasValue && inspectors.TryGetValue(status.Inspector.Value, out inspectorName))
+                        row.InspectorName = inspectorName;
                     EPGUStatementStatusType type;
                     if (status.StatusCode.HasValue && statusTypes.TryGetValue(status.StatusCode.Value, out type))
                     {

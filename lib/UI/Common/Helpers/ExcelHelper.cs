@@ -75,12 +75,12 @@ namespace IS.GTNExpert.UI.Common.Helpers
         /// </summary>
         public static Object GetSheet(Object template, Int32 index)
         {
-            return ((ExcelWorkbook)template).Workbook.Worksheet(index);
+            return new Worksheet(((ExcelWorkbook)template).Workbook.Worksheet(index));
         }
 
         private static IXLWorksheet Sheet(Object sheet)
         {
-            return (IXLWorksheet)sheet;
+            return ((Worksheet)sheet).Sheet;
         }
 
         public static void SetCell(Object sheet, Int32 row, Int32 column, String value)

@@ -58,10 +58,19 @@ namespace IS.GTNExpert.Core.Data.Builder.EPGU
             MemberBinding fullName = BindFullName(x);
             if (fullName != null)
                 bindings.Add(fullName);
+            MemberBinding empoweredFullName = BindJoined("EmpoweredFullName", x, new[] { "EmpoweredSurname", "EmpoweredFirstname", "EmpoweredMiddlename" }, "EmpoweredJuridicalName");
+            if (empoweredFullName != null)
+                bindings.Add(empoweredFullName);
+            MemberBinding fullAddress = BindFullAddress(x);
+            if (fullAddress != null)
+                bindings.Add(fullAddress);
             var select = Expression.Lambda<Func<T, EPGUStatementView>>(Expression.MemberInit(Expression.New(typeof(EPGUStatementView)), bindings), x);
             List<EPGUStatementView> rows = context.DbSet<T>().Select(select).ToList();
             foreach (EPGUStatementView row in rows)
+            {
                 row.FullName = row.FullName == null ? null : row.FullName.Trim();
+                row.EmpoweredFullName = String.IsNullOrWhiteSpace(row.EmpoweredFullName) ? null : row.EmpoweredFullName.Trim();
+            }
             return rows;
         }
 
@@ -86,6 +95,50 @@ namespace IS.GTNExpert.Core.Data.Builder.EPGU
             if (name == null && juridical != null && juridical.PropertyType == typeof(String))
                 name = Expression.Property(x, juridical);
             return name == null ? null : Expression.Bind(target, name);
+        }
+
+        /// <summary>
+        /// The target from the kind's columns joined by spaces (those it has), or else from the
+        /// fallback column.
+        /// </summary>
+        private static MemberBinding BindJoined(String targetName, ParameterExpression x, String[] columns, String fallback)
+        {
+            PropertyInfo target = typeof(EPGUStatementView).GetProperty(targetName);
+            MethodInfo concat = typeof(String).GetMethod("Concat", new[] { typeof(String), typeof(String) });
+            Expression value = null;
+            foreach (String column in columns)
+            {
+                PropertyInfo source = x.Type.GetProperty(column);
+                if (source == null || source.PropertyType != typeof(String))
+                    continue;
+                Expression part = Expression.Coalesce(Expression.Property(x, source), Expression.Constant(""));
+                value = value == null ? part : Expression.Add(Expression.Add(value, Expression.Constant(" "), concat), part, concat);
+            }
+            PropertyInfo other = x.Type.GetProperty(fallback);
+            if (value == null && other != null && other.PropertyType == typeof(String))
+                value = Expression.Property(x, other);
+            return value == null ? null : Expression.Bind(target, value);
+        }
+
+        /// <summary>
+        /// The applicant's address: the person's address of a physical applicant, else the
+        /// organisation's, from the columns the kind keeps them in.
+        /// </summary>
+        private static MemberBinding BindFullAddress(ParameterExpression x)
+        {
+            PropertyInfo target = typeof(EPGUStatementView).GetProperty("FullAddress");
+            PropertyInfo physical = x.Type.GetProperty("PhysicalAddressString");
+            PropertyInfo juridical = x.Type.GetProperty("JuridicalAddressString");
+            PropertyInfo isPhysical = x.Type.GetProperty("IsPhysical");
+            if (physical != null && juridical != null && isPhysical != null)
+            {
+                Expression test = isPhysical.PropertyType == typeof(Boolean)
+                    ? (Expression)Expression.Property(x, isPhysical)
+                    : Expression.Equal(Expression.Property(x, isPhysical), Expression.Constant(true, isPhysical.PropertyType));
+                return Expression.Bind(target, Expression.Condition(test, Expression.Property(x, physical), Expression.Property(x, juridical)));
+            }
+            PropertyInfo source = physical ?? juridical;
+            return source == null ? null : Expression.Bind(target, Expression.Property(x, source));
         }
 
         private static MemberBinding Bind(String column, ParameterExpression x)
