@@ -10,6 +10,7 @@ namespace IS.GTNExpert.Start
         partial void AddApplicationItems()
         {
             AddItem(Menu("Заявления"), "Заявления (все виды)", () => NewStatementDataWinForm().Execute(DataFormExecuteType.Page));
+            AddItem(Menu("Заявления"), "Просроченные заявления", () => new EPGUOverdueStatementDataWinForm(NewStatementDataWinForm()).Execute(DataFormExecuteType.Page));
             AddItem(Menu("Заявления"), "Реестр документов МФЦ", () => new EPGURegisterMFCDocumentsDataWinForm().Execute(DataFormExecuteType.Page));
             AddItem(Menu("Заявления"), "Отправленные заявления", () => new EPGUSentStatementDataWinForm().Execute(DataFormExecuteType.Page));
             AddItem(Menu("Справочники"), "Примечания к статусам заявлений", () => new EPGUStatementStatusNoteDataWinForm().Execute(DataFormExecuteType.Page));

@@ -77,6 +77,7 @@ namespace IS.GTNExpert.Start
             SeedDataCertificate.Load(context, regionCode);
             LoadSlots(context);
             SeedDataStatusForm.Load(context, regionCode);
+            SeedDataApplications.Load(context, regionCode);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

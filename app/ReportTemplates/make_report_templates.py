@@ -17,6 +17,7 @@ REGISTER = {  # rows 1-2 title, 6-7 period (dates in C), captions in row 10, dat
     'EpguPretentionComissionRegister76': ['№ заявления', 'Дата', 'Марка', 'Гос. номер', 'Заявитель', 'Адрес, телефон, эл. почта', 'Инспектор', 'Место и дата комиссии', 'Примечание'],
     'EpguIssueBlankToManufacturerRegister76': ['№ заявления', 'Дата', 'Заявитель', 'Представитель', 'Инспектор', 'Решение'],
     'EpguAttraction76': ['№ заявления', 'Дата, услуга', 'Заявитель', 'Аттракцион', 'Принял', 'Запросы', 'Сверка номеров', 'Выдано', 'Отказ'],
+    'EpguStatementRegister': ['№', 'Номер заявления', 'Дата заявления', 'Заявитель', 'Адрес', 'Услуга', 'Инспектор', 'Статус', 'Дата статуса'],
 }
 SUMMARY = {  # rows 1-2 title, captions in row 5, data from row 6
     'EpguStatementByType': ['Вид услуги', 'Всего', 'Новые', 'В обработке', 'Исполнено', 'Отказано', 'Срок обработки', 'Срок исполнения', 'Просрочено'],
@@ -34,7 +35,6 @@ FIXED = {  # forms filled cell by cell
     'EpguSmevQuestionReport76': ['Межведомственные запросы'],
     'OneGU': ['Форма 1-ГУ'],
     'OneGUNovosib': ['Форма 1-ГУ'],
-    'EpguStatementRegister': ['Реестр заявлений'],
     'Print77RegStatementFL': ['Заявление на регистрацию (физическое лицо)'],
     'Print77RegStatementUL': ['Заявление на регистрацию (юридическое лицо)'],
     'Print77ExecuteCheckupStatementFL': ['Заявление на технический осмотр (физическое лицо)'],

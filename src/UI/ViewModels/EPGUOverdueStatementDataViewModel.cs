@@ -361,7 +361,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
             }
             else if (selectedItem.ServiceGroup == 5)
             {   //EPGUTimeResolutionIssueStatementView
-                new EPGUTimeResolutionIssueStatementDataViewModel(DataFormExecuteType.Edit, _view.EPGUTimeResolutionIssueStatementEditWinForm
+                new EPGUTimeResolutionIssueStatementDataViewModel(DataFormExecuteType.Edit, _view.EPGUTimeResolutionIssueStatementDataWinForm
                     , _openTimeResolutionFormDelegate
                     , _openGISGMPChargeFormDelegate
                     , _openRegisterTimeResolutionDataWinFormDelegate

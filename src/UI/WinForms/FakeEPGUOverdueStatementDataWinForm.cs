@@ -9,7 +9,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
     /// Adds no members; all editing behaviour comes from AbstractDataWinForm for EPGUStatementView
     /// records.
     /// </summary>
-    public class FakeEPGUOverdueStatementDataWinForm : AbstractDataWinForm<EPGUStatementView>
+    public abstract class FakeEPGUOverdueStatementDataWinForm : AbstractDataWinForm<EPGUStatementView>
     {
         public FakeEPGUOverdueStatementDataWinForm()
         {

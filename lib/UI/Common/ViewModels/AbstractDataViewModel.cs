@@ -129,6 +129,15 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             CollectionRefreshed?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Ends the list's work: the row is what it leaves selected, and the list closes.
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(TItem item)
+        {
+            SelectedItem = item;
+            _view.Close();
+        }
+
         protected virtual Boolean CheckCanEdit(DomainObject operation)
         {
             return true;

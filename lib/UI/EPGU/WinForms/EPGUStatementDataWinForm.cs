@@ -6,6 +6,7 @@ using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.UI.EPGU.Helpers;
+using IS.GTNExpert.UI.EPGU.UI.ViewModels;
 using IS.GTNExpert.UI.EPGU.UI.WinForms;
 using IS.GTNExpert.UI.EPGU.ViewModels;
 using IS.GTNExpert.UI.EPGU.Views;
@@ -167,6 +168,17 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
                 _regtcerdel, _regtsdel, _regtempregdel, _regmortdel, _regoperdel, _regcarderegdel, _actdel, _traddel, _transittdel, _attrr, _attrd,
                 _attrrr, _attrdd);
             return _viewModel;
+        }
+
+        /// <summary>
+        /// The model of the overdue applications' list, handed the same forms of the other
+        /// modules as this list.
+        /// </summary>
+        internal IAbstractDataViewModel NewOverdueStatementDataViewModel(DataFormExecuteType executeType, IEPGUStatementDataView view)
+        {
+            return new EPGUOverdueStatementDataViewModel(executeType, view, _del, _tdel, _trdel, _chdel, _derdel, _infdel, _stealdel, _ssddel,
+                _certdel, _mdel, _odel, _gisdel, _chrdel, _chordel, _chrgdel, _opdel, _regcardel, _regcheckdel, _regcheckotdel, _regcerdel,
+                _regtcerdel, _regtsdel, _regtempregdel, _regmortdel, _regoperdel, _regcarderegdel, _actdel, _traddel, _transittdel);
         }
 
         #region IEPGUStatementDataView

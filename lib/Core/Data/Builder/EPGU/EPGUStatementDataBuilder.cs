@@ -92,8 +92,14 @@ namespace IS.GTNExpert.Core.Data.Builder.EPGU
                 name = name == null ? part : Expression.Add(Expression.Add(name, Expression.Constant(" "), concat), part, concat);
             }
             PropertyInfo juridical = x.Type.GetProperty("JuridicalName");
-            if (name == null && juridical != null && juridical.PropertyType == typeof(String))
-                name = Expression.Property(x, juridical);
+            if (juridical != null && juridical.PropertyType == typeof(String))
+            {
+                Expression isPhysical = IsPhysical(x);
+                if (name == null)
+                    name = Expression.Property(x, juridical);
+                else if (isPhysical != null)
+                    name = Expression.Condition(isPhysical, name, Expression.Property(x, juridical));
+            }
             return name == null ? null : Expression.Bind(target, name);
         }
 
@@ -129,16 +135,24 @@ namespace IS.GTNExpert.Core.Data.Builder.EPGU
             PropertyInfo target = typeof(EPGUStatementView).GetProperty("FullAddress");
             PropertyInfo physical = x.Type.GetProperty("PhysicalAddressString");
             PropertyInfo juridical = x.Type.GetProperty("JuridicalAddressString");
-            PropertyInfo isPhysical = x.Type.GetProperty("IsPhysical");
+            Expression isPhysical = IsPhysical(x);
             if (physical != null && juridical != null && isPhysical != null)
-            {
-                Expression test = isPhysical.PropertyType == typeof(Boolean)
-                    ? (Expression)Expression.Property(x, isPhysical)
-                    : Expression.Equal(Expression.Property(x, isPhysical), Expression.Constant(true, isPhysical.PropertyType));
-                return Expression.Bind(target, Expression.Condition(test, Expression.Property(x, physical), Expression.Property(x, juridical)));
-            }
+                return Expression.Bind(target, Expression.Condition(isPhysical, Expression.Property(x, physical), Expression.Property(x, juridical)));
             PropertyInfo source = physical ?? juridical;
             return source == null ? null : Expression.Bind(target, Expression.Property(x, source));
+        }
+
+        /// <summary>
+        /// Whether the applicant is a person, from the kind's flag; null when the kind has none.
+        /// </summary>
+        private static Expression IsPhysical(ParameterExpression x)
+        {
+            PropertyInfo isPhysical = x.Type.GetProperty("IsPhysical");
+            if (isPhysical == null)
+                return null;
+            return isPhysical.PropertyType == typeof(Boolean)
+                ? (Expression)Expression.Property(x, isPhysical)
+                : Expression.Equal(Expression.Property(x, isPhysical), Expression.Constant(true, isPhysical.PropertyType));
         }
 
         private static MemberBinding Bind(String column, ParameterExpression x)
