@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
 """Makes the Excel report templates (one .xlsx a ReportTemplateConsts name) in their plainest
 working form: the title rows the reports fill, the column captions of the table and, for the
-registers, the period labels. The code writes the data below the captions."""
+registers, the period labels. The code writes the data below the captions. The blanks (Print77...)
+hold a page of their tags, one a row, above the end-of-page tag."""
 import os
 import zipfile
 from xml.sax.saxutils import escape
@@ -35,12 +36,24 @@ FIXED = {  # forms filled cell by cell
     'EpguSmevQuestionReport76': ['Межведомственные запросы'],
     'OneGU': ['Форма 1-ГУ'],
     'OneGUNovosib': ['Форма 1-ГУ'],
-    'Print77RegStatementFL': ['Заявление на регистрацию (физическое лицо)'],
-    'Print77RegStatementUL': ['Заявление на регистрацию (юридическое лицо)'],
-    'Print77ExecuteCheckupStatementFL': ['Заявление на технический осмотр (физическое лицо)'],
-    'Print77ExecuteCheckupStatementUL': ['Заявление на технический осмотр (юридическое лицо)'],
-    'Print77CertificateIssueStatement': ['Заявление на выдачу удостоверения'],
 }
+BLANK_TITLES = {
+    'Print77RegStatementFL': 'Заявление на регистрацию (физическое лицо)',
+    'Print77RegStatementUL': 'Заявление на регистрацию (юридическое лицо)',
+    'Print77ExecuteCheckupStatementFL': 'Заявление на технический осмотр (физическое лицо)',
+    'Print77ExecuteCheckupStatementUL': 'Заявление на технический осмотр (юридическое лицо)',
+    'Print77CertificateIssueStatement': 'Заявление на выдачу удостоверения',
+}
+BLANKS = {  # the page of a blank: a tag a row (B), its name (A), the end of the page below; filled on a second sheet page by page
+    'Print77RegStatementFL': ['pInspName', 'pAddressOfInspectionDeclarer', 'pAddressOfInspectionInspector', 'pInspectorInfo', 'pDateOfAcceptance', 'pPerson', 'pINN', 'pOGRNIP', 'pRequest1', 'pRequest2', 'pRequest3', 'pCarDocuments', 'pOwnershipDocuments', 'pOtherDocuments', 'pReceipt', 'pReceiptDate', 'pReceiptSum', 'pMark', 'pWorkAndEngineNumbers', 'pMainAxleAndTransmissionNumbers', 'pColorIssueYearBeacon', 'pOwnerFullName', 'pOwnerBirthDate', 'pOwnerDocument', 'pOwnerDocumentData', 'pOwnerAddress', 'pOwnerPhone', 'pOwnerEmail', 'pOwnerAddress2', 'pOwnerPhone2', 'pOwnerEmail2', 'pOwnerFIO', 'pDate', 'pEmpoweredFullName', 'pEmpoweredBirthDate', 'pEmpoweredDocument', 'pEmpoweredDocumentData', 'pEmpoweredAddress', 'pLetterOfAttorney', 'pEmpoweredPhone', 'pEmpoweredEmail', 'pEmpoweredAddress2', 'pEmpoweredPhone2', 'pEmpoweredEmail2', 'pEmpoweredFIO', 'pContactPersonType'],
+    'Print77RegStatementUL': ['pInspName', 'pAddressOfInspectionDeclarer', 'pAddressOfInspectionInspector', 'pInspectorInfo', 'pDateOfAcceptance', 'pPerson', 'pIndex', 'pAddress', 'pPhone', 'pINN', 'pOGRN', 'pRequest1', 'pRequest2', 'pRequest3', 'pCarDocuments', 'pOwnershipDocuments', 'pOtherDocuments', 'pReceipt', 'pReceiptDate', 'pReceiptSum', 'pMark', 'pWorkAndEngineNumbers', 'pMainAxleAndTransmissionNumbers', 'pColorIssueYearBeacon', 'pEmpoweredFullName', 'pEmpoweredBirthDate', 'pEmpoweredDocument', 'pEmpoweredDocumentData', 'pEmpoweredPhone', 'pEmpoweredEmail', 'pContactPersonType'],
+    'Print77ExecuteCheckupStatementFL': ['pInspName', 'pGTN', 'pDeclarer', 'pAddressOfInspectionDeclarer', 'pAddressOfInspectionInspector', 'pInspectorName', 'pDateOfAcceptance', 'pAcceptedInspector', 'pPerson', 'pINN', 'pOGRNIP', 'pAddress', 'pMarkGroup', 'pMark', 'pGRZ', 'pIssueYear', 'pWorkNumber', 'pEngineNumber', 'pGosTax', 'pMailingAddress', 'pPhone', 'pEmail', 'pPrintName', 'pDate'],
+    'Print77ExecuteCheckupStatementUL': ['pInspName', 'pGTN', 'pDeclarer', 'pAddressOfInspectionDeclarer', 'pAddressOfInspectionInspector', 'pInspectorName', 'pDateOfAcceptance', 'pAcceptedInspector', 'pPerson', 'pINN', 'pOGRN', 'pAddress', 'pMarkGroup', 'pMark', 'pGRZ', 'pIssueYear', 'pWorkNumber', 'pEngineNumber', 'pGosTax'],
+    'Print77CertificateIssueStatement': ['pPerson', 'pBirthDate', 'pBirthPlace1', 'pBirthPlace2', 'pAddress1', 'pAddress2', 'pMailingAddress', 'pIdentifierDocumetn', 'pIDSerie', 'pIDNumber', 'pIDIssue', 'pReason1', 'pReason2', 'pCertSerieBefore', 'pCertNumberBefore', 'pCertCategoryBefore', 'pCertIssuedAndDateBefore', 'pLicenseSerie', 'pLicenseNumber', 'pLicenseIssue', 'pLicenseIssueDate', 'pOtherDocuments1', 'pOtherDocuments2', 'pPhone', 'pEmail'],
+}
+# The certificate application is filled on its own sheet; its row 19 holds the two kinds of
+# issue, one of which the print strikes out.
+CERTIFICATE_OPTIONS = {(19, 13): 'Выдача удостоверения', (19, 27): 'Замена удостоверения'}
 SHEETS = {'EpguApplicationsDeclinesTemplate': [
     ('Отказы в услуге (удостоверения)', ['Количество', 'Основание']),
     ('Отказы в документах (удост.)', ['Количество', 'Основание']),
@@ -106,5 +119,16 @@ for name, captions in SUMMARY.items():
     write(name, [('Отчёт', {(5, c + 1): t for c, t in enumerate(captions)})])
 for name, (title,) in FIXED.items():
     write(name, [('Отчёт', {(1, 1): title})])
+for name, names in BLANKS.items():
+    cells = {(1, 1): BLANK_TITLES[name]}
+    for i, tag in enumerate(names):
+        cells[(i + 2, 1)] = tag[1:] if tag.startswith('p') else tag
+        cells[(i + 2, 2)] = '<#' + tag + '>'
+    cells[(len(names) + 3, 1)] = '<#Конец_страницы>'
+    if name == 'Print77CertificateIssueStatement':
+        cells.update(CERTIFICATE_OPTIONS)
+        write(name, [('Заявление', cells)])
+    else:
+        write(name, [('Шаблон', cells), ('Бланк', {})])
 for name, sheets in SHEETS.items():
     write(name, [(title, {(1, c + 1): t for c, t in enumerate(captions)}) for title, captions in sheets])

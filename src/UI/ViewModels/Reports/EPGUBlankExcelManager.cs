@@ -757,8 +757,8 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels.Reports
                 tagCellList.WriteAtTagFromList("<#pReason2>", reasonSplit[1]);
             }
             tagCellList.WriteAtTagFromList("<#pCertSerieBefore>", statement.SerieCertificateBefore);
-            tagCellList.WriteAtTagFromList("<#pCertNumberBefore>", statement.SerieCertificateBefore);
-            tagCellList.WriteAtTagFromList("<#pCertCategoryBefore>", statement.SerieCertificateBefore);
+            tagCellList.WriteAtTagFromList("<#pCertNumberBefore>", statement.NumberCertificateBefore);
+            tagCellList.WriteAtTagFromList("<#pCertCategoryBefore>", statement.CategoryCertificateBefore);
             var certInfo = $"{statement.IssuedCertificateBefore} {statement.IssueDateCertificateBefore:dd.MM.yyyy}";
             tagCellList.SetCellFont("<#pCertIssuedAndDateBefore>", certInfo, "Times New Roman", 615, 11, 1);
             tagCellList.WriteAtTagFromList("<#pCertIssuedAndDateBefore>", certInfo);
