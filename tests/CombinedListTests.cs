@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,9 +7,11 @@ using ClosedXML.Excel;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.UI.Common.Helpers;
+using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.UI.EPGU.UI.WinForms;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using Xunit;
+using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace IS.GTNExpert.Tests
 {
@@ -63,11 +66,23 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
-        public void OverdueListShowsTheApplicationsLongInTheStatusOfCode43()
+        public void OverdueListShowsTheApplicationsLongInTheStatusOfCode43AndLosesOneWhoseStatusChanges()
         {
             var form = OpenFromMenu<EPGUOverdueStatementDataWinForm>("Просроченные заявления");
             Assert.Equal(new[] { "1000000302", "1000000221" }, Shown(form).Select(x => x.PguId));
             Assert.All(Shown(form), x => Assert.Equal("Ожидаются действия заявителя", x.StatusName));
+
+            var grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            ToolStripItem change = Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownItem>().Single(x => x.Text == "Статус")
+                .DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Изменить статус");
+            Dialogs.Run(() => change.PerformClick(), dialog =>
+            {
+                DataLookUpEdit status = Dialogs.Find<DataLookUpEdit>(dialog);
+                status.EditValue = ((IEnumerable)((BindingSource)status.Properties.DataSource).DataSource).Cast<EPGUStatementStatusType>().Single(x => x.Id == 6);
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            Assert.Equal(new[] { "1000000221" }, Shown(form).Select(x => x.PguId));
             form.Close();
         }
     }

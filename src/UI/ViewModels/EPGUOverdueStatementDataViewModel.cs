@@ -271,7 +271,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     // FakeSelectedItem hands it the record loaded by this row's Id through that
                     // service's DAO, so the change runs without the service list being shown. The
                     // trailing false is passed to every such constructor.
-                    FakeSelectedItem = GetDAO<EPGUCarRegistrationStatementViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUCarRegistrationStatementViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus(); 
 
             }
@@ -283,7 +283,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     , _openRegisterCertificateDataWinFormDelegate
                     , false)
                 {
-                    FakeSelectedItem = GetDAO<EPGUCertificateIssueStatementViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUCertificateIssueStatementViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus();                
             }
             else if (selectedItem.ServiceGroup == 6)
@@ -294,7 +294,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     , _openRegisterTempCertificateDataWinFormDelegate
                     , false)
                 {
-                    FakeSelectedItem = GetDAO<EPGUTempCertificateIssueStatementViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUTempCertificateIssueStatementViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus();
             }
             else if (selectedItem.ServiceGroup == 3)
@@ -305,7 +305,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     , _openRegisterMortgageOperationDataWinFormDelegate
                     , false)
                 {
-                    FakeSelectedItem = GetDAO<EPGUMortgageStatementViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUMortgageStatementViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus();
             }
             else if (selectedItem.ServiceGroup == 7)
@@ -316,7 +316,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     , _openRegisterOperationDataWinFormDelegate
                     , false)
                 {
-                    FakeSelectedItem = GetDAO<EPGUEducationLicenseStatementViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUEducationLicenseStatementViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus();                
             }
             else if (selectedItem.ServiceGroup == 9)
@@ -327,7 +327,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     , _openRegisterOperationDataWinFormDelegate
                     , false)
                 {
-                    FakeSelectedItem = GetDAO<EPGUPretentionComissionViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUPretentionComissionViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus();
             }
             else if (selectedItem.ServiceGroup == 8)
@@ -340,7 +340,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     , _openRegisterOperationDataWinFormDelegate
                     , false)
                 {
-                    FakeSelectedItem = GetDAO<EPGUTechnicalEstimationViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUTechnicalEstimationViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus();                
             }
             else if(selectedItem.ServiceGroup == 2)
@@ -356,7 +356,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     , _openActCheckupOnMoreCarEditWinFormDelegate
                     , false)
                 {
-                    FakeSelectedItem = GetDAO<EPGUCarCheckupStatementViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUCarCheckupStatementViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus();                
             }
             else if (selectedItem.ServiceGroup == 5)
@@ -367,7 +367,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     , _openRegisterTimeResolutionDataWinFormDelegate
                     , false)
                 {
-                    FakeSelectedItem = GetDAO<EPGUTimeResolutionIssueStatementViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUTimeResolutionIssueStatementViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus();
             }
             else if (selectedItem.ServiceGroup == 10)
@@ -379,7 +379,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.ViewModels
                     , _openTradingOrganizationIssueWaybillEditWinFormDelegate
                     , false)
                 {
-                    FakeSelectedItem = GetDAO<EPGUIssueBlankToManufacturerViewDAO>().GetById(selectedItem.Id)
+                    FakeSelectedItem = GetDAO<EPGUIssueBlankToManufacturerViewDAO>().GetById(selectedItem.Id), IsFromStatementDataViewModel = true
                 }.ChangeStatus();                
             }
      
