@@ -72,6 +72,61 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void MachinesAddedChangedAndDeletedInTheEditFormAreSavedWithTheApplication()
+        {
+            var form = MainWinForm.NewMortgageStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            OpenRow(form, "2-01-031", dialog =>
+            {
+                Machines(dialog).FocusedRowHandle = 0;
+                Dialogs.Run(() => Command(dialog, "Изменить").PerformClick(), car =>
+                {
+                    Dialogs.Find<TextBox>(car, "Color").Text = "Синий";
+                    Dialogs.Find<TextBox>(car, "IssueYear").Text = "2016";
+                    Dialogs.Find<EditFormButtonsControl>(car).btnOk.PerformClick();
+                });
+                Machines(dialog).FocusedRowHandle = 1;
+                Command(dialog, "Удалить").PerformClick();
+                Dialogs.Run(() => Command(dialog, "Добавить").PerformClick(), car =>
+                {
+                    Dialogs.Find<TextBox>(car, "Grz").Text = "7604 АВ 76";
+                    Dialogs.Find<TextBox>(car, "Mark").Text = "Ростсельмаш";
+                    Dialogs.Find<TextBox>(car, "CarName").Text = "Комбайн Акрос-595";
+                    Dialogs.Find<TextBox>(car, "IssueYear").Text = "2019";
+                    Dialogs.Find<TextBox>(car, "Color").Text = "Красный";
+                    Dialogs.Find<EditFormButtonsControl>(car).btnOk.PerformClick();
+                });
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var cars = context.DbSet<EPGUMortgagedCar>().Where(x => x.EPGUMortgageStatement.PguId == "2-01-031").OrderBy(x => x.DocIndex).ToList();
+                Assert.Equal(new[] { "7602 АВ 76", "7604 АВ 76" }, cars.Select(x => x.Grz));
+                Assert.Equal(new[] { 1, 2 }, cars.Select(x => x.DocIndex));
+                Assert.Equal("Синий", cars[0].Color);
+                Assert.Equal("Комбайн Акрос-595", cars[1].CarName);
+            }
+            form.Close();
+        }
+
+        /// <summary>
+        /// The grid of the application's machines.
+        /// </summary>
+        private static DevExpress.XtraGrid.Views.Base.ColumnView Machines(Form dialog)
+        {
+            return (DevExpress.XtraGrid.Views.Base.ColumnView)Dialogs.Find<DataGridControl>(dialog, "dataGridControl1").MainView;
+        }
+
+        /// <summary>
+        /// A command of the toolbar of the application's machines.
+        /// </summary>
+        private static DevExpress.XtraBars.BarItem Command(Form dialog, String caption)
+        {
+            var bar = (DevExpress.XtraBars.BarManager)dialog.GetType().GetField("bmMortgagedCar", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dialog);
+            return bar.Items.Cast<DevExpress.XtraBars.BarItem>().First(x => x.Caption == caption);
+        }
+
         /// <summary>
         /// Enters a value in a field of the form and leaves the field, which writes it to the record.
         /// </summary>

@@ -17,7 +17,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
     /// collection rather than by a direct query. Each car is tied to its photocopy slots through
     /// CurrentObjectId equal to minus its DocIndex.
     /// </summary>
-    public class EPGUMortgagedCarDataViewModel : AbstractDataViewModel<EPGUMortgagedCar, EPGUMortgagedCarDAO, IDataView<EPGUMortgagedCar>>
+    public partial class EPGUMortgagedCarDataViewModel : AbstractDataViewModel<EPGUMortgagedCar, EPGUMortgagedCarDAO, IDataView<EPGUMortgagedCar>>
     {
         /// <summary>
         /// The toolbar is built before the statement view model and regId are stored, so
