@@ -73,6 +73,24 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void DuplicateOfAnApplicationIsSavedUnderTheNextNumberOfItsOfficeUnit()
+        {
+            var form = MainWinForm.NewMortgageStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUMortgageStatementView)r.DataBoundItem).PguId == "2-01-031").Cells[0];
+            Dialogs.Run(() => Dialogs.Click(form, "Дублировать заявление"), dialog => Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick());
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUMortgageStatement copy = context.DbSet<EPGUMortgageStatement>().Single(x => x.PguId == "2-01-032");
+                Assert.Equal("7600000301", copy.JuridicalInn);
+                Assert.True(copy.NotFromPortal);
+            }
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>().Select(r => (EPGUMortgageStatementView)r.DataBoundItem), x => x.PguId == "2-01-032");
+            form.Close();
+        }
+
+        [Fact]
         public void MachinesAddedChangedAndDeletedInTheEditFormAreSavedWithTheApplication()
         {
             var form = MainWinForm.NewMortgageStatementDataWinForm();
