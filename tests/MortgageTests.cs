@@ -85,6 +85,7 @@ namespace IS.GTNExpert.Tests
                 EPGUMortgageStatement copy = context.DbSet<EPGUMortgageStatement>().Single(x => x.PguId == "2-01-032");
                 Assert.Equal("7600000301", copy.JuridicalInn);
                 Assert.True(copy.NotFromPortal);
+                Assert.Equal(2, context.DbSet<EPGUMortgagedCar>().Count(x => x.EPGUMortgageStatement_Id == copy.Id));
             }
             Assert.Contains(grid.Rows.Cast<DataGridViewRow>().Select(r => (EPGUMortgageStatementView)r.DataBoundItem), x => x.PguId == "2-01-032");
             form.Close();
