@@ -35,6 +35,8 @@ namespace IS.GTNExpert.Start
                 PguId = "2-01-081", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
                 Inspectorate = 2, CreatedInspectorate = 2, StatementDate = today, UserId = "-", TypeDeclarant = "Заявитель",
                 JuridicalName = "ООО «Нива»", JuridicalInn = "7600000801", JuridicalKpp = "760001001", JuridicalOgrn = "1027600000801",
+                JuridicalActivityType = 1, JuridicalRegion = "Ярославская обл.", JuridicalRegionFact = "Ярославская обл.", JuridicalCity = "Ярославль",
+                CarName = "Трактор К-744", Mark = "Кировец", IssueYear = "2012", EstimationPurpose = "Продажа машины",
             };
             context.DbSet<EPGUTechnicalEstimation>().AddRange(new[] { portal, juridical });
             context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = portal.PguId, StatusCode = 1, StatusChangeDate = today.AddDays(-2), Note = "Заявление получено" });

@@ -3,9 +3,13 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.UI.Common.ViewModels;
+using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Start;
 using Xunit;
+using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace IS.GTNExpert.Tests
 {
@@ -33,18 +37,75 @@ namespace IS.GTNExpert.Tests
         {
             var form = MainWinForm.NewTechnicalEstimationDataWinForm();
             form.Execute(DataFormExecuteType.Page);
-            DataGridView grid = Dialogs.Find<DataGridView>(form);
-            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUTechnicalEstimationView)r.DataBoundItem).PguId == "1000000801").Index;
-            grid.CurrentCell = grid.Rows[row].Cells[0];
             String shown = null;
-            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
-                dialog =>
-                {
-                    shown = String.Join(" ", Texts(dialog));
-                    dialog.Close();
-                });
+            OpenRow(form, "1000000801", dialog =>
+            {
+                shown = String.Join(" ", Texts(dialog));
+                dialog.Close();
+            });
             Assert.Contains("Орлов", shown);
             form.Close();
+        }
+
+        [Fact]
+        public void OwnershipDocumentsAreSavedFromTheEditFormAndShownOnReopening()
+        {
+            var form = MainWinForm.NewTechnicalEstimationDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            EditRow(form, "2-01-081", dialog =>
+            {
+                Documents(dialog).Add(new EPGUOwnershipLegalityDocument { Number = "ПСМ 76 000811", Issued = "Гостехнадзор района" }, false);
+                Documents(dialog).Add(new EPGUOwnershipLegalityDocument { Number = "Договор 12" }, false);
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            EditRow(form, "2-01-081", dialog =>
+            {
+                Documents(dialog).Remove(Documents(dialog).First(x => x.Document.Number == "ПСМ 76 000811"));
+                Documents(dialog).Single().Document.Issued = "Продавец";
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            String[] shown = null;
+            OpenRow(form, "2-01-081", dialog =>
+            {
+                shown = Documents(dialog).Select(x => x.Document.Number + " " + x.Document.Issued + " " + x.Document.DocIndex).ToArray();
+                dialog.Close();
+            });
+            Assert.Equal(new[] { "Договор 12 Продавец 1" }, shown);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(new[] { "Договор 12" }, context.DbSet<EPGUOwnershipLegalityDocument>().Where(x => x.EPGUTechnicalEstimation.PguId == "2-01-081").Select(x => x.Number).ToArray());
+            form.Close();
+        }
+
+        /// <summary>
+        /// The ownership documents of the form's application, as its (WPF) list of them holds them.
+        /// </summary>
+        private static DocumentObservableCollection<EPGUOwnershipLegalityDocument> Documents(Form dialog)
+        {
+            Object viewModel = dialog.GetType().GetField("_viewModel", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dialog);
+            return (DocumentObservableCollection<EPGUOwnershipLegalityDocument>)viewModel.GetType().GetProperty("EPGUOwnershipDocumentCollection").GetValue(viewModel);
+        }
+
+        /// <summary>
+        /// Opens a row in the edit form through the list's Edit; in region 76 the list's toolbar
+        /// offers no edit (the combined list opens these applications there).
+        /// </summary>
+        private static void EditRow(Form form, String pguId, Action<Form> onDialog)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUTechnicalEstimationView)r.DataBoundItem).PguId == pguId).Cells[0];
+            Type list = form.GetType();
+            while (list.GetField("_viewModel", BindingFlags.Instance | BindingFlags.NonPublic) == null)
+                list = list.BaseType;
+            Object viewModel = list.GetField("_viewModel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            Dialogs.Run(() => ((MyCommand)viewModel.GetType().GetProperty("EditCommand").GetValue(viewModel)).Execute(null), onDialog);
+        }
+
+        private static void OpenRow(Form form, String pguId, Action<Form> onDialog)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUTechnicalEstimationView)r.DataBoundItem).PguId == pguId).Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }), onDialog);
         }
 
         private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
