@@ -37,12 +37,17 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
-        public void MenuItemOpensTheListOfTheApplicationsOfSeveralKinds()
+        public void MenuItemOpensTheListOfTheApplicationsOfSeveralKindsFiledInThePeriod()
         {
             var form = OpenFromMenu<EPGUStatementDataWinForm>("Заявления (все виды)");
             var rows = Shown(form);
             Assert.True(rows.Select(x => x.ServiceGroup).Distinct().Count() >= 3, String.Join(", ", rows.Select(x => x.ServiceCode)));
             Assert.All(rows, x => Assert.NotNull(x.ServiceName));
+
+            form.currentDateEditFromI.EditValue = DateTime.Today.AddYears(-2);
+            form.currentDateEditToI.EditValue = DateTime.Today.AddYears(-1);
+            Dialogs.Find<Button>(form, "btnShow").PerformClick();
+            Assert.Empty(Shown(form));
             form.Close();
         }
 

@@ -14,10 +14,10 @@ using IS.GTNExpert.UI.EPGU.Views;
 namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     /// <summary>
-    /// Заявления (через ЕПГУ): the applications of every kind in one list, with the period, the
-    /// days of absence, the row colours and the commands of the view model. Each kind's list and
-    /// edit forms, which its commands hand the selected application to, come from the kinds'
-    /// list forms the start makes.
+    /// Заявления (через ЕПГУ): the applications of every kind in one list, with the period and
+    /// the days overdue (shown again by Показать), the row colours and the commands of the view
+    /// model. Each kind's list and edit forms, which its commands hand the selected application
+    /// to, come from the kinds' list forms the start makes.
     /// </summary>
     public class EPGUStatementDataWinForm : FakeEPGUStatementDataWinForm, IEPGUStatementDataView
     {
@@ -139,6 +139,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             filter.Controls.Add(currentDateEditToI);
             filter.Controls.Add(new Label { Text = "Просрочено на дней", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
             filter.Controls.Add(_missedDays);
+            Button show = new Button { Name = "btnShow", Text = "Показать", AutoSize = true };
+            show.Click += (s, e) => { if (_viewModel != null) _viewModel.Refresh(currentDateEditFromI.EditValue, currentDateEditToI.EditValue, missedDays); };
+            filter.Controls.Add(show);
             Controls.Add(filter);
             filter.BringToFront();
             Grid.BringToFront();
@@ -258,7 +261,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUCarRegistrationStatement> EPGUCarRegistrationStatementEditWinForm
         {
-            get { throw new InvalidOperationException("Форма заявления на регистрацию машины ещё не собрана."); }
+            get { return ((EPGUCarRegistrationStatementDataWinForm)EPGUCarRegistrationStatementDataWinForm).EditForm; }
         }
 
         public IExecutableForm<EPGUCertificateIssueStatement> EPGUCertificateIssueStatementEditWinForm
