@@ -17,12 +17,13 @@ namespace IS.GTNExpert.UI.Common.WinControls
 
         public EditFormButtonsControl()
         {
-            btnOk = new Button { Text = "Сохранить", Width = 100, Dock = DockStyle.Right };
-            btnCancel = new Button { Text = "Отмена", Width = 100, Dock = DockStyle.Right };
+            btnOk = new Button { Text = "Сохранить", Width = 100, Dock = DockStyle.Left };
+            btnCancel = new Button { Text = "Отмена", Width = 100, Dock = DockStyle.Left };
             btnOk.Click += (s, e) => { if (_viewModel != null) _viewModel.SaveAndExitCommand.Execute(null); };
             btnCancel.Click += (s, e) => { if (_viewModel != null) _viewModel.CancelCommand.Execute(null); };
-            Controls.Add(btnOk);
+            // On the left: the forms put their own print and finish buttons at the right of this strip.
             Controls.Add(btnCancel);
+            Controls.Add(btnOk);
             Height = 32;
         }
 
