@@ -7,8 +7,8 @@ namespace IS.GTNExpert.Start
 {
     /// <summary>
     /// The seed of the payments and registry requests part: the region options their code reads,
-    /// the budget codes with the fees of each kind of application, and the kinds of technical
-    /// estimation.
+    /// the budget codes with the fees of each kind of application (and of the exam fees, by their
+    /// service's code), and the kinds of technical estimation.
     /// </summary>
     public static class SeedDataPayments
     {
@@ -25,8 +25,11 @@ namespace IS.GTNExpert.Start
             context.DbSet<Kbk>().AddRange(new[]
             {
                 new Kbk { Code = "18810807141011000110", Name = "Госпошлина за регистрацию машины", PaymentGroup_Id = 3, ServiceCode = "CarRegistrationMain", Price = 2000 },
-                new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу удостоверения тракториста-машиниста", PaymentGroup_Id = 3, ServiceCode = "CertificateIssue", Price = 2000 },
-                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём экзамена", PaymentGroup_Id = 2, ServiceCode = "CertificateIssue", Price = 300 },
+                new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу удостоверения тракториста-машиниста", PaymentGroup_Id = 3, ServiceCode = "CertificateIssueNew", Price = 2000 },
+                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём экзамена", PaymentGroup_Id = 2, ServiceCode = "CertificateIssueNew", Price = 300 },
+                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём теоретического экзамена по безопасной эксплуатации", PaymentGroup_Id = 2, ServiceCode = "AAAA001bf60000000047", Price = 240 },
+                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём теоретического экзамена по ПДД", PaymentGroup_Id = 2, ServiceCode = "AAAA001bf60000000048", Price = 240 },
+                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём практического экзамена", PaymentGroup_Id = 2, ServiceCode = "AAAA001bf60000000049", Price = 300 },
                 new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу временного удостоверения", PaymentGroup_Id = 3, ServiceCode = "TempCertificateIssue", Price = 500 },
                 new Kbk { Code = "18810807081011000110", Name = "Госпошлина за лицензию на образовательную деятельность", PaymentGroup_Id = 3, ServiceCode = "EducationLicense", Price = 7500 },
                 new Kbk { Code = "18811302991016000130", Name = "Плата за техническую экспертизу", PaymentGroup_Id = 2, ServiceCode = "TechnicalEstimation", Price = 1500 },

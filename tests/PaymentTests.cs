@@ -172,9 +172,65 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void Region50ExamFeeChargeIsMadeFromTheCertificateList()
+        {
+            using (var context = new UnitOfWork())
+            {
+                context.DbSet<EPGUCertificateIssueStatement>().Add(new EPGUCertificateIssueStatement
+                {
+                    PguId = "5000000001", ServiceCode = "CertificateIssueNew", NotFromPortal = true, StatementDate = DateTime.Now.AddHours(-1), IsPhysical = true,
+                    Inspectorate = Current.InspectorateCode, PhysicalSurname = "Орлов", PhysicalFirstname = "Пётр", PhysicalMiddlename = "Ильич",
+                    PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "4605 112233", PhysicalBirthDate = new DateTime(1990, 1, 2),
+                });
+                context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = "5000000001", StatusCode = 793, StatusChangeDate = DateTime.Now, Inspector = Current.Inspector_Id });
+                context.SaveChanges();
+            }
+            Current.RegionCode = 50;
+            try
+            {
+                var form = MainWinForm.OpenCertificateIssueStatements();
+                DataGridView grid = Dialogs.Find<DataGridView>(form);
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCertificateIssueStatementView)r.DataBoundItem).PguId == "5000000001");
+                grid.CurrentCell = row.Cells[0];
+                Object viewModel = typeof(EPGUCertificateIssueStatementDataWinForm).GetProperty("ViewModel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form, null);
+
+                String payer = null, sum = null, label = null;
+                Dialogs.Run(() => Invoke(viewModel, "CreateCharge", row.DataBoundItem), charges =>
+                {
+                    LinkLabel create = Dialogs.Find<LinkLabel>(charges, "btnTheoryCreate");
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(create, new Object[] { new LinkLabelLinkClickedEventArgs(create.Links[0]) });
+                    label = Dialogs.Find<Label>(charges, "lbTheory").Text;
+                    charges.Close();
+                }, charge =>
+                {
+                    payer = Dialogs.Find<TextBox>(charge, "PayerName").Text;
+                    sum = Dialogs.Find<TextBox>(charge, "BillTotalAmount").Text;
+                    Dialogs.Find<Button>(charge, "btnSave").PerformClick();
+                });
+                Assert.Equal("Орлов Пётр Ильич", payer);
+                Assert.Equal("240.00", sum);
+                Assert.Equal("Добавлено (отправлено)" + Environment.NewLine + "сумма: 240 руб.", label);
+                using (var context = new UnitOfWork())
+                {
+                    GISGMPCharge charge = context.DbSet<GISGMPCharge>().Single(x => x.PguId == "5000000001");
+                    Assert.Equal("AAAA001bf60000000047", charge.SrvCode);
+                    Assert.Equal("18811302991016000130", charge.KBK);
+                    Assert.True(GisGmpServer.IsValidUin(charge.BillSupplierBillID));
+                    Assert.Equal(charge.BillSupplierBillID, new EPGUCertificateIssueStatementViewDAO(context).GetById(((EPGUCertificateIssueStatementView)row.DataBoundItem).Id).Charges);
+                }
+                form.Close();
+            }
+            finally
+            {
+                Current.RegionCode = Database.RegionCode;
+            }
+        }
+
+        [Fact]
         public void ChargeIsRegisteredUnderAUinAndItsPaymentsAreLoadedAndListed()
         {
-            var statement = new Statement { PguId = "900001", ServiceCode = "CertificateIssue", IsPhysical = true, Surname = "Петров", FirstName = "Иван", IdentityDocumentSerie = "78 01", IdentityDocumentNumber = "123456" };
+            var statement = new Statement { PguId = "900001", ServiceCode = "CertificateIssueNew", IsPhysical = true, Surname = "Петров", FirstName = "Иван", IdentityDocumentSerie = "78 01", IdentityDocumentNumber = "123456" };
             GISGMPCharge charge = SaveThroughChargeForm(statement, 2);
             Assert.True(charge.IsSended);
             Assert.True(GisGmpServer.IsValidUin(charge.BillSupplierBillID));
@@ -211,7 +267,7 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void ChargeWithoutPaymentStaysUnpaidAndARefusedChargeKeepsTheReason()
         {
-            var statement = new Statement { PguId = "900002", ServiceCode = "CertificateIssue", IsPhysical = true, Surname = "Сидоров", IdentityDocumentSerie = "78 02", IdentityDocumentNumber = "654321" };
+            var statement = new Statement { PguId = "900002", ServiceCode = "CertificateIssueNew", IsPhysical = true, Surname = "Сидоров", IdentityDocumentSerie = "78 02", IdentityDocumentNumber = "654321" };
             GISGMPCharge charge = SaveThroughChargeForm(statement, 3);
             using (var context = new UnitOfWork())
             {

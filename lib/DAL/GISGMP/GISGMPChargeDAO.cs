@@ -59,13 +59,13 @@ namespace IS.GTNExpert.DAL.GISGMP
 
         /// <summary>
         /// A new charge (not yet stored) for the application: the payer from the application, the
-        /// budget code and sum of the application's kind from the KBK dictionary, unless a price
-        /// in rubles is given; serviceCode is the service's own code of the fee.
+        /// budget code and sum of the fee's service code (serviceCode), else of the application's
+        /// kind, from the KBK dictionary, unless a price in rubles is given.
         /// </summary>
         public GISGMPCharge CreateCharge(IEPGUStatement statement, String serviceCode, Int32? price)
         {
-            Kbk kbk = _context.DbSet<Kbk>().Where(x => x.ServiceCode == statement.ServiceCode || x.ServiceCode == null)
-                .OrderBy(x => x.ServiceCode == null).ThenByDescending(x => x.PaymentGroup_Id).FirstOrDefault();
+            Kbk kbk = _context.DbSet<Kbk>().Where(x => x.ServiceCode == statement.ServiceCode || x.ServiceCode == null || (serviceCode != null && x.ServiceCode == serviceCode))
+                .ToList().OrderBy(x => serviceCode != null && x.ServiceCode == serviceCode ? 0 : x.ServiceCode == null ? 2 : 1).ThenByDescending(x => x.PaymentGroup_Id).FirstOrDefault();
             // A list row (of the combined list) may not carry the applicant: the application itself does.
             Object applicant = IS.Core.Data.GISGMPHelper.GetEPGUStatementIdentity(statement, null, IS.Core.Data.RussianFederationCountryCode.Russia, null) != null
                 ? statement : FindApplication(statement.PguId) ?? statement;
