@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data;
@@ -8,7 +9,8 @@ namespace IS.GTNExpert.Start
     /// <summary>
     /// The seed of the payments and registry requests part: the region options their code reads,
     /// the budget codes with the fees of each kind of application (and of the exam fees, by their
-    /// service's code), and the kinds of technical estimation.
+    /// service's code), the kinds of technical estimation; in region 50 an application awaiting
+    /// its exam fees' charges.
     /// </summary>
     public static class SeedDataPayments
     {
@@ -40,6 +42,22 @@ namespace IS.GTNExpert.Start
                 new OperationType { Code = 1, Name = "Оценка технического состояния машины" },
                 new OperationType { Code = 2, Name = "Экспертиза машины после переоборудования" },
             });
+            if (regionCode == 50)
+            {
+                // The region charges the exam fees of a new certificate from the status 793: a hand-entered application in it.
+                EPGUServiceType issue = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "CertificateIssueNew" && x.RegionCode == regionCode);
+                var feeStatus = new EPGUStatementStatusType { Id = 793, Name = "Подтверждена оплата госпошлины. Выставите начисление на оплату сбора", OrderNumber = 5, DurationTime = 1, DurationPeriodType = 1 };
+                feeStatus.ServiceTypes.Add(issue);
+                context.DbSet<EPGUStatementStatusType>().Add(feeStatus);
+                context.DbSet<EPGUCertificateIssueStatement>().Add(new EPGUCertificateIssueStatement
+                {
+                    PguId = "2-01-50/1", ServiceCode = "CertificateIssueNew", NotFromPortal = true, StatementDate = DateTime.Today, IsPhysical = true,
+                    Inspectorate = context.DbSet<Inspectorate>().Single(x => !x.IsMain).Code, PhysicalSurname = "Орлов", PhysicalFirstname = "Пётр", PhysicalMiddlename = "Ильич",
+                    PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "4605 112233", PhysicalBirthDate = new DateTime(1990, 1, 2),
+                });
+                context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = "2-01-50/1", StatusCode = 793, StatusChangeDate = DateTime.Now,
+                    Inspector = context.DbSet<Inspector>().First().Id });
+            }
             context.SaveChanges();
         }
     }
