@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data;
@@ -7,8 +8,9 @@ namespace IS.GTNExpert.Start
 {
     /// <summary>
     /// The seed of the payments and registry requests part: the region options their code reads,
-    /// the budget codes with the fees of each kind of application, and the kinds of technical
-    /// estimation.
+    /// the budget codes with the fees of each kind of application (and of the exam fees, by their
+    /// service's code), the kinds of technical estimation; in region 50 an application awaiting
+    /// its exam fees' charges.
     /// </summary>
     public static class SeedDataPayments
     {
@@ -25,8 +27,11 @@ namespace IS.GTNExpert.Start
             context.DbSet<Kbk>().AddRange(new[]
             {
                 new Kbk { Code = "18810807141011000110", Name = "Госпошлина за регистрацию машины", PaymentGroup_Id = 3, ServiceCode = "CarRegistrationMain", Price = 2000 },
-                new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу удостоверения тракториста-машиниста", PaymentGroup_Id = 3, ServiceCode = "CertificateIssue", Price = 2000 },
-                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём экзамена", PaymentGroup_Id = 2, ServiceCode = "CertificateIssue", Price = 300 },
+                new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу удостоверения тракториста-машиниста", PaymentGroup_Id = 3, ServiceCode = "CertificateIssueNew", Price = 2000 },
+                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём экзамена", PaymentGroup_Id = 2, ServiceCode = "CertificateIssueNew", Price = 300 },
+                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём теоретического экзамена по безопасной эксплуатации", PaymentGroup_Id = 2, ServiceCode = "AAAA001bf60000000047", Price = 240 },
+                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём теоретического экзамена по ПДД", PaymentGroup_Id = 2, ServiceCode = "AAAA001bf60000000048", Price = 240 },
+                new Kbk { Code = "18811302991016000130", Name = "Сбор за приём практического экзамена", PaymentGroup_Id = 2, ServiceCode = "AAAA001bf60000000049", Price = 300 },
                 new Kbk { Code = "18810807141011000110", Name = "Госпошлина за выдачу временного удостоверения", PaymentGroup_Id = 3, ServiceCode = "TempCertificateIssue", Price = 500 },
                 new Kbk { Code = "18810807081011000110", Name = "Госпошлина за лицензию на образовательную деятельность", PaymentGroup_Id = 3, ServiceCode = "EducationLicense", Price = 7500 },
                 new Kbk { Code = "18811302991016000130", Name = "Плата за техническую экспертизу", PaymentGroup_Id = 2, ServiceCode = "TechnicalEstimation", Price = 1500 },
@@ -37,6 +42,22 @@ namespace IS.GTNExpert.Start
                 new OperationType { Code = 1, Name = "Оценка технического состояния машины" },
                 new OperationType { Code = 2, Name = "Экспертиза машины после переоборудования" },
             });
+            if (regionCode == 50)
+            {
+                // The region charges the exam fees of a new certificate from the status 793: a hand-entered application in it.
+                EPGUServiceType issue = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "CertificateIssueNew" && x.RegionCode == regionCode);
+                var feeStatus = new EPGUStatementStatusType { Id = 793, Name = "Подтверждена оплата госпошлины. Выставите начисление на оплату сбора", OrderNumber = 5, DurationTime = 1, DurationPeriodType = 1 };
+                feeStatus.ServiceTypes.Add(issue);
+                context.DbSet<EPGUStatementStatusType>().Add(feeStatus);
+                context.DbSet<EPGUCertificateIssueStatement>().Add(new EPGUCertificateIssueStatement
+                {
+                    PguId = "2-01-50/1", ServiceCode = "CertificateIssueNew", NotFromPortal = true, StatementDate = DateTime.Today, IsPhysical = true,
+                    Inspectorate = context.DbSet<Inspectorate>().Single(x => !x.IsMain).Code, PhysicalSurname = "Орлов", PhysicalFirstname = "Пётр", PhysicalMiddlename = "Ильич",
+                    PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "4605 112233", PhysicalBirthDate = new DateTime(1990, 1, 2),
+                });
+                context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = "2-01-50/1", StatusCode = 793, StatusChangeDate = DateTime.Now,
+                    Inspector = context.DbSet<Inspector>().First().Id });
+            }
             context.SaveChanges();
         }
     }
