@@ -1,4 +1,3 @@
-using GisGmpService;
 using IS.GTNExpert.Platform.Common.Delegates;
 using IS.GTNExpert.UI.GISGMP.WinForms;
 
@@ -12,11 +11,6 @@ namespace IS.GTNExpert.Start
         public static OpenGISGMPChargeFormDelegate ChargeForm
         {
             get { return () => new GISGMPChargeEditWinForm(); }
-        }
-
-        partial void AddChargeItems()
-        {
-            AddItem(Menu("Сервис"), "Сервис ГИС ГМП (стенд): внести платёж", () => new RecordPaymentForm().ShowDialog(this));
         }
     }
 }

@@ -34,7 +34,6 @@ namespace IS.GTNExpert.Start
             AddIssueBlankToManufacturerItems();
             AddAttractionItems();
             AddReportItems();
-            AddChargeItems();
             AddSmevItems();
             AddSlotsScheduleItems();
 
@@ -61,7 +60,6 @@ namespace IS.GTNExpert.Start
         partial void AddIssueBlankToManufacturerItems();
         partial void AddAttractionItems();
         partial void AddReportItems();
-        partial void AddChargeItems();
         partial void AddSmevItems();
         partial void AddSlotsScheduleItems();
 

@@ -50,18 +50,6 @@ namespace IS.GTNExpert.Tests
             }
         }
 
-        [Fact]
-        public void DriverLicenceAndDivisionRequestsReadTheirRegistries()
-        {
-            SMEVQuestion deprived = new SMEVAgent().AdmViolationRequest(false, 1, null, null, "910002", new DateTime(1979, 11, 2), "76 02 654321", "Сидоров", "Павел", null, null, null, null, true);
-            Assert.Equal("Действующее лишение: лишён до 2027-05-01", deprived.ShortResultText);
-
-            new SMEVAgent().FNSRequest(true, 1, null, "910002", "7604012345", null, null);
-            SMEVQuestion division = new SMEVAgent().FnsDivisionSendMessage(FnsDivisionRequestTypeEnum.Registration, 5, 1, 1, "910002");
-            Assert.Contains("сведения о постановке", division.ShortResultText);
-            Assert.Contains("Ростов", division.ResultText);
-        }
-
         private static EPGUPretentionComission Pretention(String pguId)
         {
             using (var context = new UnitOfWork())

@@ -1,7 +1,7 @@
 // Stands in for the state payments service (ГИС ГМП) and its client: it registers charges under a
 // UIN computed as the service's format requires, keeps charges and payments in a store of its own
 // (an XML file) and answers which payments a charge or a payer has. A payment is recorded in the
-// store by RecordPayment (from a test, or by hand through the same class).
+// store by RecordPayment, from a test's own call only: otherwise the service answers unpaid.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
