@@ -7,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на регистрацию аттракциона.
     /// </summary>
-    public class EPGUAttractionStatement : DomainObject, IEPGUStatementForGISGMP
+    public class EPGUAttractionStatement : DomainObject, IEPGUStatementForGISGMP, IEPGURegisterStatement
     {
 
 

@@ -7,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на технический осмотр машины, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCarCheckupStatement : DomainObject, IEPGUStatementForGISGMP
+    public class EPGUCarCheckupStatement : DomainObject, IEPGUStatementForGISGMP, IEPGURegisterStatement
     {
         private String _actualLocationOfCars;
         private String _checkupType;

@@ -7,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на регистрацию залога машины (через ЕПГУ или введённое вручную).
     /// </summary>
-    public class EPGUMortgageStatement : DomainObject, IEPGUStatementForGISGMP
+    public class EPGUMortgageStatement : DomainObject, IEPGUStatementForGISGMP, IEPGURegisterStatement
     {
         private Int32? _mortgageeEmpoweredIdentityDocumentType;
         private String _mortgageeEmpoweredIdentityDocumentIssued;

@@ -8,7 +8,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на рассмотрение претензии комиссией (через ЕПГУ).
     /// </summary>
-    public class EPGUPretentionComission : DomainObject, IEPGUStatementForGISGMP
+    public class EPGUPretentionComission : DomainObject, IEPGUStatementForGISGMP, IEPGURegisterStatement
     {
         private ICollection<EPGUOwnershipComissionDocument> _ePGUOwnershipComissionDocument = new List<EPGUOwnershipComissionDocument>();
         private DateTime? _breakageDate;

@@ -8,7 +8,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на выдачу экспертного заключения о техническом состоянии машины (через ЕПГУ).
     /// </summary>
-    public class EPGUTechnicalEstimation : DomainObject, IEPGUStatementForGISGMP
+    public class EPGUTechnicalEstimation : DomainObject, IEPGUStatementForGISGMP, IEPGURegisterStatement
     {
         private ICollection<EPGUOwnershipLegalityDocument> _ePGUOwnershipLegalityDocument = new List<EPGUOwnershipLegalityDocument>();
         private Int32? _createdInspectorate;

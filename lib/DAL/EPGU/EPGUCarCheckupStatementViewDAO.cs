@@ -2,155 +2,38 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.EPGU
 {
     /// <summary>
-    /// Builds the register rows of the vehicle checkup applications from the tables: each
-    /// application with its last status, service type, inspectorate, operation, charges and
-    /// appointment.
+    /// Builds the register rows of the vehicle checkup applications (AbstractEPGUStatementViewDAO).
     /// </summary>
-    public class EPGUCarCheckupStatementViewDAO
+    public class EPGUCarCheckupStatementViewDAO : AbstractEPGUStatementViewDAO<EPGUCarCheckupStatement, EPGUCarCheckupStatementView>
     {
-        private readonly UnitOfWorkBase _context;
-
         public EPGUCarCheckupStatementViewDAO(UnitOfWorkBase context)
+            : base(context)
         {
-            _context = context;
         }
 
         /// <summary>
-        /// The applications of the current inspectorate (all of the region for the main one)
-        /// whose date lies in the period; a null end leaves that side open. missedDays are days of
-        /// absence that move the terms of the overdue marks.
+        /// The applications of the period (GetOfPeriod).
         /// </summary>
         public List<EPGUCarCheckupStatementView> Get(Object from, Object to, Decimal missedDays)
         {
-            DateTime? begin = from as DateTime?;
-            DateTime? end = to as DateTime?;
-            IQueryable<EPGUCarCheckupStatement> items = _context.DbSet<EPGUCarCheckupStatement>();
-            if (begin != null)
-                items = items.Where(x => x.StatementDate >= begin);
-            if (end != null)
-                items = items.Where(x => x.StatementDate <= end);
-            if (!Current.IsMain)
-            {
-                Int32 code = Current.InspectorateCode;
-                items = items.Where(x => x.Inspectorate == code);
-            }
-            return Build(items.OrderByDescending(x => x.StatementDate).ToList(), (Double)missedDays);
+            return GetOfPeriod(from, to, (Double)missedDays);
         }
 
-        public EPGUCarCheckupStatementView GetById(Int64 id)
+        protected override void Remove(EPGUCarCheckupStatement stored)
         {
-            return Build(_context.DbSet<EPGUCarCheckupStatement>().Where(x => x.Id == id).ToList(), 0).FirstOrDefault();
-        }
-
-        /// <summary>
-        /// Deletes the application of the row with its machines and statuses.
-        /// </summary>
-        public void DeleteAndCommit(EPGUCarCheckupStatementView item)
-        {
-            EPGUCarCheckupStatement stored = _context.DbSet<EPGUCarCheckupStatement>().Find(item.Id);
-            if (stored == null)
-                return;
             _context.DbSet<EPGUCheckupCar>().RemoveRange(stored.EPGUCheckupCar.ToList());
-            if (!String.IsNullOrEmpty(stored.PguId))
-                _context.DbSet<EPGUStatementStatus>().RemoveRange(_context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == stored.PguId).ToList());
-            _context.DbSet<EPGUCarCheckupStatement>().Remove(stored);
-            _context.SaveChanges();
         }
 
-        private List<EPGUCarCheckupStatementView> Build(List<EPGUCarCheckupStatement> items, Double missedDays)
+        protected override void Fill(EPGUCarCheckupStatementView row, EPGUCarCheckupStatement item)
         {
-            List<String> pguIds = items.Where(x => x.PguId != null).Select(x => x.PguId).Distinct().ToList();
-            List<EPGUStatementStatus> statuses = _context.DbSet<EPGUStatementStatus>().Where(x => pguIds.Contains(x.Object_Id)).ToList();
-            Dictionary<Int64, EPGUStatementStatusType> statusTypes = _context.DbSet<EPGUStatementStatusType>().ToList().ToDictionary(x => x.Id);
-            List<EPGUServiceType> serviceTypes = _context.DbSet<EPGUServiceType>().Where(x => x.RegionCode == Current.RegionCode).ToList();
-            List<Inspectorate> inspectorates = _context.DbSet<Inspectorate>().ToList();
-            List<global::IS.GTNExpert.Core.Data.Operation> operations = _context.DbSet<global::IS.GTNExpert.Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).ToList();
-            List<SlotsSchedule> slots = _context.DbSet<SlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
-
-            List<EPGUCarCheckupStatementView> rows = new List<EPGUCarCheckupStatementView>();
-            foreach (EPGUCarCheckupStatement item in items)
-            {
-                EPGUStatementStatus status = statuses.Where(x => x.Object_Id == item.PguId)
-                    .OrderByDescending(x => x.StatusChangeDate).ThenByDescending(x => x.Id).FirstOrDefault();
-                EPGUStatementStatusType statusType = null;
-                if (status != null && status.StatusCode != null)
-                    statusTypes.TryGetValue(status.StatusCode.Value, out statusType);
-                EPGUServiceType serviceType = serviceTypes.FirstOrDefault(x => x.ServiceCode == item.ServiceCode);
-                Inspectorate inspectorate = inspectorates.FirstOrDefault(x => x.Code == item.Inspectorate);
-                SlotsSchedule slot = slots.FirstOrDefault(x => x.PguId == item.PguId);
-
-                EPGUCarCheckupStatementView row = new EPGUCarCheckupStatementView
-                {
-                    Id = item.Id,
-                    PguId = item.PguId,
-                    CustomPguId = item.PguId + (String.IsNullOrEmpty(item.MFCCode) ? "" : " / " + item.MFCCode),
-                    NumberCars = item.EPGUCheckupCar.Count,
-                    StatementDate = item.StatementDate,
-                    ServiceCode = item.ServiceCode,
-                    ServiceType_Id = serviceType == null ? (Int64?)null : serviceType.Id,
-                    ServiceName = serviceType == null ? null : serviceType.Name,
-                    IsPhysical = item.IsPhysical,
-                    Applicant = item.IsPhysical
-                        ? String.Join(" ", new[] { item.PhysicalSurname, item.PhysicalFirstname, item.PhysicalMiddlename }.Where(x => !String.IsNullOrEmpty(x)))
-                        : item.JuridicalName,
-                    NotFromPortal = item.NotFromPortal,
-                    Inspectorate = item.Inspectorate,
-                    InspectorateName = inspectorate == null ? null : inspectorate.Name,
-                    StatusCode = status == null ? null : status.StatusCode,
-                    StatusName = statusType == null ? null : statusType.Name,
-                    OrderNumber = statusType == null ? null : statusType.OrderNumber,
-                    StatusNote = status == null ? null : status.Note,
-                    StatusChangeDate = status == null ? (DateTime?)null : status.StatusChangeDate,
-                    HasOperation = operations.Any(x => x.PguId == item.PguId),
-                    SlotDateTime = slot == null ? (DateTime?)null : slot.VisitTime,
-                    RequestId = item.RequestId,
-                    PhysicalSurname = item.PhysicalSurname,
-                    PhysicalFirstname = item.PhysicalFirstname,
-                    PhysicalMiddlename = item.PhysicalMiddlename,
-                    PhysicalBirthDate = item.PhysicalBirthDate,
-                    PhysicalInn = item.PhysicalInn,
-                    PhysicalPersonGroup = item.PhysicalPersonGroup,
-                    PhysicalIdentityDocumentType = item.PhysicalIdentityDocumentType,
-                    PhysicalIdentityDocumentNumber = item.PhysicalIdentityDocumentNumber,
-                    JuridicalName = item.JuridicalName,
-                    JuridicalInn = item.JuridicalInn,
-                    JuridicalKpp = item.JuridicalKpp,
-                    Inn = item.IsPhysical ? item.PhysicalInn : item.JuridicalInn,
-                    PaymentType = item.PaymentType,
-                    PaymentSum = item.PaymentSum,
-                    PaymentDate = item.PaymentDate,
-                    PaymentNumber = item.PaymentNumber,
-                };
-                SetTerms(row, serviceType, statusType, missedDays);
-                rows.Add(row);
-            }
-            return rows;
-        }
-
-        /// <summary>
-        /// Overdue marks: consideration is missed when the application is not yet taken into
-        /// consideration (status order below 3) after the service's consideration period,
-        /// implementation when it is not finished (order below 9) after the implementation period;
-        /// the warning is set a day before either term. Refused and cancelled ones get none. Days of
-        /// absence (missedDays) move both terms.
-        /// </summary>
-        private static void SetTerms(EPGUCarCheckupStatementView row, EPGUServiceType serviceType, EPGUStatementStatusType statusType, Double missedDays)
-        {
-            Int32 order = statusType == null || statusType.OrderNumber == null ? 0 : statusType.OrderNumber.Value;
-            if (serviceType == null || row.StatementDate == null || order >= 9)
-                return;
-            DateTime now = DateTime.Now;
-            DateTime consideration = row.StatementDate.Value.AddDays(serviceType.ConsiderationPeriod + missedDays);
-            DateTime implementation = row.StatementDate.Value.AddDays(serviceType.ImplementationPeriod + missedDays);
-            row.MissedConsideration = order < 3 && consideration < now;
-            row.MissedImplementation = implementation < now;
-            row.MissedWarning = (order < 3 && consideration.AddDays(-1) < now) || implementation.AddDays(-1) < now;
+            row.PaymentType = item.PaymentType;
+            row.CustomPguId = item.PguId + (String.IsNullOrEmpty(item.MFCCode) ? "" : " / " + item.MFCCode);
+            row.NumberCars = item.EPGUCheckupCar.Count;
         }
 
         /// <summary>
