@@ -23,7 +23,7 @@ namespace IS.GTNExpert.Start
             DateTime today = DateTime.Today;
             EPGUMortgageStatement portal = new EPGUMortgageStatement
             {
-                PguId = "1000000301", ServiceCode = serviceType.ServiceCode, IsPhysical = true, NotFromPortal = false,
+                PguId = "1000000311", ServiceCode = serviceType.ServiceCode, IsPhysical = true, NotFromPortal = false,
                 Inspectorate = 2, StatementDate = today.AddDays(-4), PhysicalSurname = "Белов", PhysicalFirstname = "Игорь", PhysicalMiddlename = "Андреевич",
                 PhysicalBirthDate = new DateTime(1979, 8, 21), MortgageCertificateSerie = "ЗЛ", MortgageCertificateNumber = "000301",
             };

@@ -25,10 +25,10 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewMortgageStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             var rows = Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUMortgageStatementView)r.DataBoundItem).ToList();
-            Assert.Contains(rows, x => x.PguId == "1000000301");
+            Assert.Contains(rows, x => x.PguId == "1000000311");
             Assert.Equal(2, rows.Single(x => x.PguId == "2-01-031").NumberCars);
-            Assert.Equal("Белов Игорь Андреевич", rows.Single(x => x.PguId == "1000000301").Applicant);
-            Assert.NotNull(rows.Single(x => x.PguId == "1000000301").StatusName);
+            Assert.Equal("Белов Игорь Андреевич", rows.Single(x => x.PguId == "1000000311").Applicant);
+            Assert.NotNull(rows.Single(x => x.PguId == "1000000311").StatusName);
             form.Close();
         }
 
@@ -169,6 +169,72 @@ namespace IS.GTNExpert.Tests
         private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
         {
             return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts));
+        }
+
+        [Fact]
+        public void StatusHistoryOfAnApplicationListsItsOwnStatuses()
+        {
+            var form = MainWinForm.NewMortgageStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Select(form, "1000000311");
+            Dialogs.Click(form, "Просмотр статусов");
+            Form history = Application.OpenForms.OfType<IS.GTNExpert.UI.EPGU.WinForms.EPGUStatementStatusHistoryDataWinForm>().Last();
+            Assert.Equal(new[] { "Заявление получено ведомством" }, Dialogs.Find<DataGridView>(history).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementStatusView)r.DataBoundItem).StatusName));
+            history.Close();
+            form.Close();
+        }
+
+        [Fact]
+        public void ApplicationWithAnOperationIsNotDeletedAndShowsItsOperationOwnerAndRegisterThroughTheOtherModules()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var owner = new PhysicalPerson { Number = 621, Surname = "Зайцев", Firstname = "Олег", Inspectorate_Id = IS.GTNExpert.Platform.DAL.Common.Current.Inspectorate_Id };
+                context.DbSet<PhysicalPerson>().Add(owner);
+                // A new pledge: the service whose operation the list opens in the registration module.
+                context.DbSet<EPGUServiceType>().Add(new EPGUServiceType { ServiceGroup = 3, ServiceCode = "MortgageNew", Name = "Регистрация залога", RegionCode = Database.RegionCode, ConsiderationPeriod = 5, ImplementationPeriod = 10 });
+                context.DbSet<EPGUMortgageStatement>().Add(new EPGUMortgageStatement
+                {
+                    PguId = "2-01-039", ServiceCode = "MortgageNew", IsPhysical = true, NotFromPortal = true, Inspectorate = 2, StatementDate = DateTime.Today,
+                    PhysicalSurname = "Зайцев", PhysicalFirstname = "Олег",
+                });
+                context.SaveChanges();
+                context.DbSet<IS.GTNExpert.Core.Data.Operation>().Add(new IS.GTNExpert.Core.Data.Operation { PguId = "2-01-039", Person_Id = owner.Id });
+                context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = "2-01-039", StatusCode = 79, StatusChangeDate = DateTime.Now });
+                context.SaveChanges();
+            }
+            MortgageOpenedFromTheMenu();
+            var form = Application.OpenForms.OfType<IS.GTNExpert.UI.EPGU.WinForms.EPGUMortgageStatementDataWinForm>().Last();
+            Select(form, "2-01-039");
+            String refusal = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), box => { refusal = Dialogs.Message(box); box.Close(); });
+            Assert.Contains("Запрещено удалять заявление, по которому есть созданная операция", refusal);
+            Dialogs.Run(() => Dialogs.Click(form, "Создать/показать операцию"), host => host.Close());
+            Assert.StartsWith("Операция регистрации залога (", HostForm<MortgageOperation>.LastCall);
+            Dialogs.Run(() => Dialogs.Click(form, "Показать данные о владельце"), host => host.Close());
+            Assert.StartsWith("Владелец (View): " + typeof(PersonView).FullName, HostForm<PersonView>.LastCall);
+            Dialogs.Run(() => Dialogs.Click(form, "Связать с операцией"), host => host.Close());
+            Assert.StartsWith("Реестр операций залога", HostForm<OperationView>.LastCall);
+            Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUMortgageStatementView)r.DataBoundItem), x => x.PguId == "2-01-039" && x.HasOperation == true);
+            form.Close();
+        }
+
+        /// <summary>
+        /// Opens the list through the main window's menu, as the start does (it also joins the owners' form).
+        /// </summary>
+        private static void MortgageOpenedFromTheMenu()
+        {
+            using (var main = new MainWinForm())
+            {
+                ToolStripMenuItem top = Dialogs.Find<MenuStrip>(main).Items.Cast<ToolStripMenuItem>().Single(x => x.Text == "Заявления");
+                top.DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Заявления на регистрацию залога").PerformClick();
+            }
+        }
+
+        private static void Select(Form form, String pguId)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUMortgageStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
         }
     }
 }
