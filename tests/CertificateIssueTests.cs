@@ -1,12 +1,15 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.UI.Common.Helpers;
 using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.Start;
+using ClosedXML.Excel;
 using Xunit;
 using DataGridView = System.Windows.Forms.DataGridView;
 
@@ -190,6 +193,83 @@ namespace IS.GTNExpert.Tests
         private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
         {
             return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts));
+        }
+
+        [Fact]
+        public void RegisterOfThePeriodIsPrintedFromTheListUnderTheCaptionsOfItsColumns()
+        {
+            ExcelHelper.OpenSavedReports = false;
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Dialogs.Run(() => Dialogs.Click(form, "Печать"), dialog =>
+            {
+                Dialogs.Find<CurrentDateEdit>(dialog, "seBeginDate").EditValue = DateTime.Today.AddDays(-7);
+                Dialogs.Find<CurrentDateEdit>(dialog, "seEndDate").EditValue = DateTime.Today;
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            IXLWorksheet sheet = new XLWorkbook(ExcelHelper.LastReportFile).Worksheet(1);
+            IXLRow row = sheet.RowsUsed().Single(r => r.Cell(1).GetString() == "1200000002");
+            Assert.Equal(new[] { "Заявитель", "Услуга" }, new[] { sheet.Cell(10, 3).GetString(), sheet.Cell(10, 5).GetString() });
+            Assert.StartsWith("Соколова Анна Викторовна, Ярославская обл.", row.Cell(3).GetString());
+            Assert.Equal("Замена удостоверения тракториста-машиниста", row.Cell(5).GetString());
+            form.Close();
+        }
+
+        [Fact]
+        public void StatusOfARefusedApplicationIsNotChangedAndItsRefusalIsPrinted()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = "1200000002", StatusCode = 44, StatusChangeDate = DateTime.Now, Note = "Нет медицинской справки" });
+                context.SaveChanges();
+            }
+            WordHelper.OutputFolder = Path.Combine(Path.GetTempPath(), "certificate-refusal-" + Guid.NewGuid().ToString("N"));
+            WordHelper.OpenDocuments = false;
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Select(form, "1200000002");
+            // The change of a refused application is confirmed, then refused with the offer to print the refusal.
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить статус"), confirm => Button(confirm, "Yes"), print => Button(print, "OK"));
+            using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(Directory.GetFiles(WordHelper.OutputFolder).Single(), false))
+            {
+                String text = document.MainDocumentPart.Document.Body.InnerText;
+                Assert.Contains("1200000002", text);
+                Assert.Contains("Нет медицинской справки", text);
+            }
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(1, context.DbSet<EPGUStatementStatus>().Count(x => x.Object_Id == "1200000002"));
+            form.Close();
+        }
+
+        [Fact]
+        public void OperationOpensTheCertificateFormOfTheOtherModuleForTheChosenOwner()
+        {
+            Int64 owner;
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var person = new PhysicalPerson { Number = 611, Surname = "Волков", Firstname = "Сергей", BirthDate = new DateTime(1992, 2, 14), Inspectorate_Id = Platform.DAL.Common.Current.Inspectorate_Id };
+                context.DbSet<PhysicalPerson>().Add(person);
+                context.SaveChanges();
+                owner = person.Id;
+            }
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Select(form, "1200000001");
+            Dialogs.Run(() => Dialogs.Click(form, "Создать/показать операцию"),
+                found => Dialogs.Find<Button>(found).PerformClick(),
+                host => host.Close(),
+                status => Button(status, "No"));
+            String call = HostForm<CommonCertificateOperation>.LastCall;
+            Assert.True(call.StartsWith("Операция выдачи удостоверения (") && call.Contains("): " + owner + ", "), call);
+            form.Close();
+        }
+
+        private static void Select(Form form, String pguId)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCertificateIssueStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
+        }
+
+        private static void Button(Form box, String caption)
+        {
+            box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == caption).PerformClick();
         }
     }
 }
