@@ -14,7 +14,7 @@ namespace IS.GTNExpert.Start
     {
         public static void Load(UnitOfWork context, Int64 regionCode)
         {
-            EPGUServiceType serviceType = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "Mortgage" && x.RegionCode == regionCode);
+            EPGUServiceType serviceType = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "MortgageNew" && x.RegionCode == regionCode);
             serviceType.IsPhysical = true;
             serviceType.IsJuridical = true;
             serviceType.ShortDescription = "Регистрация залога машины";
@@ -34,6 +34,7 @@ namespace IS.GTNExpert.Start
                 Inspectorate = 2, StatementDate = today, JuridicalName = "АО «Агролизинг»", JuridicalInn = "7600000301", JuridicalKpp = "760001001",
                 JuridicalOgrn = "1027600000301", JuridicalActivityType = context.DbSet<ActivityType>().Select(x => x.Id).FirstOrDefault(),
                 JuridicalRegion = "Ярославская обл.", JuridicalRegionFact = "Ярославская обл.",
+                AgreementDate = today.AddDays(-1), AgreementNumber = "ДЗ-31", MortgageeName = "АО «Россельхозбанк»", MortgageeRegion = "Ярославская обл.",
             };
             juridical.EPGUMortgagedCar.Add(new EPGUMortgagedCar { DocIndex = 1, Grz = "7602 АВ 76", Mark = "Кировец", CarName = "Трактор К-525" });
             juridical.EPGUMortgagedCar.Add(new EPGUMortgagedCar { DocIndex = 2, Grz = "7603 АВ 76", Mark = "МТЗ", CarName = "Трактор МТЗ-82" });

@@ -50,7 +50,7 @@ namespace IS.GTNExpert.Start
             AddServiceType(context, regionCode, 1, "CarRegistrationMain", "Регистрация машины", registration);
             AddServiceType(context, regionCode, 1, "CarDeregistration", "Снятие машины с учёта", registration);
             AddServiceType(context, regionCode, 2, "CarCheckup", "Технический осмотр машины", checkup);
-            AddServiceType(context, regionCode, 3, "Mortgage", "Регистрация залога", null);
+            AddServiceType(context, regionCode, 3, "MortgageNew", "Регистрация залога", null);
             AddServiceType(context, regionCode, 4, "CertificateIssueNew", "Выдача удостоверения тракториста-машиниста", certificate);
             AddServiceType(context, regionCode, 4, "CertificateIssueChange", "Замена удостоверения тракториста-машиниста", certificate);
             AddServiceType(context, regionCode, 5, "TimeResolution", "Выдача временного разрешения", certificate);

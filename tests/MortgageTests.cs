@@ -191,8 +191,6 @@ namespace IS.GTNExpert.Tests
             {
                 var owner = new PhysicalPerson { Number = 621, Surname = "Зайцев", Firstname = "Олег", Inspectorate_Id = IS.GTNExpert.Platform.DAL.Common.Current.Inspectorate_Id };
                 context.DbSet<PhysicalPerson>().Add(owner);
-                // A new pledge: the service whose operation the list opens in the registration module.
-                context.DbSet<EPGUServiceType>().Add(new EPGUServiceType { ServiceGroup = 3, ServiceCode = "MortgageNew", Name = "Регистрация залога", RegionCode = Database.RegionCode, ConsiderationPeriod = 5, ImplementationPeriod = 10 });
                 context.DbSet<EPGUMortgageStatement>().Add(new EPGUMortgageStatement
                 {
                     PguId = "2-01-039", ServiceCode = "MortgageNew", IsPhysical = true, NotFromPortal = true, Inspectorate = 2, StatementDate = DateTime.Today,

@@ -91,7 +91,7 @@ namespace IS.GTNExpert.Tests
             {
                 context.DbSet<EPGUStatementStatusType>().Add(new EPGUStatementStatusType { Id = 901, Name = "Статус другой услуги", OrderNumber = 2 });
                 context.SaveChanges();
-                serviceTypeId = new EPGUServiceTypeDAO(context).GetByServiceCode("Mortgage", Current.RegionCode).Id;
+                serviceTypeId = new EPGUServiceTypeDAO(context).GetByServiceCode("MortgageNew", Current.RegionCode).Id;
             }
             var offered = IS.GTNExpert.UI.EPGU.ViewModels.EPGUHelper.GetEPGUStatementStatusTypeByRegionCodeAndStatement(Current.RegionCode,
                 new EPGUStatementView { ServiceTypeId = serviceTypeId, StatusCode = 901 }, Current.Inspector);
