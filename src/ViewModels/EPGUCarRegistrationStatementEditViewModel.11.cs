@@ -13,7 +13,6 @@ using IS.GTNExpert.DAL.Registration;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.UI.Common.ViewModels;
-using IS.GTNExpert.UI.DevExpress.UI.EPGU.Extensions;
 using IS.GTNExpert.UI.EPGU.Views;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels

@@ -4,10 +4,9 @@ using IS.GTNExpert.UI.Common.ViewModels;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
-    public class EPGUCarRegistrationStatementEditViewModel
+    public partial class EPGUCarRegistrationStatementEditViewModel
         : AbstractEditViewModel<Core.Data.EPGUCarRegistrationStatement, DAL.EPGU.EPGUCarRegistrationStatementDAO, Views.IEPGUCarRegistrationStatementEditView>
     {
-        public Platform.Core.Data.Address PhysicalAddress { get; set; }
 
         /// <summary>
         /// печать "Заявления о регистрации ТС" ФЛ ключ 50

@@ -23,18 +23,14 @@ using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.GISGMP.ViewModels;
 using IS.GTNExpert.UI.GISGMP.Views;
 using IS.GTNExpert.UI.Payment.Views;
-using IS.GTNExpert.UI.Stealing.ViewModels;
-using IS.GTNExpert.UI.Stealing.Views;
 using IS.GTNExpert.UI.Common;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels
 {
     public partial class EPGUCarRegistrationStatementEditViewModel : AbstractEditViewModel<EPGUCarRegistrationStatement, EPGUCarRegistrationStatementDAO, IEPGUCarRegistrationStatementEditView>
     {
-        public Address JuridicalAddress { get; set; }
 
         #region Печать 50 заявления Ю-Л
-        public string PguId { get; set; }
         /// <summary>
         /// Fills the company registration form through Word: opens the application, loads the
         /// template, replaces each placeholder, then releases Word at the end. Model.StatementDate

@@ -28,6 +28,7 @@ using IS.GTNExpert.DAL.GISGMP.Enums;
 using IS.GTNExpert.DAL.GISGMP.DbModel;
 using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.DAL.Operation;
+using Consts = IS.GTNExpert.Core.Data.Consts;
 
 namespace IS.GTNExpert.UI.EPGU.ViewModels {
     public partial class EPGUCarRegistrationStatementEditViewModel : AbstractEditViewModel<EPGUCarRegistrationStatement, EPGUCarRegistrationStatementDAO, IEPGUCarRegistrationStatementEditView> {

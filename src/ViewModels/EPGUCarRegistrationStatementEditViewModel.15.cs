@@ -15,7 +15,6 @@ using IS.GTNExpert.DAL.SMEV;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.DAL.Exam;
-using SMEVServiceLicensePublisher.SmevLicenseClient;
 using IS.GTNExpert.UI.Common.Models;
 using System.Windows.Forms.Integration;
 using IS.GTNExpert.UI.Common.Views;

@@ -18,6 +18,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
     using IS.GTNExpert.DAL.SMEV;
     using IS.GTNExpert.DAL.Stealing;
     using IS.GTNExpert.Platform.Common;
+    using IS.GTNExpert.UI.Common;
     using IS.GTNExpert.Platform.Core.Data.Enum;
     using IS.GTNExpert.Platform.DAL.Common;
     using IS.GTNExpert.UI.Common.ViewModels;

@@ -16,8 +16,6 @@ using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.UI.GISGMP.WinForms;
 using IS.GTNExpert.UI.NSI.ViewModels;
 using IS.GTNExpert.UI.NSI.WinForms.ClassifierLookUp;
-using IS.GTNExpert.UI.Stealing.ViewModels;
-using IS.GTNExpert.UI.Stealing.WinForms;
 using System;
 using System.Drawing;
 using System.Linq;

@@ -30,7 +30,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels {
     using IS.GTNExpert.UI.Common.Views;
     using IS.GTNExpert.UI.EPGU.Views;
     using IS.GTNExpert.UI.EPGU.WinForms;
-    using IS.GTNExpert.UI.Stealing.Infrastructure;
 
     /// <summary>
     /// Представляет модель представления формы EPGUCarRegistrationStatementEditView

@@ -150,14 +150,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     if (!string.IsNullOrEmpty(car.CurrentPsm) && car.CurrentPsm != null)
                     {
                         Model.PsmSerie = !string.IsNullOrEmpty(car.IssuedPsm) ? car.PsmSerie : car.DiscardPsmSerie;
-                        Model.PsmNumber = (!string.IsNullOrEmpty(car.IssuedPsm) ? car.PsmNumber : car.DiscardPsmNumber) == null ? "" : (!string.IsNullOrEmpty(car.IssuedPsm) ? car.PsmNumber : car.DiscardPsmNumber).ToString().PadLeft(6, '0');
+                        Model.PsmNumber = (!string.IsNullOrEmpty(car.IssuedPsm) ? car.PsmNumber : car.DiscardPsmNumber?.ToString()) == null ? "" : (!string.IsNullOrEmpty(car.IssuedPsm) ? car.PsmNumber : car.DiscardPsmNumber?.ToString()).ToString().PadLeft(6, '0');
                         Model.PsmIssueDate = !string.IsNullOrEmpty(car.IssuedPsm) ? car.PsmIssueDate : car.DiscardPsmIssueDate;
                         Model.PsmIssued = !string.IsNullOrEmpty(car.IssuedPsm) ? car.Inspectorate : car.DiscardPsmIssued;
                     }
                     if (!string.IsNullOrEmpty(car.DiscardSvr) && car.DiscardSvr != null || !string.IsNullOrEmpty(car.IssuedSvr) && car.IssuedSvr != null)
                     {
                         Model.SvrSerie = !string.IsNullOrEmpty(car.IssuedSvr) ? car.SvrSerie : car.DiscardSvrSerie;
-                        Model.SvrNumber = (!string.IsNullOrEmpty(car.IssuedSvr) ? car.SvrNumber : car.DiscardSvrNumber) == null ? "" : (!string.IsNullOrEmpty(car.IssuedSvr) ? car.SvrNumber : car.DiscardSvrNumber).ToString().PadLeft(6, '0');
+                        Model.SvrNumber = (!string.IsNullOrEmpty(car.IssuedSvr) ? car.SvrNumber : car.DiscardSvrNumber?.ToString()) == null ? "" : (!string.IsNullOrEmpty(car.IssuedSvr) ? car.SvrNumber : car.DiscardSvrNumber?.ToString()).ToString().PadLeft(6, '0');
                         Model.SvrIssued = !string.IsNullOrEmpty(car.IssuedSvr) ? car.Inspectorate : car.DiscardSvrIssued;
                         Model.SvrIssueDate = !string.IsNullOrEmpty(car.IssuedSvr) ? car.SvrIssueDate : car.DiscardSvrIssueDate;
                     }

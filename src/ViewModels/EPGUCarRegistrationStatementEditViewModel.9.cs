@@ -18,7 +18,6 @@ using IS.GTNExpert.UI.NSI.ViewModels;
 using IS.GTNExpert.UI.EPGU.Converter;
 using IS.GTNExpert.UI.EPGU.Views;
 
-using CefSharp;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Validation;
@@ -42,7 +41,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         #region Не из модели, используется converter'ом
 
-        public string UnitNumber { get; set; }
 
         public Address EmpoweredJuridicalEmpoweredAddress
         {

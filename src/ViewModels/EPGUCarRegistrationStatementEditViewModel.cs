@@ -46,7 +46,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels {
         System.Text.RegularExpressions.Regex rgxOsagoSerie;
         System.Text.RegularExpressions.Regex rgxOsagoNumber;
         System.Text.RegularExpressions.Regex rgxSnils;
-        private bool _notStandartGrz;
 
         /// <summary>
         /// Доступно ли редактирование ПД
@@ -118,21 +117,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels {
         /// </summary>
         public SMEVQuestion CreatedGISGMPPaymentSMEVQuestion;
 
-        /// <summary>
-        /// This pairs a flag saying whether a check result was empty with the Id of the stored
-        /// record for that result.
-        /// </summary>
-        public class BoolWithLong {
-
-            public BoolWithLong(bool parIsEmpty, Int64 parId) {
-                this.IsEmpty = parIsEmpty;
-                this.Id = parId;
-            }
-
-            public bool IsEmpty { get; set; }
-
-            public Int64 Id { get; set; }
-        }
 
         /// <summary>
         /// Косвенный результат проверки угона

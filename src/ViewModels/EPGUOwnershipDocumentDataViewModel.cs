@@ -54,7 +54,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             Bars.Add(barModel);
 
             // Add, Edit and Delete appear only in Edit mode. Other modes get a read-only toolbar.
-            if (_executeType == DataFormExecuteType.Edit)
+            if (_dataFormExecuteType == DataFormExecuteType.Edit)
             {
                 barModel.Commands.Add(AddCommand);
                 barModel.Commands.Add(EditCommand);

@@ -4,6 +4,7 @@ using System.Windows.Data;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.DAL.NSI;
 using IS.GTNExpert.DAL.Registration;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;

@@ -8,7 +8,6 @@ using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.UI.EPGU.Controls;
 using IS.GTNExpert.UI.EPGU.Controls.WPF;
 using IS.GTNExpert.UI.EPGU.Views;
-using Xceed.Wpf.Toolkit.Primitives;
 
 namespace IS.GTNExpert.UI.EPGU.WinForms
 {

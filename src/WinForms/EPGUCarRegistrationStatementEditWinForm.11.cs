@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.PLinq.Helpers;
 using DevExpress.XtraEditors.Repository;
 using IS.GTNExpert.BLL.Attraction;
 using IS.GTNExpert.BLL.Common;
@@ -20,8 +19,6 @@ using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using IS.GTNExpert.UI.GISGMP.WinForms;
-using SMEV.Catalogs;
-using SMEV.Messages;
 
 namespace IS.GTNExpert.UI.EPGU.WinForms
 {

@@ -27,7 +27,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         }
     }
 
-    public class FakeEPGUCarRegistrationStatementEditWinForm : AbstractEditWinForm<EPGUCarRegistrationStatement>
+    public abstract class FakeEPGUCarRegistrationStatementEditWinForm : AbstractEditWinForm<EPGUCarRegistrationStatement>
     {
     }
 }

@@ -16,11 +16,6 @@ using IS.GTNExpert.UI.Common;
 using IS.GTNExpert.UI.Common.ViewModels;
 using IS.GTNExpert.UI.EPGU.Views;
 using IS.GTNExpert.UI.NSI.WinForms;
-using AutoCompleteEdit = IS.GTNExpert.UI.Common.AutoCompleteEdit;
-using CheckBoxEdit = IS.GTNExpert.UI.Common.CheckBoxEdit;
-using CurrentDateEdit = IS.GTNExpert.UI.Common.CurrentDateEdit;
-using DataCheckEdit = IS.GTNExpert.UI.Common.DataCheckEdit;
-using DataTextEdit = IS.GTNExpert.UI.Common.DataTextEdit;
 
 #endregion
 

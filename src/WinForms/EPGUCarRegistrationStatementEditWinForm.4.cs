@@ -133,14 +133,5 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             if (s != null)
                 s.PrintStatementNewReglament();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

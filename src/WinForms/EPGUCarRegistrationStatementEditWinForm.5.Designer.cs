@@ -213,7 +213,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             // 
             // countryBindingSource
             // 
-            this.countryBindingSource.DataSource = typeof(Core.Country);
+            this.countryBindingSource.DataSource = typeof(IS.GTNExpert.Core.Data.Country);
             // 
             // dataLookUpEdit2
             // 
@@ -235,7 +235,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             // 
             // physicalActivityTypeBindingSource
             // 
-            this.physicalActivityTypeBindingSource.DataSource = typeof(Platform.ActivityType);
+            this.physicalActivityTypeBindingSource.DataSource = typeof(IS.GTNExpert.Platform.Core.Data.ActivityType);
             // 
             // imageControlIdentityDocument
             // 

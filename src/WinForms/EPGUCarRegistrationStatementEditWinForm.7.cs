@@ -3,9 +3,7 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Drawing;
 
-using CefSharp;
 
-using Help = IS.GTNExpert.UI.Common.Utils.Helper;
 
 using BaseEdit = DevExpress.XtraEditors.BaseEdit;
 

@@ -26,7 +26,6 @@ using DevExpress.XtraLayout.Customization;
 using System.Windows.Interop;
 using System.Windows.Media;
 using IS.GTNExpert.Core.Data.EPGUStatemntsCAv01;
-using DevExpress.XtraGrid.Columns.Serializer;
 namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     public partial class EPGUCarRegistrationStatementEditWinForm : FakeEPGUCarRegistrationStatementEditWinForm

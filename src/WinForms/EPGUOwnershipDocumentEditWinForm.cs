@@ -14,7 +14,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// Closes the generic base over EPGUOwnershipDocument so the form below derives from a
     /// non-generic type.
     /// </summary>
-    public class FakeEPGUOwnershipDocumentEditWinForm : Common.WinForms.AbstractEditWinForm<Core.Data.EPGUOwnershipDocument>
+    public abstract class FakeEPGUOwnershipDocumentEditWinForm : Common.WinForms.AbstractEditWinForm<Core.Data.EPGUOwnershipDocument>
     { }
 
     public class EPGUOwnershipDocumentEditWinForm : FakeEPGUOwnershipDocumentEditWinForm

@@ -153,5 +153,17 @@ namespace IS.GTNExpert.BLL.EPGU
         {
             return GenerateFirstStatusesAfterCreateStatementTempCertificateIssue(created, pguId, serviceCode, examDate, regionCode, inspectorId);
         }
+    
+
+        /// <summary>
+        /// The statuses of a vehicle registration application entered by hand: received and
+        /// registered when it was opened, taken into consideration when saved, and the invitation
+        /// (the date of the revision of the numbers as the note) when that date is known.
+        /// </summary>
+        public List<EPGUStatementStatus> GenerateFirstStatusesAfterCreateStatementCarRegistration(DateTime created, String pguId, String serviceCode,
+            DateTime? revisionDate, Int64 regionCode, Int64 inspectorId)
+        {
+            return GenerateFirstStatusesAfterCreateStatementPretentionComission(created, pguId, serviceCode, revisionDate, regionCode, inspectorId);
+        }
     }
 }

@@ -9,6 +9,8 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class Address : DomainObject
     {
+        private String _fullAddressNotIndex;
+        private String _cityDistrict;
         private String _zipCode;
         private String _regionName;
         private String _regionDistrict;
@@ -42,17 +44,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _city; }
             set { Set(ref _city, value); }
-        }
-
-        private String _cityDistrict;
-
-        /// <summary>
-        /// Район города.
-        /// </summary>
-        public String CityDistrict
-        {
-            get { return _cityDistrict; }
-            set { Set(ref _cityDistrict, value); }
         }
 
         public String Village
@@ -103,6 +94,17 @@ namespace IS.GTNExpert.Core.Data
                 return FullAddress;
             return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
                 .Where(x => !String.IsNullOrWhiteSpace(x)));
+        }
+        public String FullAddressNotIndex
+        {
+            get { return _fullAddressNotIndex; }
+            set { Set(ref _fullAddressNotIndex, value); }
+        }
+
+        public String CityDistrict
+        {
+            get { return _cityDistrict; }
+            set { Set(ref _cityDistrict, value); }
         }
     }
 }

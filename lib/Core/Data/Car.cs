@@ -18,5 +18,33 @@ namespace IS.GTNExpert.Core.Data
         public String DiscardPsmSerie { get; set; }
 
         public Int32? DiscardPsmNumber { get; set; }
+
+        public Mark Mark { get; set; }
+
+        public String DiscardPsmIssued { get; set; }
+
+        public DateTime? DiscardPsmIssueDate { get; set; }
+
+        public Boolean? IssueYear { get; set; }
+
+        public String Name { get; set; }
+
+        public String VIN { get; set; }
+
+        public String DiscardSvrSerie { get; set; }
+
+        public Int32? DiscardSvrNumber { get; set; }
+
+        /// <summary>
+        /// A unit's number that is no number: empty, or written as absent ("отсутствует",
+        /// "нет", dashes).
+        /// </summary>
+        public static Boolean IsNotAggregateNumber(String number)
+        {
+            if (String.IsNullOrWhiteSpace(number))
+                return true;
+            String value = number.Trim().ToUpperInvariant();
+            return value.Trim('-', '—', '.') == String.Empty || value.StartsWith("ОТСУТСТВ") || value == "НЕТ" || value == "Б/Н" || value == "БН";
+        }
     }
 }

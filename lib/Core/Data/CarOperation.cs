@@ -30,5 +30,37 @@ namespace IS.GTNExpert.Core.Data
         public Int32? SvrNumber { get; set; }
 
         public String SvrSerie { get; set; }
+
+        public String EngineNumber { get; set; }
+
+        public String MainAxleNumber { get; set; }
+
+        public String OtherAxleNumbers { get; set; }
+
+        public String TransmissionNumber { get; set; }
+
+        public String WorkNumber { get; set; }
+
+        public String Color { get; set; }
+
+        public String EngineModelName { get; set; }
+
+        public Decimal? EnginePowerKW { get; set; }
+
+        public Decimal? EnginePowerLS { get; set; }
+
+        public String EngineVolume { get; set; }
+
+        public Category Category { get; set; }
+
+        public Int64? Person_Id { get; set; }
+
+        /// <summary>
+        /// The registration operation that an operation of the register stands for (its owner).
+        /// </summary>
+        public static implicit operator CarOperation(OperationView operation)
+        {
+            return operation == null ? null : new CarOperation { Person_Id = operation.Person_Id };
+        }
     }
 }

@@ -355,5 +355,110 @@ namespace IS.GTNExpert.Core.Data
             get { return _discardSvrNumber; }
             set { Set(ref _discardSvrNumber, value); }
         }
+        private String _currentPsm;
+        private String _issuedPsm;
+        private DateTime? _discardPsmIssueDate;
+        private String _discardPsmIssued;
+        private String _discardSvr;
+        private String _issuedSvr;
+        private String _discardSvrIssued;
+        private DateTime? _discardSvrIssueDate;
+        private String _engineModel;
+        private Decimal? _enginePowerKWRounded;
+        private Decimal? _enginePowerLSRounded;
+        private String _engineVolume;
+        private String _category;
+        private String _osagoSerie;
+        private String _osagoNumber;
+
+        public String CurrentPsm
+        {
+            get { return _currentPsm; }
+            set { Set(ref _currentPsm, value); }
+        }
+
+        public String IssuedPsm
+        {
+            get { return _issuedPsm; }
+            set { Set(ref _issuedPsm, value); }
+        }
+
+        public DateTime? DiscardPsmIssueDate
+        {
+            get { return _discardPsmIssueDate; }
+            set { Set(ref _discardPsmIssueDate, value); }
+        }
+
+        public String DiscardPsmIssued
+        {
+            get { return _discardPsmIssued; }
+            set { Set(ref _discardPsmIssued, value); }
+        }
+
+        public String DiscardSvr
+        {
+            get { return _discardSvr; }
+            set { Set(ref _discardSvr, value); }
+        }
+
+        public String IssuedSvr
+        {
+            get { return _issuedSvr; }
+            set { Set(ref _issuedSvr, value); }
+        }
+
+        public String DiscardSvrIssued
+        {
+            get { return _discardSvrIssued; }
+            set { Set(ref _discardSvrIssued, value); }
+        }
+
+        public DateTime? DiscardSvrIssueDate
+        {
+            get { return _discardSvrIssueDate; }
+            set { Set(ref _discardSvrIssueDate, value); }
+        }
+
+        public String EngineModel
+        {
+            get { return _engineModel; }
+            set { Set(ref _engineModel, value); }
+        }
+
+        public Decimal? EnginePowerKWRounded
+        {
+            get { return _enginePowerKWRounded; }
+            set { Set(ref _enginePowerKWRounded, value); }
+        }
+
+        public Decimal? EnginePowerLSRounded
+        {
+            get { return _enginePowerLSRounded; }
+            set { Set(ref _enginePowerLSRounded, value); }
+        }
+
+        public String EngineVolume
+        {
+            get { return _engineVolume; }
+            set { Set(ref _engineVolume, value); }
+        }
+
+        public String Category
+        {
+            get { return _category; }
+            set { Set(ref _category, value); }
+        }
+
+        public String OsagoSerie
+        {
+            get { return _osagoSerie; }
+            set { Set(ref _osagoSerie, value); }
+        }
+
+        public String OsagoNumber
+        {
+            get { return _osagoNumber; }
+            set { Set(ref _osagoNumber, value); }
+        }
     }
 }

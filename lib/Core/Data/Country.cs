@@ -31,5 +31,14 @@ namespace IS.GTNExpert.Core.Data
             get { return _name; }
             set { Set(ref _name, value); }
         }
+    
+
+        private String _shortName;
+
+        public String ShortName
+        {
+            get { return _shortName; }
+            set { Set(ref _shortName, value); }
+        }
     }
 }

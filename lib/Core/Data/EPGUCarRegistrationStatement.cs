@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Collections.Generic;
 using System;
 using IS.GTNExpert.Platform.Core.Data;
@@ -7,15 +8,126 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на регистрацию машины, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCarRegistrationStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget
+    public class EPGUCarRegistrationStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP, ICheckNumbers
     {
-        private Int32? _placeForInspection;
-        private String _addressOfInspection;
-        private Boolean? _isApplicantWithoutEmpowered;
-        private String _empoweredJuridicalInn;
-        private String _empoweredJuridicalOgrn;
-        private String _ownerIdentityDocumentNumber;
+        private Int32? _newOrNot;
+        private String _leasingCompany;
+        private String _leasingRegion;
+        private String _physicalCityArea;
+        private String _empoweredIndex;
+        private String _empoweredRegionDistrict;
+        private String _empoweredCity;
+        private String _empoweredVillage;
+        private String _empoweredStreet;
+        private String _empoweredHouseNumber;
+        private String _empoweredBuilding;
+        private String _empoweredApartmentNumber;
+        private String _empoweredRegion;
+        private String _empoweredCityArea;
+        private String _juridicalCityArea;
+        private Int32? _empoweredJuridicalEmpoweredIdentityDocumentType;
+        private String _requestResultLeasing;
+        private String _requestResultConstraint;
+        private String _requestResultMortgage;
+        private Int32? _requestStatusCodeLeasing;
+        private Int32? _requestStatusCodeConstraint;
+        private Int32? _requestStatusCodeMortgage;
+        private String _requestResultDeclaration;
+        private Int32? _requestStatusCodeDeclaration;
+        private String _requestResultAccreditation;
+        private Int32? _requestStatusCodeAccreditation;
+        private String _requestResultFNS;
+        private Int32? _requestStatusCodeFNS;
+        private String _requestResultStealing;
+        private Int32? _requestStatusCodeStealing;
+        private String _requestResultStealingPsm;
+        private Int32? _requestStatusCodeStealingPsm;
+        private String _requestResultStealingSvr;
+        private Int32? _requestStatusCodeStealingSvr;
+        private String _requestResultRegistration;
+        private Int32? _requestStatusCodeRegistration;
+        private String _requestResultUSMT;
+        private Int32? _requestStatusCodeUSMT;
+        private String _requestResultGISGMP;
+        private Int32? _requestStatusCodeGISGMP;
+        private Int32? _requestStatusCodeFnsDivisionRegistration;
+        private String _requestResultFnsDivisionRegistration;
+        private Int32? _requestStatusCodeFnsDivisionDeregistration;
+        private String _requestResultFnsDivisionDeregistration;
+        private Boolean? _isGZR;
+        private String _gZRCost;
+        private Boolean? _isPSMChanges;
+        private String _pSMChangesCost;
+        private Boolean? _isPSM;
+        private String _pSMCost;
+        private Boolean? _isSVNA;
+        private String _sVNACost;
+        private Boolean? _isSVR;
+        private String _sVRCost;
+        private Boolean? _isTO;
+        private String _tOCost;
+        private Boolean? _isTransit;
+        private String _transitCost;
+        private Decimal? _discont;
+        private String _leasingIndex;
+        private String _leasingRegionDistrict;
+        private String _leasingCity;
+        private String _leasingCityArea;
+        private String _leasingVillage;
+        private String _leasingStreet;
+        private String _leasingHouseNumber;
+        private String _leasingBuilding;
+        private String _leasingApartmentNumber;
+        private Decimal? _enginePowerKW;
+        private Decimal? _enginePowerLS;
+        private Int64? _physicalActivityType;
+        private Int64? _category_Id;
+        private String _physicalIndexFact;
+        private String _physicalRegionDistrictFact;
+        private String _physicalCityFact;
+        private String _physicalVillageFact;
+        private String _physicalStreetFact;
+        private String _physicalHouseNumberFact;
+        private String _physicalBuildingFact;
+        private String _physicalApartmentNumberFact;
+        private String _physicalRegionFact;
+        private String _juridicalIndexFact;
+        private String _juridicalRegionDistrictFact;
+        private String _juridicalCityFact;
+        private String _juridicalVillageFact;
+        private String _juridicalStreetFact;
+        private String _juridicalHouseNumberFact;
+        private String _juridicalBuildingFact;
+        private String _juridicalApartmentNumberFact;
+        private String _juridicalRegionFact;
+        private String _juridicalCityAreaFact;
         private String _empoweredJuridicalIndex;
+        private String _empoweredJuridicalRegionDistrict;
+        private String _empoweredJuridicalCity;
+        private String _empoweredJuridicalVillage;
+        private String _empoweredJuridicalStreet;
+        private String _empoweredJuridicalHouseNumber;
+        private String _empoweredJuridicalBuilding;
+        private String _empoweredJuridicalApartmentNumber;
+        private String _empoweredJuridicalRegion;
+        private String _empoweredJuridicalEmpoweredIndex;
+        private String _empoweredJuridicalEmpoweredRegionDistrict;
+        private String _empoweredJuridicalEmpoweredCity;
+        private String _empoweredJuridicalEmpoweredVillage;
+        private String _empoweredJuridicalEmpoweredStreet;
+        private String _empoweredJuridicalEmpoweredHouseNumber;
+        private String _empoweredJuridicalEmpoweredBuilding;
+        private String _empoweredJuridicalEmpoweredApartmentNumber;
+        private String _empoweredJuridicalEmpoweredRegion;
+        private String _physicalBirthCountry;
+        private String _physicalBirthRegion;
+        private String _physicalBirthRegionDistrict;
+        private String _physicalBirthCity;
+        private String _physicalBirthVillage;
+        private String _leasingOrganization;
+        private DateTime? _dateRevisionNumbers;
+        private Int64? _juridicalActivityType;
+        private String _physicalSnils;
         private String _pguId;
         private String _serviceCode;
         private DateTime? _statementDate;
@@ -150,7 +262,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _documentConfirmingAuthorityNumber, value); }
         }
 
-        private ICollection<EPGUAggregateDocument> _ePGUAggregateDocument;
+        private ICollection<EPGUAggregateDocument> _ePGUAggregateDocument = new List<EPGUAggregateDocument>();
 
         public virtual ICollection<EPGUAggregateDocument> EPGUAggregateDocument
         {
@@ -158,7 +270,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _ePGUAggregateDocument, value); }
         }
 
-        private ICollection<EPGUCarRegistrationPayment> _ePGUCarRegistrationPayment;
+        private ICollection<EPGUCarRegistrationPayment> _ePGUCarRegistrationPayment = new List<EPGUCarRegistrationPayment>();
 
         public virtual ICollection<EPGUCarRegistrationPayment> EPGUCarRegistrationPayment
         {
@@ -166,12 +278,23 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _ePGUCarRegistrationPayment, value); }
         }
 
-        private ICollection<EPGUOwnershipDocument> _ePGUOwnershipDocument;
+        private ICollection<EPGUOwnershipDocument> _ePGUOwnershipDocument = new List<EPGUOwnershipDocument>();
 
         public virtual ICollection<EPGUOwnershipDocument> EPGUOwnershipDocument
         {
             get { return _ePGUOwnershipDocument; }
             set { Set(ref _ePGUOwnershipDocument, value); }
+        }
+
+        private ICollection<EPGURemovedAggregate> _ePGURemovedAggregate = new List<EPGURemovedAggregate>();
+
+        /// <summary>
+        /// The units removed from the machine (their documents).
+        /// </summary>
+        public virtual ICollection<EPGURemovedAggregate> EPGURemovedAggregate
+        {
+            get { return _ePGURemovedAggregate; }
+            set { Set(ref _ePGURemovedAggregate, value); }
         }
 
         private String _empoweredAddressString;
@@ -310,20 +433,22 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _engineNumber, value); }
         }
 
-        private String _enginePowerKWRounded;
-
-        public String EnginePowerKWRounded
+        /// <summary>
+        /// EnginePowerKW to three decimal places, as the form shows it.
+        /// </summary>
+        [NotMapped]
+        public Decimal? EnginePowerKWRounded
         {
-            get { return _enginePowerKWRounded; }
-            set { Set(ref _enginePowerKWRounded, value); }
+            get { return EnginePowerKW.HasValue ? decimal.Round(EnginePowerKW.Value, 3) : (Decimal?)null; }
         }
 
-        private String _enginePowerLSRounded;
-
-        public String EnginePowerLSRounded
+        /// <summary>
+        /// EnginePowerLS to three decimal places, as the form shows it.
+        /// </summary>
+        [NotMapped]
+        public Decimal? EnginePowerLSRounded
         {
-            get { return _enginePowerLSRounded; }
-            set { Set(ref _enginePowerLSRounded, value); }
+            get { return EnginePowerLS.HasValue ? decimal.Round(EnginePowerLS.Value, 3) : (Decimal?)null; }
         }
 
         private String _engineVolume;
@@ -1034,11 +1159,803 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return IsPhysical; }
         }
+        public Int32? NewOrNot
+        {
+            get { return _newOrNot; }
+            set { Set(ref _newOrNot, value); }
+        }
+
+        public String LeasingCompany
+        {
+            get { return _leasingCompany; }
+            set { Set(ref _leasingCompany, value); }
+        }
+
+        public String LeasingRegion
+        {
+            get { return _leasingRegion; }
+            set { Set(ref _leasingRegion, value); }
+        }
+
+        public String PhysicalCityArea
+        {
+            get { return _physicalCityArea; }
+            set { Set(ref _physicalCityArea, value); }
+        }
+
+        public String EmpoweredIndex
+        {
+            get { return _empoweredIndex; }
+            set { Set(ref _empoweredIndex, value); }
+        }
+
+        public String EmpoweredRegionDistrict
+        {
+            get { return _empoweredRegionDistrict; }
+            set { Set(ref _empoweredRegionDistrict, value); }
+        }
+
+        public String EmpoweredCity
+        {
+            get { return _empoweredCity; }
+            set { Set(ref _empoweredCity, value); }
+        }
+
+        public String EmpoweredVillage
+        {
+            get { return _empoweredVillage; }
+            set { Set(ref _empoweredVillage, value); }
+        }
+
+        public String EmpoweredStreet
+        {
+            get { return _empoweredStreet; }
+            set { Set(ref _empoweredStreet, value); }
+        }
+
+        public String EmpoweredHouseNumber
+        {
+            get { return _empoweredHouseNumber; }
+            set { Set(ref _empoweredHouseNumber, value); }
+        }
+
+        public String EmpoweredBuilding
+        {
+            get { return _empoweredBuilding; }
+            set { Set(ref _empoweredBuilding, value); }
+        }
+
+        public String EmpoweredApartmentNumber
+        {
+            get { return _empoweredApartmentNumber; }
+            set { Set(ref _empoweredApartmentNumber, value); }
+        }
+
+        public String EmpoweredRegion
+        {
+            get { return _empoweredRegion; }
+            set { Set(ref _empoweredRegion, value); }
+        }
+
+        public String EmpoweredCityArea
+        {
+            get { return _empoweredCityArea; }
+            set { Set(ref _empoweredCityArea, value); }
+        }
+
+        public String JuridicalCityArea
+        {
+            get { return _juridicalCityArea; }
+            set { Set(ref _juridicalCityArea, value); }
+        }
+
+        public Int32? EmpoweredJuridicalEmpoweredIdentityDocumentType
+        {
+            get { return _empoweredJuridicalEmpoweredIdentityDocumentType; }
+            set { Set(ref _empoweredJuridicalEmpoweredIdentityDocumentType, value); }
+        }
+
+        public String RequestResultLeasing
+        {
+            get { return _requestResultLeasing; }
+            set { Set(ref _requestResultLeasing, value); }
+        }
+
+        public String RequestResultConstraint
+        {
+            get { return _requestResultConstraint; }
+            set { Set(ref _requestResultConstraint, value); }
+        }
+
+        public String RequestResultMortgage
+        {
+            get { return _requestResultMortgage; }
+            set { Set(ref _requestResultMortgage, value); }
+        }
+
+        public Int32? RequestStatusCodeLeasing
+        {
+            get { return _requestStatusCodeLeasing; }
+            set { Set(ref _requestStatusCodeLeasing, value); }
+        }
+
+        public Int32? RequestStatusCodeConstraint
+        {
+            get { return _requestStatusCodeConstraint; }
+            set { Set(ref _requestStatusCodeConstraint, value); }
+        }
+
+        public Int32? RequestStatusCodeMortgage
+        {
+            get { return _requestStatusCodeMortgage; }
+            set { Set(ref _requestStatusCodeMortgage, value); }
+        }
+
+        public String RequestResultDeclaration
+        {
+            get { return _requestResultDeclaration; }
+            set { Set(ref _requestResultDeclaration, value); }
+        }
+
+        public Int32? RequestStatusCodeDeclaration
+        {
+            get { return _requestStatusCodeDeclaration; }
+            set { Set(ref _requestStatusCodeDeclaration, value); }
+        }
+
+        public String RequestResultAccreditation
+        {
+            get { return _requestResultAccreditation; }
+            set { Set(ref _requestResultAccreditation, value); }
+        }
+
+        public Int32? RequestStatusCodeAccreditation
+        {
+            get { return _requestStatusCodeAccreditation; }
+            set { Set(ref _requestStatusCodeAccreditation, value); }
+        }
+
+        public String RequestResultFNS
+        {
+            get { return _requestResultFNS; }
+            set { Set(ref _requestResultFNS, value); }
+        }
+
+        public Int32? RequestStatusCodeFNS
+        {
+            get { return _requestStatusCodeFNS; }
+            set { Set(ref _requestStatusCodeFNS, value); }
+        }
+
+        public String RequestResultStealing
+        {
+            get { return _requestResultStealing; }
+            set { Set(ref _requestResultStealing, value); }
+        }
+
+        public Int32? RequestStatusCodeStealing
+        {
+            get { return _requestStatusCodeStealing; }
+            set { Set(ref _requestStatusCodeStealing, value); }
+        }
+
+        public String RequestResultStealingPsm
+        {
+            get { return _requestResultStealingPsm; }
+            set { Set(ref _requestResultStealingPsm, value); }
+        }
+
+        public Int32? RequestStatusCodeStealingPsm
+        {
+            get { return _requestStatusCodeStealingPsm; }
+            set { Set(ref _requestStatusCodeStealingPsm, value); }
+        }
+
+        public String RequestResultStealingSvr
+        {
+            get { return _requestResultStealingSvr; }
+            set { Set(ref _requestResultStealingSvr, value); }
+        }
+
+        public Int32? RequestStatusCodeStealingSvr
+        {
+            get { return _requestStatusCodeStealingSvr; }
+            set { Set(ref _requestStatusCodeStealingSvr, value); }
+        }
+
+        public String RequestResultRegistration
+        {
+            get { return _requestResultRegistration; }
+            set { Set(ref _requestResultRegistration, value); }
+        }
+
+        public Int32? RequestStatusCodeRegistration
+        {
+            get { return _requestStatusCodeRegistration; }
+            set { Set(ref _requestStatusCodeRegistration, value); }
+        }
+
+        public String RequestResultUSMT
+        {
+            get { return _requestResultUSMT; }
+            set { Set(ref _requestResultUSMT, value); }
+        }
+
+        public Int32? RequestStatusCodeUSMT
+        {
+            get { return _requestStatusCodeUSMT; }
+            set { Set(ref _requestStatusCodeUSMT, value); }
+        }
+
+        public String RequestResultGISGMP
+        {
+            get { return _requestResultGISGMP; }
+            set { Set(ref _requestResultGISGMP, value); }
+        }
+
+        public Int32? RequestStatusCodeGISGMP
+        {
+            get { return _requestStatusCodeGISGMP; }
+            set { Set(ref _requestStatusCodeGISGMP, value); }
+        }
+
+        public Int32? RequestStatusCodeFnsDivisionRegistration
+        {
+            get { return _requestStatusCodeFnsDivisionRegistration; }
+            set { Set(ref _requestStatusCodeFnsDivisionRegistration, value); }
+        }
+
+        public String RequestResultFnsDivisionRegistration
+        {
+            get { return _requestResultFnsDivisionRegistration; }
+            set { Set(ref _requestResultFnsDivisionRegistration, value); }
+        }
+
+        public Int32? RequestStatusCodeFnsDivisionDeregistration
+        {
+            get { return _requestStatusCodeFnsDivisionDeregistration; }
+            set { Set(ref _requestStatusCodeFnsDivisionDeregistration, value); }
+        }
+
+        public String RequestResultFnsDivisionDeregistration
+        {
+            get { return _requestResultFnsDivisionDeregistration; }
+            set { Set(ref _requestResultFnsDivisionDeregistration, value); }
+        }
+
+        public Boolean? IsGZR
+        {
+            get { return _isGZR; }
+            set { Set(ref _isGZR, value); }
+        }
+
+        public String GZRCost
+        {
+            get { return _gZRCost; }
+            set { Set(ref _gZRCost, value); }
+        }
+
+        public Boolean? IsPSMChanges
+        {
+            get { return _isPSMChanges; }
+            set { Set(ref _isPSMChanges, value); }
+        }
+
+        public String PSMChangesCost
+        {
+            get { return _pSMChangesCost; }
+            set { Set(ref _pSMChangesCost, value); }
+        }
+
+        public Boolean? IsPSM
+        {
+            get { return _isPSM; }
+            set { Set(ref _isPSM, value); }
+        }
+
+        public String PSMCost
+        {
+            get { return _pSMCost; }
+            set { Set(ref _pSMCost, value); }
+        }
+
+        public Boolean? IsSVNA
+        {
+            get { return _isSVNA; }
+            set { Set(ref _isSVNA, value); }
+        }
+
+        public String SVNACost
+        {
+            get { return _sVNACost; }
+            set { Set(ref _sVNACost, value); }
+        }
+
+        public Boolean? IsSVR
+        {
+            get { return _isSVR; }
+            set { Set(ref _isSVR, value); }
+        }
+
+        public String SVRCost
+        {
+            get { return _sVRCost; }
+            set { Set(ref _sVRCost, value); }
+        }
+
+        public Boolean? IsTO
+        {
+            get { return _isTO; }
+            set { Set(ref _isTO, value); }
+        }
+
+        public String TOCost
+        {
+            get { return _tOCost; }
+            set { Set(ref _tOCost, value); }
+        }
+
+        public Boolean? IsTransit
+        {
+            get { return _isTransit; }
+            set { Set(ref _isTransit, value); }
+        }
+
+        public String TransitCost
+        {
+            get { return _transitCost; }
+            set { Set(ref _transitCost, value); }
+        }
+
+        public Decimal? Discont
+        {
+            get { return _discont; }
+            set { Set(ref _discont, value); }
+        }
+
+        public String LeasingIndex
+        {
+            get { return _leasingIndex; }
+            set { Set(ref _leasingIndex, value); }
+        }
+
+        public String LeasingRegionDistrict
+        {
+            get { return _leasingRegionDistrict; }
+            set { Set(ref _leasingRegionDistrict, value); }
+        }
+
+        public String LeasingCity
+        {
+            get { return _leasingCity; }
+            set { Set(ref _leasingCity, value); }
+        }
+
+        public String LeasingCityArea
+        {
+            get { return _leasingCityArea; }
+            set { Set(ref _leasingCityArea, value); }
+        }
+
+        public String LeasingVillage
+        {
+            get { return _leasingVillage; }
+            set { Set(ref _leasingVillage, value); }
+        }
+
+        public String LeasingStreet
+        {
+            get { return _leasingStreet; }
+            set { Set(ref _leasingStreet, value); }
+        }
+
+        public String LeasingHouseNumber
+        {
+            get { return _leasingHouseNumber; }
+            set { Set(ref _leasingHouseNumber, value); }
+        }
+
+        public String LeasingBuilding
+        {
+            get { return _leasingBuilding; }
+            set { Set(ref _leasingBuilding, value); }
+        }
+
+        public String LeasingApartmentNumber
+        {
+            get { return _leasingApartmentNumber; }
+            set { Set(ref _leasingApartmentNumber, value); }
+        }
+
+
+
+        public Decimal? EnginePowerKW
+        {
+            get { return _enginePowerKW; }
+            set { Set(ref _enginePowerKW, value); }
+        }
+
+        /// <summary>
+        /// The machine's category (Category_Id).
+        /// </summary>
+        public virtual Category Category { get; set; }
+
+        /// <summary>
+        /// Whether the horsepower is not what the power in kW gives; setting it tells the form
+        /// to read it again.
+        /// </summary>
+        [NotMapped]
+        public Boolean IsLsDifferent
+        {
+            get { return EnginePowerLS != GetLs(); }
+            set { OnPropertyChanged(); }
+        }
+
+        public Decimal? EnginePowerLS
+        {
+            get { return _enginePowerLS; }
+            set { Set(ref _enginePowerLS, value); }
+        }
+
+        public Int64? PhysicalActivityType
+        {
+            get { return _physicalActivityType; }
+            set { Set(ref _physicalActivityType, value); }
+        }
+
+        public Int64? Category_Id
+        {
+            get { return _category_Id; }
+            set { Set(ref _category_Id, value); }
+        }
+
+        public String PhysicalIndexFact
+        {
+            get { return _physicalIndexFact; }
+            set { Set(ref _physicalIndexFact, value); }
+        }
+
+        public String PhysicalRegionDistrictFact
+        {
+            get { return _physicalRegionDistrictFact; }
+            set { Set(ref _physicalRegionDistrictFact, value); }
+        }
+
+        public String PhysicalCityFact
+        {
+            get { return _physicalCityFact; }
+            set { Set(ref _physicalCityFact, value); }
+        }
+
+        public String PhysicalVillageFact
+        {
+            get { return _physicalVillageFact; }
+            set { Set(ref _physicalVillageFact, value); }
+        }
+
+        public String PhysicalStreetFact
+        {
+            get { return _physicalStreetFact; }
+            set { Set(ref _physicalStreetFact, value); }
+        }
+
+        public String PhysicalHouseNumberFact
+        {
+            get { return _physicalHouseNumberFact; }
+            set { Set(ref _physicalHouseNumberFact, value); }
+        }
+
+        public String PhysicalBuildingFact
+        {
+            get { return _physicalBuildingFact; }
+            set { Set(ref _physicalBuildingFact, value); }
+        }
+
+        public String PhysicalApartmentNumberFact
+        {
+            get { return _physicalApartmentNumberFact; }
+            set { Set(ref _physicalApartmentNumberFact, value); }
+        }
+
+        public String PhysicalRegionFact
+        {
+            get { return _physicalRegionFact; }
+            set { Set(ref _physicalRegionFact, value); }
+        }
+
+        public String JuridicalIndexFact
+        {
+            get { return _juridicalIndexFact; }
+            set { Set(ref _juridicalIndexFact, value); }
+        }
+
+        public String JuridicalRegionDistrictFact
+        {
+            get { return _juridicalRegionDistrictFact; }
+            set { Set(ref _juridicalRegionDistrictFact, value); }
+        }
+
+        public String JuridicalCityFact
+        {
+            get { return _juridicalCityFact; }
+            set { Set(ref _juridicalCityFact, value); }
+        }
+
+        public String JuridicalVillageFact
+        {
+            get { return _juridicalVillageFact; }
+            set { Set(ref _juridicalVillageFact, value); }
+        }
+
+        public String JuridicalStreetFact
+        {
+            get { return _juridicalStreetFact; }
+            set { Set(ref _juridicalStreetFact, value); }
+        }
+
+        public String JuridicalHouseNumberFact
+        {
+            get { return _juridicalHouseNumberFact; }
+            set { Set(ref _juridicalHouseNumberFact, value); }
+        }
+
+        public String JuridicalBuildingFact
+        {
+            get { return _juridicalBuildingFact; }
+            set { Set(ref _juridicalBuildingFact, value); }
+        }
+
+        public String JuridicalApartmentNumberFact
+        {
+            get { return _juridicalApartmentNumberFact; }
+            set { Set(ref _juridicalApartmentNumberFact, value); }
+        }
+
+        public String JuridicalRegionFact
+        {
+            get { return _juridicalRegionFact; }
+            set { Set(ref _juridicalRegionFact, value); }
+        }
+
+        public String JuridicalCityAreaFact
+        {
+            get { return _juridicalCityAreaFact; }
+            set { Set(ref _juridicalCityAreaFact, value); }
+        }
+
+        public String EmpoweredJuridicalIndex
+        {
+            get { return _empoweredJuridicalIndex; }
+            set { Set(ref _empoweredJuridicalIndex, value); }
+        }
+
+        public String EmpoweredJuridicalRegionDistrict
+        {
+            get { return _empoweredJuridicalRegionDistrict; }
+            set { Set(ref _empoweredJuridicalRegionDistrict, value); }
+        }
+
+        public String EmpoweredJuridicalCity
+        {
+            get { return _empoweredJuridicalCity; }
+            set { Set(ref _empoweredJuridicalCity, value); }
+        }
+
+        public String EmpoweredJuridicalVillage
+        {
+            get { return _empoweredJuridicalVillage; }
+            set { Set(ref _empoweredJuridicalVillage, value); }
+        }
+
+        public String EmpoweredJuridicalStreet
+        {
+            get { return _empoweredJuridicalStreet; }
+            set { Set(ref _empoweredJuridicalStreet, value); }
+        }
+
+        public String EmpoweredJuridicalHouseNumber
+        {
+            get { return _empoweredJuridicalHouseNumber; }
+            set { Set(ref _empoweredJuridicalHouseNumber, value); }
+        }
+
+        public String EmpoweredJuridicalBuilding
+        {
+            get { return _empoweredJuridicalBuilding; }
+            set { Set(ref _empoweredJuridicalBuilding, value); }
+        }
+
+        public String EmpoweredJuridicalApartmentNumber
+        {
+            get { return _empoweredJuridicalApartmentNumber; }
+            set { Set(ref _empoweredJuridicalApartmentNumber, value); }
+        }
+
+        public String EmpoweredJuridicalRegion
+        {
+            get { return _empoweredJuridicalRegion; }
+            set { Set(ref _empoweredJuridicalRegion, value); }
+        }
+
+        public String EmpoweredJuridicalEmpoweredIndex
+        {
+            get { return _empoweredJuridicalEmpoweredIndex; }
+            set { Set(ref _empoweredJuridicalEmpoweredIndex, value); }
+        }
+
+        public String EmpoweredJuridicalEmpoweredRegionDistrict
+        {
+            get { return _empoweredJuridicalEmpoweredRegionDistrict; }
+            set { Set(ref _empoweredJuridicalEmpoweredRegionDistrict, value); }
+        }
+
+        public String EmpoweredJuridicalEmpoweredCity
+        {
+            get { return _empoweredJuridicalEmpoweredCity; }
+            set { Set(ref _empoweredJuridicalEmpoweredCity, value); }
+        }
+
+        public String EmpoweredJuridicalEmpoweredVillage
+        {
+            get { return _empoweredJuridicalEmpoweredVillage; }
+            set { Set(ref _empoweredJuridicalEmpoweredVillage, value); }
+        }
+
+        public String EmpoweredJuridicalEmpoweredStreet
+        {
+            get { return _empoweredJuridicalEmpoweredStreet; }
+            set { Set(ref _empoweredJuridicalEmpoweredStreet, value); }
+        }
+
+        public String EmpoweredJuridicalEmpoweredHouseNumber
+        {
+            get { return _empoweredJuridicalEmpoweredHouseNumber; }
+            set { Set(ref _empoweredJuridicalEmpoweredHouseNumber, value); }
+        }
+
+        public String EmpoweredJuridicalEmpoweredBuilding
+        {
+            get { return _empoweredJuridicalEmpoweredBuilding; }
+            set { Set(ref _empoweredJuridicalEmpoweredBuilding, value); }
+        }
+
+        public String EmpoweredJuridicalEmpoweredApartmentNumber
+        {
+            get { return _empoweredJuridicalEmpoweredApartmentNumber; }
+            set { Set(ref _empoweredJuridicalEmpoweredApartmentNumber, value); }
+        }
+
+        public String EmpoweredJuridicalEmpoweredRegion
+        {
+            get { return _empoweredJuridicalEmpoweredRegion; }
+            set { Set(ref _empoweredJuridicalEmpoweredRegion, value); }
+        }
+
+        public String PhysicalBirthCountry
+        {
+            get { return _physicalBirthCountry; }
+            set { Set(ref _physicalBirthCountry, value); }
+        }
+
+        public String PhysicalBirthRegion
+        {
+            get { return _physicalBirthRegion; }
+            set { Set(ref _physicalBirthRegion, value); }
+        }
+
+        public String PhysicalBirthRegionDistrict
+        {
+            get { return _physicalBirthRegionDistrict; }
+            set { Set(ref _physicalBirthRegionDistrict, value); }
+        }
+
+        public String PhysicalBirthCity
+        {
+            get { return _physicalBirthCity; }
+            set { Set(ref _physicalBirthCity, value); }
+        }
+
+        public String PhysicalBirthVillage
+        {
+            get { return _physicalBirthVillage; }
+            set { Set(ref _physicalBirthVillage, value); }
+        }
+
+        public String LeasingOrganization
+        {
+            get { return _leasingOrganization; }
+            set { Set(ref _leasingOrganization, value); }
+        }
+
+        public DateTime? DateRevisionNumbers
+        {
+            get { return _dateRevisionNumbers; }
+            set { Set(ref _dateRevisionNumbers, value); }
+        }
+
+        public Int64? JuridicalActivityType
+        {
+            get { return _juridicalActivityType; }
+            set { Set(ref _juridicalActivityType, value); }
+        }
+
+        public String PhysicalSnils
+        {
+            get { return _physicalSnils; }
+            set { Set(ref _physicalSnils, value); }
+        }
+            /// <summary>
+        /// Metric horsepower of one kilowatt.
+        /// </summary>
+        private const Decimal LsInKW = 1.35962m;
+
+        /// <summary>
+        /// The power in kW that the horsepower gives.
+        /// </summary>
+        public Decimal? GetKW()
+        {
+            return EnginePowerLS.HasValue ? decimal.Round(EnginePowerLS.Value / LsInKW, 3) : (Decimal?)null;
+        }
+
+        /// <summary>
+        /// The horsepower that the power in kW gives.
+        /// </summary>
+        public Decimal? GetLs()
+        {
+            return EnginePowerKW.HasValue ? decimal.Round(EnginePowerKW.Value * LsInKW, 3) : (Decimal?)null;
+        }
+    
+
+        private String _purchaseType;
+
+        public String PurchaseType
+        {
+            get { return _purchaseType; }
+            set { Set(ref _purchaseType, value); }
+        }
+
+        private String _importType;
+
+        public String ImportType
+        {
+            get { return _importType; }
+            set { Set(ref _importType, value); }
+        }
+
+        private DateTime? _leasingBeginDate;
+
+        public DateTime? LeasingBeginDate
+        {
+            get { return _leasingBeginDate; }
+            set { Set(ref _leasingBeginDate, value); }
+        }
+
+        private String _leasingNumber;
+
+        public String LeasingNumber
+        {
+            get { return _leasingNumber; }
+            set { Set(ref _leasingNumber, value); }
+        }
+
+        private String _customAttributes;
+
+        public String CustomAttributes
+        {
+            get { return _customAttributes; }
+            set { Set(ref _customAttributes, value); }
+        }
+    
+
+        private Int32? _placeForInspection;
+
         public Int32? PlaceForInspection
         {
             get { return _placeForInspection; }
             set { Set(ref _placeForInspection, value); }
         }
+
+        private String _addressOfInspection;
 
         public String AddressOfInspection
         {
@@ -1046,11 +1963,15 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _addressOfInspection, value); }
         }
 
+        private Boolean? _isApplicantWithoutEmpowered;
+
         public Boolean? IsApplicantWithoutEmpowered
         {
             get { return _isApplicantWithoutEmpowered; }
             set { Set(ref _isApplicantWithoutEmpowered, value); }
         }
+
+        private String _empoweredJuridicalInn;
 
         public String EmpoweredJuridicalInn
         {
@@ -1058,22 +1979,20 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _empoweredJuridicalInn, value); }
         }
 
+        private String _empoweredJuridicalOgrn;
+
         public String EmpoweredJuridicalOgrn
         {
             get { return _empoweredJuridicalOgrn; }
             set { Set(ref _empoweredJuridicalOgrn, value); }
         }
 
+        private String _ownerIdentityDocumentNumber;
+
         public String OwnerIdentityDocumentNumber
         {
             get { return _ownerIdentityDocumentNumber; }
             set { Set(ref _ownerIdentityDocumentNumber, value); }
-        }
-
-        public String EmpoweredJuridicalIndex
-        {
-            get { return _empoweredJuridicalIndex; }
-            set { Set(ref _empoweredJuridicalIndex, value); }
         }
     }
 }

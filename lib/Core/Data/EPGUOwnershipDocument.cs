@@ -9,6 +9,8 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class EPGUOwnershipDocument : DomainObject
     {
+        private Int32? _docIndex;
+        private Int64? _ePGUCarRegistrationStatement_Id;
 
         private DateTime? _issueDate;
 
@@ -40,6 +42,17 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _ownershipDocumentType; }
             set { Set(ref _ownershipDocumentType, value); }
+        }
+        public Int32? DocIndex
+        {
+            get { return _docIndex; }
+            set { Set(ref _docIndex, value); }
+        }
+
+        public Int64? EPGUCarRegistrationStatement_Id
+        {
+            get { return _ePGUCarRegistrationStatement_Id; }
+            set { Set(ref _ePGUCarRegistrationStatement_Id, value); }
         }
     }
 }

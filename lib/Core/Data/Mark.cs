@@ -11,7 +11,11 @@ namespace IS.GTNExpert.Core.Data
     public class Mark : DomainObject
     {
         private String _name;
-        private String _carName;
+        private Int64? _carName_Id;
+        private Int64? _moverType_Id;
+        private Decimal? _mass;
+        private Int64? _category_Id;
+        private Int64? _inspectorate_Id;
 
         public String Name
         {
@@ -19,10 +23,50 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _name, value); }
         }
 
-        public String CarName
+        public Int64? CarName_Id
         {
-            get { return _carName; }
-            set { Set(ref _carName, value); }
+            get { return _carName_Id; }
+            set { Set(ref _carName_Id, value); }
+        }
+
+        /// <summary>
+        /// The name of machines of the mark and its group of marks.
+        /// </summary>
+        public virtual CarName CarName { get; set; }
+
+        public Int64? MoverType_Id
+        {
+            get { return _moverType_Id; }
+            set { Set(ref _moverType_Id, value); }
+        }
+
+        /// <summary>
+        /// Mass, kg.
+        /// </summary>
+        public Decimal? Mass
+        {
+            get { return _mass; }
+            set { Set(ref _mass, value); }
+        }
+
+        public Int64? Category_Id
+        {
+            get { return _category_Id; }
+            set { Set(ref _category_Id, value); }
+        }
+
+        /// <summary>
+        /// The category the mark sets for its machines, whatever their power.
+        /// </summary>
+        public virtual Category Category { get; set; }
+
+        /// <summary>
+        /// The inspectorate whose mark it is; none for a mark of all inspectorates.
+        /// </summary>
+        public Int64? Inspectorate_Id
+        {
+            get { return _inspectorate_Id; }
+            set { Set(ref _inspectorate_Id, value); }
         }
     }
 }

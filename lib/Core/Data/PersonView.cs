@@ -94,5 +94,13 @@ namespace IS.GTNExpert.Core.Data
             get { return _email; }
             set { Set(ref _email, value); }
         }
+
+        /// <summary>
+        /// The owner's full name (or the company's name).
+        /// </summary>
+        public String Fullname
+        {
+            get { return Name; }
+        }
     }
 }

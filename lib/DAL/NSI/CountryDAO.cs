@@ -16,5 +16,11 @@ namespace IS.GTNExpert.DAL.NSI
             : base(context)
         {
         }
+    
+
+        public Country GetByCode(Int64 code)
+        {
+            return Set.FirstOrDefault(x => x.CountryCode == code);
+        }
     }
 }

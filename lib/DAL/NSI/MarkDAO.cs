@@ -1,3 +1,4 @@
+using System.Data.Entity;
 using System.Collections.Generic;
 using System.Linq;
 using System;
@@ -16,6 +17,18 @@ namespace IS.GTNExpert.DAL.NSI
         public Mark Get(Int64 id)
         {
             return GetById(id);
+        }
+
+        /// <summary>
+        /// The mark of that name of the inspectorate, else the one of all inspectorates; null when
+        /// there is none.
+        /// </summary>
+        public Mark GetMarkByNameAndInspectorate(String name, Int64 inspectorate_Id)
+        {
+            return Set.Include("CarName").Include("Category")
+                .Where(x => x.Name == name && (x.Inspectorate_Id == inspectorate_Id || x.Inspectorate_Id == null))
+                .OrderBy(x => x.Inspectorate_Id == null)
+                .FirstOrDefault();
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
@@ -8,6 +9,12 @@ namespace IS.GTNExpert.DAL.NSI
         public OriginFactoryDAO(UnitOfWorkBase context)
             : base(context)
         {
+        }
+    
+
+        public OriginFactory GetByIdWithoutItems(Int64 id)
+        {
+            return GetById(id);
         }
     }
 }

@@ -78,5 +78,22 @@ namespace IS.GTNExpert.DAL.Registration
         {
             return null;
         }
+    
+
+        /// <summary>
+        /// A registration operation of the register; null, the register not being held here.
+        /// </summary>
+        public CarOperation GetById(Int64 id)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// The machine of the archive that bears the works number; null when none does.
+        /// </summary>
+        public Object CheckWorkNumberOnArchive(String workNumber)
+        {
+            return null;
+        }
     }
 }

@@ -18,5 +18,14 @@ namespace IS.GTNExpert.DAL.Registration
         {
             return null;
         }
+    
+
+        /// <summary>
+        /// The machine of the archive whose PSM is "serie number"; null when none is.
+        /// </summary>
+        public CarView GetByPsmOnArchive(String psm)
+        {
+            return null;
+        }
     }
 }

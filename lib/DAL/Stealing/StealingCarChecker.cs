@@ -13,17 +13,7 @@ namespace IS.GTNExpert.DAL.Stealing
     /// </summary>
     public class StealingCarChecker
     {
-        /// <summary>
-        /// A number of the machine (its kind and value) and the stealing records that name it.
-        /// </summary>
-        public class Result
-        {
-            public String Type { get; set; }
-            public String Number { get; set; }
-            public List<IS.GTNExpert.Core.Data.Stealing> StealingList { get; set; }
-        }
-
-        public List<Result> resultList = new List<Result>();
+        public List<StealingCarInfo> resultList = new List<StealingCarInfo>();
 
         public void CheckCar(CarView car)
         {
@@ -38,7 +28,7 @@ namespace IS.GTNExpert.DAL.Stealing
         private void Add(String type, String number, List<IS.GTNExpert.Core.Data.Stealing> found)
         {
             if (found.Count > 0)
-                resultList.Add(new Result { Type = type, Number = number, StealingList = found });
+                resultList.Add(new StealingCarInfo { Type = type, Number = number, StealingList = found });
         }
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String DriversCertificate = "DriversCertificate";
         public const String Medical = "Medical";
         public const String Payment = "Payment";
+        public const String OwnershipDocument = "OwnershipDocument";
         public const String DeprivationInfo = "DeprivationInfo";
         public const String ExamRegister = "ExamRegister";
         public const String PersonalCard = "PersonalCard";

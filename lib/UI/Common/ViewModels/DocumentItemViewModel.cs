@@ -10,12 +10,13 @@ namespace IS.GTNExpert.UI.Common.ViewModels
     /// A row of DocumentObservableCollection: the document, its photocopies and its delete
     /// command.
     /// </summary>
-    public class DocumentItemViewModel<T>
+    public class DocumentItemViewModel<T> : DocumentViewModel<T>
         where T : DomainObject, new()
     {
         private readonly DocumentObservableCollection<T> _owner;
 
         public DocumentItemViewModel(T document, DocumentObservableCollection<T> owner)
+            : base(document)
         {
             Document = document;
             _owner = owner;

@@ -1,33 +1,33 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.DAL.SMEV;
-using IS.DaldeNia.DAL.SMEV.DataContracts;
-using IS.DaldeNia.UI.Common.Context;
-using IS.DaldeNia.DAL.GISGMP;
-using IS.DaldeNia.UI.Common.Components;
-using IS.DaldeNia.UI.EPGU.WinForms.GISGMP;
-using IS.DaldeNia.BLL.GISGMP;
-using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.Platform.Common.Dependency;
-using IS.DaldeNia.UI.Common.WinForms.Common;
-using IS.DaldeNia.UI.Common.WinForms.Layout;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.SMEV;
+using IS.GTNExpert.DAL.SMEV.DataContracts;
+using IS.GTNExpert.UI.Common.Context;
+using IS.GTNExpert.DAL.GISGMP;
+using IS.GTNExpert.UI.Common.Components;
+using IS.GTNExpert.UI.EPGU.WinForms.GISGMP;
+using IS.GTNExpert.BLL.GISGMP;
+using IS.GTNExpert.UI.Common;
+using IS.GTNExpert.Platform.Common.Dependency;
+using IS.GTNExpert.UI.Common.WinForms.Common;
+using IS.GTNExpert.UI.Common.WinForms.Layout;
 using DevExpress.XtraLayout;
-using IS.DaldeNia.UI.Common.WinForms.Controls;
+using IS.GTNExpert.UI.Common.WinForms.Controls;
 using DevExpress.XtraGrid.Columns;
 using System.Collections.Generic;
-using IS.DaldeNia.DAL.EPGU;
+using IS.GTNExpert.DAL.EPGU;
 using DevExpress.XtraGrid.Views.Grid;
-using IS.DaldeNia.BLL.EPGU;
-using IS.DaldeNia.UI.Payment;
-using IS.DaldeNia.DAL.Common.Common.Metadata;
-using IS.DaldeNia.DAL.Common.ITS;
-using IS.DaldeNia.Platform.Common.SQL;
-using IS.DaldeNia.DAL.NSI;
-using IS.DaldeNia.Core.Extensions;
-using IS.DaldeNia.DAL.SpecialDocument;
+using IS.GTNExpert.BLL.EPGU;
+using IS.GTNExpert.UI.Payment;
+using IS.GTNExpert.DAL.Common.Common.Metadata;
+using IS.GTNExpert.DAL.Common.ITS;
+using IS.GTNExpert.Platform.Common.SQL;
+using IS.GTNExpert.DAL.NSI;
+using IS.GTNExpert.Core.Extensions;
+using IS.GTNExpert.DAL.SpecialDocument;
 
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     public partial class EPGUCarRegistrationStatementEditWinForm
     {

@@ -1,4 +1,4 @@
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     public partial class EPGUCarRegistrationStatementEditWinForm : FakeEPGUCarRegistrationStatementEditWinForm, Views.IEPGUCarRegistrationStatementEditView
     {
@@ -213,7 +213,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             // 
             // identityDocumentTypeBindingSource
             // 
-            this.identityDocumentTypeBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.IdentityDocumentType);
+            this.identityDocumentTypeBindingSource.DataSource = typeof(IS.GTNExpert.Core.Data.IdentityDocumentType);
             // 
             // dataTextEdit70
             // 
@@ -374,7 +374,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             // btnAddExisting2
             // 
             this.btnAddExisting2.DataBindings.Add(new System.Windows.Forms.Binding("Enabled", this.viewModelBindingSource, "IsNotReadOnly", true));
-            this.btnAddExisting2.Image = global::IS.DaldeNia.UI.EPGU.Properties.Resources.addexisting_32;
+            this.btnAddExisting2.Image = global::IS.GTNExpert.UI.EPGU.Properties.Resources.addexisting_32;
             this.btnAddExisting2.Location = new System.Drawing.Point(707, -313);
             this.btnAddExisting2.Name = "btnAddExisting2";
             this.btnAddExisting2.Size = new System.Drawing.Size(42, 44);
@@ -594,7 +594,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             // 
             // empoweredIdentityDocumentTypeBindingSource
             // 
-            this.empoweredIdentityDocumentTypeBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.IdentityDocumentType);
+            this.empoweredIdentityDocumentTypeBindingSource.DataSource = typeof(IS.GTNExpert.Core.Data.IdentityDocumentType);
             // 
             // addressControl2
             // 
@@ -635,7 +635,7 @@ namespace IS.DaldeNia.UI.EPGU.WinForms
             // 
             // juridicalActivityTypeBindingSource
             // 
-            this.juridicalActivityTypeBindingSource.DataSource = typeof(IS.DaldeNia.Platform.Core.Data.ActivityType);
+            this.juridicalActivityTypeBindingSource.DataSource = typeof(IS.GTNExpert.Platform.Core.Data.ActivityType);
             // 
             // imageControlPersonalData2
             // 

@@ -1,4 +1,4 @@
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     public partial class EPGUCarRegistrationStatementEditWinForm
     {

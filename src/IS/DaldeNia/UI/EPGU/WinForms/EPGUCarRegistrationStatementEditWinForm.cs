@@ -1,20 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using IS.DaldeNia.Core;
-using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Platform.Common;
-using IS.DaldeNia.Platform.Common.RequestParameters;
-using IS.DaldeNia.UI.Common.Commands.EntityOperation;
-using IS.DaldeNia.UI.Common.ViewModels.Controls;
-using IS.DaldeNia.UI.EPGU.Models;
-using IS.DaldeNia.UI.EPGU.Presenters;
-using IS.DaldeNia.UI.EPGU.ViewModels;
-using IS.DaldeNia.UI.EPGU.Views;
+using IS.GTNExpert.Core;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Common;
+using IS.GTNExpert.Platform.Common.RequestParameters;
+using IS.GTNExpert.UI.Common.Commands.EntityOperation;
+using IS.GTNExpert.UI.Common.ViewModels.Controls;
+using IS.GTNExpert.UI.EPGU.Models;
+using IS.GTNExpert.UI.EPGU.Presenters;
+using IS.GTNExpert.UI.EPGU.ViewModels;
+using IS.GTNExpert.UI.EPGU.Views;
 using DevExpress.XtraLayout;
 
 
-namespace IS.DaldeNia.UI.EPGU.WinForms
+namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     public partial class EPGUCarRegistrationStatementEditWinForm : FakeEPGUCarRegistrationStatementEditWinForm, IEPGUCarRegistrationStatementEditView
     {
