@@ -34,7 +34,9 @@ namespace IS.GTNExpert.Start
                 () => new HostForm<OperationView>("Операция"),
                 () => new HostForm<OperationView>("Выдача транзитных номеров"),
                 () => new HostForm<PhysicalPerson>("Владелец — физическое лицо"),
-                () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"));
+                () => new HostForm<JuridicalPerson>("Владелец — юридическое лицо"),
+                () => new HostForm<InsuranceCompany>("Страховые компании"),
+                () => new HostForm<LeasingCompany>("Лизинговые компании"));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
@@ -62,6 +63,36 @@ namespace IS.GTNExpert.Tests
                 Assert.False(context.DbSet<EPGUOwnershipDocument>().Any(x => x.Number == "ДКП-019"));
             }
             form.Close();
+        }
+
+        [Fact]
+        public void ApplicationOpensFromTheListInItsEditForm()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            String shown = null;
+            OpenRow(form, "2-0101-012", dialog =>
+            {
+                shown = String.Join(" ", Texts(dialog));
+                dialog.Close();
+            });
+            Assert.Contains("ООО «Агротехника»", shown);
+            Assert.Contains("42400102", shown);
+            form.Close();
+        }
+
+        private static void OpenRow(Form form, String pguId, params Action<Form>[] onDialog)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarRegistrationStatementView)r.DataBoundItem).PguId == pguId).Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
+                onDialog);
+        }
+
+        private static System.Collections.Generic.IEnumerable<String> Texts(Control control)
+        {
+            return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts));
         }
 
         private static System.Collections.Generic.List<EPGUCarRegistrationStatementView> Shown(Form form)

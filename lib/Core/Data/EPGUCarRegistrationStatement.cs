@@ -1994,5 +1994,1222 @@ namespace IS.GTNExpert.Core.Data
             get { return _ownerIdentityDocumentNumber; }
             set { Set(ref _ownerIdentityDocumentNumber, value); }
         }
+    
+
+        private String _accountantName;
+
+        public String AccountantName
+        {
+            get { return _accountantName; }
+            set { Set(ref _accountantName, value); }
+        }
+
+        private DateTime? _actBCIssueDate;
+
+        public DateTime? ActBCIssueDate
+        {
+            get { return _actBCIssueDate; }
+            set { Set(ref _actBCIssueDate, value); }
+        }
+
+        private String _actBCIssued;
+
+        public String ActBCIssued
+        {
+            get { return _actBCIssued; }
+            set { Set(ref _actBCIssued, value); }
+        }
+
+        private String _actBCNumber;
+
+        public String ActBCNumber
+        {
+            get { return _actBCNumber; }
+            set { Set(ref _actBCNumber, value); }
+        }
+
+        private String _actualLocationOfEquipmentAddress;
+
+        public String ActualLocationOfEquipmentAddress
+        {
+            get { return _actualLocationOfEquipmentAddress; }
+            set { Set(ref _actualLocationOfEquipmentAddress, value); }
+        }
+
+        private String _actualLocationOfEquipmentDistrict;
+
+        public String ActualLocationOfEquipmentDistrict
+        {
+            get { return _actualLocationOfEquipmentDistrict; }
+            set { Set(ref _actualLocationOfEquipmentDistrict, value); }
+        }
+
+        private DateTime? _bailiffRemoveIssueDate;
+
+        public DateTime? BailiffRemoveIssueDate
+        {
+            get { return _bailiffRemoveIssueDate; }
+            set { Set(ref _bailiffRemoveIssueDate, value); }
+        }
+
+        private String _bailiffRemoveIssued;
+
+        public String BailiffRemoveIssued
+        {
+            get { return _bailiffRemoveIssued; }
+            set { Set(ref _bailiffRemoveIssued, value); }
+        }
+
+        private String _bailiffRemoveNumber;
+
+        public String BailiffRemoveNumber
+        {
+            get { return _bailiffRemoveNumber; }
+            set { Set(ref _bailiffRemoveNumber, value); }
+        }
+
+        private String _bailiffRemoveSerie;
+
+        public String BailiffRemoveSerie
+        {
+            get { return _bailiffRemoveSerie; }
+            set { Set(ref _bailiffRemoveSerie, value); }
+        }
+
+        private String _carInfo;
+
+        public String CarInfo
+        {
+            get { return _carInfo; }
+            set { Set(ref _carInfo, value); }
+        }
+
+        private DateTime? _certificateComplianceIssueDate;
+
+        public DateTime? CertificateComplianceIssueDate
+        {
+            get { return _certificateComplianceIssueDate; }
+            set { Set(ref _certificateComplianceIssueDate, value); }
+        }
+
+        private String _certificateComplianceIssued;
+
+        public String CertificateComplianceIssued
+        {
+            get { return _certificateComplianceIssued; }
+            set { Set(ref _certificateComplianceIssued, value); }
+        }
+
+        private String _certificateComplianceNumber;
+
+        public String CertificateComplianceNumber
+        {
+            get { return _certificateComplianceNumber; }
+            set { Set(ref _certificateComplianceNumber, value); }
+        }
+
+        private String _certificateComplianceSerie;
+
+        public String CertificateComplianceSerie
+        {
+            get { return _certificateComplianceSerie; }
+            set { Set(ref _certificateComplianceSerie, value); }
+        }
+
+        private DateTime? _checkupActIssueDate;
+
+        public DateTime? CheckupActIssueDate
+        {
+            get { return _checkupActIssueDate; }
+            set { Set(ref _checkupActIssueDate, value); }
+        }
+
+        private String _checkupActIssued;
+
+        public String CheckupActIssued
+        {
+            get { return _checkupActIssued; }
+            set { Set(ref _checkupActIssued, value); }
+        }
+
+        private String _checkupActNumber;
+
+        public String CheckupActNumber
+        {
+            get { return _checkupActNumber; }
+            set { Set(ref _checkupActNumber, value); }
+        }
+
+        private String _checkupActSerie;
+
+        public String CheckupActSerie
+        {
+            get { return _checkupActSerie; }
+            set { Set(ref _checkupActSerie, value); }
+        }
+
+        private String _checkupType;
+
+        public String CheckupType
+        {
+            get { return _checkupType; }
+            set { Set(ref _checkupType, value); }
+        }
+
+        private String _circumstancesOfLoss;
+
+        public String CircumstancesOfLoss
+        {
+            get { return _circumstancesOfLoss; }
+            set { Set(ref _circumstancesOfLoss, value); }
+        }
+
+        private DateTime? _competencesIssueDate;
+
+        public DateTime? CompetencesIssueDate
+        {
+            get { return _competencesIssueDate; }
+            set { Set(ref _competencesIssueDate, value); }
+        }
+
+        private String _competencesIssued;
+
+        public String CompetencesIssued
+        {
+            get { return _competencesIssued; }
+            set { Set(ref _competencesIssued, value); }
+        }
+
+        private String _competencesNumber;
+
+        public String CompetencesNumber
+        {
+            get { return _competencesNumber; }
+            set { Set(ref _competencesNumber, value); }
+        }
+
+        private String _competencesSerie;
+
+        public String CompetencesSerie
+        {
+            get { return _competencesSerie; }
+            set { Set(ref _competencesSerie, value); }
+        }
+
+        private String _competencesType;
+
+        public String CompetencesType
+        {
+            get { return _competencesType; }
+            set { Set(ref _competencesType, value); }
+        }
+
+        private DateTime? _consentPersonalDataIssueDate;
+
+        public DateTime? ConsentPersonalDataIssueDate
+        {
+            get { return _consentPersonalDataIssueDate; }
+            set { Set(ref _consentPersonalDataIssueDate, value); }
+        }
+
+        private String _consentPersonalDataIssued;
+
+        public String ConsentPersonalDataIssued
+        {
+            get { return _consentPersonalDataIssued; }
+            set { Set(ref _consentPersonalDataIssued, value); }
+        }
+
+        private String _consentPersonalDataNumber;
+
+        public String ConsentPersonalDataNumber
+        {
+            get { return _consentPersonalDataNumber; }
+            set { Set(ref _consentPersonalDataNumber, value); }
+        }
+
+        private String _consentPersonalDataSerie;
+
+        public String ConsentPersonalDataSerie
+        {
+            get { return _consentPersonalDataSerie; }
+            set { Set(ref _consentPersonalDataSerie, value); }
+        }
+
+        private String _constructiveSpeed;
+
+        public String ConstructiveSpeed
+        {
+            get { return _constructiveSpeed; }
+            set { Set(ref _constructiveSpeed, value); }
+        }
+
+        private String _contactPersonTypeFIO;
+
+        public String ContactPersonTypeFIO
+        {
+            get { return _contactPersonTypeFIO; }
+            set { Set(ref _contactPersonTypeFIO, value); }
+        }
+
+        private String _dataNeedChange;
+
+        public String DataNeedChange
+        {
+            get { return _dataNeedChange; }
+            set { Set(ref _dataNeedChange, value); }
+        }
+
+        private DateTime? _dateAcquisition;
+
+        public DateTime? DateAcquisition
+        {
+            get { return _dateAcquisition; }
+            set { Set(ref _dateAcquisition, value); }
+        }
+
+        private DateTime? _documentConfirmingAuthorityEndData;
+
+        public DateTime? DocumentConfirmingAuthorityEndData
+        {
+            get { return _documentConfirmingAuthorityEndData; }
+            set { Set(ref _documentConfirmingAuthorityEndData, value); }
+        }
+
+        private String _documentConfirmingAuthorityIssued;
+
+        public String DocumentConfirmingAuthorityIssued
+        {
+            get { return _documentConfirmingAuthorityIssued; }
+            set { Set(ref _documentConfirmingAuthorityIssued, value); }
+        }
+
+        private DateTime? _egrulScanDateRequest;
+
+        public DateTime? EgrulScanDateRequest
+        {
+            get { return _egrulScanDateRequest; }
+            set { Set(ref _egrulScanDateRequest, value); }
+        }
+
+        private Boolean? _egrulScanDocReceived;
+
+        public Boolean? EgrulScanDocReceived
+        {
+            get { return _egrulScanDocReceived; }
+            set { Set(ref _egrulScanDocReceived, value); }
+        }
+
+        private Boolean? _egrulScanIsExecuted;
+
+        public Boolean? EgrulScanIsExecuted
+        {
+            get { return _egrulScanIsExecuted; }
+            set { Set(ref _egrulScanIsExecuted, value); }
+        }
+
+        private DateTime? _egrulScanIssueDate;
+
+        public DateTime? EgrulScanIssueDate
+        {
+            get { return _egrulScanIssueDate; }
+            set { Set(ref _egrulScanIssueDate, value); }
+        }
+
+        private String _egrulScanIssued;
+
+        public String EgrulScanIssued
+        {
+            get { return _egrulScanIssued; }
+            set { Set(ref _egrulScanIssued, value); }
+        }
+
+        private String _egrulScanNumber;
+
+        public String EgrulScanNumber
+        {
+            get { return _egrulScanNumber; }
+            set { Set(ref _egrulScanNumber, value); }
+        }
+
+        private String _egrulScanNumberRequest;
+
+        public String EgrulScanNumberRequest
+        {
+            get { return _egrulScanNumberRequest; }
+            set { Set(ref _egrulScanNumberRequest, value); }
+        }
+
+        private String _egrulScanSerie;
+
+        public String EgrulScanSerie
+        {
+            get { return _egrulScanSerie; }
+            set { Set(ref _egrulScanSerie, value); }
+        }
+
+        private String _emailContactDetails;
+
+        public String EmailContactDetails
+        {
+            get { return _emailContactDetails; }
+            set { Set(ref _emailContactDetails, value); }
+        }
+
+        private String _empoweredBirthAddress;
+
+        public String EmpoweredBirthAddress
+        {
+            get { return _empoweredBirthAddress; }
+            set { Set(ref _empoweredBirthAddress, value); }
+        }
+
+        private String _empoweredIdentityDocumentUnitCode;
+
+        public String EmpoweredIdentityDocumentUnitCode
+        {
+            get { return _empoweredIdentityDocumentUnitCode; }
+            set { Set(ref _empoweredIdentityDocumentUnitCode, value); }
+        }
+
+        private DateTime? _empoweredJuridicalEmpoweredBirthDate;
+
+        public DateTime? EmpoweredJuridicalEmpoweredBirthDate
+        {
+            get { return _empoweredJuridicalEmpoweredBirthDate; }
+            set { Set(ref _empoweredJuridicalEmpoweredBirthDate, value); }
+        }
+
+        private String _empoweredJuridicalEmpoweredFirstname;
+
+        public String EmpoweredJuridicalEmpoweredFirstname
+        {
+            get { return _empoweredJuridicalEmpoweredFirstname; }
+            set { Set(ref _empoweredJuridicalEmpoweredFirstname, value); }
+        }
+
+        private DateTime? _empoweredJuridicalEmpoweredIdentityDocumentIssueDate;
+
+        public DateTime? EmpoweredJuridicalEmpoweredIdentityDocumentIssueDate
+        {
+            get { return _empoweredJuridicalEmpoweredIdentityDocumentIssueDate; }
+            set { Set(ref _empoweredJuridicalEmpoweredIdentityDocumentIssueDate, value); }
+        }
+
+        private String _empoweredJuridicalEmpoweredIdentityDocumentIssued;
+
+        public String EmpoweredJuridicalEmpoweredIdentityDocumentIssued
+        {
+            get { return _empoweredJuridicalEmpoweredIdentityDocumentIssued; }
+            set { Set(ref _empoweredJuridicalEmpoweredIdentityDocumentIssued, value); }
+        }
+
+        private String _empoweredJuridicalEmpoweredIdentityDocumentNumber;
+
+        public String EmpoweredJuridicalEmpoweredIdentityDocumentNumber
+        {
+            get { return _empoweredJuridicalEmpoweredIdentityDocumentNumber; }
+            set { Set(ref _empoweredJuridicalEmpoweredIdentityDocumentNumber, value); }
+        }
+
+        private String _empoweredJuridicalEmpoweredMiddlename;
+
+        public String EmpoweredJuridicalEmpoweredMiddlename
+        {
+            get { return _empoweredJuridicalEmpoweredMiddlename; }
+            set { Set(ref _empoweredJuridicalEmpoweredMiddlename, value); }
+        }
+
+        private String _empoweredJuridicalEmpoweredPhone;
+
+        public String EmpoweredJuridicalEmpoweredPhone
+        {
+            get { return _empoweredJuridicalEmpoweredPhone; }
+            set { Set(ref _empoweredJuridicalEmpoweredPhone, value); }
+        }
+
+        private String _empoweredJuridicalEmpoweredPost;
+
+        public String EmpoweredJuridicalEmpoweredPost
+        {
+            get { return _empoweredJuridicalEmpoweredPost; }
+            set { Set(ref _empoweredJuridicalEmpoweredPost, value); }
+        }
+
+        private String _empoweredJuridicalEmpoweredSurname;
+
+        public String EmpoweredJuridicalEmpoweredSurname
+        {
+            get { return _empoweredJuridicalEmpoweredSurname; }
+            set { Set(ref _empoweredJuridicalEmpoweredSurname, value); }
+        }
+
+        private String _empoweredJuridicalFax;
+
+        public String EmpoweredJuridicalFax
+        {
+            get { return _empoweredJuridicalFax; }
+            set { Set(ref _empoweredJuridicalFax, value); }
+        }
+
+        private Int32? _empoweredSex;
+
+        public Int32? EmpoweredSex
+        {
+            get { return _empoweredSex; }
+            set { Set(ref _empoweredSex, value); }
+        }
+
+        private String _empoweredSnils;
+
+        public String EmpoweredSnils
+        {
+            get { return _empoweredSnils; }
+            set { Set(ref _empoweredSnils, value); }
+        }
+
+        private DateTime? _extractFromRegisterDateRequest;
+
+        public DateTime? ExtractFromRegisterDateRequest
+        {
+            get { return _extractFromRegisterDateRequest; }
+            set { Set(ref _extractFromRegisterDateRequest, value); }
+        }
+
+        private Boolean? _extractFromRegisterDocReceived;
+
+        public Boolean? ExtractFromRegisterDocReceived
+        {
+            get { return _extractFromRegisterDocReceived; }
+            set { Set(ref _extractFromRegisterDocReceived, value); }
+        }
+
+        private Boolean? _extractFromRegisterIsExecuted;
+
+        public Boolean? ExtractFromRegisterIsExecuted
+        {
+            get { return _extractFromRegisterIsExecuted; }
+            set { Set(ref _extractFromRegisterIsExecuted, value); }
+        }
+
+        private DateTime? _extractFromRegisterIssueDate;
+
+        public DateTime? ExtractFromRegisterIssueDate
+        {
+            get { return _extractFromRegisterIssueDate; }
+            set { Set(ref _extractFromRegisterIssueDate, value); }
+        }
+
+        private String _extractFromRegisterIssued;
+
+        public String ExtractFromRegisterIssued
+        {
+            get { return _extractFromRegisterIssued; }
+            set { Set(ref _extractFromRegisterIssued, value); }
+        }
+
+        private String _extractFromRegisterNumber;
+
+        public String ExtractFromRegisterNumber
+        {
+            get { return _extractFromRegisterNumber; }
+            set { Set(ref _extractFromRegisterNumber, value); }
+        }
+
+        private String _extractFromRegisterNumberRequest;
+
+        public String ExtractFromRegisterNumberRequest
+        {
+            get { return _extractFromRegisterNumberRequest; }
+            set { Set(ref _extractFromRegisterNumberRequest, value); }
+        }
+
+        private String _extractFromRegisterSerie;
+
+        public String ExtractFromRegisterSerie
+        {
+            get { return _extractFromRegisterSerie; }
+            set { Set(ref _extractFromRegisterSerie, value); }
+        }
+
+        private String _goalText;
+
+        public String GoalText
+        {
+            get { return _goalText; }
+            set { Set(ref _goalText, value); }
+        }
+
+        private String _gostaxInfo;
+
+        public String GostaxInfo
+        {
+            get { return _gostaxInfo; }
+            set { Set(ref _gostaxInfo, value); }
+        }
+
+        private String _historyNote;
+
+        public String HistoryNote
+        {
+            get { return _historyNote; }
+            set { Set(ref _historyNote, value); }
+        }
+
+        private String _iPAddress;
+
+        public String IPAddress
+        {
+            get { return _iPAddress; }
+            set { Set(ref _iPAddress, value); }
+        }
+
+        private String _iPName;
+
+        public String IPName
+        {
+            get { return _iPName; }
+            set { Set(ref _iPName, value); }
+        }
+
+        private DateTime? _iPRegistrationDate;
+
+        public DateTime? IPRegistrationDate
+        {
+            get { return _iPRegistrationDate; }
+            set { Set(ref _iPRegistrationDate, value); }
+        }
+
+        private String _identityDocumentUnitCode;
+
+        public String IdentityDocumentUnitCode
+        {
+            get { return _identityDocumentUnitCode; }
+            set { Set(ref _identityDocumentUnitCode, value); }
+        }
+
+        private String _infoForInforming;
+
+        public String InfoForInforming
+        {
+            get { return _infoForInforming; }
+            set { Set(ref _infoForInforming, value); }
+        }
+
+        private DateTime? _inspectionMotorVehiclesIssueDate;
+
+        public DateTime? InspectionMotorVehiclesIssueDate
+        {
+            get { return _inspectionMotorVehiclesIssueDate; }
+            set { Set(ref _inspectionMotorVehiclesIssueDate, value); }
+        }
+
+        private String _inspectionMotorVehiclesIssued;
+
+        public String InspectionMotorVehiclesIssued
+        {
+            get { return _inspectionMotorVehiclesIssued; }
+            set { Set(ref _inspectionMotorVehiclesIssued, value); }
+        }
+
+        private String _inspectionMotorVehiclesNumber;
+
+        public String InspectionMotorVehiclesNumber
+        {
+            get { return _inspectionMotorVehiclesNumber; }
+            set { Set(ref _inspectionMotorVehiclesNumber, value); }
+        }
+
+        private String _inspectionMotorVehiclesSerie;
+
+        public String InspectionMotorVehiclesSerie
+        {
+            get { return _inspectionMotorVehiclesSerie; }
+            set { Set(ref _inspectionMotorVehiclesSerie, value); }
+        }
+
+        private Int32? _isCertificateOnAgregat;
+
+        public Int32? IsCertificateOnAgregat
+        {
+            get { return _isCertificateOnAgregat; }
+            set { Set(ref _isCertificateOnAgregat, value); }
+        }
+
+        private Int32? _isEmpowered;
+
+        public Int32? IsEmpowered
+        {
+            get { return _isEmpowered; }
+            set { Set(ref _isEmpowered, value); }
+        }
+
+        private Int32? _isExistAct;
+
+        public Int32? IsExistAct
+        {
+            get { return _isExistAct; }
+            set { Set(ref _isExistAct, value); }
+        }
+
+        private Int32? _isExistSvr;
+
+        public Int32? IsExistSvr
+        {
+            get { return _isExistSvr; }
+            set { Set(ref _isExistSvr, value); }
+        }
+
+        private Boolean? _isForeign;
+
+        public Boolean? IsForeign
+        {
+            get { return _isForeign; }
+            set { Set(ref _isForeign, value); }
+        }
+
+        private Boolean? _isPassportInPayment;
+
+        public Boolean? IsPassportInPayment
+        {
+            get { return _isPassportInPayment; }
+            set { Set(ref _isPassportInPayment, value); }
+        }
+
+        private Boolean? _isUtil;
+
+        public Boolean? IsUtil
+        {
+            get { return _isUtil; }
+            set { Set(ref _isUtil, value); }
+        }
+
+        private String _issuedPSMPeriod;
+
+        public String IssuedPSMPeriod
+        {
+            get { return _issuedPSMPeriod; }
+            set { Set(ref _issuedPSMPeriod, value); }
+        }
+
+        private DateTime? _judgmentIssueDate;
+
+        public DateTime? JudgmentIssueDate
+        {
+            get { return _judgmentIssueDate; }
+            set { Set(ref _judgmentIssueDate, value); }
+        }
+
+        private String _judgmentIssued;
+
+        public String JudgmentIssued
+        {
+            get { return _judgmentIssued; }
+            set { Set(ref _judgmentIssued, value); }
+        }
+
+        private String _judgmentNumber;
+
+        public String JudgmentNumber
+        {
+            get { return _judgmentNumber; }
+            set { Set(ref _judgmentNumber, value); }
+        }
+
+        private String _judgmentSerie;
+
+        public String JudgmentSerie
+        {
+            get { return _judgmentSerie; }
+            set { Set(ref _judgmentSerie, value); }
+        }
+
+        private String _juridicalDirectorPost;
+
+        public String JuridicalDirectorPost
+        {
+            get { return _juridicalDirectorPost; }
+            set { Set(ref _juridicalDirectorPost, value); }
+        }
+
+        private String _juridicalResponsibleName;
+
+        public String JuridicalResponsibleName
+        {
+            get { return _juridicalResponsibleName; }
+            set { Set(ref _juridicalResponsibleName, value); }
+        }
+
+        private String _juridicalResponsiblePhone;
+
+        public String JuridicalResponsiblePhone
+        {
+            get { return _juridicalResponsiblePhone; }
+            set { Set(ref _juridicalResponsiblePhone, value); }
+        }
+
+        private DateTime? _leasingEndDate;
+
+        public DateTime? LeasingEndDate
+        {
+            get { return _leasingEndDate; }
+            set { Set(ref _leasingEndDate, value); }
+        }
+
+        private String _legalForm;
+
+        public String LegalForm
+        {
+            get { return _legalForm; }
+            set { Set(ref _legalForm, value); }
+        }
+
+        private String _licenseSupplyMethod;
+
+        public String LicenseSupplyMethod
+        {
+            get { return _licenseSupplyMethod; }
+            set { Set(ref _licenseSupplyMethod, value); }
+        }
+
+        private String _moverType;
+
+        public String MoverType
+        {
+            get { return _moverType; }
+            set { Set(ref _moverType, value); }
+        }
+
+        private String _nameOwner;
+
+        public String NameOwner
+        {
+            get { return _nameOwner; }
+            set { Set(ref _nameOwner, value); }
+        }
+
+        private Boolean? _needGrzIssue;
+
+        public Boolean? NeedGrzIssue
+        {
+            get { return _needGrzIssue; }
+            set { Set(ref _needGrzIssue, value); }
+        }
+
+        private Boolean? _needPsmIssue;
+
+        public Boolean? NeedPsmIssue
+        {
+            get { return _needPsmIssue; }
+            set { Set(ref _needPsmIssue, value); }
+        }
+
+        private Boolean? _needSvrIssue;
+
+        public Boolean? NeedSvrIssue
+        {
+            get { return _needSvrIssue; }
+            set { Set(ref _needSvrIssue, value); }
+        }
+
+        private String _newRegisteredData;
+
+        public String NewRegisteredData
+        {
+            get { return _newRegisteredData; }
+            set { Set(ref _newRegisteredData, value); }
+        }
+
+        private String _numberBridges;
+
+        public String NumberBridges
+        {
+            get { return _numberBridges; }
+            set { Set(ref _numberBridges, value); }
+        }
+
+        private String _numberNZA;
+
+        public String NumberNZA
+        {
+            get { return _numberNZA; }
+            set { Set(ref _numberNZA, value); }
+        }
+
+        private Boolean? _numberingUnitEngine;
+
+        public Boolean? NumberingUnitEngine
+        {
+            get { return _numberingUnitEngine; }
+            set { Set(ref _numberingUnitEngine, value); }
+        }
+
+        private Boolean? _numberingUnitExtrasAxle;
+
+        public Boolean? NumberingUnitExtrasAxle
+        {
+            get { return _numberingUnitExtrasAxle; }
+            set { Set(ref _numberingUnitExtrasAxle, value); }
+        }
+
+        private Boolean? _numberingUnitFrame;
+
+        public Boolean? NumberingUnitFrame
+        {
+            get { return _numberingUnitFrame; }
+            set { Set(ref _numberingUnitFrame, value); }
+        }
+
+        private Boolean? _numberingUnitKpp;
+
+        public Boolean? NumberingUnitKpp
+        {
+            get { return _numberingUnitKpp; }
+            set { Set(ref _numberingUnitKpp, value); }
+        }
+
+        private Boolean? _numberingUnitMainAxle;
+
+        public Boolean? NumberingUnitMainAxle
+        {
+            get { return _numberingUnitMainAxle; }
+            set { Set(ref _numberingUnitMainAxle, value); }
+        }
+
+        private String _ownerAddress;
+
+        public String OwnerAddress
+        {
+            get { return _ownerAddress; }
+            set { Set(ref _ownerAddress, value); }
+        }
+
+        private DateTime? _ownerBirthdate;
+
+        public DateTime? OwnerBirthdate
+        {
+            get { return _ownerBirthdate; }
+            set { Set(ref _ownerBirthdate, value); }
+        }
+
+        private String _ownerFirstname;
+
+        public String OwnerFirstname
+        {
+            get { return _ownerFirstname; }
+            set { Set(ref _ownerFirstname, value); }
+        }
+
+        private DateTime? _ownerIdentityDocumentIssueDate;
+
+        public DateTime? OwnerIdentityDocumentIssueDate
+        {
+            get { return _ownerIdentityDocumentIssueDate; }
+            set { Set(ref _ownerIdentityDocumentIssueDate, value); }
+        }
+
+        private String _ownerIdentityDocumentIssued;
+
+        public String OwnerIdentityDocumentIssued
+        {
+            get { return _ownerIdentityDocumentIssued; }
+            set { Set(ref _ownerIdentityDocumentIssued, value); }
+        }
+
+        private Int32? _ownerIdentityDocumentType;
+
+        public Int32? OwnerIdentityDocumentType
+        {
+            get { return _ownerIdentityDocumentType; }
+            set { Set(ref _ownerIdentityDocumentType, value); }
+        }
+
+        private String _ownerMiddlename;
+
+        public String OwnerMiddlename
+        {
+            get { return _ownerMiddlename; }
+            set { Set(ref _ownerMiddlename, value); }
+        }
+
+        private String _ownerSurname;
+
+        public String OwnerSurname
+        {
+            get { return _ownerSurname; }
+            set { Set(ref _ownerSurname, value); }
+        }
+
+        private DateTime? _paymentDateRequest;
+
+        public DateTime? PaymentDateRequest
+        {
+            get { return _paymentDateRequest; }
+            set { Set(ref _paymentDateRequest, value); }
+        }
+
+        private Boolean? _paymentDocReceived;
+
+        public Boolean? PaymentDocReceived
+        {
+            get { return _paymentDocReceived; }
+            set { Set(ref _paymentDocReceived, value); }
+        }
+
+        private Boolean? _paymentIsExecuted;
+
+        public Boolean? PaymentIsExecuted
+        {
+            get { return _paymentIsExecuted; }
+            set { Set(ref _paymentIsExecuted, value); }
+        }
+
+        private String _paymentNumberRequest;
+
+        public String PaymentNumberRequest
+        {
+            get { return _paymentNumberRequest; }
+            set { Set(ref _paymentNumberRequest, value); }
+        }
+
+        private String _personType;
+
+        public String PersonType
+        {
+            get { return _personType; }
+            set { Set(ref _personType, value); }
+        }
+
+        private String _phoneContactDetails;
+
+        public String PhoneContactDetails
+        {
+            get { return _phoneContactDetails; }
+            set { Set(ref _phoneContactDetails, value); }
+        }
+
+        private String _reasonIssued;
+
+        public String ReasonIssued
+        {
+            get { return _reasonIssued; }
+            set { Set(ref _reasonIssued, value); }
+        }
+
+        private String _relationship;
+
+        public String Relationship
+        {
+            get { return _relationship; }
+            set { Set(ref _relationship, value); }
+        }
+
+        private String _releasedAggregateName;
+
+        public String ReleasedAggregateName
+        {
+            get { return _releasedAggregateName; }
+            set { Set(ref _releasedAggregateName, value); }
+        }
+
+        private String _serviceLocation;
+
+        public String ServiceLocation
+        {
+            get { return _serviceLocation; }
+            set { Set(ref _serviceLocation, value); }
+        }
+
+        private DateTime? _slotDatetime;
+
+        public DateTime? SlotDatetime
+        {
+            get { return _slotDatetime; }
+            set { Set(ref _slotDatetime, value); }
+        }
+
+        private String _taxInfo;
+
+        public String TaxInfo
+        {
+            get { return _taxInfo; }
+            set { Set(ref _taxInfo, value); }
+        }
+
+        private String _technicAddress;
+
+        public String TechnicAddress
+        {
+            get { return _technicAddress; }
+            set { Set(ref _technicAddress, value); }
+        }
+
+        private DateTime? _ticketIssueDate;
+
+        public DateTime? TicketIssueDate
+        {
+            get { return _ticketIssueDate; }
+            set { Set(ref _ticketIssueDate, value); }
+        }
+
+        private String _ticketIssued;
+
+        public String TicketIssued
+        {
+            get { return _ticketIssued; }
+            set { Set(ref _ticketIssued, value); }
+        }
+
+        private String _ticketNumber;
+
+        public String TicketNumber
+        {
+            get { return _ticketNumber; }
+            set { Set(ref _ticketNumber, value); }
+        }
+
+        private String _ticketSerie;
+
+        public String TicketSerie
+        {
+            get { return _ticketSerie; }
+            set { Set(ref _ticketSerie, value); }
+        }
+
+        private String _totalOtherDocuments;
+
+        public String TotalOtherDocuments
+        {
+            get { return _totalOtherDocuments; }
+            set { Set(ref _totalOtherDocuments, value); }
+        }
+
+        private String _transitWasIssued;
+
+        public String TransitWasIssued
+        {
+            get { return _transitWasIssued; }
+            set { Set(ref _transitWasIssued, value); }
+        }
+
+        private DateTime? _tranzitNumberIssueDate;
+
+        public DateTime? TranzitNumberIssueDate
+        {
+            get { return _tranzitNumberIssueDate; }
+            set { Set(ref _tranzitNumberIssueDate, value); }
+        }
+
+        private String _tranzitNumberIssued;
+
+        public String TranzitNumberIssued
+        {
+            get { return _tranzitNumberIssued; }
+            set { Set(ref _tranzitNumberIssued, value); }
+        }
+
+        private String _typeCar;
+
+        public String TypeCar
+        {
+            get { return _typeCar; }
+            set { Set(ref _typeCar, value); }
+        }
+
+        private String _typeDeclarant;
+
+        public String TypeDeclarant
+        {
+            get { return _typeDeclarant; }
+            set { Set(ref _typeDeclarant, value); }
+        }
+
+        private String _typeDeclarer;
+
+        public String TypeDeclarer
+        {
+            get { return _typeDeclarer; }
+            set { Set(ref _typeDeclarer, value); }
+        }
+
+        private String _userId;
+
+        public String UserId
+        {
+            get { return _userId; }
+            set { Set(ref _userId, value); }
+        }
+
+        private String _wayOfInforming;
+
+        public String WayOfInforming
+        {
+            get { return _wayOfInforming; }
+            set { Set(ref _wayOfInforming, value); }
+        }
+
+        private DateTime? _writIssueDate;
+
+        public DateTime? WritIssueDate
+        {
+            get { return _writIssueDate; }
+            set { Set(ref _writIssueDate, value); }
+        }
+
+        private String _writIssued;
+
+        public String WritIssued
+        {
+            get { return _writIssued; }
+            set { Set(ref _writIssued, value); }
+        }
+
+        private String _writNumber;
+
+        public String WritNumber
+        {
+            get { return _writNumber; }
+            set { Set(ref _writNumber, value); }
+        }
+
+        private String _writSerie;
+
+        public String WritSerie
+        {
+            get { return _writSerie; }
+            set { Set(ref _writSerie, value); }
+        }
+
+        private DateTime? _writtenConsentIssueDate;
+
+        public DateTime? WrittenConsentIssueDate
+        {
+            get { return _writtenConsentIssueDate; }
+            set { Set(ref _writtenConsentIssueDate, value); }
+        }
+
+        private String _writtenConsentIssued;
+
+        public String WrittenConsentIssued
+        {
+            get { return _writtenConsentIssued; }
+            set { Set(ref _writtenConsentIssued, value); }
+        }
+
+        private String _writtenConsentNumber;
+
+        public String WrittenConsentNumber
+        {
+            get { return _writtenConsentNumber; }
+            set { Set(ref _writtenConsentNumber, value); }
+        }
+
+        private String _writtenConsentSerie;
+
+        public String WrittenConsentSerie
+        {
+            get { return _writtenConsentSerie; }
+            set { Set(ref _writtenConsentSerie, value); }
+        }
     }
 }

@@ -33,6 +33,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private readonly OpenTransitIssuanceEditWinFormDelegate _openTransitIssuanceEditWinFormDelegate;
         private readonly Func<IExecutableForm<PhysicalPerson>> _physicalPersonEditForm;
         private readonly Func<IExecutableForm<JuridicalPerson>> _juridicalPersonEditForm;
+        private readonly OpenInsuranceCompanyFormDelegate _openInsuranceCompanyFormDelegate;
+        private readonly OpenLeasingCompanyFormDelegate _openLeasingCompanyFormDelegate;
         private readonly DateTimePicker[] _period;
         private EPGUCarRegistrationStatementDataViewModel _viewModel;
 
@@ -42,7 +44,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             OpenGISGMPChargeFormDelegate gisdel, OpenPersonOperationFormDelegate pofdel, OpenRegisterCarDataWinFormDelegate regcardel,
             OpenRegisterCarTempRegistrationDataWinFormDelegate regtempregdel, OpenRegisterCarDeregistrationOperationDataWinFormDelegate regcarderegdel,
             OpenOperationFormDelegate odel, OpenTransitIssuanceEditWinFormDelegate transitdel,
-            Func<IExecutableForm<PhysicalPerson>> physicalPersonEditForm, Func<IExecutableForm<JuridicalPerson>> juridicalPersonEditForm)
+            Func<IExecutableForm<PhysicalPerson>> physicalPersonEditForm, Func<IExecutableForm<JuridicalPerson>> juridicalPersonEditForm,
+            OpenInsuranceCompanyFormDelegate icdel, OpenLeasingCompanyFormDelegate lcdel)
         {
             Text = "Заявления на регистрационные действия с машинами";
             _openRegisterOperationDataWinFormDelegate = rodel;
@@ -62,6 +65,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _openTransitIssuanceEditWinFormDelegate = transitdel;
             _physicalPersonEditForm = physicalPersonEditForm;
             _juridicalPersonEditForm = juridicalPersonEditForm;
+            _openInsuranceCompanyFormDelegate = icdel;
+            _openLeasingCompanyFormDelegate = lcdel;
             _period = AddPeriod();
 
             AddColumn("PguId", "Номер заявления", 110);
@@ -111,7 +116,11 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUCarRegistrationStatement> EditForm
         {
-            get { throw new InvalidOperationException("Форма заявления на регистрацию машины ещё не собрана."); }
+            get
+            {
+                return new EPGUCarRegistrationStatementEditWinForm(_openInsuranceCompanyFormDelegate, _openLeasingCompanyFormDelegate,
+                    _openCarInfoFormDelegate, _openStealingFormDelegate, _openStealingSpecialDocumentFormDelegate);
+            }
         }
 
         public IExecutableForm<EPGUCarRegistrationStatement> EPGUCarRegistrationStatementEditForm
