@@ -8,7 +8,7 @@ namespace IS.GTNExpert.Start
     /// <summary>
     /// The seed of the vehicle registration part: its service types offered to physical and
     /// juridical persons, and two applications (one from the portal, one entered by hand) with
-    /// their statuses.
+    /// their statuses; the application entered by hand carries the fields its form requires.
     /// </summary>
     public static class SeedDataCarRegistration
     {
@@ -35,8 +35,10 @@ namespace IS.GTNExpert.Start
             };
             EPGUCarRegistrationStatement juridical = new EPGUCarRegistrationStatement
             {
-                PguId = "2-0101-012", ServiceCode = deregistration.ServiceCode, IsPhysical = false, NotFromPortal = true,
+                PguId = "2-01-012", ServiceCode = deregistration.ServiceCode, IsPhysical = false, NotFromPortal = true,
                 Inspectorate = 2, StatementDate = today, JuridicalName = "ООО «Агротехника»", JuridicalInn = "7600000101", JuridicalKpp = "760001001",
+                JuridicalOgrn = "1027600000101", JuridicalActivityType = 1, JuridicalRegion = "Ярославская обл.", JuridicalRegionFact = "Ярославская обл.",
+                JuridicalCity = "Ярославль", JuridicalStreet = "ул. Полевая", JuridicalHouseNumber = "12",
                 Mark = "Кировец", CarName = "Трактор К-424", IssueYear = "2016", WorkNumber = "42400102", Grz = "7612 АВ 76",
                 ReasonForDeregistration = "Продажа",
             };

@@ -6,7 +6,9 @@ using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Start;
+using IS.GTNExpert.UI.Common.WinControls;
 using Xunit;
+using DataGridView = System.Windows.Forms.DataGridView;
 
 namespace IS.GTNExpert.Tests
 {
@@ -23,7 +25,7 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             var rows = Shown(form);
-            Assert.Contains(rows, x => x.PguId == "2-0101-012" && x.NotFromPortal == true && x.ServiceName == "Снятие машины с учёта");
+            Assert.Contains(rows, x => x.PguId == "2-01-012" && x.NotFromPortal == true && x.ServiceName == "Снятие машины с учёта");
             EPGUCarRegistrationStatementView portal = rows.Single(x => x.PguId == "1000000111");
             Assert.Equal("Смирнов Алексей Николаевич", portal.Applicant);
             Assert.Equal("7611 АВ 76", portal.Grz);
@@ -71,7 +73,7 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             String shown = null;
-            OpenRow(form, "2-0101-012", dialog =>
+            OpenRow(form, "2-01-012", dialog =>
             {
                 shown = String.Join(" ", Texts(dialog));
                 dialog.Close();
@@ -79,6 +81,62 @@ namespace IS.GTNExpert.Tests
             Assert.Contains("ООО «Агротехника»", shown);
             Assert.Contains("42400102", shown);
             form.Close();
+        }
+
+        [Fact]
+        public void ChangeOfAHandEnteredApplicationIsSavedShownInTheListAndOnReopening()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            OpenRow(form, "2-01-012", dialog =>
+            {
+                Set(dialog, "dataTextEdit5", "ООО «Агротехника-Север»");
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("ООО «Агротехника-Север»", context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == "2-01-012").JuridicalName);
+            Assert.Contains(Shown(form), x => x.PguId == "2-01-012" && x.Applicant == "ООО «Агротехника-Север»");
+            String shown = null;
+            OpenRow(form, "2-01-012", dialog =>
+            {
+                shown = String.Join(" ", Texts(dialog));
+                dialog.Close();
+            });
+            Assert.Contains("ООО «Агротехника-Север»", shown);
+            form.Close();
+        }
+
+        [Fact]
+        public void ApplicationWithARequiredFieldClearedIsNotSavedAndTheFormListsTheField()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            String refused = null;
+            OpenRow(form, "2-01-012", dialog =>
+            {
+                Set(dialog, "ogrnEdit2", null);
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            }, box =>
+            {
+                refused = Dialogs.Message(box);
+                box.Close();
+                Application.OpenForms.Cast<Form>().Single(f => f.Modal && f.Visible && f.GetType().Name == "EPGUCarRegistrationStatementEditWinForm").Close();
+            });
+            Assert.Contains("ОГРН", refused);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.NotNull(context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == "2-01-012").JuridicalOgrn);
+            form.Close();
+        }
+
+        /// <summary>
+        /// Enters a value in a field of the form and leaves the field, which writes it to the record.
+        /// </summary>
+        private static void Set(Form dialog, String name, Object value)
+        {
+            DevExpress.XtraEditors.BaseEdit editor = Dialogs.Find<DevExpress.XtraEditors.BaseEdit>(dialog, name);
+            editor.EditValue = value;
+            foreach (Binding binding in editor.DataBindings)
+                binding.WriteValue();
         }
 
         private static void OpenRow(Form form, String pguId, params Action<Form>[] onDialog)

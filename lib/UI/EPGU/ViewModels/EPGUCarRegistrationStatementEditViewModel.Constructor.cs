@@ -83,7 +83,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             else if (!String.IsNullOrEmpty(Model.PguId) && Model.PguId.IndexOf("-") != Model.PguId.LastIndexOf("-"))
             {
                 String unitNumber = Model.PguId.Substring(Model.PguId.IndexOf("-") + 1, Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-") - 1);
-                work = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber == unitNumber);
+                work = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber.Contains(unitNumber));
             }
             if (work != null)
                 UnitNumber = work.UnitNumber;
