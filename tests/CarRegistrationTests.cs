@@ -7,6 +7,7 @@ using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Start;
 using IS.GTNExpert.UI.Common.WinControls;
+using IS.GTNExpert.UI.EPGU.ViewModels;
 using Xunit;
 using DataGridView = System.Windows.Forms.DataGridView;
 
@@ -126,6 +127,70 @@ namespace IS.GTNExpert.Tests
             using (UnitOfWork context = new UnitOfWork())
                 Assert.NotNull(context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == "2-01-012").JuridicalOgrn);
             form.Close();
+        }
+
+        [Fact]
+        public void NewApplicationAddedFromTheListIsSavedWithItsOwnershipDocumentsAndTheirChanges()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Dialogs.Run(() => Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().SelectMany(b => b.DropDownItems.Cast<ToolStripItem>())
+                .First(i => i.Text == "[ЮЛ] Регистрация машины").PerformClick(), dialog =>
+            {
+                Set(dialog, "dataTextEdit5", "ООО «Полевод»");
+                Set(dialog, "innEdit2", "7600000202");
+                Set(dialog, "ogrnEdit2", "1027600000202");
+                Set(dialog, "dataLookUpEdit6", 1L);
+                foreach (String name in new[] { "addressControl2", "addressControl3" })
+                {
+                    AddressControl address = Dialogs.Find<AddressControl>(dialog, name);
+                    address.Value = new Address { RegionName = "Ярославская обл.", City = "Тутаев", Street = "ул. Луговая", HouseNumber = "3" };
+                    address.DataBindings[0].WriteValue();
+                }
+                var tabs = Dialogs.Find<DevExpress.XtraTab.XtraTabControl>(dialog);
+                tabs.SelectedTabPage = tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(x => x.Text == "Информация");
+                Set(dialog, "dataTextEdit4", "Трактор Беларус-1221");
+                Set(dialog, "buttonEdit1", "Беларус");
+                Set(dialog, "dataTextEdit20", "2021");
+                var documents = Model(dialog).EPGUOwnershipDocumentCollection;
+                documents.AddCommand.Execute(null);
+                documents.AddCommand.Execute(null);
+                documents[0].Document.Number = "ДКП-1";
+                documents[1].Document.Number = "ДКП-2";
+                // The first save keeps the form open for the registry requests; the second closes it.
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            String pguId;
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUCarRegistrationStatement added = context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.JuridicalName == "ООО «Полевод»");
+                pguId = added.PguId;
+                Assert.StartsWith("2-01-01", pguId);
+                Assert.Equal(new[] { "1:ДКП-1", "2:ДКП-2" }, context.DbSet<EPGUOwnershipDocument>().Where(x => x.EPGUCarRegistrationStatement_Id == added.Id)
+                    .OrderBy(x => x.DocIndex).ToList().Select(x => x.DocIndex + ":" + x.Number).ToArray());
+            }
+            Assert.Contains(Shown(form), x => x.PguId == pguId && x.Applicant == "ООО «Полевод»");
+
+            OpenRow(form, pguId, dialog =>
+            {
+                var documents = Model(dialog).EPGUOwnershipDocumentCollection;
+                documents.First(x => x.Document.Number == "ДКП-1").DeleteCommand.Execute(null);
+                documents.Single().Document.Number = "ДКП-2а";
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Int64 id = context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == pguId).Id;
+                Assert.Equal(new[] { "ДКП-2а" }, context.DbSet<EPGUOwnershipDocument>().Where(x => x.EPGUCarRegistrationStatement_Id == id).Select(x => x.Number).ToArray());
+                Assert.False(context.DbSet<EPGUOwnershipDocument>().Any(x => x.Number == "ДКП-1"));
+            }
+            form.Close();
+        }
+
+        private static EPGUCarRegistrationStatementEditViewModel Model(Form dialog)
+        {
+            return (EPGUCarRegistrationStatementEditViewModel)Dialogs.Find<EditFormButtonsControl>(dialog).ViewModel;
         }
 
         /// <summary>

@@ -153,7 +153,6 @@ namespace IS.GTNExpert.BLL.EPGU
         {
             return GenerateFirstStatusesAfterCreateStatementTempCertificateIssue(created, pguId, serviceCode, examDate, regionCode, inspectorId);
         }
-    
 
         /// <summary>
         /// The statuses of a vehicle registration application entered by hand: received and

@@ -31,7 +31,6 @@ namespace IS.GTNExpert.Core.Data
             get { return _name; }
             set { Set(ref _name, value); }
         }
-    
 
         private String _shortName;
 

@@ -1904,7 +1904,6 @@ namespace IS.GTNExpert.Core.Data
         {
             return EnginePowerKW.HasValue ? decimal.Round(EnginePowerKW.Value * LsInKW, 3) : (Decimal?)null;
         }
-    
 
         private String _purchaseType;
 
@@ -1945,7 +1944,6 @@ namespace IS.GTNExpert.Core.Data
             get { return _customAttributes; }
             set { Set(ref _customAttributes, value); }
         }
-    
 
         private Int32? _placeForInspection;
 
@@ -1994,7 +1992,6 @@ namespace IS.GTNExpert.Core.Data
             get { return _ownerIdentityDocumentNumber; }
             set { Set(ref _ownerIdentityDocumentNumber, value); }
         }
-    
 
         private String _accountantName;
 

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using System;
 using System.Collections.Generic;
 using IS.GTNExpert.Platform.Core.Data;
@@ -54,5 +55,11 @@ namespace IS.GTNExpert.Core.Data
             get { return _ePGUCarRegistrationStatement_Id; }
             set { Set(ref _ePGUCarRegistrationStatement_Id, value); }
         }
+
+        /// <summary>
+        /// The application the document belongs to.
+        /// </summary>
+        [ForeignKey("EPGUCarRegistrationStatement_Id")]
+        public virtual EPGUCarRegistrationStatement EPGUCarRegistrationStatement { get; set; }
     }
 }

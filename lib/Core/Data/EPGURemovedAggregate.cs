@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using System;
 using IS.GTNExpert.Platform.Core.Data;
 
@@ -22,5 +23,11 @@ namespace IS.GTNExpert.Core.Data
             get { return _number; }
             set { Set(ref _number, value); }
         }
+
+        /// <summary>
+        /// The application the document belongs to.
+        /// </summary>
+        [ForeignKey("EPGUCarRegistrationStatement_Id")]
+        public virtual EPGUCarRegistrationStatement EPGUCarRegistrationStatement { get; set; }
     }
 }

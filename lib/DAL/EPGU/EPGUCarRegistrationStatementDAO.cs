@@ -16,7 +16,6 @@ namespace IS.GTNExpert.DAL.EPGU
         {
             return Set.FirstOrDefault(x => x.PguId == pguId);
         }
-    
 
         /// <summary>
         /// The number of an application entered by hand in region 76: inspectorate code, office

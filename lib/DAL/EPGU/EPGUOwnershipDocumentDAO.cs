@@ -12,7 +12,6 @@ namespace IS.GTNExpert.DAL.EPGU
             : base(context)
         {
         }
-    
 
         /// <summary>
         /// The ownership documents of the application.

@@ -16,7 +16,6 @@ namespace IS.GTNExpert.DAL.NSI
             : base(context)
         {
         }
-    
 
         public Country GetByCode(Int64 code)
         {

@@ -10,7 +10,6 @@ namespace IS.GTNExpert.DAL.NSI
             : base(context)
         {
         }
-    
 
         public OriginFactory GetByIdWithoutItems(Int64 id)
         {

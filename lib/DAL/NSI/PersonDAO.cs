@@ -24,7 +24,6 @@ namespace IS.GTNExpert.DAL.NSI
         {
             return _context.DbSet<PhysicalPerson>().Where(x => x.Id == personId).Select(x => x.BirthDate).FirstOrDefault() ?? DateTime.MinValue;
         }
-    
 
         /// <summary>
         /// The owner with his name, without his machines and operations.

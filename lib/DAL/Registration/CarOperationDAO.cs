@@ -78,7 +78,6 @@ namespace IS.GTNExpert.DAL.Registration
         {
             return null;
         }
-    
 
         /// <summary>
         /// A registration operation of the register; null, the register not being held here.

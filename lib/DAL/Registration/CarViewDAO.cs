@@ -18,7 +18,6 @@ namespace IS.GTNExpert.DAL.Registration
         {
             return null;
         }
-    
 
         /// <summary>
         /// The machine of the archive whose PSM is "serie number"; null when none is.

@@ -68,6 +68,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     Model.CreatedInspectorate = Model.Inspectorate;
             }
 
+            _oldPguId = Model.PguId;
             VisiblePhysical = Model.IsPhysical;
             VisibleJuridical = !Model.IsPhysical;
 
