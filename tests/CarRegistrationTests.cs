@@ -188,6 +188,33 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void TaxServiceRequestOfTheFormIsStoredAndAnApplicantTheRegistryDoesNotHoldShowsNotFound()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            System.Drawing.Color shown = System.Drawing.Color.Empty;
+            OpenRow(form, "2-01-012", dialog =>
+            {
+                Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, "btnFNSULSMEV").PerformClick();
+                DateTime until = DateTime.Now.AddSeconds(20);
+                while (Model(dialog).CreatedFNSSMEVQuestion == null && DateTime.Now < until)
+                    Application.DoEvents();
+                for (Int32 i = 0; i < 20; i++)
+                    Application.DoEvents();
+                shown = Dialogs.Find<LinkLabel>(dialog, "linkLabel1").LinkColor;
+                dialog.Close();
+            });
+            Assert.Equal(System.Drawing.Color.Red, shown);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                SMEVQuestion question = context.DbSet<SMEVQuestion>().Where(x => x.PguId == "2-01-012").OrderByDescending(x => x.Id).First();
+                Assert.Contains("не найдены", question.ShortResultText);
+                Assert.Equal("Данные не найдены#" + question.Id, context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == "2-01-012").RequestResultFNS);
+            }
+            form.Close();
+        }
+
         private static EPGUCarRegistrationStatementEditViewModel Model(Form dialog)
         {
             return (EPGUCarRegistrationStatementEditViewModel)Dialogs.Find<EditFormButtonsControl>(dialog).ViewModel;
