@@ -8,7 +8,8 @@ namespace IS.GTNExpert.Start
     /// <summary>
     /// The seed of the vehicle registration part: its service types offered to physical and
     /// juridical persons, and two applications (one from the portal, one entered by hand) with
-    /// their statuses; the application entered by hand carries the fields its form requires.
+    /// their statuses; the application entered by hand carries the fields its form requires; the
+    /// categories of machines and the marks of the applications with their groups.
     /// </summary>
     public static class SeedDataCarRegistration
     {
@@ -23,6 +24,20 @@ namespace IS.GTNExpert.Start
             deregistration.IsPhysical = true;
             deregistration.ShortDescription = "Снятие машины с учёта";
             deregistration.ThemeCode = "01";
+
+            // The categories, groups of marks and the marks the applications name, numbered as
+            // CategoryConsts, MarkGroupConsts and MoverTypeConsts read them.
+            foreach (String name in new[] { "AI", "AII", "AIII", "AIV", "B", "C", "D", "E", "F" })
+                context.DbSet<Category>().Add(new Category { Code = name, Name = "Категория " + name });
+            foreach (String name in new[] { "Сельскохозяйственные машины", "Прицепы", "Прочие", "Снегоходы", "Мототехника", "Квадроциклы", "Тракторы" })
+                context.DbSet<MarkGroup>().Add(new MarkGroup { Name = name });
+            context.SaveChanges();
+            foreach (MarkGroup group in context.DbSet<MarkGroup>().ToList().Where(x => x.Id >= 4 && x.Id <= 6))
+                group.Parent_Id = 3;
+            CarName tractor = new CarName { Name = "Трактор", MarkGroup_Id = 7 };
+            context.DbSet<Mark>().Add(new Mark { Name = "Кировец", CarName = tractor, MoverType_Id = 1 });
+            context.DbSet<Mark>().Add(new Mark { Name = "Беларус", CarName = tractor, MoverType_Id = 1 });
+            context.SaveChanges();
 
             DateTime today = DateTime.Today;
             EPGUCarRegistrationStatement portal = new EPGUCarRegistrationStatement

@@ -147,8 +147,7 @@ namespace IS.GTNExpert.Tests
                     address.Value = new Address { RegionName = "Ярославская обл.", City = "Тутаев", Street = "ул. Луговая", HouseNumber = "3" };
                     address.DataBindings[0].WriteValue();
                 }
-                var tabs = Dialogs.Find<DevExpress.XtraTab.XtraTabControl>(dialog);
-                tabs.SelectedTabPage = tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(x => x.Text == "Информация");
+                Tab(dialog, "Информация");
                 Set(dialog, "dataTextEdit4", "Трактор Беларус-1221");
                 Set(dialog, "buttonEdit1", "Беларус");
                 Set(dialog, "dataTextEdit20", "2021");
@@ -189,6 +188,26 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void CategoryOfAWheeledMachineFollowsItsEnginePower()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            var categories = new System.Collections.Generic.List<String>();
+            OpenRow(form, "2-01-012", dialog =>
+            {
+                Tab(dialog, "Информация");
+                foreach (Decimal power in new[] { 20m, 100m, 150m })
+                {
+                    Set(dialog, "calcEdit1", power);
+                    categories.Add(Model(dialog).Model.Category.Code);
+                }
+                dialog.Close();
+            });
+            Assert.Equal(new[] { "B", "C", "D" }, categories);
+            form.Close();
+        }
+
+        [Fact]
         public void TaxServiceRequestOfTheFormIsStoredAndAnApplicantTheRegistryDoesNotHoldShowsNotFound()
         {
             var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
@@ -218,6 +237,15 @@ namespace IS.GTNExpert.Tests
         private static EPGUCarRegistrationStatementEditViewModel Model(Form dialog)
         {
             return (EPGUCarRegistrationStatementEditViewModel)Dialogs.Find<EditFormButtonsControl>(dialog).ViewModel;
+        }
+
+        /// <summary>
+        /// Shows a page of the form (its fields take their values only when shown).
+        /// </summary>
+        private static void Tab(Form dialog, String text)
+        {
+            var tabs = Dialogs.Find<DevExpress.XtraTab.XtraTabControl>(dialog);
+            tabs.SelectedTabPage = tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single(x => x.Text == text);
         }
 
         /// <summary>

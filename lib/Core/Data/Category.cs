@@ -8,7 +8,17 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class Category : DomainObject
     {
+        private String _code;
         private String _name;
+
+        /// <summary>
+        /// The category's letter, as the form shows it ("B", "AIII").
+        /// </summary>
+        public String Code
+        {
+            get { return _code; }
+            set { Set(ref _code, value); }
+        }
 
         public String Name
         {
@@ -18,7 +28,7 @@ namespace IS.GTNExpert.Core.Data
 
         public override String ToString()
         {
-            return Name;
+            return Code;
         }
     }
 }

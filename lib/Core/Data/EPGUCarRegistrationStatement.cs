@@ -1575,10 +1575,16 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _enginePowerKW, value); }
         }
 
+        private Category _categoryItem;
+
         /// <summary>
         /// The machine's category (Category_Id).
         /// </summary>
-        public virtual Category Category { get; set; }
+        public virtual Category Category
+        {
+            get { return _categoryItem; }
+            set { Set(ref _categoryItem, value); }
+        }
 
         /// <summary>
         /// Whether the horsepower is not what the power in kW gives; setting it tells the form
