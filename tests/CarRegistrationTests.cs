@@ -234,6 +234,40 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void StealingRequestOfTheFormFindsTheMachineInTheStealingRegister()
+        {
+            Int64 stealingId;
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var stealing = new Stealing { WorkNumber = "42400102" };
+                context.DbSet<Stealing>().Add(stealing);
+                context.SaveChanges();
+                stealingId = stealing.Id;
+            }
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            String shown = null;
+            OpenRow(form, "2-01-012", dialog =>
+            {
+                Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, "btnStealing").PerformClick();
+                LinkLabel label = Dialogs.Find<LinkLabel>(dialog, "linkLabel7");
+                DateTime until = DateTime.Now.AddSeconds(20);
+                while (label.Text == "Запрос принят в обработку" && DateTime.Now < until)
+                    Application.DoEvents();
+                shown = label.Text;
+                dialog.Close();
+            });
+            Assert.Equal("Машина найдена в реестре угона", shown);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Assert.Equal("Машина найдена в реестре угона#" + stealingId, context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == "2-01-012").RequestResultStealing);
+                context.DbSet<Stealing>().Remove(context.DbSet<Stealing>().Single(x => x.Id == stealingId));
+                context.SaveChanges();
+            }
+            form.Close();
+        }
+
         private static EPGUCarRegistrationStatementEditViewModel Model(Form dialog)
         {
             return (EPGUCarRegistrationStatementEditViewModel)Dialogs.Find<EditFormButtonsControl>(dialog).ViewModel;
