@@ -40,12 +40,12 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableDataForm<Mark> SelectMarkDataForm
         {
-            get { throw new NotSupportedException("Справочник марок ведёт модуль НСИ."); }
+            get { return new IS.GTNExpert.UI.NSI.WinForms.MarkDataWinForm(); }
         }
 
         public IExecutableDataForm<OriginFactory> SelectOriginFactoryDataForm
         {
-            get { throw new NotSupportedException("Справочник заводов-изготовителей ведёт модуль НСИ."); }
+            get { return new IS.GTNExpert.UI.NSI.WinForms.OriginFactoryDataWinForm(); }
         }
 
         public void SetMaskToGrz()

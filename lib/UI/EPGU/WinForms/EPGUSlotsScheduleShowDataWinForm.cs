@@ -29,12 +29,12 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableForm<EPGUCarRegistrationStatement> EPGUCarRegistrationStatementEditForm
         {
-            get { throw new NotSupportedException("Форма заявления на регистрацию ещё не собрана в программе."); }
+            get { return IS.GTNExpert.Start.MainWinForm.NewCarRegistrationStatementDataWinForm().EditForm; }
         }
 
         public IExecutableForm<EPGUCarCheckupStatement> EPGUCarCheckupStatementEditForm
         {
-            get { throw new NotSupportedException("Форма заявления на технический осмотр ещё не собрана в программе."); }
+            get { return IS.GTNExpert.Start.MainWinForm.NewCarCheckupStatementDataWinForm().EditForm; }
         }
 
         public IExecutableForm<EPGUCertificateIssueStatement> EPGUCertificateIssueStatementEditForm
