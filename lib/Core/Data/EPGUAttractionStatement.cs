@@ -7,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на регистрацию аттракциона.
     /// </summary>
-    public class EPGUAttractionStatement : DomainObject, IEPGUStatementForGISGMP, IEPGURegisterStatement
+    public class EPGUAttractionStatement : EPGUJuridicalApplicantStatement, IEPGUStatementForGISGMP, IEPGURegisterStatement
     {
 
 
@@ -113,34 +113,10 @@ namespace IS.GTNExpert.Core.Data
         private DateTime? _slotDatetime;
 
 
-        private Int32? _createdInspectorate;
-        private DateTime? _empoweredBirthDate;
-        private Int32? _empoweredIdentityDocumentType;
-
         private String _issueYear;
-        private Int64? _juridicalActivityType;
         private String _juridicalCityArea;
-        private String _juridicalEmail;
-        private String _juridicalIndexFact;
         private String _licenseSupplyMethod;
-        private Int64? _physicalActivityType;
-        private String _physicalBirthCountry;
-        private String _physicalBirthplace;
-        private Int64? _physicalCitizenship;
         private String _physicalCityArea;
-        private String _physicalEmail;
-        private String _physicalIndexFact;
-        private String _physicalSnils;
-        private String _typeDeclarant;
-        private String _userId;
-
-        private String _empoweredFirstname;
-
-        private DateTime? _empoweredIdentityDocumentIssueDate;
-
-        private String _empoweredIdentityDocumentIssued;
-
-        private String _empoweredIdentityDocumentNumber;
 
         private String _empoweredJuridicalApartmentNumber;
 
@@ -168,69 +144,8 @@ namespace IS.GTNExpert.Core.Data
 
         private String _empoweredJuridicalVillage;
 
-        private String _empoweredMiddlename;
-
         private String _empoweredPhone;
 
-        private String _empoweredSurname;
-
-        private String _juridicalApartmentNumberFact;
-
-        private String _juridicalBuildingFact;
-
-        private String _juridicalCityFact;
-
-        private String _juridicalHouseNumberFact;
-
-        private String _juridicalPhone;
-
-        private String _juridicalRegion;
-
-        private String _juridicalRegionDistrictFact;
-
-        private String _juridicalRegionFact;
-
-        private String _juridicalStreetFact;
-
-        private String _juridicalVillageFact;
-
-        private String _physicalApartmentNumberFact;
-
-        private String _physicalBirthCity;
-
-        private String _physicalBirthRegion;
-
-        private String _physicalBirthRegionDistrict;
-
-        private String _physicalBirthVillage;
-
-        private String _physicalBuildingFact;
-
-        private String _physicalCityFact;
-
-        private String _physicalHouseNumberFact;
-
-        private String _physicalIdentityDocumentIssued;
-
-        private String _physicalRegionDistrictFact;
-
-        private String _physicalRegionFact;
-
-        private String _physicalStreetFact;
-
-        private String _physicalVillageFact;
-
-
-        private Int32? _inspectorate;
-        private Boolean? _notFromPortal;
-        private String _requestId;
-
-        private DateTime? _physicalBirthDate;
-
-        private String _juridicalKpp;
-        private String _paymentSum;
-
-        private String _mFCCode;
 
         private ICollection<EPGUAttractionDocument> _ePGUAttractionDocument = new List<EPGUAttractionDocument>();
 
@@ -291,140 +206,12 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _grz, value); }
         }
 
-        private Boolean _isPhysical;
-
-        public Boolean IsPhysical
-        {
-            get { return _isPhysical; }
-            set { Set(ref _isPhysical, value); }
-        }
-
-        private String _juridicalApartmentNumber;
-
-        public String JuridicalApartmentNumber
-        {
-            get { return _juridicalApartmentNumber; }
-            set { Set(ref _juridicalApartmentNumber, value); }
-        }
-
-        private String _juridicalBuilding;
-
-        public String JuridicalBuilding
-        {
-            get { return _juridicalBuilding; }
-            set { Set(ref _juridicalBuilding, value); }
-        }
-
-        private String _juridicalCity;
-
-        public String JuridicalCity
-        {
-            get { return _juridicalCity; }
-            set { Set(ref _juridicalCity, value); }
-        }
-
         private String _juridicalDistrict;
 
         public String JuridicalDistrict
         {
             get { return _juridicalDistrict; }
             set { Set(ref _juridicalDistrict, value); }
-        }
-
-        private String _juridicalHouseNumber;
-
-        public String JuridicalHouseNumber
-        {
-            get { return _juridicalHouseNumber; }
-            set { Set(ref _juridicalHouseNumber, value); }
-        }
-
-        private String _juridicalIndex;
-
-        public String JuridicalIndex
-        {
-            get { return _juridicalIndex; }
-            set { Set(ref _juridicalIndex, value); }
-        }
-
-        private String _juridicalInn;
-
-        public String JuridicalInn
-        {
-            get { return _juridicalInn; }
-            set { Set(ref _juridicalInn, value); }
-        }
-
-        private String _juridicalName;
-
-        public String JuridicalName
-        {
-            get { return _juridicalName; }
-            set { Set(ref _juridicalName, value); }
-        }
-
-        private String _juridicalOgrn;
-
-        public String JuridicalOgrn
-        {
-            get { return _juridicalOgrn; }
-            set { Set(ref _juridicalOgrn, value); }
-        }
-
-        private String _juridicalRegionDistrict;
-
-        public String JuridicalRegionDistrict
-        {
-            get { return _juridicalRegionDistrict; }
-            set { Set(ref _juridicalRegionDistrict, value); }
-        }
-
-        private String _juridicalStreet;
-
-        public String JuridicalStreet
-        {
-            get { return _juridicalStreet; }
-            set { Set(ref _juridicalStreet, value); }
-        }
-
-        private String _juridicalVillage;
-
-        public String JuridicalVillage
-        {
-            get { return _juridicalVillage; }
-            set { Set(ref _juridicalVillage, value); }
-        }
-
-        private Boolean? _mFCCorrect;
-
-        public Boolean? MFCCorrect
-        {
-            get { return _mFCCorrect; }
-            set { Set(ref _mFCCorrect, value); }
-        }
-
-        private String _mFCNote;
-
-        public String MFCNote
-        {
-            get { return _mFCNote; }
-            set { Set(ref _mFCNote, value); }
-        }
-
-        private DateTime? _paymentDate;
-
-        public DateTime? PaymentDate
-        {
-            get { return _paymentDate; }
-            set { Set(ref _paymentDate, value); }
-        }
-
-        private String _paymentNumber;
-
-        public String PaymentNumber
-        {
-            get { return _paymentNumber; }
-            set { Set(ref _paymentNumber, value); }
         }
 
         private Int32? _paymentType;
@@ -446,188 +233,12 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _physicalSex, value); }
         }
 
-        private String _pguId;
-
-        public String PguId
-        {
-            get { return _pguId; }
-            set { Set(ref _pguId, value); }
-        }
-
-        private String _physicalApartmentNumber;
-
-        public String PhysicalApartmentNumber
-        {
-            get { return _physicalApartmentNumber; }
-            set { Set(ref _physicalApartmentNumber, value); }
-        }
-
-        private String _physicalBuilding;
-
-        public String PhysicalBuilding
-        {
-            get { return _physicalBuilding; }
-            set { Set(ref _physicalBuilding, value); }
-        }
-
-        private String _physicalCity;
-
-        public String PhysicalCity
-        {
-            get { return _physicalCity; }
-            set { Set(ref _physicalCity, value); }
-        }
-
         private String _physicalDistrict;
 
         public String PhysicalDistrict
         {
             get { return _physicalDistrict; }
             set { Set(ref _physicalDistrict, value); }
-        }
-
-        private String _physicalFirstname;
-
-        public String PhysicalFirstname
-        {
-            get { return _physicalFirstname; }
-            set { Set(ref _physicalFirstname, value); }
-        }
-
-        private String _physicalHouseNumber;
-
-        public String PhysicalHouseNumber
-        {
-            get { return _physicalHouseNumber; }
-            set { Set(ref _physicalHouseNumber, value); }
-        }
-
-        private DateTime? _physicalIdentityDocumentIssueDate;
-
-        public DateTime? PhysicalIdentityDocumentIssueDate
-        {
-            get { return _physicalIdentityDocumentIssueDate; }
-            set { Set(ref _physicalIdentityDocumentIssueDate, value); }
-        }
-
-        private String _physicalIdentityDocumentNumber;
-
-        public String PhysicalIdentityDocumentNumber
-        {
-            get { return _physicalIdentityDocumentNumber; }
-            set { Set(ref _physicalIdentityDocumentNumber, value); }
-        }
-
-        private Int32? _physicalIdentityDocumentType;
-
-        public Int32? PhysicalIdentityDocumentType
-        {
-            get { return _physicalIdentityDocumentType; }
-            set { Set(ref _physicalIdentityDocumentType, value); }
-        }
-
-        private String _physicalIndex;
-
-        public String PhysicalIndex
-        {
-            get { return _physicalIndex; }
-            set { Set(ref _physicalIndex, value); }
-        }
-
-        private String _physicalInn;
-
-        public String PhysicalInn
-        {
-            get { return _physicalInn; }
-            set { Set(ref _physicalInn, value); }
-        }
-
-        private String _physicalMiddlename;
-
-        public String PhysicalMiddlename
-        {
-            get { return _physicalMiddlename; }
-            set { Set(ref _physicalMiddlename, value); }
-        }
-
-        private String _physicalOgrn;
-
-        public String PhysicalOgrn
-        {
-            get { return _physicalOgrn; }
-            set { Set(ref _physicalOgrn, value); }
-        }
-
-        private Int64? _physicalPersonGroup;
-
-        public Int64? PhysicalPersonGroup
-        {
-            get { return _physicalPersonGroup; }
-            set { Set(ref _physicalPersonGroup, value); }
-        }
-
-        private String _physicalPhone;
-
-        public String PhysicalPhone
-        {
-            get { return _physicalPhone; }
-            set { Set(ref _physicalPhone, value); }
-        }
-
-        private String _physicalRegion;
-
-        public String PhysicalRegion
-        {
-            get { return _physicalRegion; }
-            set { Set(ref _physicalRegion, value); }
-        }
-
-        private String _physicalRegionDistrict;
-
-        public String PhysicalRegionDistrict
-        {
-            get { return _physicalRegionDistrict; }
-            set { Set(ref _physicalRegionDistrict, value); }
-        }
-
-        private String _physicalStreet;
-
-        public String PhysicalStreet
-        {
-            get { return _physicalStreet; }
-            set { Set(ref _physicalStreet, value); }
-        }
-
-        private String _physicalSurname;
-
-        public String PhysicalSurname
-        {
-            get { return _physicalSurname; }
-            set { Set(ref _physicalSurname, value); }
-        }
-
-        private String _physicalVillage;
-
-        public String PhysicalVillage
-        {
-            get { return _physicalVillage; }
-            set { Set(ref _physicalVillage, value); }
-        }
-
-        private String _serviceCode;
-
-        public String ServiceCode
-        {
-            get { return _serviceCode; }
-            set { Set(ref _serviceCode, value); }
-        }
-
-        private DateTime? _statementDate;
-
-        public DateTime? StatementDate
-        {
-            get { return _statementDate; }
-            set { Set(ref _statementDate, value); }
         }
 
         private String _svrNumber;
@@ -652,75 +263,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _workNumber; }
             set { Set(ref _workNumber, value); }
-        }
-
-        /// <summary>
-        /// The code (Inspectorate.Code) of the inspectorate that handles the application.
-        /// </summary>
-        public Int32? Inspectorate
-        {
-            get { return _inspectorate; }
-            set { Set(ref _inspectorate, value); }
-        }
-
-        public Boolean? NotFromPortal
-        {
-            get { return _notFromPortal; }
-            set { Set(ref _notFromPortal, value); }
-        }
-
-        public String RequestId
-        {
-            get { return _requestId; }
-            set { Set(ref _requestId, value); }
-        }
-
-        public DateTime? PhysicalBirthDate
-        {
-            get { return _physicalBirthDate; }
-            set { Set(ref _physicalBirthDate, value); }
-        }
-
-        public String JuridicalKpp
-        {
-            get { return _juridicalKpp; }
-            set { Set(ref _juridicalKpp, value); }
-        }
-
-        public String PaymentSum
-        {
-            get { return _paymentSum; }
-            set { Set(ref _paymentSum, value); }
-        }
-
-        public String MFCCode
-        {
-            get { return _mFCCode; }
-            set { Set(ref _mFCCode, value); }
-        }
-
-        public String EmpoweredFirstname
-        {
-            get { return _empoweredFirstname; }
-            set { Set(ref _empoweredFirstname, value); }
-        }
-
-        public DateTime? EmpoweredIdentityDocumentIssueDate
-        {
-            get { return _empoweredIdentityDocumentIssueDate; }
-            set { Set(ref _empoweredIdentityDocumentIssueDate, value); }
-        }
-
-        public String EmpoweredIdentityDocumentIssued
-        {
-            get { return _empoweredIdentityDocumentIssued; }
-            set { Set(ref _empoweredIdentityDocumentIssued, value); }
-        }
-
-        public String EmpoweredIdentityDocumentNumber
-        {
-            get { return _empoweredIdentityDocumentNumber; }
-            set { Set(ref _empoweredIdentityDocumentNumber, value); }
         }
 
         public String EmpoweredJuridicalApartmentNumber
@@ -801,178 +343,10 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _empoweredJuridicalVillage, value); }
         }
 
-        public String EmpoweredMiddlename
-        {
-            get { return _empoweredMiddlename; }
-            set { Set(ref _empoweredMiddlename, value); }
-        }
-
         public String EmpoweredPhone
         {
             get { return _empoweredPhone; }
             set { Set(ref _empoweredPhone, value); }
-        }
-
-        public String EmpoweredSurname
-        {
-            get { return _empoweredSurname; }
-            set { Set(ref _empoweredSurname, value); }
-        }
-
-        public String JuridicalApartmentNumberFact
-        {
-            get { return _juridicalApartmentNumberFact; }
-            set { Set(ref _juridicalApartmentNumberFact, value); }
-        }
-
-        public String JuridicalBuildingFact
-        {
-            get { return _juridicalBuildingFact; }
-            set { Set(ref _juridicalBuildingFact, value); }
-        }
-
-        public String JuridicalCityFact
-        {
-            get { return _juridicalCityFact; }
-            set { Set(ref _juridicalCityFact, value); }
-        }
-
-        public String JuridicalHouseNumberFact
-        {
-            get { return _juridicalHouseNumberFact; }
-            set { Set(ref _juridicalHouseNumberFact, value); }
-        }
-
-        public String JuridicalPhone
-        {
-            get { return _juridicalPhone; }
-            set { Set(ref _juridicalPhone, value); }
-        }
-
-        public String JuridicalRegion
-        {
-            get { return _juridicalRegion; }
-            set { Set(ref _juridicalRegion, value); }
-        }
-
-        public String JuridicalRegionDistrictFact
-        {
-            get { return _juridicalRegionDistrictFact; }
-            set { Set(ref _juridicalRegionDistrictFact, value); }
-        }
-
-        public String JuridicalRegionFact
-        {
-            get { return _juridicalRegionFact; }
-            set { Set(ref _juridicalRegionFact, value); }
-        }
-
-        public String JuridicalStreetFact
-        {
-            get { return _juridicalStreetFact; }
-            set { Set(ref _juridicalStreetFact, value); }
-        }
-
-        public String JuridicalVillageFact
-        {
-            get { return _juridicalVillageFact; }
-            set { Set(ref _juridicalVillageFact, value); }
-        }
-
-        public String PhysicalApartmentNumberFact
-        {
-            get { return _physicalApartmentNumberFact; }
-            set { Set(ref _physicalApartmentNumberFact, value); }
-        }
-
-        public String PhysicalBirthCity
-        {
-            get { return _physicalBirthCity; }
-            set { Set(ref _physicalBirthCity, value); }
-        }
-
-        public String PhysicalBirthRegion
-        {
-            get { return _physicalBirthRegion; }
-            set { Set(ref _physicalBirthRegion, value); }
-        }
-
-        public String PhysicalBirthRegionDistrict
-        {
-            get { return _physicalBirthRegionDistrict; }
-            set { Set(ref _physicalBirthRegionDistrict, value); }
-        }
-
-        public String PhysicalBirthVillage
-        {
-            get { return _physicalBirthVillage; }
-            set { Set(ref _physicalBirthVillage, value); }
-        }
-
-        public String PhysicalBuildingFact
-        {
-            get { return _physicalBuildingFact; }
-            set { Set(ref _physicalBuildingFact, value); }
-        }
-
-        public String PhysicalCityFact
-        {
-            get { return _physicalCityFact; }
-            set { Set(ref _physicalCityFact, value); }
-        }
-
-        public String PhysicalHouseNumberFact
-        {
-            get { return _physicalHouseNumberFact; }
-            set { Set(ref _physicalHouseNumberFact, value); }
-        }
-
-        public String PhysicalIdentityDocumentIssued
-        {
-            get { return _physicalIdentityDocumentIssued; }
-            set { Set(ref _physicalIdentityDocumentIssued, value); }
-        }
-
-        public String PhysicalRegionDistrictFact
-        {
-            get { return _physicalRegionDistrictFact; }
-            set { Set(ref _physicalRegionDistrictFact, value); }
-        }
-
-        public String PhysicalRegionFact
-        {
-            get { return _physicalRegionFact; }
-            set { Set(ref _physicalRegionFact, value); }
-        }
-
-        public String PhysicalStreetFact
-        {
-            get { return _physicalStreetFact; }
-            set { Set(ref _physicalStreetFact, value); }
-        }
-
-        public String PhysicalVillageFact
-        {
-            get { return _physicalVillageFact; }
-            set { Set(ref _physicalVillageFact, value); }
-        }
-
-        public Int32? CreatedInspectorate
-        {
-            get { return _createdInspectorate; }
-            set { Set(ref _createdInspectorate, value); }
-        }
-
-        public DateTime? EmpoweredBirthDate
-        {
-            get { return _empoweredBirthDate; }
-            set { Set(ref _empoweredBirthDate, value); }
-        }
-
-        public Int32? EmpoweredIdentityDocumentType
-        {
-            get { return _empoweredIdentityDocumentType; }
-            set { Set(ref _empoweredIdentityDocumentType, value); }
         }
 
         public String IssueYear
@@ -981,28 +355,10 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _issueYear, value); }
         }
 
-        public Int64? JuridicalActivityType
-        {
-            get { return _juridicalActivityType; }
-            set { Set(ref _juridicalActivityType, value); }
-        }
-
         public String JuridicalCityArea
         {
             get { return _juridicalCityArea; }
             set { Set(ref _juridicalCityArea, value); }
-        }
-
-        public String JuridicalEmail
-        {
-            get { return _juridicalEmail; }
-            set { Set(ref _juridicalEmail, value); }
-        }
-
-        public String JuridicalIndexFact
-        {
-            get { return _juridicalIndexFact; }
-            set { Set(ref _juridicalIndexFact, value); }
         }
 
         public String LicenseSupplyMethod
@@ -1011,64 +367,10 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _licenseSupplyMethod, value); }
         }
 
-        public Int64? PhysicalActivityType
-        {
-            get { return _physicalActivityType; }
-            set { Set(ref _physicalActivityType, value); }
-        }
-
-        public String PhysicalBirthCountry
-        {
-            get { return _physicalBirthCountry; }
-            set { Set(ref _physicalBirthCountry, value); }
-        }
-
-        public String PhysicalBirthplace
-        {
-            get { return _physicalBirthplace; }
-            set { Set(ref _physicalBirthplace, value); }
-        }
-
-        public Int64? PhysicalCitizenship
-        {
-            get { return _physicalCitizenship; }
-            set { Set(ref _physicalCitizenship, value); }
-        }
-
         public String PhysicalCityArea
         {
             get { return _physicalCityArea; }
             set { Set(ref _physicalCityArea, value); }
-        }
-
-        public String PhysicalEmail
-        {
-            get { return _physicalEmail; }
-            set { Set(ref _physicalEmail, value); }
-        }
-
-        public String PhysicalIndexFact
-        {
-            get { return _physicalIndexFact; }
-            set { Set(ref _physicalIndexFact, value); }
-        }
-
-        public String PhysicalSnils
-        {
-            get { return _physicalSnils; }
-            set { Set(ref _physicalSnils, value); }
-        }
-
-        public String TypeDeclarant
-        {
-            get { return _typeDeclarant; }
-            set { Set(ref _typeDeclarant, value); }
-        }
-
-        public String UserId
-        {
-            get { return _userId; }
-            set { Set(ref _userId, value); }
         }
 
         public String PhysicalAddressString

@@ -7,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на выдачу удостоверения тракториста-машиниста, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCertificateIssueStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP
+    public class EPGUCertificateIssueStatement : EPGUPhysicalApplicantStatement, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP
     {
         private String _physicalBirthplaceAddressString;
         private Boolean? _individualCardIsIssued;
@@ -140,29 +140,10 @@ namespace IS.GTNExpert.Core.Data
         private Boolean _driversLicenseF;
         private DateTime? _educationDateFrom;
         private DateTime? _educationDateTo;
-        private DateTime? _empoweredBirthDate;
         private String _gostaxInfo;
         private String _licenseSupplyMethod;
         private String _personType;
-        private Int64? _physicalActivityType;
         private String _physicalAddressString;
-        private String _physicalApartmentNumberFact;
-        private String _physicalBirthCity;
-        private String _physicalBirthCountry;
-        private String _physicalBirthRegion;
-        private String _physicalBirthRegionDistrict;
-        private String _physicalBirthVillage;
-        private String _physicalBirthplace;
-        private String _physicalBuildingFact;
-        private Int64? _physicalCitizenship;
-        private String _physicalCityFact;
-        private String _physicalHouseNumberFact;
-        private String _physicalIndexFact;
-        private String _physicalRegionDistrictFact;
-        private String _physicalRegionFact;
-        private String _physicalSnils;
-        private String _physicalStreetFact;
-        private String _physicalVillageFact;
         private String _specialNotesAI;
         private String _specialNotesAII;
         private String _specialNotesAIII;
@@ -174,35 +155,7 @@ namespace IS.GTNExpert.Core.Data
         private String _specialNotesF;
         private String _taxInfo;
         private Int64? _typeCertificateBefore;
-        private String _typeDeclarant;
-        private String _userId;
-        private Int32? _inspectorate;
-        private Int32? _createdInspectorate;
-        private Boolean? _notFromPortal;
-        private String _requestId;
         private DateTime? _slotDatetime;
-        private String _paymentSum;
-        private Int64? _physicalPersonGroup;
-        private String _physicalInn;
-        private String _physicalOgrn;
-        private String _juridicalInn;
-        private String _pguId;
-        private String _serviceCode;
-
-        public String PguId
-        {
-            get { return _pguId; }
-            set { Set(ref _pguId, value); }
-        }
-
-        /// <summary>
-        /// EPGUServiceType.ServiceCode.
-        /// </summary>
-        public String ServiceCode
-        {
-            get { return _serviceCode; }
-            set { Set(ref _serviceCode, value); }
-        }
 
         private Boolean _aI;
 
@@ -308,30 +261,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _educationName, value); }
         }
 
-        private String _empoweredFirstname;
-
-        public String EmpoweredFirstname
-        {
-            get { return _empoweredFirstname; }
-            set { Set(ref _empoweredFirstname, value); }
-        }
-
-        private String _empoweredMiddlename;
-
-        public String EmpoweredMiddlename
-        {
-            get { return _empoweredMiddlename; }
-            set { Set(ref _empoweredMiddlename, value); }
-        }
-
-        private String _empoweredSurname;
-
-        public String EmpoweredSurname
-        {
-            get { return _empoweredSurname; }
-            set { Set(ref _empoweredSurname, value); }
-        }
-
         private DateTime? _examDate;
 
         public DateTime? ExamDate
@@ -370,14 +299,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _initiallyAgain; }
             set { Set(ref _initiallyAgain, value); }
-        }
-
-        private Boolean _isPhysical;
-
-        public Boolean IsPhysical
-        {
-            get { return _isPhysical; }
-            set { Set(ref _isPhysical, value); }
         }
 
         private DateTime? _issueDateCertificateBefore;
@@ -420,30 +341,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _issuedDriversLicense, value); }
         }
 
-        private String _mFCCode;
         private String _mfc;
-
-        public String MFCCode
-        {
-            get { return _mFCCode; }
-            set { Set(ref _mFCCode, value); }
-        }
-
-        private Boolean? _mFCCorrect;
-
-        public Boolean? MFCCorrect
-        {
-            get { return _mFCCorrect; }
-            set { Set(ref _mFCCorrect, value); }
-        }
-
-        private String _mFCNote;
-
-        public String MFCNote
-        {
-            get { return _mFCNote; }
-            set { Set(ref _mFCNote, value); }
-        }
 
         private DateTime? _medicalCertificateIssueDate;
 
@@ -485,108 +383,12 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _numberDriversLicense, value); }
         }
 
-        private DateTime? _paymentDate;
-
-        public DateTime? PaymentDate
-        {
-            get { return _paymentDate; }
-            set { Set(ref _paymentDate, value); }
-        }
-
-        private String _paymentNumber;
-
-        public String PaymentNumber
-        {
-            get { return _paymentNumber; }
-            set { Set(ref _paymentNumber, value); }
-        }
-
         private Int32? _paymentType;
 
         public Int32? PaymentType
         {
             get { return _paymentType; }
             set { Set(ref _paymentType, value); }
-        }
-
-        private DateTime? _physicalBirthDate;
-
-        public DateTime? PhysicalBirthDate
-        {
-            get { return _physicalBirthDate; }
-            set { Set(ref _physicalBirthDate, value); }
-        }
-
-        private String _physicalEmail;
-
-        public String PhysicalEmail
-        {
-            get { return _physicalEmail; }
-            set { Set(ref _physicalEmail, value); }
-        }
-
-        private String _physicalFirstname;
-
-        public String PhysicalFirstname
-        {
-            get { return _physicalFirstname; }
-            set { Set(ref _physicalFirstname, value); }
-        }
-
-        private DateTime? _physicalIdentityDocumentIssueDate;
-
-        public DateTime? PhysicalIdentityDocumentIssueDate
-        {
-            get { return _physicalIdentityDocumentIssueDate; }
-            set { Set(ref _physicalIdentityDocumentIssueDate, value); }
-        }
-
-        private String _physicalIdentityDocumentIssued;
-
-        public String PhysicalIdentityDocumentIssued
-        {
-            get { return _physicalIdentityDocumentIssued; }
-            set { Set(ref _physicalIdentityDocumentIssued, value); }
-        }
-
-        private String _physicalIdentityDocumentNumber;
-
-        public String PhysicalIdentityDocumentNumber
-        {
-            get { return _physicalIdentityDocumentNumber; }
-            set { Set(ref _physicalIdentityDocumentNumber, value); }
-        }
-
-        private Int32? _physicalIdentityDocumentType;
-
-        public Int32? PhysicalIdentityDocumentType
-        {
-            get { return _physicalIdentityDocumentType; }
-            set { Set(ref _physicalIdentityDocumentType, value); }
-        }
-
-        private String _physicalMiddlename;
-
-        public String PhysicalMiddlename
-        {
-            get { return _physicalMiddlename; }
-            set { Set(ref _physicalMiddlename, value); }
-        }
-
-        private String _physicalPhone;
-
-        public String PhysicalPhone
-        {
-            get { return _physicalPhone; }
-            set { Set(ref _physicalPhone, value); }
-        }
-
-        private String _physicalSurname;
-
-        public String PhysicalSurname
-        {
-            get { return _physicalSurname; }
-            set { Set(ref _physicalSurname, value); }
         }
 
         private String _resale;
@@ -621,187 +423,15 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _specialNotes, value); }
         }
 
-        private DateTime? _statementDate;
-
-        public DateTime? StatementDate
-        {
-            get { return _statementDate; }
-            set { Set(ref _statementDate, value); }
-        }
-
-        private String _empoweredIdentityDocumentNumber;
-
-        public String EmpoweredIdentityDocumentNumber
-        {
-            get { return _empoweredIdentityDocumentNumber; }
-            set { Set(ref _empoweredIdentityDocumentNumber, value); }
-        }
-
-        private String _empoweredIdentityDocumentIssued;
-
-        public String EmpoweredIdentityDocumentIssued
-        {
-            get { return _empoweredIdentityDocumentIssued; }
-            set { Set(ref _empoweredIdentityDocumentIssued, value); }
-        }
-
-        private DateTime? _empoweredIdentityDocumentIssueDate;
-
-        public DateTime? EmpoweredIdentityDocumentIssueDate
-        {
-            get { return _empoweredIdentityDocumentIssueDate; }
-            set { Set(ref _empoweredIdentityDocumentIssueDate, value); }
-        }
-
-        private Int32? _empoweredIdentityDocumentType;
-
-        public Int32? EmpoweredIdentityDocumentType
-        {
-            get { return _empoweredIdentityDocumentType; }
-            set { Set(ref _empoweredIdentityDocumentType, value); }
-        }
-
-        private String _physicalIndex;
-
-        public String PhysicalIndex
-        {
-            get { return _physicalIndex; }
-            set { Set(ref _physicalIndex, value); }
-        }
-
-        private String _physicalRegion;
-
-        public String PhysicalRegion
-        {
-            get { return _physicalRegion; }
-            set { Set(ref _physicalRegion, value); }
-        }
-
-        private String _physicalRegionDistrict;
-
-        public String PhysicalRegionDistrict
-        {
-            get { return _physicalRegionDistrict; }
-            set { Set(ref _physicalRegionDistrict, value); }
-        }
-
-        private String _physicalCity;
-
-        public String PhysicalCity
-        {
-            get { return _physicalCity; }
-            set { Set(ref _physicalCity, value); }
-        }
-
-        private String _physicalVillage;
-
-        public String PhysicalVillage
-        {
-            get { return _physicalVillage; }
-            set { Set(ref _physicalVillage, value); }
-        }
-
-        private String _physicalStreet;
-
-        public String PhysicalStreet
-        {
-            get { return _physicalStreet; }
-            set { Set(ref _physicalStreet, value); }
-        }
-
-        private String _physicalHouseNumber;
-
-        public String PhysicalHouseNumber
-        {
-            get { return _physicalHouseNumber; }
-            set { Set(ref _physicalHouseNumber, value); }
-        }
-
-        private String _physicalBuilding;
-
-        public String PhysicalBuilding
-        {
-            get { return _physicalBuilding; }
-            set { Set(ref _physicalBuilding, value); }
-        }
-
-        private String _physicalApartmentNumber;
-
-        public String PhysicalApartmentNumber
-        {
-            get { return _physicalApartmentNumber; }
-            set { Set(ref _physicalApartmentNumber, value); }
-        }
-
         Boolean? IEPGUEmpoweredTarget.IsPhysical
         {
             get { return IsPhysical; }
-        }
-
-        /// <summary>
-        /// Код инспекции, которой адресовано заявление.
-        /// </summary>
-        public Int32? Inspectorate
-        {
-            get { return _inspectorate; }
-            set { Set(ref _inspectorate, value); }
-        }
-
-        /// <summary>
-        /// Код инспекции, создавшей заявление.
-        /// </summary>
-        public Int32? CreatedInspectorate
-        {
-            get { return _createdInspectorate; }
-            set { Set(ref _createdInspectorate, value); }
-        }
-
-        public Boolean? NotFromPortal
-        {
-            get { return _notFromPortal; }
-            set { Set(ref _notFromPortal, value); }
-        }
-
-        public String RequestId
-        {
-            get { return _requestId; }
-            set { Set(ref _requestId, value); }
         }
 
         public DateTime? SlotDatetime
         {
             get { return _slotDatetime; }
             set { Set(ref _slotDatetime, value); }
-        }
-
-        public String PaymentSum
-        {
-            get { return _paymentSum; }
-            set { Set(ref _paymentSum, value); }
-        }
-
-        public Int64? PhysicalPersonGroup
-        {
-            get { return _physicalPersonGroup; }
-            set { Set(ref _physicalPersonGroup, value); }
-        }
-
-        public String PhysicalInn
-        {
-            get { return _physicalInn; }
-            set { Set(ref _physicalInn, value); }
-        }
-
-        public String PhysicalOgrn
-        {
-            get { return _physicalOgrn; }
-            set { Set(ref _physicalOgrn, value); }
-        }
-
-        public String JuridicalInn
-        {
-            get { return _juridicalInn; }
-            set { Set(ref _juridicalInn, value); }
         }
 
         public String CategoryDriversLicense
@@ -858,12 +488,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _educationDateTo, value); }
         }
 
-        public DateTime? EmpoweredBirthDate
-        {
-            get { return _empoweredBirthDate; }
-            set { Set(ref _empoweredBirthDate, value); }
-        }
-
         public String GostaxInfo
         {
             get { return _gostaxInfo; }
@@ -882,118 +506,10 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _personType, value); }
         }
 
-        public Int64? PhysicalActivityType
-        {
-            get { return _physicalActivityType; }
-            set { Set(ref _physicalActivityType, value); }
-        }
-
         public String PhysicalAddressString
         {
             get { return _physicalAddressString; }
             set { Set(ref _physicalAddressString, value); }
-        }
-
-        public String PhysicalApartmentNumberFact
-        {
-            get { return _physicalApartmentNumberFact; }
-            set { Set(ref _physicalApartmentNumberFact, value); }
-        }
-
-        public String PhysicalBirthCity
-        {
-            get { return _physicalBirthCity; }
-            set { Set(ref _physicalBirthCity, value); }
-        }
-
-        public String PhysicalBirthCountry
-        {
-            get { return _physicalBirthCountry; }
-            set { Set(ref _physicalBirthCountry, value); }
-        }
-
-        public String PhysicalBirthRegion
-        {
-            get { return _physicalBirthRegion; }
-            set { Set(ref _physicalBirthRegion, value); }
-        }
-
-        public String PhysicalBirthRegionDistrict
-        {
-            get { return _physicalBirthRegionDistrict; }
-            set { Set(ref _physicalBirthRegionDistrict, value); }
-        }
-
-        public String PhysicalBirthVillage
-        {
-            get { return _physicalBirthVillage; }
-            set { Set(ref _physicalBirthVillage, value); }
-        }
-
-        public String PhysicalBirthplace
-        {
-            get { return _physicalBirthplace; }
-            set { Set(ref _physicalBirthplace, value); }
-        }
-
-        public String PhysicalBuildingFact
-        {
-            get { return _physicalBuildingFact; }
-            set { Set(ref _physicalBuildingFact, value); }
-        }
-
-        public Int64? PhysicalCitizenship
-        {
-            get { return _physicalCitizenship; }
-            set { Set(ref _physicalCitizenship, value); }
-        }
-
-        public String PhysicalCityFact
-        {
-            get { return _physicalCityFact; }
-            set { Set(ref _physicalCityFact, value); }
-        }
-
-        public String PhysicalHouseNumberFact
-        {
-            get { return _physicalHouseNumberFact; }
-            set { Set(ref _physicalHouseNumberFact, value); }
-        }
-
-        public String PhysicalIndexFact
-        {
-            get { return _physicalIndexFact; }
-            set { Set(ref _physicalIndexFact, value); }
-        }
-
-        public String PhysicalRegionDistrictFact
-        {
-            get { return _physicalRegionDistrictFact; }
-            set { Set(ref _physicalRegionDistrictFact, value); }
-        }
-
-        public String PhysicalRegionFact
-        {
-            get { return _physicalRegionFact; }
-            set { Set(ref _physicalRegionFact, value); }
-        }
-
-        public String PhysicalSnils
-        {
-            get { return _physicalSnils; }
-            set { Set(ref _physicalSnils, value); }
-        }
-
-        public String PhysicalStreetFact
-        {
-            get { return _physicalStreetFact; }
-            set { Set(ref _physicalStreetFact, value); }
-        }
-
-        public String PhysicalVillageFact
-        {
-            get { return _physicalVillageFact; }
-            set { Set(ref _physicalVillageFact, value); }
         }
 
         public String SpecialNotesAI
@@ -1060,18 +576,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _typeCertificateBefore; }
             set { Set(ref _typeCertificateBefore, value); }
-        }
-
-        public String TypeDeclarant
-        {
-            get { return _typeDeclarant; }
-            set { Set(ref _typeDeclarant, value); }
-        }
-
-        public String UserId
-        {
-            get { return _userId; }
-            set { Set(ref _userId, value); }
         }
 
         public String JuridicalKpp

@@ -8,33 +8,11 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на получение лицензии на оказание образовательных услуг: the applicant (a juridical person, or a physical one), its addresses, the empowered person, the payment and the portal's identifiers.
     /// </summary>
-    public class EPGUEducationLicenseStatement : DomainObject, IEPGUStatementForGISGMP
+    public class EPGUEducationLicenseStatement : EPGUApplicantStatement, IEPGUStatementForGISGMP
     {
-        private String _pguId;
-        private String _serviceCode;
-        private Boolean _isPhysical;
-        private Int32? _inspectorate;
-        private Int32? _createdInspectorate;
-        private DateTime? _statementDate;
-        private Boolean? _notFromPortal;
-        private String _userId;
-        private String _typeDeclarant;
-        private String _requestId;
-        private String _mFCCode;
-        private Boolean? _mFCCorrect;
-        private String _mFCNote;
         private Int64? _unitNumber;
         private Boolean? _isEmpoweredPerson;
-        private String _empoweredSurname;
-        private String _empoweredFirstname;
-        private String _empoweredMiddlename;
-        private DateTime? _empoweredBirthDate;
-        private Int32? _empoweredIdentityDocumentType;
-        private String _empoweredIdentityDocumentNumber;
-        private String _empoweredIdentityDocumentIssued;
-        private DateTime? _empoweredIdentityDocumentIssueDate;
         private String _juridicalName;
-        private String _juridicalInn;
         private String _juridicalKpp;
         private String _juridicalOgrn;
         private String _juridicalPhone;
@@ -58,103 +36,14 @@ namespace IS.GTNExpert.Core.Data
         private String _juridicalHouseNumberFact;
         private String _juridicalBuildingFact;
         private String _juridicalApartmentNumberFact;
-        private String _physicalSurname;
-        private String _physicalFirstname;
-        private String _physicalMiddlename;
-        private DateTime? _physicalBirthDate;
-        private Int32? _physicalIdentityDocumentType;
-        private String _physicalIdentityDocumentNumber;
-        private String _physicalInn;
-        private Int64? _physicalPersonGroup;
         private String _licenseIssueMethod;
         private String _licenseSupplyMethod;
         private DateTime? _inspectionDate;
         private Int32? _paymentType;
-        private String _paymentNumber;
-        private String _paymentSum;
-        private DateTime? _paymentDate;
         private String _requestResultFnsDivisionRegistration;
         private String _requestResultFnsDivisionDeregistration;
         private Int32? _requestStatusCodeFnsDivisionRegistration;
         private Int32? _requestStatusCodeFnsDivisionDeregistration;
-
-        public String PguId
-        {
-            get { return _pguId; }
-            set { Set(ref _pguId, value); }
-        }
-
-        public String ServiceCode
-        {
-            get { return _serviceCode; }
-            set { Set(ref _serviceCode, value); }
-        }
-
-        public Boolean IsPhysical
-        {
-            get { return _isPhysical; }
-            set { Set(ref _isPhysical, value); }
-        }
-
-        public Int32? Inspectorate
-        {
-            get { return _inspectorate; }
-            set { Set(ref _inspectorate, value); }
-        }
-
-        public Int32? CreatedInspectorate
-        {
-            get { return _createdInspectorate; }
-            set { Set(ref _createdInspectorate, value); }
-        }
-
-        public DateTime? StatementDate
-        {
-            get { return _statementDate; }
-            set { Set(ref _statementDate, value); }
-        }
-
-        public Boolean? NotFromPortal
-        {
-            get { return _notFromPortal; }
-            set { Set(ref _notFromPortal, value); }
-        }
-
-        public String UserId
-        {
-            get { return _userId; }
-            set { Set(ref _userId, value); }
-        }
-
-        public String TypeDeclarant
-        {
-            get { return _typeDeclarant; }
-            set { Set(ref _typeDeclarant, value); }
-        }
-
-        public String RequestId
-        {
-            get { return _requestId; }
-            set { Set(ref _requestId, value); }
-        }
-
-        public String MFCCode
-        {
-            get { return _mFCCode; }
-            set { Set(ref _mFCCode, value); }
-        }
-
-        public Boolean? MFCCorrect
-        {
-            get { return _mFCCorrect; }
-            set { Set(ref _mFCCorrect, value); }
-        }
-
-        public String MFCNote
-        {
-            get { return _mFCNote; }
-            set { Set(ref _mFCNote, value); }
-        }
 
         public Int64? UnitNumber
         {
@@ -168,64 +57,10 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _isEmpoweredPerson, value); }
         }
 
-        public String EmpoweredSurname
-        {
-            get { return _empoweredSurname; }
-            set { Set(ref _empoweredSurname, value); }
-        }
-
-        public String EmpoweredFirstname
-        {
-            get { return _empoweredFirstname; }
-            set { Set(ref _empoweredFirstname, value); }
-        }
-
-        public String EmpoweredMiddlename
-        {
-            get { return _empoweredMiddlename; }
-            set { Set(ref _empoweredMiddlename, value); }
-        }
-
-        public DateTime? EmpoweredBirthDate
-        {
-            get { return _empoweredBirthDate; }
-            set { Set(ref _empoweredBirthDate, value); }
-        }
-
-        public Int32? EmpoweredIdentityDocumentType
-        {
-            get { return _empoweredIdentityDocumentType; }
-            set { Set(ref _empoweredIdentityDocumentType, value); }
-        }
-
-        public String EmpoweredIdentityDocumentNumber
-        {
-            get { return _empoweredIdentityDocumentNumber; }
-            set { Set(ref _empoweredIdentityDocumentNumber, value); }
-        }
-
-        public String EmpoweredIdentityDocumentIssued
-        {
-            get { return _empoweredIdentityDocumentIssued; }
-            set { Set(ref _empoweredIdentityDocumentIssued, value); }
-        }
-
-        public DateTime? EmpoweredIdentityDocumentIssueDate
-        {
-            get { return _empoweredIdentityDocumentIssueDate; }
-            set { Set(ref _empoweredIdentityDocumentIssueDate, value); }
-        }
-
         public String JuridicalName
         {
             get { return _juridicalName; }
             set { Set(ref _juridicalName, value); }
-        }
-
-        public String JuridicalInn
-        {
-            get { return _juridicalInn; }
-            set { Set(ref _juridicalInn, value); }
         }
 
         public String JuridicalKpp
@@ -366,57 +201,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _juridicalApartmentNumberFact, value); }
         }
 
-        public String PhysicalSurname
-        {
-            get { return _physicalSurname; }
-            set { Set(ref _physicalSurname, value); }
-        }
-
-        public String PhysicalFirstname
-        {
-            get { return _physicalFirstname; }
-            set { Set(ref _physicalFirstname, value); }
-        }
-
-        public String PhysicalMiddlename
-        {
-            get { return _physicalMiddlename; }
-            set { Set(ref _physicalMiddlename, value); }
-        }
-
-        public DateTime? PhysicalBirthDate
-        {
-            get { return _physicalBirthDate; }
-            set { Set(ref _physicalBirthDate, value); }
-        }
-
-        public Int32? PhysicalIdentityDocumentType
-        {
-            get { return _physicalIdentityDocumentType; }
-            set { Set(ref _physicalIdentityDocumentType, value); }
-        }
-
-        public String PhysicalIdentityDocumentNumber
-        {
-            get { return _physicalIdentityDocumentNumber; }
-            set { Set(ref _physicalIdentityDocumentNumber, value); }
-        }
-
-        public String PhysicalInn
-        {
-            get { return _physicalInn; }
-            set { Set(ref _physicalInn, value); }
-        }
-
-        /// <summary>
-        /// Группа физического лица (PhysicalPersonTypeConsts).
-        /// </summary>
-        public Int64? PhysicalPersonGroup
-        {
-            get { return _physicalPersonGroup; }
-            set { Set(ref _physicalPersonGroup, value); }
-        }
-
         public String LicenseIssueMethod
         {
             get { return _licenseIssueMethod; }
@@ -439,24 +223,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _paymentType; }
             set { Set(ref _paymentType, value); }
-        }
-
-        public String PaymentNumber
-        {
-            get { return _paymentNumber; }
-            set { Set(ref _paymentNumber, value); }
-        }
-
-        public String PaymentSum
-        {
-            get { return _paymentSum; }
-            set { Set(ref _paymentSum, value); }
-        }
-
-        public DateTime? PaymentDate
-        {
-            get { return _paymentDate; }
-            set { Set(ref _paymentDate, value); }
         }
 
         public String RequestResultFnsDivisionRegistration
