@@ -7,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на выдачу удостоверения тракториста-машиниста, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCertificateIssueStatement : EPGUPhysicalApplicantStatement, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP
+    public class EPGUCertificateIssueStatement : EPGUCertificateApplicantStatement, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP
     {
         private String _physicalBirthplaceAddressString;
         private Boolean? _individualCardIsIssued;
@@ -40,8 +40,6 @@ namespace IS.GTNExpert.Core.Data
 
         private Int32? _physicalSex;
 
-        private String _identityDocumentUnitCode;
-        private String _qualificationsCertificateBefore;
         private String _requestResultDeprivation;
         private Int32? _requestStatusCodeDeprivation;
         private String _requestResultEducationLicense;
@@ -131,110 +129,12 @@ namespace IS.GTNExpert.Core.Data
 
         private String _juridicalKpp;
 
-        private String _categoryDriversLicense;
-        private Boolean _driversLicenseA;
-        private Boolean _driversLicenseB;
-        private Boolean _driversLicenseC;
-        private Boolean _driversLicenseD;
-        private Boolean _driversLicenseE;
-        private Boolean _driversLicenseF;
-        private DateTime? _educationDateFrom;
-        private DateTime? _educationDateTo;
-        private String _gostaxInfo;
-        private String _licenseSupplyMethod;
-        private String _personType;
-        private String _physicalAddressString;
-        private String _specialNotesAI;
-        private String _specialNotesAII;
-        private String _specialNotesAIII;
-        private String _specialNotesAIV;
-        private String _specialNotesB;
-        private String _specialNotesC;
-        private String _specialNotesD;
-        private String _specialNotesE;
-        private String _specialNotesF;
-        private String _taxInfo;
-        private Int64? _typeCertificateBefore;
-        private DateTime? _slotDatetime;
-
-        private Boolean _aI;
-
-        public Boolean AI
-        {
-            get { return _aI; }
-            set { Set(ref _aI, value); }
-        }
-
-        private Boolean _aII;
-
-        public Boolean AII
-        {
-            get { return _aII; }
-            set { Set(ref _aII, value); }
-        }
-
-        private Boolean _aIII;
-
-        public Boolean AIII
-        {
-            get { return _aIII; }
-            set { Set(ref _aIII, value); }
-        }
-
-        private Boolean _aIV;
-
-        public Boolean AIV
-        {
-            get { return _aIV; }
-            set { Set(ref _aIV, value); }
-        }
-
-        private Boolean _b;
-
-        public Boolean B
-        {
-            get { return _b; }
-            set { Set(ref _b, value); }
-        }
-
-        private Boolean _c;
-
-        public Boolean C
-        {
-            get { return _c; }
-            set { Set(ref _c, value); }
-        }
-
-        private String _categoryCertificateBefore;
-
-        public String CategoryCertificateBefore
-        {
-            get { return _categoryCertificateBefore; }
-            set { Set(ref _categoryCertificateBefore, value); }
-        }
-
         private String _customClaimNumber;
 
         public String CustomClaimNumber
         {
             get { return _customClaimNumber; }
             set { Set(ref _customClaimNumber, value); }
-        }
-
-        private Boolean _d;
-
-        public Boolean D
-        {
-            get { return _d; }
-            set { Set(ref _d, value); }
-        }
-
-        private Boolean _e;
-
-        public Boolean E
-        {
-            get { return _e; }
-            set { Set(ref _e, value); }
         }
 
         private ICollection<EPGUEducationDocument> _ePGUEducationDocument = new List<EPGUEducationDocument>();
@@ -245,151 +145,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _ePGUEducationDocument, value); }
         }
 
-        private String _educationAddress;
-
-        public String EducationAddress
-        {
-            get { return _educationAddress; }
-            set { Set(ref _educationAddress, value); }
-        }
-
-        private String _educationName;
-
-        public String EducationName
-        {
-            get { return _educationName; }
-            set { Set(ref _educationName, value); }
-        }
-
-        private DateTime? _examDate;
-
-        public DateTime? ExamDate
-        {
-            get { return _examDate; }
-            set { Set(ref _examDate, value); }
-        }
-
-        private Boolean _examPractice;
-
-        public Boolean ExamPractice
-        {
-            get { return _examPractice; }
-            set { Set(ref _examPractice, value); }
-        }
-
-        private Boolean _examTheory;
-
-        public Boolean ExamTheory
-        {
-            get { return _examTheory; }
-            set { Set(ref _examTheory, value); }
-        }
-
-        private Boolean _f;
-
-        public Boolean F
-        {
-            get { return _f; }
-            set { Set(ref _f, value); }
-        }
-
-        private String _initiallyAgain;
-
-        public String InitiallyAgain
-        {
-            get { return _initiallyAgain; }
-            set { Set(ref _initiallyAgain, value); }
-        }
-
-        private DateTime? _issueDateCertificateBefore;
-
-        public DateTime? IssueDateCertificateBefore
-        {
-            get { return _issueDateCertificateBefore; }
-            set { Set(ref _issueDateCertificateBefore, value); }
-        }
-
-        private DateTime? _issueDateDriversLicense;
-
-        public DateTime? IssueDateDriversLicense
-        {
-            get { return _issueDateDriversLicense; }
-            set { Set(ref _issueDateDriversLicense, value); }
-        }
-
-        private String _issueReason;
-
-        public String IssueReason
-        {
-            get { return _issueReason; }
-            set { Set(ref _issueReason, value); }
-        }
-
-        private String _issuedCertificateBefore;
-
-        public String IssuedCertificateBefore
-        {
-            get { return _issuedCertificateBefore; }
-            set { Set(ref _issuedCertificateBefore, value); }
-        }
-
-        private String _issuedDriversLicense;
-
-        public String IssuedDriversLicense
-        {
-            get { return _issuedDriversLicense; }
-            set { Set(ref _issuedDriversLicense, value); }
-        }
-
         private String _mfc;
-
-        private DateTime? _medicalCertificateIssueDate;
-
-        public DateTime? MedicalCertificateIssueDate
-        {
-            get { return _medicalCertificateIssueDate; }
-            set { Set(ref _medicalCertificateIssueDate, value); }
-        }
-
-        private String _medicalCertificateIssued;
-
-        public String MedicalCertificateIssued
-        {
-            get { return _medicalCertificateIssued; }
-            set { Set(ref _medicalCertificateIssued, value); }
-        }
-
-        private String _medicalCertificateNumber;
-
-        public String MedicalCertificateNumber
-        {
-            get { return _medicalCertificateNumber; }
-            set { Set(ref _medicalCertificateNumber, value); }
-        }
-
-        private String _numberCertificateBefore;
-
-        public String NumberCertificateBefore
-        {
-            get { return _numberCertificateBefore; }
-            set { Set(ref _numberCertificateBefore, value); }
-        }
-
-        private String _numberDriversLicense;
-
-        public String NumberDriversLicense
-        {
-            get { return _numberDriversLicense; }
-            set { Set(ref _numberDriversLicense, value); }
-        }
-
-        private Int32? _paymentType;
-
-        public Int32? PaymentType
-        {
-            get { return _paymentType; }
-            set { Set(ref _paymentType, value); }
-        }
 
         private String _resale;
 
@@ -399,183 +155,9 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _resale, value); }
         }
 
-        private String _serieCertificateBefore;
-
-        public String SerieCertificateBefore
-        {
-            get { return _serieCertificateBefore; }
-            set { Set(ref _serieCertificateBefore, value); }
-        }
-
-        private String _serieDriversLicense;
-
-        public String SerieDriversLicense
-        {
-            get { return _serieDriversLicense; }
-            set { Set(ref _serieDriversLicense, value); }
-        }
-
-        private String _specialNotes;
-
-        public String SpecialNotes
-        {
-            get { return _specialNotes; }
-            set { Set(ref _specialNotes, value); }
-        }
-
         Boolean? IEPGUEmpoweredTarget.IsPhysical
         {
             get { return IsPhysical; }
-        }
-
-        public DateTime? SlotDatetime
-        {
-            get { return _slotDatetime; }
-            set { Set(ref _slotDatetime, value); }
-        }
-
-        public String CategoryDriversLicense
-        {
-            get { return _categoryDriversLicense; }
-            set { Set(ref _categoryDriversLicense, value); }
-        }
-
-        public Boolean DriversLicenseA
-        {
-            get { return _driversLicenseA; }
-            set { Set(ref _driversLicenseA, value); }
-        }
-
-        public Boolean DriversLicenseB
-        {
-            get { return _driversLicenseB; }
-            set { Set(ref _driversLicenseB, value); }
-        }
-
-        public Boolean DriversLicenseC
-        {
-            get { return _driversLicenseC; }
-            set { Set(ref _driversLicenseC, value); }
-        }
-
-        public Boolean DriversLicenseD
-        {
-            get { return _driversLicenseD; }
-            set { Set(ref _driversLicenseD, value); }
-        }
-
-        public Boolean DriversLicenseE
-        {
-            get { return _driversLicenseE; }
-            set { Set(ref _driversLicenseE, value); }
-        }
-
-        public Boolean DriversLicenseF
-        {
-            get { return _driversLicenseF; }
-            set { Set(ref _driversLicenseF, value); }
-        }
-
-        public DateTime? EducationDateFrom
-        {
-            get { return _educationDateFrom; }
-            set { Set(ref _educationDateFrom, value); }
-        }
-
-        public DateTime? EducationDateTo
-        {
-            get { return _educationDateTo; }
-            set { Set(ref _educationDateTo, value); }
-        }
-
-        public String GostaxInfo
-        {
-            get { return _gostaxInfo; }
-            set { Set(ref _gostaxInfo, value); }
-        }
-
-        public String LicenseSupplyMethod
-        {
-            get { return _licenseSupplyMethod; }
-            set { Set(ref _licenseSupplyMethod, value); }
-        }
-
-        public String PersonType
-        {
-            get { return _personType; }
-            set { Set(ref _personType, value); }
-        }
-
-        public String PhysicalAddressString
-        {
-            get { return _physicalAddressString; }
-            set { Set(ref _physicalAddressString, value); }
-        }
-
-        public String SpecialNotesAI
-        {
-            get { return _specialNotesAI; }
-            set { Set(ref _specialNotesAI, value); }
-        }
-
-        public String SpecialNotesAII
-        {
-            get { return _specialNotesAII; }
-            set { Set(ref _specialNotesAII, value); }
-        }
-
-        public String SpecialNotesAIII
-        {
-            get { return _specialNotesAIII; }
-            set { Set(ref _specialNotesAIII, value); }
-        }
-
-        public String SpecialNotesAIV
-        {
-            get { return _specialNotesAIV; }
-            set { Set(ref _specialNotesAIV, value); }
-        }
-
-        public String SpecialNotesB
-        {
-            get { return _specialNotesB; }
-            set { Set(ref _specialNotesB, value); }
-        }
-
-        public String SpecialNotesC
-        {
-            get { return _specialNotesC; }
-            set { Set(ref _specialNotesC, value); }
-        }
-
-        public String SpecialNotesD
-        {
-            get { return _specialNotesD; }
-            set { Set(ref _specialNotesD, value); }
-        }
-
-        public String SpecialNotesE
-        {
-            get { return _specialNotesE; }
-            set { Set(ref _specialNotesE, value); }
-        }
-
-        public String SpecialNotesF
-        {
-            get { return _specialNotesF; }
-            set { Set(ref _specialNotesF, value); }
-        }
-
-        public String TaxInfo
-        {
-            get { return _taxInfo; }
-            set { Set(ref _taxInfo, value); }
-        }
-
-        public Int64? TypeCertificateBefore
-        {
-            get { return _typeCertificateBefore; }
-            set { Set(ref _typeCertificateBefore, value); }
         }
 
         public String JuridicalKpp
@@ -1079,18 +661,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _paymentNumberRequest; }
             set { Set(ref _paymentNumberRequest, value); }
-        }
-
-        public String IdentityDocumentUnitCode
-        {
-            get { return _identityDocumentUnitCode; }
-            set { Set(ref _identityDocumentUnitCode, value); }
-        }
-
-        public String QualificationsCertificateBefore
-        {
-            get { return _qualificationsCertificateBefore; }
-            set { Set(ref _qualificationsCertificateBefore, value); }
         }
 
         public String EmpoweredEmail

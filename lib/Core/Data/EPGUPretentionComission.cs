@@ -8,7 +8,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на рассмотрение претензии комиссией (через ЕПГУ).
     /// </summary>
-    public class EPGUPretentionComission : EPGUJuridicalApplicantStatement, IEPGUStatementForGISGMP, IEPGURegisterStatement
+    public class EPGUPretentionComission : EPGUMachineApplicantStatement, IEPGUStatementForGISGMP, IEPGURegisterStatement
     {
         private ICollection<EPGUOwnershipComissionDocument> _ePGUOwnershipComissionDocument = new List<EPGUOwnershipComissionDocument>();
         private DateTime? _breakageDate;
@@ -36,7 +36,6 @@ namespace IS.GTNExpert.Core.Data
         private String _osagoNumber;
         private String _osagoSerie;
         private DateTime? _osagoStartDate;
-        private Int64? _paymentType;
         private String _pretentionPlaceApartmentNumber;
         private String _pretentionPlaceBuilding;
         private String _pretentionPlaceCity;
@@ -46,25 +45,8 @@ namespace IS.GTNExpert.Core.Data
         private String _pretentionPlaceRegionDistrict;
         private String _pretentionPlaceStreet;
         private String _pretentionPlaceVillage;
-        private DateTime? _psmIssueDate;
-        private String _psmIssued;
-        private String _psmNumber;
-        private String _psmSerie;
-        private Boolean? _requiresRegistration;
-        private Boolean? _speedMoreThan20;
-        private DateTime? _svrIssueDate;
-        private String _svrIssued;
-        private String _svrNumber;
-        private String _svrSerie;
-        private DateTime? _trakMashIssueDate;
-        private String _trakMashIssued;
-        private String _trakMashNumber;
-        private String _trakMashSerie;
         private String _vIN;
-        private String _workConditions;
         private String _workNumber;
-        private String _workPeriod;
-        private DateTime? _workStartDate;
 
         public DateTime? BreakageDate
         {
@@ -216,12 +198,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _osagoStartDate, value); }
         }
 
-        public Int64? PaymentType
-        {
-            get { return _paymentType; }
-            set { Set(ref _paymentType, value); }
-        }
-
         public String PretentionPlaceApartmentNumber
         {
             get { return _pretentionPlaceApartmentNumber; }
@@ -276,118 +252,16 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _pretentionPlaceVillage, value); }
         }
 
-        public DateTime? PsmIssueDate
-        {
-            get { return _psmIssueDate; }
-            set { Set(ref _psmIssueDate, value); }
-        }
-
-        public String PsmIssued
-        {
-            get { return _psmIssued; }
-            set { Set(ref _psmIssued, value); }
-        }
-
-        public String PsmNumber
-        {
-            get { return _psmNumber; }
-            set { Set(ref _psmNumber, value); }
-        }
-
-        public String PsmSerie
-        {
-            get { return _psmSerie; }
-            set { Set(ref _psmSerie, value); }
-        }
-
-        public Boolean? RequiresRegistration
-        {
-            get { return _requiresRegistration; }
-            set { Set(ref _requiresRegistration, value); }
-        }
-
-        public Boolean? SpeedMoreThan20
-        {
-            get { return _speedMoreThan20; }
-            set { Set(ref _speedMoreThan20, value); }
-        }
-
-        public DateTime? SvrIssueDate
-        {
-            get { return _svrIssueDate; }
-            set { Set(ref _svrIssueDate, value); }
-        }
-
-        public String SvrIssued
-        {
-            get { return _svrIssued; }
-            set { Set(ref _svrIssued, value); }
-        }
-
-        public String SvrNumber
-        {
-            get { return _svrNumber; }
-            set { Set(ref _svrNumber, value); }
-        }
-
-        public String SvrSerie
-        {
-            get { return _svrSerie; }
-            set { Set(ref _svrSerie, value); }
-        }
-
-        public DateTime? TrakMashIssueDate
-        {
-            get { return _trakMashIssueDate; }
-            set { Set(ref _trakMashIssueDate, value); }
-        }
-
-        public String TrakMashIssued
-        {
-            get { return _trakMashIssued; }
-            set { Set(ref _trakMashIssued, value); }
-        }
-
-        public String TrakMashNumber
-        {
-            get { return _trakMashNumber; }
-            set { Set(ref _trakMashNumber, value); }
-        }
-
-        public String TrakMashSerie
-        {
-            get { return _trakMashSerie; }
-            set { Set(ref _trakMashSerie, value); }
-        }
-
         public String VIN
         {
             get { return _vIN; }
             set { Set(ref _vIN, value); }
         }
 
-        public String WorkConditions
-        {
-            get { return _workConditions; }
-            set { Set(ref _workConditions, value); }
-        }
-
         public String WorkNumber
         {
             get { return _workNumber; }
             set { Set(ref _workNumber, value); }
-        }
-
-        public String WorkPeriod
-        {
-            get { return _workPeriod; }
-            set { Set(ref _workPeriod, value); }
-        }
-
-        public DateTime? WorkStartDate
-        {
-            get { return _workStartDate; }
-            set { Set(ref _workStartDate, value); }
         }
 
         /// <summary>
