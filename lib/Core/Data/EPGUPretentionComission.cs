@@ -8,12 +8,11 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на рассмотрение претензии комиссией (через ЕПГУ).
     /// </summary>
-    public class EPGUPretentionComission : EPGUMachineApplicantStatement, IEPGUStatementForGISGMP, IEPGURegisterStatement
+    public class EPGUPretentionComission : EPGUMachineEstimationApplicantStatement, IEPGUStatementForGISGMP, IEPGURegisterStatement
     {
         private ICollection<EPGUOwnershipComissionDocument> _ePGUOwnershipComissionDocument = new List<EPGUOwnershipComissionDocument>();
         private DateTime? _breakageDate;
         private String _breakageDescription;
-        private String _carName;
         private DateTime? _comissionDate;
         private String _guaranteeCompany;
         private String _guaranteeCompanyApartmentNumber;
@@ -28,14 +27,6 @@ namespace IS.GTNExpert.Core.Data
         private String _guaranteePeriod;
         private DateTime? _issueDate;
         private Int32? _issueYear;
-        private String _licenseSupplyMethod;
-        private String _mark;
-        private String _originFactory;
-        private DateTime? _osagoEndDate;
-        private String _osagoInsuranceCompany;
-        private String _osagoNumber;
-        private String _osagoSerie;
-        private DateTime? _osagoStartDate;
         private String _pretentionPlaceApartmentNumber;
         private String _pretentionPlaceBuilding;
         private String _pretentionPlaceCity;
@@ -45,8 +36,6 @@ namespace IS.GTNExpert.Core.Data
         private String _pretentionPlaceRegionDistrict;
         private String _pretentionPlaceStreet;
         private String _pretentionPlaceVillage;
-        private String _vIN;
-        private String _workNumber;
 
         public DateTime? BreakageDate
         {
@@ -58,12 +47,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _breakageDescription; }
             set { Set(ref _breakageDescription, value); }
-        }
-
-        public String CarName
-        {
-            get { return _carName; }
-            set { Set(ref _carName, value); }
         }
 
         public DateTime? ComissionDate
@@ -150,54 +133,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _issueYear, value); }
         }
 
-        public String LicenseSupplyMethod
-        {
-            get { return _licenseSupplyMethod; }
-            set { Set(ref _licenseSupplyMethod, value); }
-        }
-
-        public String Mark
-        {
-            get { return _mark; }
-            set { Set(ref _mark, value); }
-        }
-
-        public String OriginFactory
-        {
-            get { return _originFactory; }
-            set { Set(ref _originFactory, value); }
-        }
-
-        public DateTime? OsagoEndDate
-        {
-            get { return _osagoEndDate; }
-            set { Set(ref _osagoEndDate, value); }
-        }
-
-        public String OsagoInsuranceCompany
-        {
-            get { return _osagoInsuranceCompany; }
-            set { Set(ref _osagoInsuranceCompany, value); }
-        }
-
-        public String OsagoNumber
-        {
-            get { return _osagoNumber; }
-            set { Set(ref _osagoNumber, value); }
-        }
-
-        public String OsagoSerie
-        {
-            get { return _osagoSerie; }
-            set { Set(ref _osagoSerie, value); }
-        }
-
-        public DateTime? OsagoStartDate
-        {
-            get { return _osagoStartDate; }
-            set { Set(ref _osagoStartDate, value); }
-        }
-
         public String PretentionPlaceApartmentNumber
         {
             get { return _pretentionPlaceApartmentNumber; }
@@ -250,18 +185,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _pretentionPlaceVillage; }
             set { Set(ref _pretentionPlaceVillage, value); }
-        }
-
-        public String VIN
-        {
-            get { return _vIN; }
-            set { Set(ref _vIN, value); }
-        }
-
-        public String WorkNumber
-        {
-            get { return _workNumber; }
-            set { Set(ref _workNumber, value); }
         }
 
         /// <summary>

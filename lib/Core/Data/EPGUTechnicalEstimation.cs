@@ -8,23 +8,9 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на выдачу экспертного заключения о техническом состоянии машины (через ЕПГУ).
     /// </summary>
-    public class EPGUTechnicalEstimation : EPGUMachineApplicantStatement, IEPGUStatementForGISGMP, IEPGURegisterStatement
+    public class EPGUTechnicalEstimation : EPGUMachineEstimationApplicantStatement, IEPGUStatementForGISGMP, IEPGURegisterStatement
     {
         private ICollection<EPGUOwnershipLegalityDocument> _ePGUOwnershipLegalityDocument = new List<EPGUOwnershipLegalityDocument>();
-        private String _vIN;
-        private String _workNumber;
-
-        public String VIN
-        {
-            get { return _vIN; }
-            set { Set(ref _vIN, value); }
-        }
-
-        public String WorkNumber
-        {
-            get { return _workNumber; }
-            set { Set(ref _workNumber, value); }
-        }
 
         /// <summary>
         /// Документы о законности владения машиной.
@@ -33,14 +19,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _ePGUOwnershipLegalityDocument; }
             set { Set(ref _ePGUOwnershipLegalityDocument, value); }
-        }
-
-        private String _carName;
-
-        public String CarName
-        {
-            get { return _carName; }
-            set { Set(ref _carName, value); }
         }
 
         private String _color;
@@ -91,14 +69,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _mainAxleNumber, value); }
         }
 
-        private String _mark;
-
-        public String Mark
-        {
-            get { return _mark; }
-            set { Set(ref _mark, value); }
-        }
-
         private String _otherAxleNumbers;
 
         public String OtherAxleNumbers
@@ -114,57 +84,9 @@ namespace IS.GTNExpert.Core.Data
             get { return _transmissionNumber; }
             set { Set(ref _transmissionNumber, value); }
         }
-        private String _licenseSupplyMethod;
-        private String _originFactory;
-        private DateTime? _osagoEndDate;
-        private String _osagoInsuranceCompany;
-        private String _osagoNumber;
-        private String _osagoSerie;
-        private DateTime? _osagoStartDate;
         private DateTime? _estimationDate;
         private String _physicalCityArea;
         private String _juridicalCityArea;
-        public String LicenseSupplyMethod
-        {
-            get { return _licenseSupplyMethod; }
-            set { Set(ref _licenseSupplyMethod, value); }
-        }
-
-        public String OriginFactory
-        {
-            get { return _originFactory; }
-            set { Set(ref _originFactory, value); }
-        }
-
-        public DateTime? OsagoEndDate
-        {
-            get { return _osagoEndDate; }
-            set { Set(ref _osagoEndDate, value); }
-        }
-
-        public String OsagoInsuranceCompany
-        {
-            get { return _osagoInsuranceCompany; }
-            set { Set(ref _osagoInsuranceCompany, value); }
-        }
-
-        public String OsagoNumber
-        {
-            get { return _osagoNumber; }
-            set { Set(ref _osagoNumber, value); }
-        }
-
-        public String OsagoSerie
-        {
-            get { return _osagoSerie; }
-            set { Set(ref _osagoSerie, value); }
-        }
-
-        public DateTime? OsagoStartDate
-        {
-            get { return _osagoStartDate; }
-            set { Set(ref _osagoStartDate, value); }
-        }
 
         public DateTime? EstimationDate
         {
