@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System;
-using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {

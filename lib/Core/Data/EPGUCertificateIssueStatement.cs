@@ -1,5 +1,4 @@
 using System;
-using IS.GTNExpert.Platform.Core.Data;
 using System.Collections.Generic;
 
 namespace IS.GTNExpert.Core.Data

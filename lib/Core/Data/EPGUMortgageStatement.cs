@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
-using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
