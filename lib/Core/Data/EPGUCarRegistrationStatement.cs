@@ -1,14 +1,13 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Collections.Generic;
 using System;
-using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
     /// Заявление на регистрацию машины, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCarRegistrationStatement : DomainObject, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP, ICheckNumbers
+    public class EPGUCarRegistrationStatement : EPGUJuridicalApplicantStatement, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP, ICheckNumbers
     {
         private Int32? _newOrNot;
         private String _leasingCompany;
@@ -80,26 +79,7 @@ namespace IS.GTNExpert.Core.Data
         private String _leasingApartmentNumber;
         private Decimal? _enginePowerKW;
         private Decimal? _enginePowerLS;
-        private Int64? _physicalActivityType;
         private Int64? _category_Id;
-        private String _physicalIndexFact;
-        private String _physicalRegionDistrictFact;
-        private String _physicalCityFact;
-        private String _physicalVillageFact;
-        private String _physicalStreetFact;
-        private String _physicalHouseNumberFact;
-        private String _physicalBuildingFact;
-        private String _physicalApartmentNumberFact;
-        private String _physicalRegionFact;
-        private String _juridicalIndexFact;
-        private String _juridicalRegionDistrictFact;
-        private String _juridicalCityFact;
-        private String _juridicalVillageFact;
-        private String _juridicalStreetFact;
-        private String _juridicalHouseNumberFact;
-        private String _juridicalBuildingFact;
-        private String _juridicalApartmentNumberFact;
-        private String _juridicalRegionFact;
         private String _juridicalCityAreaFact;
         private String _empoweredJuridicalIndex;
         private String _empoweredJuridicalRegionDistrict;
@@ -119,40 +99,9 @@ namespace IS.GTNExpert.Core.Data
         private String _empoweredJuridicalEmpoweredBuilding;
         private String _empoweredJuridicalEmpoweredApartmentNumber;
         private String _empoweredJuridicalEmpoweredRegion;
-        private String _physicalBirthCountry;
-        private String _physicalBirthRegion;
-        private String _physicalBirthRegionDistrict;
-        private String _physicalBirthCity;
-        private String _physicalBirthVillage;
         private String _leasingOrganization;
         private DateTime? _dateRevisionNumbers;
-        private Int64? _juridicalActivityType;
-        private String _physicalSnils;
-        private String _pguId;
-        private String _serviceCode;
-        private DateTime? _statementDate;
         private String _mfc;
-
-        public String PguId
-        {
-            get { return _pguId; }
-            set { Set(ref _pguId, value); }
-        }
-
-        /// <summary>
-        /// EPGUServiceType.ServiceCode.
-        /// </summary>
-        public String ServiceCode
-        {
-            get { return _serviceCode; }
-            set { Set(ref _serviceCode, value); }
-        }
-
-        public DateTime? StatementDate
-        {
-            get { return _statementDate; }
-            set { Set(ref _statementDate, value); }
-        }
 
         /// <summary>
         /// МФЦ, через который подано заявление.
@@ -161,27 +110,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _mfc; }
             set { Set(ref _mfc, value); }
-        }
-
-        private Int32? _inspectorate;
-        private Int32? _createdInspectorate;
-
-        /// <summary>
-        /// Код инспекции, рассматривающей заявление.
-        /// </summary>
-        public Int32? Inspectorate
-        {
-            get { return _inspectorate; }
-            set { Set(ref _inspectorate, value); }
-        }
-
-        /// <summary>
-        /// Код инспекции, создавшей заявление.
-        /// </summary>
-        public Int32? CreatedInspectorate
-        {
-            get { return _createdInspectorate; }
-            set { Set(ref _createdInspectorate, value); }
         }
 
         private Int32? _physicalSex;
@@ -193,25 +121,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _physicalSex; }
             set { Set(ref _physicalSex, value); }
-        }
-
-        private Boolean? _notFromPortal;
-
-        /// <summary>
-        /// Введено вручную (не пришло с портала).
-        /// </summary>
-        public Boolean? NotFromPortal
-        {
-            get { return _notFromPortal; }
-            set { Set(ref _notFromPortal, value); }
-        }
-
-        private String _requestId;
-
-        public String RequestId
-        {
-            get { return _requestId; }
-            set { Set(ref _requestId, value); }
         }
 
         private String _carName;
@@ -305,60 +214,12 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _empoweredAddressString, value); }
         }
 
-        private DateTime? _empoweredBirthDate;
-
-        public DateTime? EmpoweredBirthDate
-        {
-            get { return _empoweredBirthDate; }
-            set { Set(ref _empoweredBirthDate, value); }
-        }
-
         private String _empoweredEmail;
 
         public String EmpoweredEmail
         {
             get { return _empoweredEmail; }
             set { Set(ref _empoweredEmail, value); }
-        }
-
-        private String _empoweredFirstname;
-
-        public String EmpoweredFirstname
-        {
-            get { return _empoweredFirstname; }
-            set { Set(ref _empoweredFirstname, value); }
-        }
-
-        private DateTime? _empoweredIdentityDocumentIssueDate;
-
-        public DateTime? EmpoweredIdentityDocumentIssueDate
-        {
-            get { return _empoweredIdentityDocumentIssueDate; }
-            set { Set(ref _empoweredIdentityDocumentIssueDate, value); }
-        }
-
-        private String _empoweredIdentityDocumentIssued;
-
-        public String EmpoweredIdentityDocumentIssued
-        {
-            get { return _empoweredIdentityDocumentIssued; }
-            set { Set(ref _empoweredIdentityDocumentIssued, value); }
-        }
-
-        private String _empoweredIdentityDocumentNumber;
-
-        public String EmpoweredIdentityDocumentNumber
-        {
-            get { return _empoweredIdentityDocumentNumber; }
-            set { Set(ref _empoweredIdentityDocumentNumber, value); }
-        }
-
-        private Int32? _empoweredIdentityDocumentType;
-
-        public Int32? EmpoweredIdentityDocumentType
-        {
-            get { return _empoweredIdentityDocumentType; }
-            set { Set(ref _empoweredIdentityDocumentType, value); }
         }
 
         private String _empoweredJuridicalAddressString;
@@ -393,28 +254,12 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _empoweredJuridicalPhone, value); }
         }
 
-        private String _empoweredMiddlename;
-
-        public String EmpoweredMiddlename
-        {
-            get { return _empoweredMiddlename; }
-            set { Set(ref _empoweredMiddlename, value); }
-        }
-
         private String _empoweredPhone;
 
         public String EmpoweredPhone
         {
             get { return _empoweredPhone; }
             set { Set(ref _empoweredPhone, value); }
-        }
-
-        private String _empoweredSurname;
-
-        public String EmpoweredSurname
-        {
-            get { return _empoweredSurname; }
-            set { Set(ref _empoweredSurname, value); }
         }
 
         private String _engineModelName;
@@ -467,14 +312,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _grz, value); }
         }
 
-        private Boolean _isPhysical;
-
-        public Boolean IsPhysical
-        {
-            get { return _isPhysical; }
-            set { Set(ref _isPhysical, value); }
-        }
-
         private String _issueYear;
 
         public String IssueYear
@@ -491,30 +328,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _juridicalAddressString, value); }
         }
 
-        private String _juridicalApartmentNumber;
-
-        public String JuridicalApartmentNumber
-        {
-            get { return _juridicalApartmentNumber; }
-            set { Set(ref _juridicalApartmentNumber, value); }
-        }
-
-        private String _juridicalBuilding;
-
-        public String JuridicalBuilding
-        {
-            get { return _juridicalBuilding; }
-            set { Set(ref _juridicalBuilding, value); }
-        }
-
-        private String _juridicalCity;
-
-        public String JuridicalCity
-        {
-            get { return _juridicalCity; }
-            set { Set(ref _juridicalCity, value); }
-        }
-
         private String _juridicalDirectorName;
 
         public String JuridicalDirectorName
@@ -529,126 +342,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _juridicalDistrict; }
             set { Set(ref _juridicalDistrict, value); }
-        }
-
-        private String _juridicalEmail;
-
-        public String JuridicalEmail
-        {
-            get { return _juridicalEmail; }
-            set { Set(ref _juridicalEmail, value); }
-        }
-
-        private String _juridicalHouseNumber;
-
-        public String JuridicalHouseNumber
-        {
-            get { return _juridicalHouseNumber; }
-            set { Set(ref _juridicalHouseNumber, value); }
-        }
-
-        private String _juridicalIndex;
-
-        public String JuridicalIndex
-        {
-            get { return _juridicalIndex; }
-            set { Set(ref _juridicalIndex, value); }
-        }
-
-        private String _juridicalInn;
-
-        public String JuridicalInn
-        {
-            get { return _juridicalInn; }
-            set { Set(ref _juridicalInn, value); }
-        }
-
-        private String _juridicalKpp;
-
-        public String JuridicalKpp
-        {
-            get { return _juridicalKpp; }
-            set { Set(ref _juridicalKpp, value); }
-        }
-
-        private String _juridicalName;
-
-        public String JuridicalName
-        {
-            get { return _juridicalName; }
-            set { Set(ref _juridicalName, value); }
-        }
-
-        private String _juridicalOgrn;
-
-        public String JuridicalOgrn
-        {
-            get { return _juridicalOgrn; }
-            set { Set(ref _juridicalOgrn, value); }
-        }
-
-        private String _juridicalPhone;
-
-        public String JuridicalPhone
-        {
-            get { return _juridicalPhone; }
-            set { Set(ref _juridicalPhone, value); }
-        }
-
-        private String _juridicalRegion;
-
-        public String JuridicalRegion
-        {
-            get { return _juridicalRegion; }
-            set { Set(ref _juridicalRegion, value); }
-        }
-
-        private String _juridicalRegionDistrict;
-
-        public String JuridicalRegionDistrict
-        {
-            get { return _juridicalRegionDistrict; }
-            set { Set(ref _juridicalRegionDistrict, value); }
-        }
-
-        private String _juridicalStreet;
-
-        public String JuridicalStreet
-        {
-            get { return _juridicalStreet; }
-            set { Set(ref _juridicalStreet, value); }
-        }
-
-        private String _juridicalVillage;
-
-        public String JuridicalVillage
-        {
-            get { return _juridicalVillage; }
-            set { Set(ref _juridicalVillage, value); }
-        }
-
-        private String _mFCCode;
-
-        public String MFCCode
-        {
-            get { return _mFCCode; }
-            set { Set(ref _mFCCode, value); }
-        }
-
-        private Boolean? _mFCCorrect;
-
-        public Boolean? MFCCorrect
-        {
-            get { return _mFCCorrect; }
-            set { Set(ref _mFCCorrect, value); }
-        }
-
-        private String _mFCNote;
-
-        public String MFCNote
-        {
-            get { return _mFCNote; }
-            set { Set(ref _mFCNote, value); }
         }
 
         private String _mainAxleNumber;
@@ -731,30 +424,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _otherDocument, value); }
         }
 
-        private DateTime? _paymentDate;
-
-        public DateTime? PaymentDate
-        {
-            get { return _paymentDate; }
-            set { Set(ref _paymentDate, value); }
-        }
-
-        private String _paymentNumber;
-
-        public String PaymentNumber
-        {
-            get { return _paymentNumber; }
-            set { Set(ref _paymentNumber, value); }
-        }
-
-        private String _paymentSum;
-
-        public String PaymentSum
-        {
-            get { return _paymentSum; }
-            set { Set(ref _paymentSum, value); }
-        }
-
         private Int32? _paymentType;
 
         public Int32? PaymentType
@@ -771,54 +440,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _physicalAddressString, value); }
         }
 
-        private String _physicalApartmentNumber;
-
-        public String PhysicalApartmentNumber
-        {
-            get { return _physicalApartmentNumber; }
-            set { Set(ref _physicalApartmentNumber, value); }
-        }
-
-        private DateTime? _physicalBirthDate;
-
-        public DateTime? PhysicalBirthDate
-        {
-            get { return _physicalBirthDate; }
-            set { Set(ref _physicalBirthDate, value); }
-        }
-
-        private String _physicalBirthplace;
-
-        public String PhysicalBirthplace
-        {
-            get { return _physicalBirthplace; }
-            set { Set(ref _physicalBirthplace, value); }
-        }
-
-        private String _physicalBuilding;
-
-        public String PhysicalBuilding
-        {
-            get { return _physicalBuilding; }
-            set { Set(ref _physicalBuilding, value); }
-        }
-
-        private Int64? _physicalCitizenship;
-
-        public Int64? PhysicalCitizenship
-        {
-            get { return _physicalCitizenship; }
-            set { Set(ref _physicalCitizenship, value); }
-        }
-
-        private String _physicalCity;
-
-        public String PhysicalCity
-        {
-            get { return _physicalCity; }
-            set { Set(ref _physicalCity, value); }
-        }
-
         private String _physicalDistrict;
 
         public String PhysicalDistrict
@@ -827,156 +448,12 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _physicalDistrict, value); }
         }
 
-        private String _physicalEmail;
-
-        public String PhysicalEmail
-        {
-            get { return _physicalEmail; }
-            set { Set(ref _physicalEmail, value); }
-        }
-
         private String _physicalFactAddressString;
 
         public String PhysicalFactAddressString
         {
             get { return _physicalFactAddressString; }
             set { Set(ref _physicalFactAddressString, value); }
-        }
-
-        private String _physicalFirstname;
-
-        public String PhysicalFirstname
-        {
-            get { return _physicalFirstname; }
-            set { Set(ref _physicalFirstname, value); }
-        }
-
-        private String _physicalHouseNumber;
-
-        public String PhysicalHouseNumber
-        {
-            get { return _physicalHouseNumber; }
-            set { Set(ref _physicalHouseNumber, value); }
-        }
-
-        private DateTime? _physicalIdentityDocumentIssueDate;
-
-        public DateTime? PhysicalIdentityDocumentIssueDate
-        {
-            get { return _physicalIdentityDocumentIssueDate; }
-            set { Set(ref _physicalIdentityDocumentIssueDate, value); }
-        }
-
-        private String _physicalIdentityDocumentIssued;
-
-        public String PhysicalIdentityDocumentIssued
-        {
-            get { return _physicalIdentityDocumentIssued; }
-            set { Set(ref _physicalIdentityDocumentIssued, value); }
-        }
-
-        private String _physicalIdentityDocumentNumber;
-
-        public String PhysicalIdentityDocumentNumber
-        {
-            get { return _physicalIdentityDocumentNumber; }
-            set { Set(ref _physicalIdentityDocumentNumber, value); }
-        }
-
-        private Int32? _physicalIdentityDocumentType;
-
-        public Int32? PhysicalIdentityDocumentType
-        {
-            get { return _physicalIdentityDocumentType; }
-            set { Set(ref _physicalIdentityDocumentType, value); }
-        }
-
-        private String _physicalIndex;
-
-        public String PhysicalIndex
-        {
-            get { return _physicalIndex; }
-            set { Set(ref _physicalIndex, value); }
-        }
-
-        private String _physicalInn;
-
-        public String PhysicalInn
-        {
-            get { return _physicalInn; }
-            set { Set(ref _physicalInn, value); }
-        }
-
-        private String _physicalMiddlename;
-
-        public String PhysicalMiddlename
-        {
-            get { return _physicalMiddlename; }
-            set { Set(ref _physicalMiddlename, value); }
-        }
-
-        private String _physicalOgrn;
-
-        public String PhysicalOgrn
-        {
-            get { return _physicalOgrn; }
-            set { Set(ref _physicalOgrn, value); }
-        }
-
-        private Int64? _physicalPersonGroup;
-
-        public Int64? PhysicalPersonGroup
-        {
-            get { return _physicalPersonGroup; }
-            set { Set(ref _physicalPersonGroup, value); }
-        }
-
-        private String _physicalPhone;
-
-        public String PhysicalPhone
-        {
-            get { return _physicalPhone; }
-            set { Set(ref _physicalPhone, value); }
-        }
-
-        private String _physicalRegion;
-
-        public String PhysicalRegion
-        {
-            get { return _physicalRegion; }
-            set { Set(ref _physicalRegion, value); }
-        }
-
-        private String _physicalRegionDistrict;
-
-        public String PhysicalRegionDistrict
-        {
-            get { return _physicalRegionDistrict; }
-            set { Set(ref _physicalRegionDistrict, value); }
-        }
-
-        private String _physicalStreet;
-
-        public String PhysicalStreet
-        {
-            get { return _physicalStreet; }
-            set { Set(ref _physicalStreet, value); }
-        }
-
-        private String _physicalSurname;
-
-        public String PhysicalSurname
-        {
-            get { return _physicalSurname; }
-            set { Set(ref _physicalSurname, value); }
-        }
-
-        private String _physicalVillage;
-
-        public String PhysicalVillage
-        {
-            get { return _physicalVillage; }
-            set { Set(ref _physicalVillage, value); }
         }
 
         private DateTime? _psmIssueDate;
@@ -1567,8 +1044,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _leasingApartmentNumber, value); }
         }
 
-
-
         public Decimal? EnginePowerKW
         {
             get { return _enginePowerKW; }
@@ -1603,124 +1078,10 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _enginePowerLS, value); }
         }
 
-        public Int64? PhysicalActivityType
-        {
-            get { return _physicalActivityType; }
-            set { Set(ref _physicalActivityType, value); }
-        }
-
         public Int64? Category_Id
         {
             get { return _category_Id; }
             set { Set(ref _category_Id, value); }
-        }
-
-        public String PhysicalIndexFact
-        {
-            get { return _physicalIndexFact; }
-            set { Set(ref _physicalIndexFact, value); }
-        }
-
-        public String PhysicalRegionDistrictFact
-        {
-            get { return _physicalRegionDistrictFact; }
-            set { Set(ref _physicalRegionDistrictFact, value); }
-        }
-
-        public String PhysicalCityFact
-        {
-            get { return _physicalCityFact; }
-            set { Set(ref _physicalCityFact, value); }
-        }
-
-        public String PhysicalVillageFact
-        {
-            get { return _physicalVillageFact; }
-            set { Set(ref _physicalVillageFact, value); }
-        }
-
-        public String PhysicalStreetFact
-        {
-            get { return _physicalStreetFact; }
-            set { Set(ref _physicalStreetFact, value); }
-        }
-
-        public String PhysicalHouseNumberFact
-        {
-            get { return _physicalHouseNumberFact; }
-            set { Set(ref _physicalHouseNumberFact, value); }
-        }
-
-        public String PhysicalBuildingFact
-        {
-            get { return _physicalBuildingFact; }
-            set { Set(ref _physicalBuildingFact, value); }
-        }
-
-        public String PhysicalApartmentNumberFact
-        {
-            get { return _physicalApartmentNumberFact; }
-            set { Set(ref _physicalApartmentNumberFact, value); }
-        }
-
-        public String PhysicalRegionFact
-        {
-            get { return _physicalRegionFact; }
-            set { Set(ref _physicalRegionFact, value); }
-        }
-
-        public String JuridicalIndexFact
-        {
-            get { return _juridicalIndexFact; }
-            set { Set(ref _juridicalIndexFact, value); }
-        }
-
-        public String JuridicalRegionDistrictFact
-        {
-            get { return _juridicalRegionDistrictFact; }
-            set { Set(ref _juridicalRegionDistrictFact, value); }
-        }
-
-        public String JuridicalCityFact
-        {
-            get { return _juridicalCityFact; }
-            set { Set(ref _juridicalCityFact, value); }
-        }
-
-        public String JuridicalVillageFact
-        {
-            get { return _juridicalVillageFact; }
-            set { Set(ref _juridicalVillageFact, value); }
-        }
-
-        public String JuridicalStreetFact
-        {
-            get { return _juridicalStreetFact; }
-            set { Set(ref _juridicalStreetFact, value); }
-        }
-
-        public String JuridicalHouseNumberFact
-        {
-            get { return _juridicalHouseNumberFact; }
-            set { Set(ref _juridicalHouseNumberFact, value); }
-        }
-
-        public String JuridicalBuildingFact
-        {
-            get { return _juridicalBuildingFact; }
-            set { Set(ref _juridicalBuildingFact, value); }
-        }
-
-        public String JuridicalApartmentNumberFact
-        {
-            get { return _juridicalApartmentNumberFact; }
-            set { Set(ref _juridicalApartmentNumberFact, value); }
-        }
-
-        public String JuridicalRegionFact
-        {
-            get { return _juridicalRegionFact; }
-            set { Set(ref _juridicalRegionFact, value); }
         }
 
         public String JuridicalCityAreaFact
@@ -1837,36 +1198,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _empoweredJuridicalEmpoweredRegion, value); }
         }
 
-        public String PhysicalBirthCountry
-        {
-            get { return _physicalBirthCountry; }
-            set { Set(ref _physicalBirthCountry, value); }
-        }
-
-        public String PhysicalBirthRegion
-        {
-            get { return _physicalBirthRegion; }
-            set { Set(ref _physicalBirthRegion, value); }
-        }
-
-        public String PhysicalBirthRegionDistrict
-        {
-            get { return _physicalBirthRegionDistrict; }
-            set { Set(ref _physicalBirthRegionDistrict, value); }
-        }
-
-        public String PhysicalBirthCity
-        {
-            get { return _physicalBirthCity; }
-            set { Set(ref _physicalBirthCity, value); }
-        }
-
-        public String PhysicalBirthVillage
-        {
-            get { return _physicalBirthVillage; }
-            set { Set(ref _physicalBirthVillage, value); }
-        }
-
         public String LeasingOrganization
         {
             get { return _leasingOrganization; }
@@ -1879,17 +1210,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _dateRevisionNumbers, value); }
         }
 
-        public Int64? JuridicalActivityType
-        {
-            get { return _juridicalActivityType; }
-            set { Set(ref _juridicalActivityType, value); }
-        }
-
-        public String PhysicalSnils
-        {
-            get { return _physicalSnils; }
-            set { Set(ref _physicalSnils, value); }
-        }
             /// <summary>
         /// Metric horsepower of one kilowatt.
         /// </summary>
@@ -3119,28 +2439,12 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _typeCar, value); }
         }
 
-        private String _typeDeclarant;
-
-        public String TypeDeclarant
-        {
-            get { return _typeDeclarant; }
-            set { Set(ref _typeDeclarant, value); }
-        }
-
         private String _typeDeclarer;
 
         public String TypeDeclarer
         {
             get { return _typeDeclarer; }
             set { Set(ref _typeDeclarer, value); }
-        }
-
-        private String _userId;
-
-        public String UserId
-        {
-            get { return _userId; }
-            set { Set(ref _userId, value); }
         }
 
         private String _wayOfInforming;
