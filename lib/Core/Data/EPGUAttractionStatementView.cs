@@ -17,6 +17,7 @@ namespace IS.GTNExpert.Core.Data
         public String Svr { get; set; }
         public String AttractionMark { get; set; }
         public Int32? PhysicalSex { get; set; }
+        public Int64? PaymentType { get; set; }
 
         public Int32? TypePGU
         {

@@ -13,6 +13,8 @@ namespace IS.GTNExpert.Core.Data
         private Int32? _typePGU;
         private String _customPguId;
 
+        public Int64? PaymentType { get; set; }
+
         public Int32 NumberCars
         {
             get { return _numberCars; }

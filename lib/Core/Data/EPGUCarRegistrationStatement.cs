@@ -7,7 +7,7 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на регистрацию машины, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCarRegistrationStatement : EPGUJuridicalApplicantStatement, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP, ICheckNumbers
+    public class EPGUCarRegistrationStatement : EPGUJuridicalApplicantStatement, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP, IEPGURegisterStatement, ICheckNumbers
     {
         private Int32? _newOrNot;
         private String _leasingCompany;

@@ -1,6 +1,4 @@
 using System;
-using IS.GTNExpert.Core.Data.Domain.EPGU;
-using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
 {
@@ -9,67 +7,17 @@ namespace IS.GTNExpert.Core.Data
     /// статусом, видом услуги, операцией, начислениями и записью на приём. Не таблица: строится
     /// EPGUCarRegistrationStatementViewDAO.
     /// </summary>
-    public class EPGUCarRegistrationStatementView : DomainObject, IEpguStatus, IEPGUStatementForGISGMP, IEPGUStatement
+    public class EPGUCarRegistrationStatementView : EPGUStatementRow
     {
-        public String PguId { get; set; }
         public String CustomPguId { get; set; }
         public String CustomClaimNumber { get; set; }
-        public DateTime? StatementDate { get; set; }
-        public String ServiceCode { get; set; }
-        public Int64? ServiceType_Id { get; set; }
-        public String ServiceName { get; set; }
         public Int32? TypePGU { get; set; }
         public String MFC { get; set; }
-        public Boolean? IsPhysical { get; set; }
-        public String Applicant { get; set; }
-        public Boolean? NotFromPortal { get; set; }
-        public Int32? Inspectorate { get; set; }
-        public String InspectorateName { get; set; }
-        public Int64? StatusCode { get; set; }
-        public String StatusName { get; set; }
-        public Int32? OrderNumber { get; set; }
-        public String StatusNote { get; set; }
-        public DateTime? StatusChangeDate { get; set; }
-        public Boolean? HasOperation { get; set; }
-        public String Charges { get; set; }
-        public DateTime? SlotDateTime { get; set; }
-        public String RequestId { get; set; }
         public String CarName { get; set; }
         public String Grz { get; set; }
         public String PsmSerie { get; set; }
         public String SvrSerie { get; set; }
         public Int32? PhysicalSex { get; set; }
-        public String PhysicalSurname { get; set; }
-        public String PhysicalFirstname { get; set; }
-        public String PhysicalMiddlename { get; set; }
-        public DateTime? PhysicalBirthDate { get; set; }
-        public String PhysicalInn { get; set; }
-        public Int64? PhysicalPersonGroup { get; set; }
-        public Int32? PhysicalIdentityDocumentType { get; set; }
-        public String PhysicalIdentityDocumentNumber { get; set; }
-        public DateTime? PhysicalIdentityDocumentIssueDate { get; set; }
-        public String PhysicalOgrn { get; set; }
-        public String JuridicalName { get; set; }
-        public String JuridicalInn { get; set; }
-        public String JuridicalKpp { get; set; }
-        public String JuridicalOgrn { get; set; }
-        public String Inn { get; set; }
         public Int32? PaymentType { get; set; }
-        public String PaymentSum { get; set; }
-        public DateTime? PaymentDate { get; set; }
-        public String PaymentNumber { get; set; }
-        public Boolean? MissedConsideration { get; set; }
-        public Boolean? MissedImplementation { get; set; }
-        public Boolean? MissedWarning { get; set; }
-
-        Boolean IEPGUStatementForGISGMP.IsPhysical
-        {
-            get { return IsPhysical == true; }
-        }
-
-        Boolean IEPGUStatement.IsPhysical
-        {
-            get { return IsPhysical == true; }
-        }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
@@ -7,5 +9,6 @@ namespace IS.GTNExpert.Core.Data
     /// </summary>
     public class EPGUPretentionComissionView : EPGUStatementRow
     {
+        public Int64? PaymentType { get; set; }
     }
 }

@@ -42,7 +42,6 @@ namespace IS.GTNExpert.Core.Data
         public String JuridicalInn { get; set; }
         public String JuridicalKpp { get; set; }
         public String Inn { get; set; }
-        public Int64? PaymentType { get; set; }
         public String PaymentSum { get; set; }
         public DateTime? PaymentDate { get; set; }
         public String PaymentNumber { get; set; }

@@ -75,6 +75,14 @@ namespace IS.GTNExpert.DAL.EPGU
         /// </summary>
         protected abstract void Fill(TView row, TStatement item);
 
+        /// <summary>
+        /// Loads at once what Fill of this kind reads for the applications of these numbers
+        /// (nothing by default).
+        /// </summary>
+        protected virtual void Load(List<String> pguIds)
+        {
+        }
+
         private List<TView> Build(List<TStatement> items, Double missedDays)
         {
             List<String> pguIds = items.Where(x => x.PguId != null).Select(x => x.PguId).Distinct().ToList();
@@ -84,6 +92,7 @@ namespace IS.GTNExpert.DAL.EPGU
             List<Inspectorate> inspectorates = _context.DbSet<Inspectorate>().ToList();
             List<global::IS.GTNExpert.Core.Data.Operation> operations = _context.DbSet<global::IS.GTNExpert.Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).ToList();
             List<SlotsSchedule> slots = _context.DbSet<SlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
+            Load(pguIds);
 
             List<TView> rows = new List<TView>();
             foreach (TStatement item in items)

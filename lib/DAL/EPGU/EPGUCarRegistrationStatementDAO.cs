@@ -5,7 +5,7 @@ using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.EPGU
 {
-    public class EPGUCarRegistrationStatementDAO : AbstractDAO<EPGUCarRegistrationStatement>
+    public class EPGUCarRegistrationStatementDAO : AbstractEPGUStatementDAO<EPGUCarRegistrationStatement>
     {
         public EPGUCarRegistrationStatementDAO(UnitOfWorkBase context)
             : base(context)
@@ -15,26 +15,6 @@ namespace IS.GTNExpert.DAL.EPGU
         public EPGUCarRegistrationStatement GetByPguId(String pguId)
         {
             return Set.FirstOrDefault(x => x.PguId == pguId);
-        }
-
-        /// <summary>
-        /// The number of an application entered by hand in region 76: inspectorate code, office
-        /// unit number, then the service's theme code followed by the running number, e.g.
-        /// "2-0101-125" (the unit number stands between the first and the last '-').
-        /// </summary>
-        public String GetEPGUStatementPguId76(Int32 inspectorate, String unitNumber, String themeCode)
-        {
-            String prefix = inspectorate + "-" + unitNumber + "-" + themeCode;
-            Int64 max = 0;
-            // Matched here, not in the query: the provider sends StartsWith of a variable as a LIKE
-            // that finds nothing.
-            foreach (String pguId in Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList().Where(x => x.StartsWith(prefix)))
-            {
-                Int64 number;
-                if (Int64.TryParse(pguId.Substring(prefix.Length), out number) && number > max)
-                    max = number;
-            }
-            return prefix + (max + 1);
         }
 
         /// <summary>

@@ -2,169 +2,60 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
-using System.Linq;
 
 namespace IS.GTNExpert.DAL.EPGU
 {
     /// <summary>
-    /// Builds the register rows of the vehicle registration applications from the tables: each
-    /// application with its last status, service type, inspectorate, operation, charges and
-    /// appointment.
+    /// Builds the register rows of the vehicle registration applications (AbstractEPGUStatementViewDAO),
+    /// with their charges.
     /// </summary>
-    public class EPGUCarRegistrationStatementViewDAO
+    public class EPGUCarRegistrationStatementViewDAO : AbstractEPGUStatementViewDAO<EPGUCarRegistrationStatement, EPGUCarRegistrationStatementView>
     {
-        private readonly UnitOfWorkBase _context;
+        private ILookup<String, String> _charges;
 
         public EPGUCarRegistrationStatementViewDAO(UnitOfWorkBase context)
+            : base(context)
         {
-            _context = context;
         }
 
         /// <summary>
-        /// The applications of the current inspectorate (all of the region for the main one)
-        /// whose date lies in the period; a null end leaves that side open. The overdue days of
-        /// the list are not a filter here.
+        /// The applications of the period (GetOfPeriod). The overdue days of the list are not a
+        /// filter here.
         /// </summary>
         public List<EPGUCarRegistrationStatementView> Get(Object from, Object to, Decimal missedDays)
         {
-            DateTime? begin = from as DateTime?;
-            DateTime? end = to as DateTime?;
-            IQueryable<EPGUCarRegistrationStatement> items = _context.DbSet<EPGUCarRegistrationStatement>();
-            if (begin != null)
-                items = items.Where(x => x.StatementDate >= begin);
-            if (end != null)
-                items = items.Where(x => x.StatementDate <= end);
-            if (!Current.IsMain)
-            {
-                Int32 code = Current.InspectorateCode;
-                items = items.Where(x => x.Inspectorate == code);
-            }
-            return Build(items.OrderByDescending(x => x.StatementDate).ToList());
+            return GetOfPeriod(from, to, 0);
         }
 
-        public EPGUCarRegistrationStatementView GetById(Int64 id)
+        protected override void Remove(EPGUCarRegistrationStatement stored)
         {
-            return Build(_context.DbSet<EPGUCarRegistrationStatement>().Where(x => x.Id == id).ToList()).FirstOrDefault();
-        }
-
-        /// <summary>
-        /// Deletes the application of the row with its documents, payments and statuses.
-        /// </summary>
-        public void DeleteAndCommit(EPGUCarRegistrationStatementView item)
-        {
-            EPGUCarRegistrationStatement stored = _context.DbSet<EPGUCarRegistrationStatement>().Find(item.Id);
-            if (stored == null)
-                return;
             _context.DbSet<EPGUOwnershipDocument>().RemoveRange(stored.EPGUOwnershipDocument.ToList());
             _context.DbSet<EPGUAggregateDocument>().RemoveRange(stored.EPGUAggregateDocument.ToList());
             _context.DbSet<EPGUCarRegistrationPayment>().RemoveRange(stored.EPGUCarRegistrationPayment.ToList());
-            if (!String.IsNullOrEmpty(stored.PguId))
-                _context.DbSet<EPGUStatementStatus>().RemoveRange(_context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == stored.PguId).ToList());
-            _context.DbSet<EPGUCarRegistrationStatement>().Remove(stored);
-            _context.SaveChanges();
         }
 
-        private List<EPGUCarRegistrationStatementView> Build(List<EPGUCarRegistrationStatement> items)
+        protected override void Load(List<String> pguIds)
         {
-            List<String> pguIds = items.Where(x => x.PguId != null).Select(x => x.PguId).Distinct().ToList();
-            List<EPGUStatementStatus> statuses = _context.DbSet<EPGUStatementStatus>().Where(x => pguIds.Contains(x.Object_Id)).ToList();
-            Dictionary<Int64, EPGUStatementStatusType> statusTypes = _context.DbSet<EPGUStatementStatusType>().ToList().ToDictionary(x => x.Id);
-            List<EPGUServiceType> serviceTypes = _context.DbSet<EPGUServiceType>().Where(x => x.RegionCode == Current.RegionCode).ToList();
-            List<Inspectorate> inspectorates = _context.DbSet<Inspectorate>().ToList();
-            List<global::IS.GTNExpert.Core.Data.Operation> operations = _context.DbSet<global::IS.GTNExpert.Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).ToList();
-            List<SlotsSchedule> slots = _context.DbSet<SlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
-            ILookup<String, String> charges = _context.DbSet<GISGMPCharge>().Where(x => pguIds.Contains(x.PguId)).Select(x => new { x.PguId, x.BillSupplierBillID }).ToList()
+            _charges = _context.DbSet<GISGMPCharge>().Where(x => pguIds.Contains(x.PguId)).Select(x => new { x.PguId, x.BillSupplierBillID }).ToList()
                 .ToLookup(x => x.PguId, x => x.BillSupplierBillID);
-
-            List<EPGUCarRegistrationStatementView> rows = new List<EPGUCarRegistrationStatementView>();
-            foreach (EPGUCarRegistrationStatement item in items)
-            {
-                EPGUStatementStatus status = statuses.Where(x => x.Object_Id == item.PguId)
-                    .OrderByDescending(x => x.StatusChangeDate).ThenByDescending(x => x.Id).FirstOrDefault();
-                EPGUStatementStatusType statusType = null;
-                if (status != null && status.StatusCode != null)
-                    statusTypes.TryGetValue(status.StatusCode.Value, out statusType);
-                EPGUServiceType serviceType = serviceTypes.FirstOrDefault(x => x.ServiceCode == item.ServiceCode);
-                Inspectorate inspectorate = inspectorates.FirstOrDefault(x => x.Code == item.Inspectorate);
-                SlotsSchedule slot = slots.FirstOrDefault(x => x.PguId == item.PguId);
-
-                EPGUCarRegistrationStatementView row = new EPGUCarRegistrationStatementView
-                {
-                    Id = item.Id,
-                    PguId = item.PguId,
-                    CustomPguId = item.PguId + (String.IsNullOrEmpty(item.MFCCode) ? "" : " / " + item.MFCCode),
-                    CustomClaimNumber = item.CustomClaimNumber,
-                    MFC = item.MFC,
-                    StatementDate = item.StatementDate,
-                    ServiceCode = item.ServiceCode,
-                    ServiceType_Id = serviceType == null ? (Int64?)null : serviceType.Id,
-                    ServiceName = serviceType == null ? null : serviceType.Name,
-                    IsPhysical = item.IsPhysical,
-                    Applicant = item.IsPhysical
-                        ? String.Join(" ", new[] { item.PhysicalSurname, item.PhysicalFirstname, item.PhysicalMiddlename }.Where(x => !String.IsNullOrEmpty(x)))
-                        : item.JuridicalName,
-                    NotFromPortal = item.NotFromPortal,
-                    Inspectorate = item.Inspectorate,
-                    InspectorateName = inspectorate == null ? null : inspectorate.Name,
-                    StatusCode = status == null ? null : status.StatusCode,
-                    StatusName = statusType == null ? null : statusType.Name,
-                    OrderNumber = statusType == null ? null : statusType.OrderNumber,
-                    StatusNote = status == null ? null : status.Note,
-                    StatusChangeDate = status == null ? (DateTime?)null : status.StatusChangeDate,
-                    HasOperation = operations.Any(x => x.PguId == item.PguId),
-                    Charges = item.PguId == null || !charges.Contains(item.PguId) ? null : String.Join(", ", charges[item.PguId]),
-                    SlotDateTime = slot == null ? (DateTime?)null : slot.VisitTime,
-                    RequestId = item.RequestId,
-                    CarName = item.CarName,
-                    Grz = item.Grz,
-                    PsmSerie = item.PsmSerie,
-                    SvrSerie = item.SvrSerie,
-                    PhysicalSex = item.PhysicalSex,
-                    PhysicalSurname = item.PhysicalSurname,
-                    PhysicalFirstname = item.PhysicalFirstname,
-                    PhysicalMiddlename = item.PhysicalMiddlename,
-                    PhysicalBirthDate = item.PhysicalBirthDate,
-                    PhysicalInn = item.PhysicalInn,
-                    PhysicalPersonGroup = item.PhysicalPersonGroup,
-                    PhysicalIdentityDocumentType = item.PhysicalIdentityDocumentType,
-                    PhysicalIdentityDocumentNumber = item.PhysicalIdentityDocumentNumber,
-                    PhysicalIdentityDocumentIssueDate = item.PhysicalIdentityDocumentIssueDate,
-                    PhysicalOgrn = item.PhysicalOgrn,
-                    JuridicalName = item.JuridicalName,
-                    JuridicalInn = item.JuridicalInn,
-                    JuridicalKpp = item.JuridicalKpp,
-                    JuridicalOgrn = item.JuridicalOgrn,
-                    Inn = item.IsPhysical ? item.PhysicalInn : item.JuridicalInn,
-                    PaymentType = item.PaymentType,
-                    PaymentSum = item.PaymentSum,
-                    PaymentDate = item.PaymentDate,
-                    PaymentNumber = item.PaymentNumber,
-                };
-                SetTerms(row, serviceType, statusType);
-                rows.Add(row);
-            }
-            return rows;
         }
 
-        /// <summary>
-        /// Overdue marks: consideration is missed when the application is not yet taken into
-        /// consideration (status order below 3) after the service's consideration period,
-        /// implementation when it is not finished (order below 9) after the implementation period;
-        /// the warning is set a day before either term. Refused and cancelled ones get none.
-        /// </summary>
-        private static void SetTerms(EPGUCarRegistrationStatementView row, EPGUServiceType serviceType, EPGUStatementStatusType statusType)
+        protected override void Fill(EPGUCarRegistrationStatementView row, EPGUCarRegistrationStatement item)
         {
-            Int32 order = statusType == null || statusType.OrderNumber == null ? 0 : statusType.OrderNumber.Value;
-            if (serviceType == null || row.StatementDate == null || order >= 9)
-                return;
-            DateTime now = DateTime.Now;
-            DateTime consideration = row.StatementDate.Value.AddDays(serviceType.ConsiderationPeriod);
-            DateTime implementation = row.StatementDate.Value.AddDays(serviceType.ImplementationPeriod);
-            row.MissedConsideration = order < 3 && consideration < now;
-            row.MissedImplementation = implementation < now;
-            row.MissedWarning = (order < 3 && consideration.AddDays(-1) < now) || implementation.AddDays(-1) < now;
+            row.CustomPguId = item.PguId + (String.IsNullOrEmpty(item.MFCCode) ? "" : " / " + item.MFCCode);
+            row.CustomClaimNumber = item.CustomClaimNumber;
+            row.MFC = item.MFC;
+            row.Charges = item.PguId == null || !_charges.Contains(item.PguId) ? null : String.Join(", ", _charges[item.PguId]);
+            row.CarName = item.CarName;
+            row.Grz = item.Grz;
+            row.PsmSerie = item.PsmSerie;
+            row.SvrSerie = item.SvrSerie;
+            row.PhysicalSex = item.PhysicalSex;
+            row.PhysicalIdentityDocumentIssueDate = item.PhysicalIdentityDocumentIssueDate;
+            row.PhysicalOgrn = item.PhysicalOgrn;
+            row.JuridicalOgrn = item.JuridicalOgrn;
+            row.PaymentType = item.PaymentType;
         }
 
         /// <summary>
@@ -175,6 +66,5 @@ namespace IS.GTNExpert.DAL.EPGU
         {
             return EPGUReportRowBuilder.Build<EPGUCarRegistrationStatement, EPGUCarRegistrationStatementReportView>(_context, inspectorate_Id, beginDate, endDate);
         }
-
     }
 }
