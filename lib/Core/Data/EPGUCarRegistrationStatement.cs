@@ -7,23 +7,12 @@ namespace IS.GTNExpert.Core.Data
     /// <summary>
     /// Заявление на регистрацию машины, filed on the portal (PguId) or entered by hand.
     /// </summary>
-    public class EPGUCarRegistrationStatement : EPGUJuridicalApplicantStatement, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP, IEPGURegisterStatement, ICheckNumbers
+    public class EPGUCarRegistrationStatement : EPGUSlotApplicantStatement, IEPGUEmpoweredTarget, IEPGUPhysicalTarget, IEPGUStatementForGISGMP, IEPGURegisterStatement, ICheckNumbers
     {
         private Int32? _newOrNot;
         private String _leasingCompany;
         private String _leasingRegion;
-        private String _physicalCityArea;
-        private String _empoweredIndex;
-        private String _empoweredRegionDistrict;
-        private String _empoweredCity;
-        private String _empoweredVillage;
-        private String _empoweredStreet;
-        private String _empoweredHouseNumber;
-        private String _empoweredBuilding;
-        private String _empoweredApartmentNumber;
-        private String _empoweredRegion;
         private String _empoweredCityArea;
-        private String _juridicalCityArea;
         private Int32? _empoweredJuridicalEmpoweredIdentityDocumentType;
         private String _requestResultLeasing;
         private String _requestResultConstraint;
@@ -35,8 +24,6 @@ namespace IS.GTNExpert.Core.Data
         private Int32? _requestStatusCodeDeclaration;
         private String _requestResultAccreditation;
         private Int32? _requestStatusCodeAccreditation;
-        private String _requestResultFNS;
-        private Int32? _requestStatusCodeFNS;
         private String _requestResultStealing;
         private Int32? _requestStatusCodeStealing;
         private String _requestResultStealingPsm;
@@ -47,8 +34,6 @@ namespace IS.GTNExpert.Core.Data
         private Int32? _requestStatusCodeRegistration;
         private String _requestResultUSMT;
         private Int32? _requestStatusCodeUSMT;
-        private String _requestResultGISGMP;
-        private Int32? _requestStatusCodeGISGMP;
         private Int32? _requestStatusCodeFnsDivisionRegistration;
         private String _requestResultFnsDivisionRegistration;
         private Int32? _requestStatusCodeFnsDivisionDeregistration;
@@ -80,25 +65,6 @@ namespace IS.GTNExpert.Core.Data
         private Decimal? _enginePowerKW;
         private Decimal? _enginePowerLS;
         private Int64? _category_Id;
-        private String _juridicalCityAreaFact;
-        private String _empoweredJuridicalIndex;
-        private String _empoweredJuridicalRegionDistrict;
-        private String _empoweredJuridicalCity;
-        private String _empoweredJuridicalVillage;
-        private String _empoweredJuridicalStreet;
-        private String _empoweredJuridicalHouseNumber;
-        private String _empoweredJuridicalBuilding;
-        private String _empoweredJuridicalApartmentNumber;
-        private String _empoweredJuridicalRegion;
-        private String _empoweredJuridicalEmpoweredIndex;
-        private String _empoweredJuridicalEmpoweredRegionDistrict;
-        private String _empoweredJuridicalEmpoweredCity;
-        private String _empoweredJuridicalEmpoweredVillage;
-        private String _empoweredJuridicalEmpoweredStreet;
-        private String _empoweredJuridicalEmpoweredHouseNumber;
-        private String _empoweredJuridicalEmpoweredBuilding;
-        private String _empoweredJuridicalEmpoweredApartmentNumber;
-        private String _empoweredJuridicalEmpoweredRegion;
         private String _leasingOrganization;
         private DateTime? _dateRevisionNumbers;
         private String _mfc;
@@ -139,21 +105,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _color, value); }
         }
 
-        private String _customClaimNumber;
 
-        public String CustomClaimNumber
-        {
-            get { return _customClaimNumber; }
-            set { Set(ref _customClaimNumber, value); }
-        }
-
-        private String _documentConfirmingAuthority;
-
-        public String DocumentConfirmingAuthority
-        {
-            get { return _documentConfirmingAuthority; }
-            set { Set(ref _documentConfirmingAuthority, value); }
-        }
 
         private Int64? _documentConfirmingAuthorityData;
 
@@ -163,13 +115,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _documentConfirmingAuthorityData, value); }
         }
 
-        private String _documentConfirmingAuthorityNumber;
-
-        public String DocumentConfirmingAuthorityNumber
-        {
-            get { return _documentConfirmingAuthorityNumber; }
-            set { Set(ref _documentConfirmingAuthorityNumber, value); }
-        }
 
         private ICollection<EPGUAggregateDocument> _ePGUAggregateDocument = new List<EPGUAggregateDocument>();
 
@@ -214,13 +159,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _empoweredAddressString, value); }
         }
 
-        private String _empoweredEmail;
-
-        public String EmpoweredEmail
-        {
-            get { return _empoweredEmail; }
-            set { Set(ref _empoweredEmail, value); }
-        }
 
         private String _empoweredJuridicalAddressString;
 
@@ -230,37 +168,9 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _empoweredJuridicalAddressString, value); }
         }
 
-        private String _empoweredJuridicalEmail;
 
-        public String EmpoweredJuridicalEmail
-        {
-            get { return _empoweredJuridicalEmail; }
-            set { Set(ref _empoweredJuridicalEmail, value); }
-        }
 
-        private String _empoweredJuridicalName;
 
-        public String EmpoweredJuridicalName
-        {
-            get { return _empoweredJuridicalName; }
-            set { Set(ref _empoweredJuridicalName, value); }
-        }
-
-        private String _empoweredJuridicalPhone;
-
-        public String EmpoweredJuridicalPhone
-        {
-            get { return _empoweredJuridicalPhone; }
-            set { Set(ref _empoweredJuridicalPhone, value); }
-        }
-
-        private String _empoweredPhone;
-
-        public String EmpoweredPhone
-        {
-            get { return _empoweredPhone; }
-            set { Set(ref _empoweredPhone, value); }
-        }
 
         private String _engineModelName;
 
@@ -328,21 +238,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _juridicalAddressString, value); }
         }
 
-        private String _juridicalDirectorName;
 
-        public String JuridicalDirectorName
-        {
-            get { return _juridicalDirectorName; }
-            set { Set(ref _juridicalDirectorName, value); }
-        }
-
-        private String _juridicalDistrict;
-
-        public String JuridicalDistrict
-        {
-            get { return _juridicalDistrict; }
-            set { Set(ref _juridicalDistrict, value); }
-        }
 
         private String _mainAxleNumber;
 
@@ -424,13 +320,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _otherDocument, value); }
         }
 
-        private Int32? _paymentType;
-
-        public Int32? PaymentType
-        {
-            get { return _paymentType; }
-            set { Set(ref _paymentType, value); }
-        }
 
         private String _physicalAddressString;
 
@@ -440,13 +329,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _physicalAddressString, value); }
         }
 
-        private String _physicalDistrict;
-
-        public String PhysicalDistrict
-        {
-            get { return _physicalDistrict; }
-            set { Set(ref _physicalDistrict, value); }
-        }
 
         private String _physicalFactAddressString;
 
@@ -654,76 +536,10 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _leasingRegion, value); }
         }
 
-        public String PhysicalCityArea
-        {
-            get { return _physicalCityArea; }
-            set { Set(ref _physicalCityArea, value); }
-        }
-
-        public String EmpoweredIndex
-        {
-            get { return _empoweredIndex; }
-            set { Set(ref _empoweredIndex, value); }
-        }
-
-        public String EmpoweredRegionDistrict
-        {
-            get { return _empoweredRegionDistrict; }
-            set { Set(ref _empoweredRegionDistrict, value); }
-        }
-
-        public String EmpoweredCity
-        {
-            get { return _empoweredCity; }
-            set { Set(ref _empoweredCity, value); }
-        }
-
-        public String EmpoweredVillage
-        {
-            get { return _empoweredVillage; }
-            set { Set(ref _empoweredVillage, value); }
-        }
-
-        public String EmpoweredStreet
-        {
-            get { return _empoweredStreet; }
-            set { Set(ref _empoweredStreet, value); }
-        }
-
-        public String EmpoweredHouseNumber
-        {
-            get { return _empoweredHouseNumber; }
-            set { Set(ref _empoweredHouseNumber, value); }
-        }
-
-        public String EmpoweredBuilding
-        {
-            get { return _empoweredBuilding; }
-            set { Set(ref _empoweredBuilding, value); }
-        }
-
-        public String EmpoweredApartmentNumber
-        {
-            get { return _empoweredApartmentNumber; }
-            set { Set(ref _empoweredApartmentNumber, value); }
-        }
-
-        public String EmpoweredRegion
-        {
-            get { return _empoweredRegion; }
-            set { Set(ref _empoweredRegion, value); }
-        }
-
         public String EmpoweredCityArea
         {
             get { return _empoweredCityArea; }
             set { Set(ref _empoweredCityArea, value); }
-        }
-
-        public String JuridicalCityArea
-        {
-            get { return _juridicalCityArea; }
-            set { Set(ref _juridicalCityArea, value); }
         }
 
         public Int32? EmpoweredJuridicalEmpoweredIdentityDocumentType
@@ -792,18 +608,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _requestStatusCodeAccreditation, value); }
         }
 
-        public String RequestResultFNS
-        {
-            get { return _requestResultFNS; }
-            set { Set(ref _requestResultFNS, value); }
-        }
-
-        public Int32? RequestStatusCodeFNS
-        {
-            get { return _requestStatusCodeFNS; }
-            set { Set(ref _requestStatusCodeFNS, value); }
-        }
-
         public String RequestResultStealing
         {
             get { return _requestResultStealing; }
@@ -862,18 +666,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _requestStatusCodeUSMT; }
             set { Set(ref _requestStatusCodeUSMT, value); }
-        }
-
-        public String RequestResultGISGMP
-        {
-            get { return _requestResultGISGMP; }
-            set { Set(ref _requestResultGISGMP, value); }
-        }
-
-        public Int32? RequestStatusCodeGISGMP
-        {
-            get { return _requestStatusCodeGISGMP; }
-            set { Set(ref _requestStatusCodeGISGMP, value); }
         }
 
         public Int32? RequestStatusCodeFnsDivisionRegistration
@@ -1082,120 +874,6 @@ namespace IS.GTNExpert.Core.Data
         {
             get { return _category_Id; }
             set { Set(ref _category_Id, value); }
-        }
-
-        public String JuridicalCityAreaFact
-        {
-            get { return _juridicalCityAreaFact; }
-            set { Set(ref _juridicalCityAreaFact, value); }
-        }
-
-        public String EmpoweredJuridicalIndex
-        {
-            get { return _empoweredJuridicalIndex; }
-            set { Set(ref _empoweredJuridicalIndex, value); }
-        }
-
-        public String EmpoweredJuridicalRegionDistrict
-        {
-            get { return _empoweredJuridicalRegionDistrict; }
-            set { Set(ref _empoweredJuridicalRegionDistrict, value); }
-        }
-
-        public String EmpoweredJuridicalCity
-        {
-            get { return _empoweredJuridicalCity; }
-            set { Set(ref _empoweredJuridicalCity, value); }
-        }
-
-        public String EmpoweredJuridicalVillage
-        {
-            get { return _empoweredJuridicalVillage; }
-            set { Set(ref _empoweredJuridicalVillage, value); }
-        }
-
-        public String EmpoweredJuridicalStreet
-        {
-            get { return _empoweredJuridicalStreet; }
-            set { Set(ref _empoweredJuridicalStreet, value); }
-        }
-
-        public String EmpoweredJuridicalHouseNumber
-        {
-            get { return _empoweredJuridicalHouseNumber; }
-            set { Set(ref _empoweredJuridicalHouseNumber, value); }
-        }
-
-        public String EmpoweredJuridicalBuilding
-        {
-            get { return _empoweredJuridicalBuilding; }
-            set { Set(ref _empoweredJuridicalBuilding, value); }
-        }
-
-        public String EmpoweredJuridicalApartmentNumber
-        {
-            get { return _empoweredJuridicalApartmentNumber; }
-            set { Set(ref _empoweredJuridicalApartmentNumber, value); }
-        }
-
-        public String EmpoweredJuridicalRegion
-        {
-            get { return _empoweredJuridicalRegion; }
-            set { Set(ref _empoweredJuridicalRegion, value); }
-        }
-
-        public String EmpoweredJuridicalEmpoweredIndex
-        {
-            get { return _empoweredJuridicalEmpoweredIndex; }
-            set { Set(ref _empoweredJuridicalEmpoweredIndex, value); }
-        }
-
-        public String EmpoweredJuridicalEmpoweredRegionDistrict
-        {
-            get { return _empoweredJuridicalEmpoweredRegionDistrict; }
-            set { Set(ref _empoweredJuridicalEmpoweredRegionDistrict, value); }
-        }
-
-        public String EmpoweredJuridicalEmpoweredCity
-        {
-            get { return _empoweredJuridicalEmpoweredCity; }
-            set { Set(ref _empoweredJuridicalEmpoweredCity, value); }
-        }
-
-        public String EmpoweredJuridicalEmpoweredVillage
-        {
-            get { return _empoweredJuridicalEmpoweredVillage; }
-            set { Set(ref _empoweredJuridicalEmpoweredVillage, value); }
-        }
-
-        public String EmpoweredJuridicalEmpoweredStreet
-        {
-            get { return _empoweredJuridicalEmpoweredStreet; }
-            set { Set(ref _empoweredJuridicalEmpoweredStreet, value); }
-        }
-
-        public String EmpoweredJuridicalEmpoweredHouseNumber
-        {
-            get { return _empoweredJuridicalEmpoweredHouseNumber; }
-            set { Set(ref _empoweredJuridicalEmpoweredHouseNumber, value); }
-        }
-
-        public String EmpoweredJuridicalEmpoweredBuilding
-        {
-            get { return _empoweredJuridicalEmpoweredBuilding; }
-            set { Set(ref _empoweredJuridicalEmpoweredBuilding, value); }
-        }
-
-        public String EmpoweredJuridicalEmpoweredApartmentNumber
-        {
-            get { return _empoweredJuridicalEmpoweredApartmentNumber; }
-            set { Set(ref _empoweredJuridicalEmpoweredApartmentNumber, value); }
-        }
-
-        public String EmpoweredJuridicalEmpoweredRegion
-        {
-            get { return _empoweredJuridicalEmpoweredRegion; }
-            set { Set(ref _empoweredJuridicalEmpoweredRegion, value); }
         }
 
         public String LeasingOrganization
@@ -1695,85 +1373,15 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _empoweredIdentityDocumentUnitCode, value); }
         }
 
-        private DateTime? _empoweredJuridicalEmpoweredBirthDate;
 
-        public DateTime? EmpoweredJuridicalEmpoweredBirthDate
-        {
-            get { return _empoweredJuridicalEmpoweredBirthDate; }
-            set { Set(ref _empoweredJuridicalEmpoweredBirthDate, value); }
-        }
 
-        private String _empoweredJuridicalEmpoweredFirstname;
 
-        public String EmpoweredJuridicalEmpoweredFirstname
-        {
-            get { return _empoweredJuridicalEmpoweredFirstname; }
-            set { Set(ref _empoweredJuridicalEmpoweredFirstname, value); }
-        }
 
-        private DateTime? _empoweredJuridicalEmpoweredIdentityDocumentIssueDate;
 
-        public DateTime? EmpoweredJuridicalEmpoweredIdentityDocumentIssueDate
-        {
-            get { return _empoweredJuridicalEmpoweredIdentityDocumentIssueDate; }
-            set { Set(ref _empoweredJuridicalEmpoweredIdentityDocumentIssueDate, value); }
-        }
 
-        private String _empoweredJuridicalEmpoweredIdentityDocumentIssued;
 
-        public String EmpoweredJuridicalEmpoweredIdentityDocumentIssued
-        {
-            get { return _empoweredJuridicalEmpoweredIdentityDocumentIssued; }
-            set { Set(ref _empoweredJuridicalEmpoweredIdentityDocumentIssued, value); }
-        }
 
-        private String _empoweredJuridicalEmpoweredIdentityDocumentNumber;
 
-        public String EmpoweredJuridicalEmpoweredIdentityDocumentNumber
-        {
-            get { return _empoweredJuridicalEmpoweredIdentityDocumentNumber; }
-            set { Set(ref _empoweredJuridicalEmpoweredIdentityDocumentNumber, value); }
-        }
-
-        private String _empoweredJuridicalEmpoweredMiddlename;
-
-        public String EmpoweredJuridicalEmpoweredMiddlename
-        {
-            get { return _empoweredJuridicalEmpoweredMiddlename; }
-            set { Set(ref _empoweredJuridicalEmpoweredMiddlename, value); }
-        }
-
-        private String _empoweredJuridicalEmpoweredPhone;
-
-        public String EmpoweredJuridicalEmpoweredPhone
-        {
-            get { return _empoweredJuridicalEmpoweredPhone; }
-            set { Set(ref _empoweredJuridicalEmpoweredPhone, value); }
-        }
-
-        private String _empoweredJuridicalEmpoweredPost;
-
-        public String EmpoweredJuridicalEmpoweredPost
-        {
-            get { return _empoweredJuridicalEmpoweredPost; }
-            set { Set(ref _empoweredJuridicalEmpoweredPost, value); }
-        }
-
-        private String _empoweredJuridicalEmpoweredSurname;
-
-        public String EmpoweredJuridicalEmpoweredSurname
-        {
-            get { return _empoweredJuridicalEmpoweredSurname; }
-            set { Set(ref _empoweredJuridicalEmpoweredSurname, value); }
-        }
-
-        private String _empoweredJuridicalFax;
-
-        public String EmpoweredJuridicalFax
-        {
-            get { return _empoweredJuridicalFax; }
-            set { Set(ref _empoweredJuridicalFax, value); }
-        }
 
         private Int32? _empoweredSex;
 
@@ -1887,13 +1495,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _iPAddress, value); }
         }
 
-        private String _iPName;
-
-        public String IPName
-        {
-            get { return _iPName; }
-            set { Set(ref _iPName, value); }
-        }
 
         private DateTime? _iPRegistrationDate;
 
@@ -2047,29 +1648,8 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _judgmentSerie, value); }
         }
 
-        private String _juridicalDirectorPost;
 
-        public String JuridicalDirectorPost
-        {
-            get { return _juridicalDirectorPost; }
-            set { Set(ref _juridicalDirectorPost, value); }
-        }
 
-        private String _juridicalResponsibleName;
-
-        public String JuridicalResponsibleName
-        {
-            get { return _juridicalResponsibleName; }
-            set { Set(ref _juridicalResponsibleName, value); }
-        }
-
-        private String _juridicalResponsiblePhone;
-
-        public String JuridicalResponsiblePhone
-        {
-            get { return _juridicalResponsiblePhone; }
-            set { Set(ref _juridicalResponsiblePhone, value); }
-        }
 
         private DateTime? _leasingEndDate;
 
@@ -2087,13 +1667,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _legalForm, value); }
         }
 
-        private String _licenseSupplyMethod;
-
-        public String LicenseSupplyMethod
-        {
-            get { return _licenseSupplyMethod; }
-            set { Set(ref _licenseSupplyMethod, value); }
-        }
 
         private String _moverType;
 
@@ -2295,13 +1868,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _paymentNumberRequest, value); }
         }
 
-        private String _personType;
-
-        public String PersonType
-        {
-            get { return _personType; }
-            set { Set(ref _personType, value); }
-        }
 
         private String _phoneContactDetails;
 
@@ -2343,13 +1909,6 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _serviceLocation, value); }
         }
 
-        private DateTime? _slotDatetime;
-
-        public DateTime? SlotDatetime
-        {
-            get { return _slotDatetime; }
-            set { Set(ref _slotDatetime, value); }
-        }
 
         private String _taxInfo;
 
