@@ -2,22 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.EPGU
 {
     /// <summary>
-    /// The rows of the time resolution statements' list, built from the statement, service type,
-    /// status, status type, operation, charge and slot schedule tables.
+    /// The rows of the time resolution statements' list (AbstractEPGUPhysicalStatementViewDAO), with
+    /// the time of the slot schedule's record of the statement.
     /// </summary>
-    public class EPGUTimeResolutionIssueStatementViewDAO
+    public class EPGUTimeResolutionIssueStatementViewDAO : AbstractEPGUPhysicalStatementViewDAO<EPGUTimeResolutionIssueStatement, EPGUTimeResolutionIssueStatementView>
     {
-        private readonly UnitOfWorkBase _context;
+        private List<SlotsSchedule> _slots;
 
         public EPGUTimeResolutionIssueStatementViewDAO(UnitOfWorkBase context)
+            : base(context)
         {
-            _context = context;
         }
 
         /// <summary>
@@ -26,44 +25,15 @@ namespace IS.GTNExpert.DAL.EPGU
         /// </summary>
         public List<EPGUTimeResolutionIssueStatementView> Get(Object from, Object to)
         {
-            DateTime? begin = from as DateTime?;
-            DateTime? end = to as DateTime?;
-            Boolean isMain = Current.IsMain;
-            Int32 inspectorateCode = Current.InspectorateCode;
-            Int64 regionCode = Current.RegionCode;
-            var statements = _context.DbSet<EPGUTimeResolutionIssueStatement>()
-                .Where(x => isMain || x.Inspectorate == inspectorateCode);
-            if (begin != null)
-                statements = statements.Where(x => x.StatementDate >= begin);
-            if (end != null)
-                statements = statements.Where(x => x.StatementDate <= end);
-            List<EPGUTimeResolutionIssueStatement> rows = statements.OrderByDescending(x => x.StatementDate).ToList();
-            List<String> pguIds = rows.Select(x => x.PguId).ToList();
-            List<EPGUStatementStatus> statuses = _context.DbSet<EPGUStatementStatus>().Where(x => pguIds.Contains(x.Object_Id)).ToList();
-            Dictionary<Int64, EPGUStatementStatusType> statusTypes = _context.DbSet<EPGUStatementStatusType>().ToDictionary(x => x.Id);
-            List<EPGUServiceType> serviceTypes = _context.DbSet<EPGUServiceType>().Where(x => x.RegionCode == regionCode).ToList();
-            Dictionary<Int32, String> inspectorates = _context.DbSet<Inspectorate>().ToList().GroupBy(x => x.Code).ToDictionary(x => x.Key, x => x.First().Name);
-            List<String> withOperation = _context.DbSet<IS.GTNExpert.Core.Data.Operation>().Where(x => pguIds.Contains(x.PguId)).Select(x => x.PguId).ToList();
-            List<GISGMPCharge> charges = _context.DbSet<GISGMPCharge>().Where(x => pguIds.Contains(x.PguId)).ToList();
-            List<SlotsSchedule> slots = _context.DbSet<SlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
-            return rows.Select(x =>
-            {
-                EPGUStatementStatus status = statuses.Where(s => s.Object_Id == x.PguId)
-                    .OrderByDescending(s => s.StatusChangeDate).ThenByDescending(s => s.Id).FirstOrDefault();
-                EPGUStatementStatusType statusType = status != null && status.StatusCode.HasValue && statusTypes.ContainsKey(status.StatusCode.Value)
-                    ? statusTypes[status.StatusCode.Value] : null;
-                EPGUServiceType serviceType = serviceTypes.FirstOrDefault(s => s.ServiceCode == x.ServiceCode);
-                EPGUTimeResolutionIssueStatementView row = Row(x, status, statusType, serviceType, x.Inspectorate.HasValue && inspectorates.ContainsKey(x.Inspectorate.Value) ? inspectorates[x.Inspectorate.Value] : null);
-                row.HasOperation = withOperation.Contains(x.PguId);
-                SlotsSchedule slot = slots.FirstOrDefault(s => s.PguId == x.PguId);
-                row.SlotDateTime = slot == null ? (DateTime?)null : slot.VisitTime;
-                List<String> bills = charges.Where(c => c.PguId == x.PguId).Select(c => c.BillSupplierBillID).ToList();
-                row.Charges = bills.Count == 0 ? null : String.Join(", ", bills);
-                return row;
-            }).ToList();
+            return GetOfPeriod(from, to, 0);
         }
 
-        private static EPGUTimeResolutionIssueStatementView Row(EPGUTimeResolutionIssueStatement x, EPGUStatementStatus status, EPGUStatementStatusType statusType, EPGUServiceType serviceType, String inspectorateName)
+        protected override void Load(List<String> pguIds)
+        {
+            _slots = _context.DbSet<SlotsSchedule>().Where(x => pguIds.Contains(x.PguId)).ToList();
+        }
+
+        protected override EPGUTimeResolutionIssueStatementView Row(EPGUTimeResolutionIssueStatement x, EPGUStatementStatus status, EPGUStatementStatusType statusType, EPGUServiceType serviceType, String inspectorateName, Boolean hasOperation, List<String> bills, Double missedDays)
         {
             var row = new EPGUTimeResolutionIssueStatementView
             {
@@ -98,36 +68,17 @@ namespace IS.GTNExpert.DAL.EPGU
                 CertificateSerie = x.CertificateSerie,
                 CertificateNumber = x.CertificateNumber,
             };
-            // A statement is late for consideration while it has no status past the consideration
-            // period, and late for implementation while it is not ended (order 9 and on) past the
-            // implementation period; the last day before that is a warning.
-            if (serviceType != null && x.StatementDate.HasValue)
+            Mark(x, status, statusType, serviceType, missedDays, (consideration, implementation, warning) =>
             {
-                Boolean ended = row.OrderNumber >= 9 || row.StatusCode == 100;
-                DateTime considerationEnd = x.StatementDate.Value.Date.AddDays(serviceType.ConsiderationPeriod);
-                DateTime implementationEnd = x.StatementDate.Value.Date.AddDays(serviceType.ImplementationPeriod);
-                row.MissedConsideration = status == null && DateTime.Today > considerationEnd;
-                row.MissedImplementation = !ended && DateTime.Today > implementationEnd;
-                row.MissedWarning = !ended && row.MissedImplementation != true && DateTime.Today >= implementationEnd.AddDays(-1);
-            }
+                row.MissedConsideration = consideration;
+                row.MissedImplementation = implementation;
+                row.MissedWarning = warning;
+            });
+            row.HasOperation = hasOperation;
+            SlotsSchedule slot = _slots.FirstOrDefault(s => s.PguId == x.PguId);
+            row.SlotDateTime = slot == null ? (DateTime?)null : slot.VisitTime;
+            row.Charges = bills.Count == 0 ? null : String.Join(", ", bills);
             return row;
-        }
-
-        /// <summary>
-        /// Deletes the statement of the row.
-        /// </summary>
-        public EPGUTimeResolutionIssueStatementView GetById(Int64 id)
-        {
-            return Get(null, null).FirstOrDefault(x => x.Id == id);
-        }
-
-        public void DeleteAndCommit(EPGUTimeResolutionIssueStatementView item)
-        {
-            EPGUTimeResolutionIssueStatement stored = _context.DbSet<EPGUTimeResolutionIssueStatement>().Find(item.Id);
-            if (stored == null)
-                return;
-            _context.DbSet<EPGUTimeResolutionIssueStatement>().Remove(stored);
-            _context.SaveChanges();
         }
     }
 }
