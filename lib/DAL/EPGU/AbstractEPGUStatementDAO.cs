@@ -42,9 +42,7 @@ namespace IS.GTNExpert.DAL.EPGU
         {
             String prefix = inspectorate + "-" + unitNumber + "-" + themeCode;
             Int64 max = 0;
-            // Matched here, not in the query: the provider sends StartsWith of a variable as a LIKE
-            // that finds nothing.
-            foreach (String pguId in Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList().Where(x => x.StartsWith(prefix)))
+            foreach (String pguId in Set.Where(x => x.PguId.StartsWith(prefix)).Select(x => x.PguId).ToList())
             {
                 Int64 number;
                 if (Int64.TryParse(pguId.Substring(prefix.Length), out number) && number > max)
