@@ -4,7 +4,8 @@ using System.Collections.Generic;
 namespace IS.GTNExpert.Core.Data
 {
     /// <summary>
-    /// 
+    /// Операция регистрации машины (модуль регистрации): the machine, its numbers and special
+    /// documents as an operation of the register holds them.
     /// </summary>
     public class CarOperation
     {
