@@ -37,10 +37,7 @@ namespace IS.GTNExpert.DAL.EPGU
         public String GetEPGUStatementPguId76(Int32 inspectorateCode, String unitNumber, String themeCode)
         {
             String prefix = inspectorateCode + "-" + unitNumber + "-" + themeCode + "[" + DateTime.Now.Year + "]/";
-            // Matched here, not in the query: the provider sends StartsWith of a variable as a LIKE
-            // that finds nothing.
-            Int32 last = Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList()
-                .Where(x => x.StartsWith(prefix))
+            Int32 last = Set.Where(x => x.PguId.StartsWith(prefix)).Select(x => x.PguId).ToList()
                 .Select(x => { Int32 n; return Int32.TryParse(x.Substring(prefix.Length), out n) ? n : 0; })
                 .DefaultIfEmpty(0).Max();
             return prefix + (last + 1);

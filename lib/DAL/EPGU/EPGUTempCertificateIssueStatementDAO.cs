@@ -36,9 +36,8 @@ namespace IS.GTNExpert.DAL.EPGU
         public String GetEPGUStatementPguId76(Int32 inspectorate, String unitNumber, String themeCode)
         {
             String prefix = String.Format("{0}-{1}-{2}/", inspectorate, unitNumber, themeCode);
-            // Compared in memory: the provider's LIKE of a parameter matches nothing.
             Int32 last = 0;
-            foreach (String pguId in Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList().Where(x => x.StartsWith(prefix)))
+            foreach (String pguId in Set.Where(x => x.PguId.StartsWith(prefix)).Select(x => x.PguId).ToList())
             {
                 Int32 number;
                 if (Int32.TryParse(pguId.Substring(prefix.Length), out number) && number > last)

@@ -40,9 +40,7 @@ namespace IS.GTNExpert.DAL.EPGU
         public String GetEPGUStatementPguId76(Int32 inspectorate, String unitNumber, String themeCode)
         {
             String prefix = String.Format("{0}-{1}-{2}/", inspectorate, unitNumber, themeCode);
-            // Counted here, not in the query: the provider sends StartsWith of a variable as a LIKE
-            // that finds nothing.
-            Int32 count = Set.Where(x => x.PguId != null).Select(x => x.PguId).ToList().Count(x => x.StartsWith(prefix));
+            Int32 count = Set.Count(x => x.PguId.StartsWith(prefix));
             return prefix + (count + 1);
         }
     }
