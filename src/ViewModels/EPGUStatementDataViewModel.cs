@@ -202,8 +202,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         private MyParentCommand _statusHistoryCommand;
         private MyCommand _statementEditCommand;
         private MyCommand _statementDeleteCommand;
-        private MyCommand StatementEditCommand => _statementEditCommand ?? (_statementEditCommand = EditCommand);
-        private MyCommand StatementDeleteCommand => _statementDeleteCommand ?? (_statementDeleteCommand = DeleteCommand);
         private MyParentCommand _attachOperationCommand;
         private MyParentCommand _createChargeCommand;
 
