@@ -89,15 +89,17 @@ namespace IS.GTNExpert.Tests
         /// Opens a row in the edit form through the list's Edit; in region 76 the list's toolbar
         /// offers no edit (the combined list opens these applications there).
         /// </summary>
+        /// <summary>
+        /// In region 76 the kind's list offers no Edit: its applications are edited from the combined list.
+        /// </summary>
         private static void EditRow(Form form, String pguId, Action<Form> onDialog)
         {
-            DataGridView grid = Dialogs.Find<DataGridView>(form);
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUTechnicalEstimationView)r.DataBoundItem).PguId == pguId).Cells[0];
-            Type list = form.GetType();
-            while (list.GetField("_viewModel", BindingFlags.Instance | BindingFlags.NonPublic) == null)
-                list = list.BaseType;
-            Object viewModel = list.GetField("_viewModel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-            Dialogs.Run(() => ((MyCommand)viewModel.GetType().GetProperty("EditCommand").GetValue(viewModel)).Execute(null), onDialog);
+            var all = MainWinForm.NewStatementDataWinForm();
+            all.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(all);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
+            Dialogs.Run(() => Dialogs.Click(all, "Изменить"), onDialog);
+            all.Close();
         }
 
         private static void OpenRow(Form form, String pguId, Action<Form> onDialog)
