@@ -9,8 +9,8 @@ namespace IS.GTNExpert.Start
     /// <summary>
     /// The seed of the payments and registry requests part: the region options their code reads,
     /// the budget codes with the fees of each kind of application (and of the exam fees, by their
-    /// service's code), the kinds of technical estimation; in region 50 an application awaiting
-    /// its exam fees' charges.
+    /// service's code), the kinds of technical estimation, the statuses of the exam fees; in region 50
+    /// an application awaiting its exam fees' charges.
     /// </summary>
     public static class SeedDataPayments
     {
@@ -42,13 +42,17 @@ namespace IS.GTNExpert.Start
                 new OperationType { Code = 1, Name = "Оценка технического состояния машины" },
                 new OperationType { Code = 2, Name = "Экспертиза машины после переоборудования" },
             });
+            // The statuses of region 50's exam fees, which the code reads and writes by number: the fees are charged
+            // from 793, their UINs sent to the portal under 77. Only that region offers them for its new certificates.
+            var feeStatus = new EPGUStatementStatusType { Id = 793, Name = "Подтверждена оплата госпошлины. Выставите начисление на оплату сбора", OrderNumber = 5, DurationTime = 1, DurationPeriodType = 1 };
+            var feeWaitStatus = new EPGUStatementStatusType { Id = 77, Name = "Ожидает оплаты сборов", OrderNumber = 5, DurationTime = 1, DurationPeriodType = 1 };
+            context.DbSet<EPGUStatementStatusType>().AddRange(new[] { feeStatus, feeWaitStatus });
             if (regionCode == 50)
             {
-                // The region charges the exam fees of a new certificate from the status 793: a hand-entered application in it.
+                // A hand-entered application awaiting its exam fees' charges.
                 EPGUServiceType issue = context.DbSet<EPGUServiceType>().Single(x => x.ServiceCode == "CertificateIssueNew" && x.RegionCode == regionCode);
-                var feeStatus = new EPGUStatementStatusType { Id = 793, Name = "Подтверждена оплата госпошлины. Выставите начисление на оплату сбора", OrderNumber = 5, DurationTime = 1, DurationPeriodType = 1 };
                 feeStatus.ServiceTypes.Add(issue);
-                context.DbSet<EPGUStatementStatusType>().Add(feeStatus);
+                feeWaitStatus.ServiceTypes.Add(issue);
                 context.DbSet<EPGUCertificateIssueStatement>().Add(new EPGUCertificateIssueStatement
                 {
                     PguId = "2-01-50/1", ServiceCode = "CertificateIssueNew", NotFromPortal = true, StatementDate = DateTime.Today, IsPhysical = true,

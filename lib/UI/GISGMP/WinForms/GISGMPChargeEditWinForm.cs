@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
+using IS.GTNExpert.DAL.EPGU;
 using IS.GTNExpert.DAL.GISGMP;
 using IS.GTNExpert.DAL.SMEV;
 using IS.GTNExpert.Platform.Core.Data.Enum;
@@ -48,9 +49,11 @@ namespace IS.GTNExpert.UI.GISGMP.WinForms
                     Int64? paymentGroupId = properties.Length > 3 ? (Int64?)properties[3] : null;
                     if (paymentGroupId.HasValue)
                     {
-                        // The budget code of the asked payment group, with its fee, for the kind of application.
-                        Kbk kbk = unitOfWork.DbSet<Kbk>().Where(x => x.PaymentGroup_Id == paymentGroupId.Value)
-                            .OrderBy(x => x.Code == _charge.KBK ? 0 : 1).FirstOrDefault();
+                        // The budget code of the asked payment group, with its fee, for the application's service.
+                        EPGUStatementView statement = new EPGUStatementViewDAO(unitOfWork).GetByPguId(_charge.PguId);
+                        String serviceCode = statement == null ? null : statement.ServiceCode;
+                        Kbk kbk = unitOfWork.DbSet<Kbk>().Where(x => x.PaymentGroup_Id == paymentGroupId.Value).ToList()
+                            .OrderBy(x => x.ServiceCode == serviceCode ? 0 : x.Code == _charge.KBK ? 1 : 2).FirstOrDefault();
                         if (kbk != null)
                         {
                             _charge.KBK = kbk.Code;
