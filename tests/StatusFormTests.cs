@@ -1,11 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.EPGU;
+using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Platform.DAL.Common;
 using IS.GTNExpert.UI.Common.WinControls;
+using IS.GTNExpert.UI.EPGU.UI.WinForms;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using Xunit;
 using DataGridView = System.Windows.Forms.DataGridView;
@@ -34,23 +38,81 @@ namespace IS.GTNExpert.Tests
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((dynamic)r.DataBoundItem).PguId == pguId).Cells[0];
         }
 
+        /// <summary>
+        /// Opens the editor's drop-down and clicks the row of that text, as a user does.
+        /// </summary>
+        private static void Choose(DevExpress.XtraEditors.PopupBaseEdit edit, String text)
+        {
+            edit.ShowPopup();
+            Application.DoEvents();
+            var dropDown = (ToolStripDropDown)typeof(DevExpress.XtraEditors.PopupBaseEdit).GetField("dropDown", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+            ListView list = (ListView)((ToolStripControlHost)dropDown.Items[0]).Control;
+            ListViewItem item = list.Items.Cast<ListViewItem>().First(x => x.Text == text);
+            item.EnsureVisible();
+            Application.DoEvents();
+            typeof(ListView).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(list, new Object[] { new MouseEventArgs(MouseButtons.Left, 1, item.Bounds.X + 2, item.Bounds.Y + 2, 0) });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Clicks the button with the mouse: the press and release go through the message loop.
+        /// </summary>
+        private static void Press(Control button)
+        {
+            Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            IntPtr point = (IntPtr)((button.Height / 2 << 16) | button.Width / 2);
+            post.Invoke(null, new Object[] { button.Handle, Enum.ToObject(msg, 0x201), (IntPtr)1, point });
+            post.Invoke(null, new Object[] { button.Handle, Enum.ToObject(msg, 0x202), IntPtr.Zero, point });
+        }
+
+        /// <summary>
+        /// Changes the status of the application chosen in the list through its command: the status
+        /// chosen in the drop-down, a note typed, then Сохранить. Returns the messages shown.
+        /// </summary>
+        private static List<String> ChangeStatus(Form form, String pguId, String status, String note = null)
+        {
+            Select(form, pguId);
+            ToolStripItem change = Dialogs.Find<ToolStrip>(form).Items.Cast<ToolStripItem>()
+                .SelectMany(x => new[] { x }.Concat(x is ToolStripDropDownItem d ? d.DropDownItems.Cast<ToolStripItem>() : new ToolStripItem[0]))
+                .First(x => x.Text == "Изменить статус");
+            List<String> messages = new List<String>();
+            Form shown = null;
+            Dialogs.Run(() => change.PerformClick(), new Action<Form>[] { dialog =>
+            {
+                shown = dialog;
+                Choose(Dialogs.Find<DataLookUpEdit>(dialog), status);
+                if (note != null)
+                    Dialogs.Find<TextBox>(Dialogs.Find<DevExpress.XtraEditors.MemoEdit>(dialog, "memoEdit1")).Text = note;
+                Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
+            } }.Concat(note != null ? new Action<Form>[0] : new Action<Form>[] { box =>
+            {
+                messages.Add(Dialogs.Message(box));
+                box.Close();
+                shown.Close();
+            } }).ToArray());
+            return messages;
+        }
+
+        /// <summary>
+        /// The stored last status of the application and the statuses its history form shows.
+        /// </summary>
+        private static String[] History(String pguId)
+        {
+            var history = new EPGUStatementStatusHistoryDataWinForm();
+            history.Execute(DataFormExecuteType.Simple, null, pguId);
+            String[] shown = Dialogs.Find<DataGridView>(history).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementStatusView)r.DataBoundItem).StatusName).ToArray();
+            history.Close();
+            return shown;
+        }
+
         [Fact]
-        public void StatusChosenInTheFormIsSavedAndShownInTheList()
+        public void StatusChosenInTheKindsListIsSavedAndShownInTheListAndItsHistory()
         {
             var form = OpenFromMenu<EPGUTechnicalEstimationDataWinForm>("Заявления", "Заявления на выдачу экспертного заключения");
-            Select(form, "1000000801");
-            String[] offered = null;
-            Dialogs.Run(() => Dialogs.Click(form, "Изменить статус"), dialog =>
-            {
-                DataLookUpEdit status = Dialogs.Find<DataLookUpEdit>(dialog);
-                offered = ((System.Collections.IEnumerable)((BindingSource)status.Properties.DataSource).DataSource).Cast<EPGUStatementStatusType>().Select(x => x.Name).ToArray();
-                status.EditValue = ((System.Collections.IEnumerable)((BindingSource)status.Properties.DataSource).DataSource).Cast<EPGUStatementStatusType>().Single(x => x.Id == 34);
-                var note = Dialogs.Find<DevExpress.XtraEditors.MemoEdit>(dialog, "memoEdit1");
-                note.EditValue = "Можно забрать";
-                note.DataBindings[0].WriteValue();
-                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
-            });
-            Assert.Contains("Заявление готово к выдаче", offered);
+            Assert.Empty(ChangeStatus(form, "1000000801", "Заявление готово к выдаче", "Можно забрать"));
             using (UnitOfWork context = new UnitOfWork())
             {
                 EPGUStatementStatus last = new EPGUStatementStatusDAO(context).GetByPguId("1000000801");
@@ -59,6 +121,31 @@ namespace IS.GTNExpert.Tests
             }
             DataGridView grid = Dialogs.Find<DataGridView>(form);
             Assert.Equal("Заявление готово к выдаче", grid.Rows.Cast<DataGridViewRow>().Select(r => (EPGUTechnicalEstimationView)r.DataBoundItem).Single(x => x.PguId == "1000000801").StatusName);
+            Assert.Contains("Заявление готово к выдаче", History("1000000801"));
+            form.Close();
+        }
+
+        [Fact]
+        public void StatusChosenInTheCombinedListIsSavedAndShownInTheListAndItsHistory()
+        {
+            var form = OpenFromMenu<EPGUStatementDataWinForm>("Заявления", "Заявления (все виды)");
+            Assert.Empty(ChangeStatus(form, "1000000311", "Заявление готово к выдаче", "Готово"));
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(34, new EPGUStatementStatusDAO(context).GetByPguId("1000000311").StatusCode);
+            Assert.Equal("Заявление готово к выдаче", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUStatementView)r.DataBoundItem).Single(x => x.PguId == "1000000311").StatusName);
+            Assert.Contains("Заявление готово к выдаче", History("1000000311"));
+            form.Close();
+        }
+
+        [Fact]
+        public void StatusChosenInTheOverdueListIsSavedAndItsApplicationLeavesTheList()
+        {
+            var form = OpenFromMenu<EPGUOverdueStatementDataWinForm>("Заявления", "Просроченные заявления");
+            Assert.Empty(ChangeStatus(form, "1000000302", "Заявление принято к рассмотрению", "Принято"));
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(6, new EPGUStatementStatusDAO(context).GetByPguId("1000000302").StatusCode);
+            Assert.DoesNotContain("1000000302", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementView)r.DataBoundItem).PguId));
+            Assert.Equal("Заявление принято к рассмотрению", History("1000000302").Last());
             form.Close();
         }
 
@@ -69,16 +156,8 @@ namespace IS.GTNExpert.Tests
             try
             {
                 var form = OpenFromMenu<EPGUTechnicalEstimationDataWinForm>("Заявления", "Заявления на выдачу экспертного заключения");
-                Select(form, "2-01-081");
-                String refused = null;
-                Dialogs.Run(() => Dialogs.Click(form, "Изменить статус"), dialog =>
-                {
-                    DataLookUpEdit status = Dialogs.Find<DataLookUpEdit>(dialog);
-                    status.EditValue = ((System.Collections.IEnumerable)((BindingSource)status.Properties.DataSource).DataSource).Cast<EPGUStatementStatusType>().Single(x => x.Id == 44);
-                    Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
-                    dialog.Close();
-                }, box => { refused = Dialogs.Message(box); box.Close(); });
-                Assert.Contains("Не заполнено примечание статуса 'Отказ'", refused);
+                List<String> refused = ChangeStatus(form, "2-01-081", "Отказ в предоставлении услуги");
+                Assert.Contains("Не заполнено примечание статуса 'Отказ'", refused.Single());
                 using (UnitOfWork context = new UnitOfWork())
                     Assert.NotEqual(44, new EPGUStatementStatusDAO(context).GetByPguId("2-01-081")?.StatusCode);
                 form.Close();

@@ -37,3 +37,16 @@ namespace System.Windows
         None = 0,
     }
 }
+
+namespace System.Windows
+{
+    /// <summary>WPF's message box: shown through the Windows Forms one.</summary>
+    public static class MessageBox
+    {
+        public static MessageBoxResult Show(string messageBoxText)
+        {
+            System.Windows.Forms.MessageBox.Show(messageBoxText, string.Empty);
+            return MessageBoxResult.OK;
+        }
+    }
+}

@@ -45,7 +45,8 @@ namespace DevExpress.XtraEditors
             Control content = CreatePopupControl();
             if (content == null)
                 return;
-            ClosePopup();
+            // The drop-down shown before is long closed: Mono's loops read it no more.
+            DisposePopup();
             dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             dropDown.Items.Add(host);
@@ -53,14 +54,21 @@ namespace DevExpress.XtraEditors
             content.Focus();
         }
 
+        /// <summary>Hides the drop-down; it is disposed with the editor or when the next one opens, as Mono's
+        /// modal loop may still read it after it closes.</summary>
         public virtual void ClosePopup()
+        {
+            if (IsPopupOpen)
+                dropDown.Close();
+        }
+
+        private void DisposePopup()
         {
             if (dropDown == null)
                 return;
-            ToolStripDropDown old = dropDown;
+            dropDown.Close();
+            dropDown.Dispose();
             dropDown = null;
-            old.Close();
-            old.Dispose();
         }
 
         /// <summary>Takes a value chosen in the drop-down and closes it.</summary>
@@ -97,7 +105,7 @@ namespace DevExpress.XtraEditors
         protected override void Dispose(bool disposing)
         {
             if (disposing)
-                ClosePopup();
+                DisposePopup();
             base.Dispose(disposing);
         }
     }
