@@ -15,6 +15,8 @@ namespace DevExpress.XtraLayout
         private LayoutVisibility visibility = LayoutVisibility.Always;
         private ControlBindingsCollection dataBindings;
         private BindingContext bindingContext;
+        private Point location;
+        private Size size;
 
         public BaseLayoutItem()
         {
@@ -33,9 +35,17 @@ namespace DevExpress.XtraLayout
         public string CustomizationFormText { get; set; }
 
         /// <summary>Place within the parent group's client area, as the designer set it.</summary>
-        public Point Location { get; set; }
+        public Point Location
+        {
+            get { return location; }
+            set { location = value; OnLayoutChanged(); }
+        }
 
-        public Size Size { get; set; }
+        public Size Size
+        {
+            get { return size; }
+            set { size = value; OnLayoutChanged(); }
+        }
 
         public int Width
         {
@@ -73,6 +83,17 @@ namespace DevExpress.XtraLayout
 
         public int TextToControlDistance { get; set; } = 5;
 
+        private Utils.Padding? padding;
+
+        /// <summary>The padding the item has when the designer set none.</summary>
+        protected virtual Utils.Padding DefaultPadding
+        {
+            get { return new Utils.Padding(2); }
+        }
+
+        /// <summary>Where the layout placed the item last, in the layout control's unscrolled coordinates.</summary>
+        internal Rectangle ArrangedBounds { get; set; }
+
         public TextAlignModeItem TextAlignMode { get; set; }
 
         public Locations TextLocation { get; set; }
@@ -83,7 +104,11 @@ namespace DevExpress.XtraLayout
             set { textVisible = value; OnLayoutChanged(); }
         }
 
-        public Utils.Padding Padding { get; set; } = new Utils.Padding(5);
+        public Utils.Padding Padding
+        {
+            get { return padding ?? DefaultPadding; }
+            set { padding = value; OnLayoutChanged(); }
+        }
 
         public Utils.Padding Spacing { get; set; }
 
@@ -149,7 +174,7 @@ namespace DevExpress.XtraLayout
 
         protected void OnLayoutChanged()
         {
-            Owner?.Invalidate();
+            Owner?.Arrange();
         }
     }
 }

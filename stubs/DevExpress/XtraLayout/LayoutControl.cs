@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraLayout.LayoutControl: a scrolling panel that keeps its controls where the designer put them, hides the controls of hidden items and draws item captions and group frames.
+// Stand-in for DevExpress.XtraLayout.LayoutControl: a scrolling panel that places its controls by the designer's layout items and groups, hides the controls of hidden items and draws item captions and group frames.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,9 +11,12 @@ namespace DevExpress.XtraLayout
 {
     public class LayoutControl : Panel, IStyleController, ISupportInitialize
     {
-        private const int GroupCaptionHeight = 20;
+        internal const int GroupCaptionHeight = 20;
         private LayoutControlGroup root;
         private int initCount;
+        private bool arranging;
+        private SizeF scale = new SizeF(1, 1);
+        private bool scaled;
 
         public LayoutControl()
         {
@@ -38,7 +41,7 @@ namespace DevExpress.XtraLayout
                     root.OwnerControl = this;
                     root.OnVisibilityChanged();
                 }
-                Invalidate();
+                Arrange();
             }
         }
 
@@ -62,7 +65,10 @@ namespace DevExpress.XtraLayout
             if (initCount > 0)
                 initCount--;
             if (initCount == 0)
+            {
                 root?.OnVisibilityChanged();
+                Arrange();
+            }
         }
 
         /// <summary>Shows the editors inside again after the layout's read-only option changed.</summary>
@@ -88,6 +94,248 @@ namespace DevExpress.XtraLayout
             }
         }
 
+        /// <summary>Places every item by the designer's layout: each group's items at their places in its client area,
+        /// the rows that only hidden items hold taken out, and the room the control has beyond the designer's size
+        /// given to the lowest grid or memo; the control then scrolls over the whole layout.</summary>
+        internal void Arrange()
+        {
+            if (root == null || initCount > 0 || arranging)
+                return;
+            arranging = true;
+            try
+            {
+                Size designed = new Size(ScaleX(root.Size.Width), ScaleY(root.Size.Height));
+                // The room of the vertical scroll bar is kept where the layout will need it.
+                int width = ClientSize.Width - (designed.Height > ClientSize.Height && !VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0);
+                Rectangle bounds = new Rectangle(0, 0, Math.Max(designed.Width, width), Math.Max(designed.Height, ClientSize.Height));
+                if (designed.Width > width && designed.Width - width <= SystemInformation.VerticalScrollBarWidth + 4)
+                    bounds.Width = width;
+                Size used = ArrangeGroup(root, bounds);
+                AutoScrollMinSize = used;
+            }
+            finally
+            {
+                arranging = false;
+            }
+            Invalidate();
+        }
+
+        /// <summary>Places a group's items in the given bounds; returns how far right and down they reach.</summary>
+        private Size ArrangeGroup(LayoutGroup group, Rectangle bounds)
+        {
+            group.ArrangedBounds = bounds;
+            Utils.Padding indents = group.Indents;
+            Rectangle client = new Rectangle(bounds.X + indents.Left, bounds.Y + indents.Top,
+                bounds.Width - indents.Left - indents.Right, bounds.Height - indents.Top - indents.Bottom);
+            int designedHeight = ScaleY(group.Size.Height) - indents.Top - indents.Bottom;
+            int designedWidth = ScaleX(group.Size.Width) - indents.Left - indents.Right;
+            double scaleX = designedWidth > 0 && client.Width < designedWidth ? (double)client.Width / designedWidth : 1;
+            List<BaseLayoutItem> shown = new List<BaseLayoutItem>();
+            List<BaseLayoutItem> hidden = new List<BaseLayoutItem>();
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                if (item.IsHiddenItem)
+                    continue;
+                if (item.IsVisible || !group.IsVisible)
+                    shown.Add(item);
+                else
+                    hidden.Add(item);
+            }
+            // Rows held only by hidden items close up.
+            List<int[]> gaps = new List<int[]>();
+            foreach (BaseLayoutItem item in hidden)
+            {
+                int top = ScaleY(item.Location.Y), bottom = ScaleY(item.Location.Y + item.Size.Height);
+                foreach (BaseLayoutItem other in shown)
+                {
+                    int otherTop = ScaleY(other.Location.Y), otherBottom = ScaleY(other.Location.Y + other.Size.Height);
+                    if (otherTop < bottom && otherBottom > top)
+                    {
+                        top = bottom;
+                        break;
+                    }
+                }
+                if (bottom > top)
+                    gaps.Add(new[] { top, bottom });
+            }
+            int closed = 0;
+            foreach (int[] gap in Merge(gaps))
+                closed += gap[1] - gap[0];
+            // The room beyond the designer's height goes to the lowest item that grows.
+            int extra = Math.Max(0, client.Height - (designedHeight - closed));
+            int growLine = int.MaxValue;
+            if (extra > 0)
+            {
+                int lowest = -1;
+                foreach (BaseLayoutItem item in shown)
+                {
+                    if (Grows(item) && ScaleY(item.Location.Y + item.Size.Height) > lowest)
+                        lowest = ScaleY(item.Location.Y + item.Size.Height);
+                }
+                if (lowest >= 0)
+                    growLine = lowest;
+            }
+            List<int[]> merged = Merge(gaps);
+            Func<int, int> mapY = y =>
+            {
+                int result = y;
+                foreach (int[] gap in merged)
+                    result -= Math.Max(0, Math.Min(y, gap[1]) - gap[0]);
+                return y >= growLine ? result + extra : result;
+            };
+            Size used = Size.Empty;
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                if (item.IsHiddenItem)
+                    continue;
+                int top = mapY(ScaleY(item.Location.Y));
+                int x = (int)(ScaleX(item.Location.X) * scaleX);
+                Rectangle itemBounds = new Rectangle(client.X + x, client.Y + top,
+                    (int)(ScaleX(item.Location.X + item.Size.Width) * scaleX) - x, Math.Max(0, mapY(ScaleY(item.Location.Y + item.Size.Height)) - top));
+                if (!shown.Contains(item))
+                    itemBounds.Height = 0;
+                if (item is LayoutGroup child)
+                {
+                    Size inner = ArrangeGroup(child, itemBounds);
+                    if (itemBounds.Height > 0)
+                        used = new Size(Math.Max(used.Width, inner.Width), Math.Max(used.Height, inner.Height));
+                }
+                else
+                {
+                    item.ArrangedBounds = itemBounds;
+                    if (item is LayoutControlItem controlItem)
+                        PlaceControl(controlItem, itemBounds);
+                }
+                if (itemBounds.Height > 0)
+                    used = new Size(Math.Max(used.Width, itemBounds.Right), Math.Max(used.Height, itemBounds.Bottom));
+            }
+            return new Size(Math.Max(used.Width, bounds.Right), Math.Max(used.Height, bounds.Y + designedHeight - closed + indents.Top + indents.Bottom));
+        }
+
+        private static List<int[]> Merge(List<int[]> gaps)
+        {
+            gaps.Sort((a, b) => a[0].CompareTo(b[0]));
+            List<int[]> merged = new List<int[]>();
+            foreach (int[] gap in gaps)
+            {
+                if (merged.Count > 0 && gap[0] <= merged[merged.Count - 1][1])
+                    merged[merged.Count - 1][1] = Math.Max(merged[merged.Count - 1][1], gap[1]);
+                else
+                    merged.Add(new[] { gap[0], gap[1] });
+            }
+            return merged;
+        }
+
+        /// <summary>Whether an item takes the height the layout has to spare: a grid, a memo or another tall control, or a group holding one.</summary>
+        private static bool Grows(BaseLayoutItem item)
+        {
+            if (item is LayoutGroup group)
+            {
+                foreach (BaseLayoutItem child in group.Items)
+                {
+                    if (child.IsVisible && Grows(child))
+                        return true;
+                }
+                return false;
+            }
+            Control control = (item as LayoutControlItem)?.Control;
+            return control != null && !FixedHeight(control) && control.MaximumSize.Height == 0;
+        }
+
+        private static bool FixedHeight(Control control)
+        {
+            if (control is MemoEdit)
+                return false;
+            return control is BaseControl || control.MinimumSize.Height > 0 && control.MinimumSize.Height < 30;
+        }
+
+        /// <summary>Puts an item's control in the item, beside or under its caption.</summary>
+        private void PlaceControl(LayoutControlItem item, Rectangle bounds)
+        {
+            Control control = item.Control;
+            if (control == null || control.Parent != this)
+                return;
+            if (item.DesignSize.IsEmpty)
+                item.DesignSize = control.Size;
+            Size design = new Size(ScaleX(item.DesignSize.Width), ScaleY(item.DesignSize.Height));
+            Utils.Padding padding = item.Padding;
+            Rectangle area = new Rectangle(bounds.X + padding.Left, bounds.Y + padding.Top,
+                Math.Max(0, bounds.Width - padding.Left - padding.Right), Math.Max(0, bounds.Height - padding.Top - padding.Bottom));
+            Rectangle text = Rectangle.Empty;
+            Locations location = item.TextLocation == Locations.Default ? Locations.Left : item.TextLocation;
+            if (item.TextVisible && !(item is EmptySpaceItem))
+            {
+                Size measured = TextRenderer.MeasureText(item.Text ?? string.Empty, CaptionFont(item));
+                Size size = new Size(item.TextSize.Width > 0 ? ScaleX(item.TextSize.Width) : measured.Width, item.TextSize.Height > 0 ? ScaleY(item.TextSize.Height) : measured.Height);
+                int distance = item.TextToControlDistance;
+                // Where the designer left no room beside the control for its caption, the caption stands above it.
+                if (location == Locations.Left && area.Width - size.Width - distance < design.Width - 4
+                    && area.Height >= size.Height + distance + Math.Min(design.Height, 20))
+                    location = Locations.Top;
+                switch (location)
+                {
+                    case Locations.Top:
+                        text = new Rectangle(area.X, area.Y, area.Width, size.Height);
+                        area = new Rectangle(area.X, area.Y + size.Height + distance, area.Width, Math.Max(0, area.Height - size.Height - distance));
+                        break;
+                    case Locations.Bottom:
+                        area.Height = Math.Max(0, area.Height - size.Height - distance);
+                        text = new Rectangle(area.X, area.Bottom + distance, area.Width, size.Height);
+                        break;
+                    case Locations.Right:
+                        area.Width = Math.Max(0, area.Width - size.Width - distance);
+                        text = new Rectangle(area.Right + distance, area.Y, size.Width, area.Height);
+                        break;
+                    default:
+                        text = new Rectangle(area.X, area.Y, size.Width, area.Height);
+                        area = new Rectangle(area.X + size.Width + distance, area.Y, Math.Max(0, area.Width - size.Width - distance), area.Height);
+                        break;
+                }
+            }
+            if (FixedHeight(control) && design.Height > 0 && design.Height < area.Height)
+                area.Height = design.Height;
+            if ((location == Locations.Left || location == Locations.Right) && !text.IsEmpty)
+                text.Height = area.Height;
+            item.TextBounds = text;
+            Point scroll = AutoScrollPosition;
+            area.Offset(scroll.X, scroll.Y);
+            control.Bounds = area;
+        }
+
+        /// <summary>The form scales the items with the control, as it does the controls, when its font differs from the designer's.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            // Once: a form shown again may scale its controls again without changing its font.
+            if (!scaled)
+                scale = new SizeF(scale.Width * factor.Width, scale.Height * factor.Height);
+            scaled = true;
+            Arrange();
+        }
+
+        private int ScaleX(int x)
+        {
+            return (int)Math.Round(x * scale.Width);
+        }
+
+        private int ScaleY(int y)
+        {
+            return (int)Math.Round(y * scale.Height);
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            Arrange();
+        }
+
+        /// <summary>Places the items again after the form laid out or scaled the controls.</summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            Arrange();
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -96,62 +344,43 @@ namespace DevExpress.XtraLayout
             Point scroll = AutoScrollPosition;
             foreach (BaseLayoutItem item in Items)
             {
-                if (!item.IsVisible)
+                if (!item.IsVisible || item.ArrangedBounds.Height <= 0)
                     continue;
                 if (item is LayoutControlItem controlItem)
-                    DrawItemCaption(e.Graphics, controlItem);
+                    DrawItemCaption(e.Graphics, controlItem, scroll);
                 else if (item is LayoutGroup group)
                     DrawGroupFrame(e.Graphics, group, scroll);
-                else if (item is SimpleLabelItem label && item.TextVisible && item.Parent != null)
+                else if (item is SimpleLabelItem label && item.TextVisible)
                 {
-                    Point origin = GroupOrigin(item.Parent);
-                    Rectangle bounds = new Rectangle(origin.X + item.Location.X + scroll.X, origin.Y + item.Location.Y + scroll.Y, item.Size.Width, item.Size.Height);
+                    Rectangle bounds = item.ArrangedBounds;
+                    bounds.Offset(scroll.X, scroll.Y);
                     TextRenderer.DrawText(e.Graphics, item.Text, CaptionFont(item), bounds, CaptionColor(item), TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
                 }
             }
         }
 
-        private void DrawItemCaption(Graphics graphics, LayoutControlItem item)
+        private void DrawItemCaption(Graphics graphics, LayoutControlItem item, Point scroll)
         {
             Control control = item.Control;
-            if (control == null || !control.Visible || control.Parent != this || !item.TextVisible || string.IsNullOrEmpty(item.Text))
+            if (control == null || !control.Visible || control.Parent != this || item.TextBounds.IsEmpty || string.IsNullOrEmpty(item.Text))
                 return;
-            Font font = CaptionFont(item);
-            Size measured = TextRenderer.MeasureText(item.Text, font);
-            int width = item.TextSize.Width > 0 ? item.TextSize.Width : measured.Width;
-            Rectangle bounds;
-            TextFormatFlags flags = TextFormatFlags.Left | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine;
-            switch (item.TextLocation)
-            {
-                case Locations.Top:
-                    int height = item.TextSize.Height > 0 ? item.TextSize.Height : measured.Height;
-                    bounds = new Rectangle(control.Left, control.Top - item.TextToControlDistance - height, Math.Max(control.Width, measured.Width), height);
-                    flags |= TextFormatFlags.Bottom;
-                    break;
-                case Locations.Bottom:
-                    bounds = new Rectangle(control.Left, control.Bottom + item.TextToControlDistance, Math.Max(control.Width, measured.Width), measured.Height);
-                    break;
-                case Locations.Right:
-                    bounds = new Rectangle(control.Right + item.TextToControlDistance, control.Top, Math.Max(width, measured.Width), control.Height);
-                    flags |= TextFormatFlags.VerticalCenter;
-                    break;
-                default:
-                    bounds = new Rectangle(control.Left - item.TextToControlDistance - width, control.Top, Math.Max(width, measured.Width), control.Height);
-                    flags |= TextFormatFlags.VerticalCenter;
-                    break;
-            }
+            Rectangle bounds = item.TextBounds;
+            bounds.Offset(scroll.X, scroll.Y);
+            TextFormatFlags flags = TextFormatFlags.Left | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine
+                | (item.TextLocation == Locations.Top ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter);
             Color color = CaptionColor(item);
             if (!control.Enabled && Appearance.DisabledLayoutItem.Options.UseForeColor)
                 color = Appearance.DisabledLayoutItem.ForeColor;
-            TextRenderer.DrawText(graphics, item.Text, font, bounds, color, flags);
+            TextRenderer.DrawText(graphics, item.Text, CaptionFont(item), bounds, color, flags);
         }
 
         private void DrawGroupFrame(Graphics graphics, LayoutGroup group, Point scroll)
         {
             if (!group.GroupBordersVisible || group.Parent == null)
                 return;
-            Point origin = GroupOrigin(group.Parent);
-            Rectangle bounds = new Rectangle(origin.X + group.Location.X + scroll.X, origin.Y + group.Location.Y + scroll.Y, group.Size.Width - 1, group.Size.Height - 1);
+            Rectangle bounds = group.ArrangedBounds;
+            bounds.Offset(scroll.X, scroll.Y);
+            bounds.Inflate(-1, -1);
             graphics.DrawRectangle(SystemPens.ControlDark, bounds);
             if (!group.TextVisible)
                 return;
@@ -163,37 +392,6 @@ namespace DevExpress.XtraLayout
                 : new Font(Font, FontStyle.Bold);
             TextRenderer.DrawText(graphics, group.Text, font, Rectangle.Inflate(caption, -6, 0), CaptionColor(group),
                 TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
-        }
-
-        /// <summary>
-        /// Where the client area of a group lies in this control (without scrolling): taken from a control item of the group,
-        /// whose control the designer placed, or else from the parent group and the frame.
-        /// </summary>
-        private Point GroupOrigin(LayoutGroup group)
-        {
-            foreach (BaseLayoutItem child in group.Items)
-            {
-                if (!(child is LayoutControlItem item) || item.Control == null || item.Control.Parent != this)
-                    continue;
-                Point control = item.Control.Location;
-                control.Offset(-AutoScrollPosition.X, -AutoScrollPosition.Y);
-                int x = control.X - item.Location.X - 2;
-                int y = control.Y - item.Location.Y - 2;
-                if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
-                {
-                    if (item.TextLocation == Locations.Top)
-                        y -= item.TextSize.Height + item.TextToControlDistance;
-                    else if (item.TextLocation == Locations.Default || item.TextLocation == Locations.Left)
-                        x -= item.TextSize.Width + item.TextToControlDistance;
-                }
-                return new Point(x, y);
-            }
-            if (group.Parent == null)
-                return Point.Empty;
-            Point parent = GroupOrigin(group.Parent);
-            int border = group.GroupBordersVisible ? 2 : 0;
-            int caption = group.GroupBordersVisible && group.TextVisible ? GroupCaptionHeight : 0;
-            return new Point(parent.X + group.Location.X + border + 5, parent.Y + group.Location.Y + border + caption + 5);
         }
 
         private Font CaptionFont(BaseLayoutItem item)

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraLayout.LayoutControlItem: a layout item holding one control and its caption; a hidden item hides its control.
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraLayout
@@ -8,6 +9,12 @@ namespace DevExpress.XtraLayout
     {
         private Control control;
         private bool shown = true;
+
+        /// <summary>The control's size as the designer gave it, before the layout first placed it.</summary>
+        internal Size DesignSize { get; set; }
+
+        /// <summary>Where the layout drew the caption last, in the layout control's unscrolled coordinates.</summary>
+        internal Rectangle TextBounds { get; set; }
 
         public Control Control
         {
@@ -21,6 +28,7 @@ namespace DevExpress.XtraLayout
                     control.VisibleChanged -= ControlMoved;
                 }
                 control = value;
+                DesignSize = Size.Empty;
                 shown = true;
                 if (control != null)
                 {
@@ -44,7 +52,7 @@ namespace DevExpress.XtraLayout
 
         private void ControlMoved(object sender, EventArgs e)
         {
-            OnLayoutChanged();
+            Owner?.Invalidate();
         }
     }
 }
