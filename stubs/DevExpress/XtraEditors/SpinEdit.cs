@@ -1,7 +1,8 @@
-// Stand-in for DevExpress.XtraEditors.SpinEdit: a numeric editor (EditValue is a decimal) that the Up and Down keys step within its range.
+// Stand-in for DevExpress.XtraEditors.SpinEdit: a numeric editor (EditValue is a decimal) that its arrows and the Up and Down keys step within its range; typed text is taken when the editor is left or Enter is pressed.
 using System;
 using System.Globalization;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -11,6 +12,8 @@ namespace DevExpress.XtraEditors
         public SpinEdit()
         {
             EditValue = 0m;
+            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Up));
+            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Down));
         }
 
         public new RepositoryItemSpinEdit Properties
@@ -44,6 +47,17 @@ namespace DevExpress.XtraEditors
             if (!Properties.IsFloatValue)
                 value = Math.Round(value);
             return Clamp(value);
+        }
+
+        /// <summary>The arrows step the value, from the text typed before.</summary>
+        protected override void OnButtonClick(ButtonPressedEventArgs e)
+        {
+            base.OnButtonClick(e);
+            if ((e.Button.Kind == ButtonPredefines.Up || e.Button.Kind == ButtonPredefines.Down) && !IsReadOnly)
+            {
+                CommitText();
+                SetEditValueByUser(Clamp(Value + (e.Button.Kind == ButtonPredefines.Up ? 1m : -1m)));
+            }
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -70,10 +70,10 @@ namespace DevExpress.XtraEditors
             return Properties.Mask.Format(value);
         }
 
-        /// <summary>The value for typed text.</summary>
+        /// <summary>The value for typed text: null for none.</summary>
         protected virtual object ParseEditText(string text)
         {
-            return text;
+            return string.IsNullOrEmpty(text) ? null : text;
         }
 
         /// <summary>Whether typed text may become the value.</summary>
@@ -181,7 +181,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Takes the typed text as the value (when it fits) and shows the value formatted.</summary>
-        private void CommitText()
+        protected void CommitText()
         {
             if (TextEditable && !showingNullText)
             {

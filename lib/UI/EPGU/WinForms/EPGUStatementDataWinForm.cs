@@ -61,7 +61,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private readonly Func<EPGUTechnicalEstimationDataWinForm> _newTechnicalEstimationDataWinForm;
         private readonly Func<EPGUCarCheckupStatementDataWinForm> _newCarCheckupStatementDataWinForm;
         private readonly Func<EPGUAttractionStatementDataWinForm> _newAttractionStatementDataWinForm;
-        private readonly NumericUpDown _missedDays;
+        private readonly DevExpress.XtraEditors.SpinEdit _missedDays;
         private EPGUStatementDataViewModel _viewModel;
 
         public EPGUStatementDataWinForm(OpenCarRegistrationFormDelegate del, OpenCarTempRegistrationFormDelegate tdel, OpenTimeResolutionFormDelegate trdel,
@@ -131,7 +131,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             DateTime today = DateTime.Today;
             currentDateEditFromI = new CurrentDateEdit { Width = 120, EditValue = today.AddMonths(-1) };
             currentDateEditToI = new CurrentDateEdit { Width = 120, EditValue = today.AddDays(1).AddTicks(-1) };
-            _missedDays = new NumericUpDown { Width = 60, Maximum = 365 };
+            _missedDays = new DevExpress.XtraEditors.SpinEdit { Name = "missedDays", Width = 80 };
+            _missedDays.Properties.MaxValue = 365;
+            _missedDays.Properties.IsFloatValue = false;
             FlowLayoutPanel filter = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30 };
             filter.Controls.Add(new Label { Text = "Период с", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
             filter.Controls.Add(currentDateEditFromI);
