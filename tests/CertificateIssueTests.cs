@@ -97,15 +97,38 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal(2, saved[1].DocIndex);
             }
 
+            // Past the form's first poll of the registries' answers, which reads the application again.
             Dialogs.Run(() => Open(form, "2-01-04/1"), dialog =>
             {
+                Wait(11);
+                Set(dialog, "autoCompleteEdit2", "Олег");
                 SelectDocument(dialog, "УД-55");
                 Command(dialog, "Удалить").PerformClick();
+                Command(dialog, "Добавить").PerformClick();
+            }, document =>
+            {
+                Dialogs.Find<TextBox>(document, "Number").Text = "УД-56";
+                Dialogs.Find<TextBox>(document, "IssueDate").Text = new DateTime(2024, 7, 1).ToString("d");
+                Dialogs.Find<ComboBox>(document, "EducationDocumentType").SelectedIndex = 0;
+                Dialogs.Find<EditFormButtonsControl>(document).btnOk.PerformClick();
+                Form dialog = Application.OpenForms.OfType<EPGUCertificateIssueStatementEditWinForm>().Single();
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal("СВ-777", context.DbSet<EPGUEducationDocument>().Single(x => x.EPGUCertificateIssueStatement.PguId == "2-01-04/1").Number);
+            {
+                Assert.Equal(new[] { "СВ-777", "УД-56" }, context.DbSet<EPGUEducationDocument>().Where(x => x.EPGUCertificateIssueStatement.PguId == "2-01-04/1").OrderBy(x => x.Number).Select(x => x.Number).ToList());
+                Assert.Equal("Олег", context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-04/1").PhysicalFirstname);
+            }
             form.Close();
+        }
+
+        /// <summary>
+        /// Lets the form work on for the given seconds, as a user who waits.
+        /// </summary>
+        private static void Wait(Int32 seconds)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; System.Threading.Thread.Sleep(50))
+                Application.DoEvents();
         }
 
         [Fact]

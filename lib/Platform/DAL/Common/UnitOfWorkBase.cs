@@ -3,7 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
+using System.Data.Entity.Infrastructure;
 using System.Reflection;
+using IS.GTNExpert.Platform.Core.Data;
 using MySql.Data.MySqlClient;
 
 namespace IS.GTNExpert.Platform.DAL.Common
@@ -76,6 +78,31 @@ namespace IS.GTNExpert.Platform.DAL.Common
             {
                 Context.Configuration.ValidateOnSaveEnabled = true;
             }
+        }
+
+        /// <summary>
+        /// The record this unit of work holds under the key of the same record read in another
+        /// (read again to see what was stored since): the stored values it has not changed itself
+        /// are taken over, its own changes stay to be saved, and its collections go on loading
+        /// here. The given record when this unit holds none of that key.
+        /// </summary>
+        public T Merge<T>(T record) where T : DomainObject
+        {
+            if (record == null || record.Id == 0)
+                return record;
+            DbEntityEntry<T> own = Context.ChangeTracker.Entries<T>().FirstOrDefault(e => e.Entity.Id == record.Id && e.State != EntityState.Added);
+            if (own == null || ReferenceEquals(own.Entity, record))
+                return record;
+            foreach (String name in own.OriginalValues.PropertyNames)
+            {
+                DbPropertyEntry property = own.Property(name);
+                Object stored = record.GetType().GetProperty(name).GetValue(record);
+                if (property.IsModified || Equals(property.CurrentValue, stored))
+                    continue;
+                property.OriginalValue = stored;
+                own.Entity.GetType().GetProperty(name).SetValue(own.Entity, stored);
+            }
+            return own.Entity;
         }
 
         public void Dispose()

@@ -43,7 +43,8 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             get { return _model; }
             protected set
             {
-                _model = value;
+                // A record read again in another unit of work stays this view model's own.
+                _model = _context.Merge(value);
                 OnPropertyChanged();
             }
         }

@@ -25,6 +25,16 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         public EPGUCertificateIssueStatementEditWinForm()
         {
             InitializeComponent();
+            btnDeprivationInfo.Click += (s, e) => _viewModel.DeprivationInfoCommand.Execute(null);
+            btnUSMT.Click += (s, e) => _viewModel.USMTCommand.Execute(null);
+            btnCertificate.Click += (s, e) => _viewModel.CertificateCommand.Execute(null);
+            btnAdministration.Click += (s, e) => _viewModel.AdministrationCommand.Execute(null);
+            btnGibdd.Click += (s, e) => _viewModel.GibddCommand.Execute(null);
+            btnEducationLicence.Click += (s, e) => _viewModel.EducationLicenceCommand.Execute(null);
+            btnPayment.Click += (s, e) => _viewModel.PaymentCommand.Execute(null);
+            btnAll.Click += (s, e) => _viewModel.AllCommand.Execute(null);
+            barButtonItem10.ItemClick += (s, e) => _viewModel.PrintSOPD();
+            btnFinish.Click += (s, e) => _viewModel.OkCommand.Execute(null);
         }
 
         protected override IAbstractEditViewModel<EPGUCertificateIssueStatement> CreateEditViewModel(ExecuteType executeType, EPGUCertificateIssueStatement item, object[] properties)
