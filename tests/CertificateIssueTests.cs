@@ -146,10 +146,20 @@ namespace IS.GTNExpert.Tests
                 AddressControl address = Dialogs.Find<AddressControl>(dialog, "addressControl1");
                 address.Value = new Address { RegionName = "Ярославская обл.", City = "Рыбинск", Street = "ул. Ленина", HouseNumber = "7" };
                 address.DataBindings[0].WriteValue();
-                // The first save keeps the form open for the registry requests; the second closes it.
+                // Saved past the form's first poll of the registries' answers. The first save keeps
+                // the form open for the registry requests; the second closes it.
+                Wait(11);
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
+            String shown = null;
+            Dialogs.Run(() => Open(form, "2-01-04/2"), dialog =>
+            {
+                shown = String.Join(" ", All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Select(x => Convert.ToString(x.EditValue)));
+                dialog.Close();
+            });
+            Assert.Contains("Новиков", shown);
+            Assert.Contains("7805 777888", shown);
             using (UnitOfWork context = new UnitOfWork())
             {
                 EPGUCertificateIssueStatement added = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PhysicalSurname == "Новиков");
@@ -158,6 +168,26 @@ namespace IS.GTNExpert.Tests
                 Assert.NotEmpty(context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).ToList());
             }
             Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem), x => x.PguId == "2-01-04/2");
+            form.Close();
+        }
+
+        [Fact]
+        public void DuplicateOfAnApplicationIsSavedAsANewOneAfterWaiting()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Select(form, "2-01-04/1");
+            Dialogs.Run(() => ClickIn(form, "Дублировать заявление"), dialog =>
+            {
+                Wait(11);
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var copies = context.DbSet<EPGUCertificateIssueStatement>().Where(x => x.PhysicalSurname == "Лебедев").ToList();
+                Assert.Equal(2, copies.Count);
+                Assert.Equal("7803 998877", copies.Single(x => x.PguId != "2-01-04/1").PhysicalIdentityDocumentNumber);
+            }
             form.Close();
         }
 

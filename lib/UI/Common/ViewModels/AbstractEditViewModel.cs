@@ -43,8 +43,9 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             get { return _model; }
             protected set
             {
-                // A record read again in another unit of work stays this view model's own.
-                _model = _context.Merge(value);
+                // A record read again in another unit of work stays this view model's own; one not
+                // stored yet, which no read by its Id finds, stays as it is.
+                _model = value == null && _model != null && _model.Id == 0 ? _model : _context.Merge(value);
                 OnPropertyChanged();
             }
         }
