@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -187,6 +188,103 @@ namespace IS.GTNExpert.Tests
                 var copies = context.DbSet<EPGUCertificateIssueStatement>().Where(x => x.PhysicalSurname == "Лебедев").ToList();
                 Assert.Equal(2, copies.Count);
                 Assert.Equal("7803 998877", copies.Single(x => x.PguId != "2-01-04/1").PhysicalIdentityDocumentNumber);
+            }
+            form.Close();
+        }
+
+        /// <summary>
+        /// An application entered by hand for the checks; its applicant is known to the registries
+        /// or not.
+        /// </summary>
+        private static void AddForChecks(String pguId, String surname, DateTime birthDate)
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUCertificateIssueStatement>().Add(new EPGUCertificateIssueStatement
+                {
+                    PguId = pguId, ServiceCode = "CertificateIssueNew", NotFromPortal = true, StatementDate = DateTime.Today, Inspectorate = 2, CreatedInspectorate = 2,
+                    IsPhysical = true, PhysicalSurname = surname, PhysicalFirstname = "Павел", PhysicalMiddlename = "Ильич", PhysicalBirthDate = birthDate, B = true,
+                    PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "7801 123456", PhysicalIdentityDocumentIssueDate = birthDate.AddYears(20),
+                });
+                context.SaveChanges();
+            }
+        }
+
+        /// <summary>
+        /// Presses a check button of the form and waits for the answer the check's status shows.
+        /// </summary>
+        private static String Check(Form dialog, String button, String status)
+        {
+            LinkLabel answer = Dialogs.Find<LinkLabel>(dialog, status);
+            Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, button).PerformClick();
+            for (Int32 i = 0; i < 200 && answer.LinkColor == System.Drawing.Color.SandyBrown; i++, System.Threading.Thread.Sleep(50))
+                Application.DoEvents();
+            return answer.Text + " " + answer.LinkColor.Name;
+        }
+
+        [Fact]
+        public void CheckButtonsAskTheRegistriesAndShowAndStoreTheirAnswers()
+        {
+            AddForChecks("2-01-04/71", "Сидоров", new DateTime(1979, 11, 2));
+            AddForChecks("2-01-04/72", "Неизвестный", new DateTime(1970, 1, 1));
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var person = new PhysicalPerson { Number = 771, Surname = "Сидоров", Firstname = "Павел", Middlename = "Ильич", BirthDate = new DateTime(1979, 11, 2), Inspectorate_Id = Platform.DAL.Common.Current.Inspectorate_Id };
+                context.DbSet<PhysicalPerson>().Add(person);
+                context.SaveChanges();
+                context.DbSet<CommonCertificateOperation>().Add(new CommonCertificateOperation { Person_Id = person.Id, CategoriesString = "B,C", B = true, C = true });
+                context.DbSet<GibddDeprivation>().Add(new GibddDeprivation { Surname = "Сидоров", Firstname = "Павел", Middlename = "Ильич", BirthDate = new DateTime(1979, 11, 2) });
+                context.SaveChanges();
+            }
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            var found = new List<String>();
+            Dialogs.Run(() => Open(form, "2-01-04/71"), dialog =>
+            {
+                found.Add(Check(dialog, "btnDeprivationInfo", "linkLabel1"));
+                found.Add(Check(dialog, "btnUSMT", "linkLabel4"));
+                found.Add(Check(dialog, "btnCertificate", "linkLabel5"));
+                found.Add(Check(dialog, "btnGibdd", "linkLabel7"));
+                Dialogs.Run(() => found.Add(Check(dialog, "btnEducationLicence", "linkLabel2")), licence =>
+                {
+                    Dialogs.Find<TextBox>(licence, "INN").Text = "7604012345";
+                    Dialogs.Find<TextBox>(licence, "OGRN").Text = "1027600000012";
+                    Dialogs.Find<Button>(licence).PerformClick();
+                });
+                Dialogs.Run(() => found.Add(Check(dialog, "btnEducationLicence", "linkLabel2")), licence =>
+                {
+                    Dialogs.Find<TextBox>(licence, "INN").Text = "76A";
+                    Dialogs.Find<Button>(licence).PerformClick();
+                });
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            Assert.Equal(new[]
+            {
+                "Действующее лишение Red", "Запрос принят в обработку Green", "Найдено удостоверение с данной категорией Red",
+                "Есть лишение по матер. ГИБДД Red", "Данные найдены Green", "Ошибка Red",
+            }, found);
+            var notFound = new List<String>();
+            Dialogs.Run(() => Open(form, "2-01-04/72"), dialog =>
+            {
+                // "All checks" asks the registries of the applicant one after another, the USMT last.
+                notFound.Add(Check(dialog, "btnAll", "linkLabel4"));
+                notFound.AddRange(new[] { "linkLabel1", "linkLabel5", "linkLabel6", "linkLabel7" }.Select(x => Dialogs.Find<LinkLabel>(dialog, x)).Select(x => x.Text + " " + x.LinkColor.Name));
+                notFound.Add(Check(dialog, "btnPayment", "linkLabel3"));
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            Assert.Equal(new[]
+            {
+                "Запрос принят в обработку Red", "Лишения отсутствуют Green", "Удостоверений с данными категориями не найдено Green", "Отсутствуют лишения по адм. практике Green",
+                "Отсутствуют лишения по матер. ГИБДД Green", "Данные отсутствуют Red",
+            }, notFound);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var sidorov = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-04/71");
+                Assert.StartsWith("Действующее лишение", sidorov.RequestResultDeprivation);
+                Assert.StartsWith("Данные найдены", sidorov.RequestResultUSMT);
+                Assert.StartsWith("Ошибка", sidorov.RequestResultEducationLicense);
+                var unknown = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-04/72");
+                Assert.Equal("Отсутствуют лишения по матер. ГИБДД", unknown.RequestResultGibdd);
+                Assert.StartsWith("Данные не найдены", unknown.RequestResultUSMT);
             }
             form.Close();
         }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using IS.GTNExpert.Platform.Core.Data;
 using MySql.Data.MySqlClient;
 
@@ -48,16 +49,30 @@ namespace IS.GTNExpert.Platform.DAL.Common
         }
 
         /// <summary>
-        /// Saves with Entity Framework's validation of the entities.
-        /// </summary>
-        /// <summary>
         /// Rows of a query the caller writes, its values ({0}, {1}...) passed as parameters.
         /// </summary>
         public IEnumerable<T> ExecuteQuery<T>(String sql, params Object[] parameters)
         {
-            return Context.Database.SqlQuery<T>(sql, parameters).ToList();
+            foreach (KeyValuePair<String, String> view in Views)
+                sql = Regex.Replace(sql, @"\b" + view.Key + @"\b", view.Value + " " + view.Key);
+            return Context.Database.SqlQuery<T>(Regex.Replace(sql, @"\bISNULL\(", "IFNULL("), parameters).ToList();
         }
 
+        /// <summary>
+        /// The registers that the callers' queries name as views of the database (written for one
+        /// that has ISNULL(value, default), here IFNULL), read from the tables of the model: the
+        /// persons, and the certificates issued to them with their categories.
+        /// </summary>
+        private static readonly Dictionary<String, String> Views = new Dictionary<String, String>
+        {
+            { "vwPersonCommon", "(SELECT Id, CONCAT_WS(' ', Surname, Firstname, Middlename) AS Name, BirthDate, Inspectorate_Id FROM PhysicalPersons)" },
+            { "vwRegisterCertificate", "(SELECT o.Id, o.CategoriesString AS Categories, CONCAT_WS(' ', p.Surname, p.Firstname, p.Middlename) AS Fullname, p.BirthDate, p.Inspectorate_Id " +
+                "FROM CommonCertificateOperations o JOIN PhysicalPersons p ON p.Id = o.Person_Id)" },
+        };
+
+        /// <summary>
+        /// Saves with Entity Framework's validation of the entities.
+        /// </summary>
         public void SaveChanges()
         {
             Context.Configuration.ValidateOnSaveEnabled = true;

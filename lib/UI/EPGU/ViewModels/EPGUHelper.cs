@@ -106,6 +106,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 if (answer == null || statement == null)
                     return;
                 statement.RequestResultUSMT = answer.ResultText + "#" + answer.Id;
+                statement.RequestStatusCodeUSMT = answer.ResultText.StartsWith("Данные найдены") ? ResultLicenceUSMT.Success : ResultLicenceUSMT.Error;
                 unitOfWork.SaveChanges();
             }
         }
