@@ -192,6 +192,33 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void StatementAndConsentArePrintedWithTheApplicationsDataAfterTheFirstPoll()
+        {
+            WordHelper.OutputFolder = Path.Combine(Path.GetTempPath(), "certificate-print-" + Guid.NewGuid().ToString("N"));
+            WordHelper.OpenDocuments = false;
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Dialogs.Run(() => Open(form, "2-01-04/1"), dialog =>
+            {
+                Wait(11);
+                var bar = (DevExpress.XtraBars.BarManager)dialog.GetType().GetField("barManager1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                foreach (DevExpress.XtraBars.BarItem item in bar.Items.Cast<DevExpress.XtraBars.BarItem>().Where(x => x.Caption == "Печать заявления" || x.Caption == "Печать СОПД"))
+                    item.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            form.Close();
+            String[] texts = Directory.GetFiles(WordHelper.OutputFolder).OrderBy(x => x).Select(file =>
+            {
+                using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(file, false))
+                    return document.MainDocumentPart.Document.Body.InnerText;
+            }).ToArray();
+            Assert.Equal(2, texts.Length);
+            foreach (String expected in new[] { "Лебедев Павел Олегович", "08.06.1975", "998877", "СВ-777", "Городская поликлиника № 2" })
+                Assert.Contains(expected, texts[0]);
+            foreach (String expected in new[] { "Лебедев Павел Олегович", "7803 998877", "08.06.1995", "ул. Кирова" })
+                Assert.Contains(expected, texts[1]);
+        }
+
         /// <summary>
         /// An application entered by hand for the checks; its applicant is known to the registries
         /// or not.
