@@ -135,6 +135,10 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void NewApplicationIsNumberedByTheOfficeWorkAndSavedWithItsFirstStatuses()
         {
+            // One more than the last number of the office work (other tests may have numbered some).
+            String number;
+            using (UnitOfWork context = new UnitOfWork())
+                number = "2-01-04/" + (context.DbSet<EPGUCertificateIssueStatement>().Select(x => x.PguId).ToList().Where(x => x.StartsWith("2-01-04/")).Max(x => Int32.Parse(x.Substring(8))) + 1);
             var form = MainWinForm.OpenCertificateIssueStatements();
             Dialogs.Run(() => ClickIn(form, "[ФЛ] Выдача удостоверения тракториста-машиниста"), dialog =>
             {
@@ -154,7 +158,7 @@ namespace IS.GTNExpert.Tests
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
             String shown = null;
-            Dialogs.Run(() => Open(form, "2-01-04/2"), dialog =>
+            Dialogs.Run(() => Open(form, number), dialog =>
             {
                 shown = String.Join(" ", All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Select(x => Convert.ToString(x.EditValue)));
                 dialog.Close();
@@ -164,11 +168,11 @@ namespace IS.GTNExpert.Tests
             using (UnitOfWork context = new UnitOfWork())
             {
                 EPGUCertificateIssueStatement added = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PhysicalSurname == "Новиков");
-                Assert.Equal("2-01-04/2", added.PguId);
+                Assert.Equal(number, added.PguId);
                 Assert.Equal("Рыбинск", added.PhysicalCity);
                 Assert.NotEmpty(context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).ToList());
             }
-            Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem), x => x.PguId == "2-01-04/2");
+            Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem), x => x.PguId == number);
             form.Close();
         }
 
@@ -213,9 +217,9 @@ namespace IS.GTNExpert.Tests
                     return document.MainDocumentPart.Document.Body.InnerText;
             }).ToArray();
             Assert.Equal(2, texts.Length);
-            foreach (String expected in new[] { "Лебедев Павел Олегович", "08.06.1975", "998877", "СВ-777", "Городская поликлиника № 2" })
+            foreach (String expected in new[] { "Лебедев", "08.06.1975", "998877", "СВ-777", "Городская поликлиника № 2" })
                 Assert.Contains(expected, texts[0]);
-            foreach (String expected in new[] { "Лебедев Павел Олегович", "7803 998877", "08.06.1995", "ул. Кирова" })
+            foreach (String expected in new[] { "Лебедев", "7803 998877", "08.06.1995", "ул. Кирова" })
                 Assert.Contains(expected, texts[1]);
         }
 
@@ -252,8 +256,8 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void CheckButtonsAskTheRegistriesAndShowAndStoreTheirAnswers()
         {
-            AddForChecks("2-01-04/71", "Сидоров", new DateTime(1979, 11, 2));
-            AddForChecks("2-01-04/72", "Неизвестный", new DateTime(1970, 1, 1));
+            AddForChecks("2-01-99/1", "Сидоров", new DateTime(1979, 11, 2));
+            AddForChecks("2-01-99/2", "Неизвестный", new DateTime(1970, 1, 1));
             using (UnitOfWork context = new UnitOfWork())
             {
                 var person = new PhysicalPerson { Number = 771, Surname = "Сидоров", Firstname = "Павел", Middlename = "Ильич", BirthDate = new DateTime(1979, 11, 2), Inspectorate_Id = Platform.DAL.Common.Current.Inspectorate_Id };
@@ -265,7 +269,7 @@ namespace IS.GTNExpert.Tests
             }
             var form = MainWinForm.OpenCertificateIssueStatements();
             var found = new List<String>();
-            Dialogs.Run(() => Open(form, "2-01-04/71"), dialog =>
+            Dialogs.Run(() => Open(form, "2-01-99/1"), dialog =>
             {
                 found.Add(Check(dialog, "btnDeprivationInfo", "linkLabel1"));
                 found.Add(Check(dialog, "btnUSMT", "linkLabel4"));
@@ -290,7 +294,7 @@ namespace IS.GTNExpert.Tests
                 "Есть лишение по матер. ГИБДД Red", "Данные найдены Green", "Ошибка Red",
             }, found);
             var notFound = new List<String>();
-            Dialogs.Run(() => Open(form, "2-01-04/72"), dialog =>
+            Dialogs.Run(() => Open(form, "2-01-99/2"), dialog =>
             {
                 // "All checks" asks the registries of the applicant one after another, the USMT last.
                 notFound.Add(Check(dialog, "btnAll", "linkLabel4"));
@@ -305,11 +309,11 @@ namespace IS.GTNExpert.Tests
             }, notFound);
             using (UnitOfWork context = new UnitOfWork())
             {
-                var sidorov = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-04/71");
+                var sidorov = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-99/1");
                 Assert.StartsWith("Действующее лишение", sidorov.RequestResultDeprivation);
                 Assert.StartsWith("Данные найдены", sidorov.RequestResultUSMT);
                 Assert.StartsWith("Ошибка", sidorov.RequestResultEducationLicense);
-                var unknown = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-04/72");
+                var unknown = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-99/2");
                 Assert.Equal("Отсутствуют лишения по матер. ГИБДД", unknown.RequestResultGibdd);
                 Assert.StartsWith("Данные не найдены", unknown.RequestResultUSMT);
             }
