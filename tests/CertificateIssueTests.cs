@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -97,20 +98,47 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal(2, saved[1].DocIndex);
             }
 
+            // Past the form's first poll of the registries' answers, which reads the application again.
             Dialogs.Run(() => Open(form, "2-01-04/1"), dialog =>
             {
+                Wait(11);
+                Set(dialog, "autoCompleteEdit2", "Олег");
                 SelectDocument(dialog, "УД-55");
                 Command(dialog, "Удалить").PerformClick();
+                Command(dialog, "Добавить").PerformClick();
+            }, document =>
+            {
+                Dialogs.Find<TextBox>(document, "Number").Text = "УД-56";
+                Dialogs.Find<TextBox>(document, "IssueDate").Text = new DateTime(2024, 7, 1).ToString("d");
+                Dialogs.Find<ComboBox>(document, "EducationDocumentType").SelectedIndex = 0;
+                Dialogs.Find<EditFormButtonsControl>(document).btnOk.PerformClick();
+                Form dialog = Application.OpenForms.OfType<EPGUCertificateIssueStatementEditWinForm>().Single();
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal("СВ-777", context.DbSet<EPGUEducationDocument>().Single(x => x.EPGUCertificateIssueStatement.PguId == "2-01-04/1").Number);
+            {
+                Assert.Equal(new[] { "СВ-777", "УД-56" }, context.DbSet<EPGUEducationDocument>().Where(x => x.EPGUCertificateIssueStatement.PguId == "2-01-04/1").OrderBy(x => x.Number).Select(x => x.Number).ToList());
+                Assert.Equal("Олег", context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-04/1").PhysicalFirstname);
+            }
             form.Close();
+        }
+
+        /// <summary>
+        /// Lets the form work on for the given seconds, as a user who waits.
+        /// </summary>
+        private static void Wait(Int32 seconds)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; System.Threading.Thread.Sleep(50))
+                Application.DoEvents();
         }
 
         [Fact]
         public void NewApplicationIsNumberedByTheOfficeWorkAndSavedWithItsFirstStatuses()
         {
+            // One more than the last number of the office work (other tests may have numbered some).
+            String number;
+            using (UnitOfWork context = new UnitOfWork())
+                number = "2-01-04/" + (context.DbSet<EPGUCertificateIssueStatement>().Select(x => x.PguId).ToList().Where(x => x.StartsWith("2-01-04/")).Max(x => Int32.Parse(x.Substring(8))) + 1);
             var form = MainWinForm.OpenCertificateIssueStatements();
             Dialogs.Run(() => ClickIn(form, "[ФЛ] Выдача удостоверения тракториста-машиниста"), dialog =>
             {
@@ -123,18 +151,172 @@ namespace IS.GTNExpert.Tests
                 AddressControl address = Dialogs.Find<AddressControl>(dialog, "addressControl1");
                 address.Value = new Address { RegionName = "Ярославская обл.", City = "Рыбинск", Street = "ул. Ленина", HouseNumber = "7" };
                 address.DataBindings[0].WriteValue();
-                // The first save keeps the form open for the registry requests; the second closes it.
+                // Saved past the form's first poll of the registries' answers. The first save keeps
+                // the form open for the registry requests; the second closes it.
+                Wait(11);
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            String shown = null;
+            Dialogs.Run(() => Open(form, number), dialog =>
+            {
+                shown = String.Join(" ", All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Select(x => Convert.ToString(x.EditValue)));
+                dialog.Close();
+            });
+            Assert.Contains("Новиков", shown);
+            Assert.Contains("7805 777888", shown);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUCertificateIssueStatement added = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PhysicalSurname == "Новиков");
+                Assert.Equal(number, added.PguId);
+                Assert.Equal("Рыбинск", added.PhysicalCity);
+                Assert.NotEmpty(context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).ToList());
+            }
+            Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem), x => x.PguId == number);
+            form.Close();
+        }
+
+        [Fact]
+        public void DuplicateOfAnApplicationIsSavedAsANewOneAfterWaiting()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Select(form, "2-01-04/1");
+            Dialogs.Run(() => ClickIn(form, "Дублировать заявление"), dialog =>
+            {
+                Wait(11);
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
             using (UnitOfWork context = new UnitOfWork())
             {
-                EPGUCertificateIssueStatement added = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PhysicalSurname == "Новиков");
-                Assert.Equal("2-01-04/2", added.PguId);
-                Assert.Equal("Рыбинск", added.PhysicalCity);
-                Assert.NotEmpty(context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).ToList());
+                var copies = context.DbSet<EPGUCertificateIssueStatement>().Where(x => x.PhysicalSurname == "Лебедев").ToList();
+                Assert.Equal(2, copies.Count);
+                Assert.Equal("7803 998877", copies.Single(x => x.PguId != "2-01-04/1").PhysicalIdentityDocumentNumber);
             }
-            Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem), x => x.PguId == "2-01-04/2");
+            form.Close();
+        }
+
+        [Fact]
+        public void StatementAndConsentArePrintedWithTheApplicationsDataAfterTheFirstPoll()
+        {
+            WordHelper.OutputFolder = Path.Combine(Path.GetTempPath(), "certificate-print-" + Guid.NewGuid().ToString("N"));
+            WordHelper.OpenDocuments = false;
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Dialogs.Run(() => Open(form, "2-01-04/1"), dialog =>
+            {
+                Wait(11);
+                var bar = (DevExpress.XtraBars.BarManager)dialog.GetType().GetField("barManager1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                foreach (DevExpress.XtraBars.BarItem item in bar.Items.Cast<DevExpress.XtraBars.BarItem>().Where(x => x.Caption == "Печать заявления" || x.Caption == "Печать СОПД"))
+                    item.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            form.Close();
+            String[] texts = Directory.GetFiles(WordHelper.OutputFolder).OrderBy(x => x).Select(file =>
+            {
+                using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(file, false))
+                    return document.MainDocumentPart.Document.Body.InnerText;
+            }).ToArray();
+            Assert.Equal(2, texts.Length);
+            foreach (String expected in new[] { "Лебедев", "08.06.1975", "998877", "СВ-777", "Городская поликлиника № 2" })
+                Assert.Contains(expected, texts[0]);
+            foreach (String expected in new[] { "Лебедев", "7803 998877", "08.06.1995", "ул. Кирова" })
+                Assert.Contains(expected, texts[1]);
+        }
+
+        /// <summary>
+        /// An application entered by hand for the checks; its applicant is known to the registries
+        /// or not.
+        /// </summary>
+        private static void AddForChecks(String pguId, String surname, DateTime birthDate)
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUCertificateIssueStatement>().Add(new EPGUCertificateIssueStatement
+                {
+                    PguId = pguId, ServiceCode = "CertificateIssueNew", NotFromPortal = true, StatementDate = DateTime.Today, Inspectorate = 2, CreatedInspectorate = 2,
+                    IsPhysical = true, PhysicalSurname = surname, PhysicalFirstname = "Павел", PhysicalMiddlename = "Ильич", PhysicalBirthDate = birthDate, B = true,
+                    PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "7801 123456", PhysicalIdentityDocumentIssueDate = birthDate.AddYears(20),
+                });
+                context.SaveChanges();
+            }
+        }
+
+        /// <summary>
+        /// Presses a check button of the form and waits for the answer the check's status shows.
+        /// </summary>
+        private static String Check(Form dialog, String button, String status)
+        {
+            LinkLabel answer = Dialogs.Find<LinkLabel>(dialog, status);
+            Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, button).PerformClick();
+            for (Int32 i = 0; i < 200 && answer.LinkColor == System.Drawing.Color.SandyBrown; i++, System.Threading.Thread.Sleep(50))
+                Application.DoEvents();
+            return answer.Text + " " + answer.LinkColor.Name;
+        }
+
+        [Fact]
+        public void CheckButtonsAskTheRegistriesAndShowAndStoreTheirAnswers()
+        {
+            AddForChecks("2-01-99/1", "Сидоров", new DateTime(1979, 11, 2));
+            AddForChecks("2-01-99/2", "Неизвестный", new DateTime(1970, 1, 1));
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var person = new PhysicalPerson { Number = 771, Surname = "Сидоров", Firstname = "Павел", Middlename = "Ильич", BirthDate = new DateTime(1979, 11, 2), Inspectorate_Id = Platform.DAL.Common.Current.Inspectorate_Id };
+                context.DbSet<PhysicalPerson>().Add(person);
+                context.SaveChanges();
+                context.DbSet<CommonCertificateOperation>().Add(new CommonCertificateOperation { Person_Id = person.Id, CategoriesString = "B,C", B = true, C = true });
+                context.DbSet<GibddDeprivation>().Add(new GibddDeprivation { Surname = "Сидоров", Firstname = "Павел", Middlename = "Ильич", BirthDate = new DateTime(1979, 11, 2) });
+                context.SaveChanges();
+            }
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            var found = new List<String>();
+            Dialogs.Run(() => Open(form, "2-01-99/1"), dialog =>
+            {
+                found.Add(Check(dialog, "btnDeprivationInfo", "linkLabel1"));
+                found.Add(Check(dialog, "btnUSMT", "linkLabel4"));
+                found.Add(Check(dialog, "btnCertificate", "linkLabel5"));
+                found.Add(Check(dialog, "btnGibdd", "linkLabel7"));
+                Dialogs.Run(() => found.Add(Check(dialog, "btnEducationLicence", "linkLabel2")), licence =>
+                {
+                    Dialogs.Find<TextBox>(licence, "INN").Text = "7604012345";
+                    Dialogs.Find<TextBox>(licence, "OGRN").Text = "1027600000012";
+                    Dialogs.Find<Button>(licence).PerformClick();
+                });
+                Dialogs.Run(() => found.Add(Check(dialog, "btnEducationLicence", "linkLabel2")), licence =>
+                {
+                    Dialogs.Find<TextBox>(licence, "INN").Text = "76A";
+                    Dialogs.Find<Button>(licence).PerformClick();
+                });
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            Assert.Equal(new[]
+            {
+                "Действующее лишение Red", "Запрос принят в обработку Green", "Найдено удостоверение с данной категорией Red",
+                "Есть лишение по матер. ГИБДД Red", "Данные найдены Green", "Ошибка Red",
+            }, found);
+            var notFound = new List<String>();
+            Dialogs.Run(() => Open(form, "2-01-99/2"), dialog =>
+            {
+                // "All checks" asks the registries of the applicant one after another, the USMT last.
+                notFound.Add(Check(dialog, "btnAll", "linkLabel4"));
+                notFound.AddRange(new[] { "linkLabel1", "linkLabel5", "linkLabel6", "linkLabel7" }.Select(x => Dialogs.Find<LinkLabel>(dialog, x)).Select(x => x.Text + " " + x.LinkColor.Name));
+                notFound.Add(Check(dialog, "btnPayment", "linkLabel3"));
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            Assert.Equal(new[]
+            {
+                "Запрос принят в обработку Red", "Лишения отсутствуют Green", "Удостоверений с данными категориями не найдено Green", "Отсутствуют лишения по адм. практике Green",
+                "Отсутствуют лишения по матер. ГИБДД Green", "Данные отсутствуют Red",
+            }, notFound);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var sidorov = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-99/1");
+                Assert.StartsWith("Действующее лишение", sidorov.RequestResultDeprivation);
+                Assert.StartsWith("Данные найдены", sidorov.RequestResultUSMT);
+                Assert.StartsWith("Ошибка", sidorov.RequestResultEducationLicense);
+                var unknown = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-99/2");
+                Assert.Equal("Отсутствуют лишения по матер. ГИБДД", unknown.RequestResultGibdd);
+                Assert.StartsWith("Данные не найдены", unknown.RequestResultUSMT);
+            }
             form.Close();
         }
 
