@@ -78,6 +78,16 @@ namespace IS.GTNExpert.Start
             LoadSlots(context);
             SeedDataStatusForm.Load(context, regionCode);
             SeedDataApplications.Load(context, regionCode);
+            // Code 0 is the region's inspection as a whole: the authority that the applications of
+            // the new regulation are addressed to, and all the inspectorates in the registers;
+            // added last, as the parts above take the district for the one inspectorate not main.
+            Inspectorate region = new Inspectorate
+            {
+                Code = 0, Name = "Гостехнадзор области (все инспекции)", ShortPrintName = "Инспекция гостехнадзора области",
+                LongPrintName = "Государственная инспекция гостехнадзора области", Address = main.Address, RegionCode = regionCode,
+            };
+            context.DbSet<Inspectorate>().Add(region);
+            context.SaveChanges();
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -21,6 +22,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _attractionMark_Id, value); }
         }
 
+        [ForeignKey("AttractionMark_Id")]
         public virtual AttractionMark AttractionMark
         {
             get { return _attractionMark; }
@@ -33,6 +35,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _attractionOriginFactory_Id, value); }
         }
 
+        [ForeignKey("AttractionOriginFactory_Id")]
         public virtual AttractionOriginFactory AttractionOriginFactory
         {
             get { return _attractionOriginFactory; }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -19,6 +20,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _attractionMarkOriginFactory_Id, value); }
         }
 
+        [ForeignKey("AttractionMarkOriginFactory_Id")]
         public virtual AttractionMarkOriginFactory AttractionMarkOriginFactory
         {
             get { return _attractionMarkOriginFactory; }
@@ -31,6 +33,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _attractionCertificate_Id, value); }
         }
 
+        [ForeignKey("AttractionCertificate_Id")]
         public virtual AttractionCertificate AttractionCertificate
         {
             get { return _attractionCertificate; }

@@ -61,6 +61,7 @@ namespace IS.GTNExpert.Core.Data
 
         private AggregateType _aggregateType;
 
+        [ForeignKey("AggregateType_Id")]
         public virtual AggregateType AggregateType
         {
             get { return _aggregateType; }

@@ -126,6 +126,7 @@ namespace IS.GTNExpert.Core.Data
 
         private ICollection<EPGUCarRegistrationPayment> _ePGUCarRegistrationPayment = new List<EPGUCarRegistrationPayment>();
 
+        [ForeignKey("EPGUCarRegistrationStatement_Id")]
         public virtual ICollection<EPGUCarRegistrationPayment> EPGUCarRegistrationPayment
         {
             get { return _ePGUCarRegistrationPayment; }
@@ -847,6 +848,7 @@ namespace IS.GTNExpert.Core.Data
         /// <summary>
         /// The machine's category (Category_Id).
         /// </summary>
+        [ForeignKey("Category_Id")]
         public virtual Category Category
         {
             get { return _categoryItem; }

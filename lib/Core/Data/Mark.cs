@@ -32,6 +32,7 @@ namespace IS.GTNExpert.Core.Data
         /// <summary>
         /// The name of machines of the mark and its group of marks.
         /// </summary>
+        [ForeignKey("CarName_Id")]
         public virtual CarName CarName { get; set; }
 
         public Int64? MoverType_Id
@@ -58,6 +59,7 @@ namespace IS.GTNExpert.Core.Data
         /// <summary>
         /// The category the mark sets for its machines, whatever their power.
         /// </summary>
+        [ForeignKey("Category_Id")]
         public virtual Category Category { get; set; }
 
         /// <summary>

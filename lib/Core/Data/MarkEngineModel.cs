@@ -27,6 +27,7 @@ namespace IS.GTNExpert.Core.Data
         /// <summary>
         /// The engine model with its power and volume.
         /// </summary>
+        [ForeignKey("EngineModel_Id")]
         public virtual EngineModel EngineModel { get; set; }
 
         [NotMapped]

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.DataAnnotations.Schema;
 using IS.GTNExpert.Platform.Core.Data;
 
 namespace IS.GTNExpert.Core.Data
@@ -24,6 +25,7 @@ namespace IS.GTNExpert.Core.Data
             set { Set(ref _originFactory_Id, value); }
         }
 
+        [ForeignKey("OriginFactory_Id")]
         public virtual OriginFactory OriginFactory { get; set; }
 
         public Boolean IsDefault

@@ -11,7 +11,7 @@ namespace IS.GTNExpert.DAL.EPGU
     /// <summary>
     /// Builds the rows of a kind's register (its ...ReportView): the kind's applications of the
     /// period and inspectorate, the columns the row shares by name with the application, the
-    /// applicant, the service, and what the statuses recorded (refusal, completion and the
+    /// machines of a checkup, the applicant, the service, and what the statuses recorded (refusal, completion and the
     /// inspectors who set them).
     /// </summary>
     public static class EPGUReportRowBuilder
@@ -58,6 +58,15 @@ namespace IS.GTNExpert.DAL.EPGU
                 Set(row, "Phone", Get(statement, prefix + "Phone") as String);
                 Set(row, "Email", Get(statement, prefix + "Email") as String);
                 Set(row, "EmpoweredName", Join(" ", statement, "EmpoweredSurname", "EmpoweredFirstname", "EmpoweredMiddlename"));
+                // A checkup application keeps its machines in EPGUCheckupCars: their marks and
+                // numbers, '#' between the machines, which the register puts on lines of their own.
+                EPGUCarCheckupStatement checkup = statement as EPGUCarCheckupStatement;
+                if (checkup != null)
+                {
+                    List<EPGUCheckupCar> cars = checkup.EPGUCheckupCar.OrderBy(c => c.DocIndex).ToList();
+                    Set(row, "Mark", String.Join("#", cars.Select(c => c.Mark)));
+                    Set(row, "Grz", String.Join("#", cars.Select(c => c.Grz)));
+                }
                 String serviceCode = Get(statement, "ServiceCode") as String;
                 String serviceName;
                 if (serviceCode != null && services.TryGetValue(serviceCode, out serviceName))

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Collections.Generic;
 using IS.GTNExpert.Platform.Core.Data;
 
@@ -36,6 +37,7 @@ namespace IS.GTNExpert.Core.Data.SpecialDocument
 
         private SpecialDocument _specialDocument;
 
+        [ForeignKey("SpecialDocument_Id")]
         public virtual SpecialDocument SpecialDocument
         {
             get { return _specialDocument; }

@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Data;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.EPGU;
@@ -18,8 +20,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
     /// The constructor of the vehicle registration application's edit view model, which no piece
     /// of src/ holds: it joins the background requests to their methods, makes the lists the form
     /// binds (offices, documents), the photocopy controls and the defaults of an application
-    /// entered by hand, from what the form hands in (execute type, application, view and the
-    /// list's properties: service type id and whether the applicant is a physical person).
+    /// entered by hand or duplicated, from what the form hands in (execute type, application, view
+    /// and the list's properties: service type id and whether the applicant is a physical person,
+    /// or the row of the application to duplicate).
     /// </summary>
     public partial class EPGUCarRegistrationStatementEditViewModel
     {
@@ -56,6 +59,26 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 Model.ServiceCode = GetDAO<EPGUServiceTypeDAO>().GetById((long)properties[0]).ServiceCode;
                 Model.IsPhysical = (bool)properties[1];
                 Model.Inspectorate = Current.InspectorateCode;
+                Model.CreatedInspectorate = Current.InspectorateCode;
+                Model.StatementDate = DateTime.Now;
+                Model.NotFromPortal = true;
+                AllowSmev = false;
+            }
+            else if (executeType == ExecuteType.Insert && properties != null && properties.Length == 1 && properties[0] is EPGUCarRegistrationStatementView)
+            {
+                // A duplicate (the list's Дублировать заявление): properties[0] is the row of the
+                // application to copy; the copy is entered by hand, today, with the application's
+                // data and ownership documents.
+                EPGUCarRegistrationStatement source = Client.GetById(((EPGUCarRegistrationStatementView)properties[0]).Id);
+                CopyFields(source, Model, "PguId");
+                Model.Category = source.Category;
+                foreach (EPGUOwnershipDocument document in source.EPGUOwnershipDocument.OrderBy(x => x.DocIndex))
+                {
+                    EPGUOwnershipDocument copy = new EPGUOwnershipDocument();
+                    CopyFields(document, copy, "EPGUCarRegistrationStatement_Id");
+                    Model.EPGUOwnershipDocument.Add(copy);
+                }
+                Model.PguId = String.Empty;
                 Model.CreatedInspectorate = Current.InspectorateCode;
                 Model.StatementDate = DateTime.Now;
                 Model.NotFromPortal = true;
@@ -113,6 +136,18 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
             Model.PropertyChanged += Model_PropertyChanged;
             _initialized = true;
+        }
+
+        /// <summary>
+        /// Copies the stored fields of a record to another, but its Id, the answers of the
+        /// registry requests and the fields named.
+        /// </summary>
+        private static void CopyFields<T>(T from, T to, params String[] except)
+        {
+            foreach (PropertyInfo property in typeof(T).GetProperties().Where(x => x.CanRead && x.GetSetMethod() != null
+                && (x.PropertyType.IsValueType || x.PropertyType == typeof(String)) && !x.IsDefined(typeof(NotMappedAttribute), true)
+                && x.Name != "Id" && !x.Name.StartsWith("RequestResult") && !except.Contains(x.Name)))
+                property.SetValue(to, property.GetValue(from));
         }
     }
 }
