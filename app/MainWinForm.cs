@@ -34,7 +34,6 @@ namespace IS.GTNExpert.Start
             AddIssueBlankToManufacturerItems();
             AddAttractionItems();
             AddReportItems();
-            AddSmevItems();
             AddSlotsScheduleItems();
 
             ToolStripMenuItem dictionaries = Menu("Справочники");
@@ -60,7 +59,6 @@ namespace IS.GTNExpert.Start
         partial void AddIssueBlankToManufacturerItems();
         partial void AddAttractionItems();
         partial void AddReportItems();
-        partial void AddSmevItems();
         partial void AddSlotsScheduleItems();
 
         /// <summary>

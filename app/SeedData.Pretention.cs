@@ -97,20 +97,29 @@ namespace IS.GTNExpert.Start
 
             EPGUPretentionComission juridical = new EPGUPretentionComission
             {
-                PguId = "2-0101-091", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
+                PguId = "2-01-091", ServiceCode = serviceType.ServiceCode, IsPhysical = false, NotFromPortal = true,
                 Inspectorate = 2, CreatedInspectorate = 2, StatementDate = today.AddDays(-1), UserId = "-", TypeDeclarant = "Заявитель",
                 JuridicalName = "СПК «Заря»", JuridicalInn = "7600000002", JuridicalKpp = "760001001", JuridicalOgrn = "1027600000002",
                 JuridicalCity = "Ростов", JuridicalStreet = "Луговая", JuridicalHouseNumber = "8", Mark = "Кировец", CarName = "Трактор К-744",
                 IssueYear = 2021, BreakageDate = today.AddDays(-10), BreakageDescription = "Отказ коробки передач",
+                JuridicalActivityType = 2, JuridicalRegion = "Ярославская обл.", JuridicalRegionFact = "Ярославская обл.",
+                OriginFactory = "Петербургский тракторный завод", WorkNumber = "744-0021", PretentionPlaceRegion = "Ярославская обл.",
+                GuaranteePeriod = "12 месяцев", GuaranteeCompany = "ООО «Кировец-Сервис»", GuaranteeCompanyRegion = "г. Санкт-Петербург",
+                IssueDate = new DateTime(2021, 3, 1), WorkStartDate = new DateTime(2021, 4, 15), WorkPeriod = "900 моточасов", WorkConditions = "Полевые работы",
             };
             juridical.EPGUOwnershipComissionDocument.Add(new EPGUOwnershipComissionDocument { DocIndex = 1, Number = "ПСМ 76 000001", Issued = "Гостехнадзор района", IssueDate = today.AddYears(-1) });
 
             EPGUPretentionComission physical = new EPGUPretentionComission
             {
-                PguId = "2-0101-092", ServiceCode = serviceType.ServiceCode, IsPhysical = true, NotFromPortal = true,
+                PguId = "2-01-092", ServiceCode = serviceType.ServiceCode, IsPhysical = true, NotFromPortal = true,
                 Inspectorate = 2, CreatedInspectorate = 2, StatementDate = today, UserId = "-", TypeDeclarant = "Заявитель",
                 PhysicalSurname = "Кузнецова", PhysicalFirstname = "Мария", PhysicalMiddlename = "Ивановна", PhysicalBirthDate = new DateTime(1975, 1, 30),
                 Mark = "МТЗ", CarName = "Погрузчик МТЗ", IssueYear = 2020, BreakageDate = today.AddDays(-5), BreakageDescription = "Течь гидросистемы",
+                PhysicalPersonGroup = 1, PhysicalActivityType = 1, PhysicalCitizenship = 643, PhysicalRegion = "Ярославская обл.", PhysicalCity = "Углич",
+                PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "78 05 654321", PhysicalIdentityDocumentIssued = "ОВД Угличского района",
+                PhysicalIdentityDocumentIssueDate = new DateTime(2010, 2, 15), OriginFactory = "Минский тракторный завод", WorkNumber = "МТЗ-0092",
+                PretentionPlaceRegion = "Ярославская обл.", GuaranteePeriod = "24 месяца", GuaranteeCompany = "ООО «Агротехника»", GuaranteeCompanyRegion = "Ярославская обл.",
+                IssueDate = new DateTime(2020, 6, 1), WorkStartDate = new DateTime(2020, 7, 1), WorkPeriod = "600 моточасов", WorkConditions = "Погрузочные работы",
             };
             context.DbSet<EPGUPretentionComission>().AddRange(new[] { portal, juridical, physical });
 

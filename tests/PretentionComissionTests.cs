@@ -87,7 +87,7 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewPretentionComissionDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             Assert.Contains(Shown(form), x => x.PguId == "1000000001" && x.StatusName == "Заявление принято к рассмотрению" && x.Applicant == "Смирнов Алексей Петрович");
-            Assert.Contains(Shown(form), x => x.PguId == "2-0101-091" && x.StatusCode == 100 && x.Applicant == "СПК «Заря»");
+            Assert.Contains(Shown(form), x => x.PguId == "2-01-091" && x.StatusCode == 100 && x.Applicant == "СПК «Заря»");
             Assert.DoesNotContain("Изменить", Buttons(form));
             Assert.DoesNotContain("Удалить", Buttons(form));
             Assert.Contains("Изменить статус", Buttons(form));
@@ -95,18 +95,56 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void StatusHistoryOfAnApplicationListsItsStatuses()
+        {
+            var form = MainWinForm.NewPretentionComissionDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Select(form, "1000000001");
+            Dialogs.Click(form, "Просмотр статусов");
+            Form history = Application.OpenForms.OfType<EPGUStatementStatusHistoryDataWinForm>().Last();
+            Assert.Equal(new[] { "Принято к рассмотрению", "Заявление получено" }.OrderBy(x => x),
+                Dialogs.Find<DataGridView>(history).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementStatusView)r.DataBoundItem).Note).OrderBy(x => x));
+            history.Close();
+            form.Close();
+        }
+
+        /// <summary>
+        /// In region 76 the kind's list offers no Edit: the seed's hand-entered application is
+        /// edited from the combined list and saved as it is, with a phone added.
+        /// </summary>
+        [Fact]
+        public void SeedApplicationIsEditedFromTheCombinedListAndSaved()
+        {
+            var all = MainWinForm.NewStatementDataWinForm();
+            all.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(all);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUStatementView)r.DataBoundItem).PguId == "2-01-092").Cells[0];
+            Dialogs.Run(() => Dialogs.Click(all, "Изменить"), dialog =>
+            {
+                BaseEdit phone = Bound(dialog, "PhysicalPhone");
+                phone.EditValue = "+7 900 555-11-22";
+                foreach (Binding binding in phone.DataBindings)
+                    binding.WriteValue();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("+7 900 555-11-22", context.DbSet<EPGUPretentionComission>().Single(x => x.PguId == "2-01-092").PhysicalPhone);
+            all.Close();
+        }
+
+        [Fact]
         public void StatusOfACancelledApplicationIsNotChanged()
         {
             var form = MainWinForm.NewPretentionComissionDataWinForm();
             form.Execute(DataFormExecuteType.Page);
-            Select(form, "2-0101-091");
+            Select(form, "2-01-091");
             String refusal = null;
             // The end status is confirmed first; the cancellation then refuses the change.
             Dialogs.Run(() => Dialogs.Click(form, "Изменить статус"), confirm => Yes(confirm), box => { refusal = Dialogs.Message(box); box.Close(); });
 
             Assert.Contains("Заявление было отменено", refusal);
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal(1, context.DbSet<EPGUStatementStatus>().Count(x => x.Object_Id == "2-0101-091"));
+                Assert.Equal(1, context.DbSet<EPGUStatementStatus>().Count(x => x.Object_Id == "2-01-091"));
             form.Close();
         }
 
@@ -237,7 +275,8 @@ namespace IS.GTNExpert.Tests
             // The first save numbers the application and keeps the form open for the requests.
             viewModel.OkCommand.Execute(null);
             Assert.NotEqual(0, model.Id);
-            String pguId = "2-" + unitNumber + "-09" + (unitNumber == "0101" ? "3" : "1");
+            // After the seed's hand-entered 2-01-091 and 2-01-092.
+            String pguId = "2-" + unitNumber + "-093";
             Assert.Equal(pguId, model.PguId);
             Assert.True(viewModel.AllowSmev);
             viewModel.OkCommand.Execute(null);

@@ -124,17 +124,17 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void ClaimsCommissionTaxServiceRequestShowsFoundNotFoundOrRefusesMissingData()
         {
-            SMEVQuestion found = RequestTaxService("2-0101-091");
+            SMEVQuestion found = RequestTaxService("2-01-091");
             Assert.Equal("Данные найдены", found.ShortResultText);
             using (var context = new UnitOfWork())
-                Assert.Contains("СПК", new SMEVQuestionDAO(context).GetLastOnType(SMEVQuestionTypeEnum.FNSRequest, true, null, null, "2-0101-091", true, false).ResultText);
+                Assert.Contains("СПК", new SMEVQuestionDAO(context).GetLastOnType(SMEVQuestionTypeEnum.FNSRequest, true, null, null, "2-01-091", true, false).ResultText);
 
             using (var context = new UnitOfWork())
             {
-                context.DbSet<EPGUPretentionComission>().Single(x => x.PguId == "2-0101-091").JuridicalInn = "7600000099";
+                context.DbSet<EPGUPretentionComission>().Single(x => x.PguId == "2-01-091").JuridicalInn = "7600000099";
                 context.SaveChanges();
             }
-            Assert.Equal("Данные не найдены", RequestTaxService("2-0101-091").ShortResultText);
+            Assert.Equal("Данные не найдены", RequestTaxService("2-01-091").ShortResultText);
 
             // The portal application's applicant has an INN but no OGRNIP: nothing is sent.
             var refused = new PretentionView();
@@ -150,14 +150,14 @@ namespace IS.GTNExpert.Tests
             GisGmpServer.StorePath = PaymentTests.StorePath;
             using (var context = new UnitOfWork())
             {
-                var juridical = context.DbSet<EPGUPretentionComission>().Single(x => x.PguId == "2-0101-091");
+                var juridical = context.DbSet<EPGUPretentionComission>().Single(x => x.PguId == "2-01-091");
                 juridical.JuridicalInn = "7600000002";
                 juridical.JuridicalKpp = "760001001";
                 context.SaveChanges();
             }
             new GisGmpServer().RecordPayment(null, "27600000002760001001", "СПК «Заря»", 150000, DateTime.Today, "Оплата экспертизы");
 
-            var viewModel = new EPGUPretentionComissionEditViewModel(ExecuteType.Edit, Pretention("2-0101-091"), new PretentionView(), new Object[0]);
+            var viewModel = new EPGUPretentionComissionEditViewModel(ExecuteType.Edit, Pretention("2-01-091"), new PretentionView(), new Object[0]);
             viewModel.PaymentCommand.Execute(null);
             for (Int32 i = 0; i < 200 && viewModel.GISGMPPayment == null; i++)
                 Thread.Sleep(50);

@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ClosedXML.Excel;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Start;
+using IS.GTNExpert.UI.Common.Helpers;
 using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.UI.EPGU.ViewModels;
 using IS.GTNExpert.UI.EPGU.WinForms;
@@ -59,6 +62,41 @@ namespace IS.GTNExpert.Tests
         {
             ToolStripDropDownButton add = Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().First();
             Dialogs.Run(() => add.DropDownItems[0].PerformClick(), handlers);
+        }
+
+        /// <summary>
+        /// Prints the list's register of the last week and reads the numbers of its rows.
+        /// </summary>
+        private static String[] PrintRegister(Form list)
+        {
+            ExcelHelper.OpenSavedReports = false;
+            String before = ExcelHelper.LastReportFile;
+            Dialogs.Run(() => Dialogs.Click(list, "Печать"), dialog =>
+            {
+                Dialogs.Find<CurrentDateEdit>(dialog, "seBeginDate").EditValue = DateTime.Today.AddDays(-7);
+                Dialogs.Find<CurrentDateEdit>(dialog, "seEndDate").EditValue = DateTime.Today;
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            Assert.NotEqual(before, ExcelHelper.LastReportFile);
+            Assert.StartsWith("EpguCertificateRegister76", System.IO.Path.GetFileName(ExcelHelper.LastReportFile));
+            return new XLWorkbook(ExcelHelper.LastReportFile).Worksheet(1).Column(1).CellsUsed().Where(c => c.Address.RowNumber >= 11).Select(c => c.GetString()).ToArray();
+        }
+
+        [Fact]
+        public void PrintOfTheTimeResolutionAndTemporaryCertificateListsWritesTheCertificateRegisterWithTheirRows()
+        {
+            var timeResolutions = MainWinForm.OpenTimeResolutionStatements();
+            String[] shown = Rows(timeResolutions).Where(r => r.StatementDate >= DateTime.Today.AddDays(-7)).Select(r => r.PguId).ToArray();
+            Assert.NotEmpty(shown);
+            Assert.Subset(new HashSet<String>(PrintRegister(timeResolutions)), new HashSet<String>(shown));
+            timeResolutions.Close();
+
+            var tempCertificates = MainWinForm.OpenTempCertificateStatements();
+            shown = Dialogs.Find<System.Windows.Forms.DataGridView>(tempCertificates).Rows.Cast<DataGridViewRow>().Select(r => (EPGUTempCertificateIssueStatementView)r.DataBoundItem)
+                .Where(r => r.StatementDate >= DateTime.Today.AddDays(-7)).Select(r => r.PguId).ToArray();
+            Assert.NotEmpty(shown);
+            Assert.Subset(new HashSet<String>(PrintRegister(tempCertificates)), new HashSet<String>(shown));
+            tempCertificates.Close();
         }
 
         [Fact]

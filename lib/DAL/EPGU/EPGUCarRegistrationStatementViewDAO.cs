@@ -20,12 +20,11 @@ namespace IS.GTNExpert.DAL.EPGU
         }
 
         /// <summary>
-        /// The applications of the period (GetOfPeriod). The overdue days of the list are not a
-        /// filter here.
+        /// The applications of the period (GetOfPeriod).
         /// </summary>
         public List<EPGUCarRegistrationStatementView> Get(Object from, Object to, Decimal missedDays)
         {
-            return GetOfPeriod(from, to, 0);
+            return GetOfPeriod(from, to, (Double)missedDays);
         }
 
         protected override void Remove(EPGUCarRegistrationStatement stored)

@@ -19,11 +19,15 @@ namespace IS.GTNExpert.DAL.EPGU
 
         /// <summary>
         /// The rows of the register of the period and inspectorate (all when null), by the date
-        /// of the application.
+        /// of the application: the applications for a certificate, a temporary certificate and a
+        /// time resolution, each with its service.
         /// </summary>
         public List<EPGUCertificateIssueStatementReportView> GetReportAll(Int64? inspectorate_Id, DateTime? beginDate, DateTime? endDate, String unitNumber_Id)
         {
-            return EPGUReportRowBuilder.Build<EPGUCertificateIssueStatement, EPGUCertificateIssueStatementReportView>(_context, inspectorate_Id, beginDate, endDate);
+            return EPGUReportRowBuilder.Build<EPGUCertificateIssueStatement, EPGUCertificateIssueStatementReportView>(_context, inspectorate_Id, beginDate, endDate)
+                .Concat(EPGUReportRowBuilder.Build<EPGUTempCertificateIssueStatement, EPGUCertificateIssueStatementReportView>(_context, inspectorate_Id, beginDate, endDate))
+                .Concat(EPGUReportRowBuilder.Build<EPGUTimeResolutionIssueStatement, EPGUCertificateIssueStatementReportView>(_context, inspectorate_Id, beginDate, endDate))
+                .OrderBy(x => x.StatementDate).ToList();
         }
 
         protected override void Fill(EPGUCertificateIssueStatementView row, EPGUCertificateIssueStatement item)

@@ -2,7 +2,9 @@ namespace IS.GTNExpert.Core.Data.Consts
 {
     /// <summary>
     /// Виды отчётов модуля. The kinds' lists name their register under names of their own:
-    /// those are aliases of the register the report form builds for the kind.
+    /// those are aliases of the register the report form builds for the kind. The temporary
+    /// certificates and time resolutions have the certificate register, as certificate changes
+    /// and duplicates have.
     /// </summary>
     public enum ReportType
     {
@@ -16,8 +18,6 @@ namespace IS.GTNExpert.Core.Data.Consts
         EPGUPretentionComission,
         EPGUTechnicalExamination,
         EPGUAttractionPersonReg,
-        SpecialDocument_EmployeeTempCertificateList,
-        StatementIssueTimeResolution,
 
         StatementsEPGUView = EPGUCarRegistration,
         RequestsForParkingMark = EPGUCheckupRegistration,
@@ -27,5 +27,7 @@ namespace IS.GTNExpert.Core.Data.Consts
         EPGUPretentionComissionItems = EPGUPretentionComission,
         EPGURegister = EPGUTechnicalExamination,
         PortalReport = EPGUAttractionPersonReg,
+        SpecialDocument_EmployeeTempCertificateList = EPGUCertificateIssue,
+        StatementIssueTimeResolution = EPGUCertificateIssue,
     }
 }

@@ -36,6 +36,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private readonly OpenInsuranceCompanyFormDelegate _openInsuranceCompanyFormDelegate;
         private readonly OpenLeasingCompanyFormDelegate _openLeasingCompanyFormDelegate;
         private readonly DateTimePicker[] _period;
+        private readonly NumericUpDown _missedDays;
         private EPGUCarRegistrationStatementDataViewModel _viewModel;
 
         public EPGUCarRegistrationStatementDataWinForm(OpenRegisterOperationDataWinFormDelegate rodel, OpenCarRegistrationFormDelegate del,
@@ -68,6 +69,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _openInsuranceCompanyFormDelegate = icdel;
             _openLeasingCompanyFormDelegate = lcdel;
             _period = AddPeriod();
+            _missedDays = new NumericUpDown { Name = "missedDays", Width = 60, Maximum = 365 };
+            _period[1].Parent.Controls.Add(new Label { Text = "Дней отсутствия", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
+            _period[1].Parent.Controls.Add(_missedDays);
 
             AddColumn("PguId", "Номер заявления", 110);
             AddColumn("StatementDate", "Дата заявления", 110);
@@ -158,12 +162,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             get { return _period[1].Checked ? _period[1].Value.Date.AddDays(1).AddTicks(-1) : (DateTime?)null; }
         }
 
-        /// <summary>
-        /// The list counts no days of absence of its own.
-        /// </summary>
         public decimal missedDays
         {
-            get { return 0; }
+            get { return _missedDays.Value; }
         }
 
         #endregion

@@ -20,12 +20,16 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     {
         private readonly Func<IExecutableForm<PhysicalPerson>> _physicalPersonEditForm;
         private readonly DateTimePicker[] _period;
+        private readonly NumericUpDown _missedDays;
 
         public EPGUCertificateIssueStatementDataWinForm(Func<IExecutableForm<PhysicalPerson>> physicalPersonEditForm)
         {
             Text = "Заявления на выдачу удостоверения тракториста-машиниста";
             _physicalPersonEditForm = physicalPersonEditForm;
             _period = AddPeriod();
+            _missedDays = new NumericUpDown { Name = "missedDays", Width = 60, Maximum = 365 };
+            _period[1].Parent.Controls.Add(new Label { Text = "Дней отсутствия", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
+            _period[1].Parent.Controls.Add(_missedDays);
 
             AddColumn("CustomPguId", "Номер заявления", 130);
             AddColumn("StatementDate", "Дата заявления", 110);
@@ -108,7 +112,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public decimal missedDays
         {
-            get { return 0; }
+            get { return _missedDays.Value; }
         }
 
         #endregion

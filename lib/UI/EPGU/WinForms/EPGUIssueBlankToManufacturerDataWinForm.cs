@@ -17,9 +17,12 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// </summary>
     public class EPGUIssueBlankToManufacturerDataWinForm : FakeEPGUIssueBlankToManufacturerDataWinForm, IEPGUIssueBlankToManufacturerDataView
     {
+        private readonly DateTimePicker[] _period;
+
         public EPGUIssueBlankToManufacturerDataWinForm()
         {
             Text = "Заявления на выдачу бланков ПСМ изготовителям";
+            _period = AddPeriod();
             Grid.RowPrePaint += Grid_RowPrePaint;
             Grid.DataBindingComplete += (s, e) => ShowColumns();
         }
@@ -79,18 +82,14 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             get { throw new InvalidOperationException("Форма юридического лица принадлежит модулю владельцев."); }
         }
 
-        /// <summary>
-        /// The list shows the applications of the last month (the view model's first load); a
-        /// refresh keeps that window open on both sides.
-        /// </summary>
         public DateTime? beginDate
         {
-            get { return null; }
+            get { return _period[0].Checked ? _period[0].Value.Date : (DateTime?)null; }
         }
 
         public DateTime? endDate
         {
-            get { return null; }
+            get { return _period[1].Checked ? _period[1].Value.Date.AddDays(1).AddTicks(-1) : (DateTime?)null; }
         }
 
         protected override IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties)

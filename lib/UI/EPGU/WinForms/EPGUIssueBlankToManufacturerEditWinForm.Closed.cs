@@ -1,18 +1,27 @@
-using System.Windows.Forms;
+using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.UI.Common.ViewModels;
 
 namespace IS.GTNExpert.UI.EPGU.WinForms
 {
     /// <summary>
     /// The application's view model (the registry answers' polling and its unit of work) ends
-    /// when the form closes.
+    /// once the dialog has returned: its save closes the form before it writes the PSM blanks.
     /// </summary>
-    public partial class EPGUIssueBlankToManufacturerEditWinForm
+    public partial class EPGUIssueBlankToManufacturerEditWinForm : IExecutableForm<EPGUIssueBlankToManufacturer>
     {
-        protected override void OnFormClosed(FormClosedEventArgs e)
+        void IExecutableForm<EPGUIssueBlankToManufacturer>.Execute(ExecuteType executeType, EPGUIssueBlankToManufacturer item,
+            AfterExecuteAction<EPGUIssueBlankToManufacturer> afterExecute, params object[] properties)
         {
-            base.OnFormClosed(e);
-            if (_viewModel != null)
-                _viewModel.Dispose();
+            try
+            {
+                Execute(executeType, item, afterExecute, properties);
+            }
+            finally
+            {
+                if (_viewModel != null)
+                    _viewModel.Dispose();
+            }
         }
     }
 }

@@ -138,7 +138,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         public IExecutableDataForm<EPGUStatementStatusView> EPGUStatementStatusHistoryDataForm
         {
-            get { return null; }
+            get { return new EPGUStatementStatusHistoryDataWinForm(); }
         }
 
         public IExecutableForm<PhysicalPerson> PhysicalPersonEditForm

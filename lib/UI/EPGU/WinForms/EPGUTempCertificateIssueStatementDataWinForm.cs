@@ -17,9 +17,30 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
     /// </summary>
     public class EPGUTempCertificateIssueStatementDataWinForm : FakeEPGUTempCertificateIssueStatementDataWinForm, IEPGUTempCertificateIssueStatementDataView
     {
+        private readonly DateTimePicker[] _period;
+        private readonly NumericUpDown _missedDays;
+
         public EPGUTempCertificateIssueStatementDataWinForm()
         {
             Text = "Заявления на выдачу временного удостоверения";
+            _period = AddPeriod();
+            _missedDays = new NumericUpDown { Name = "missedDays", Width = 60, Maximum = 365 };
+            _period[1].Parent.Controls.Add(new Label { Text = "Дней отсутствия", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
+            _period[1].Parent.Controls.Add(_missedDays);
+
+            AddColumn("CustomPguId", "Номер заявления", 130);
+            AddColumn("StatementDate", "Дата заявления", 110);
+            AddColumn("ServiceName", "Услуга", 180);
+            AddColumn("PhysicalSurname", "Фамилия", 120);
+            AddColumn("PhysicalFirstname", "Имя", 100);
+            AddColumn("PhysicalMiddlename", "Отчество", 110);
+            AddColumn("PhysicalBirthDate", "Дата рождения", 100);
+            AddColumn("StatusName", "Статус", 180);
+            AddColumn("StatusChangeDate", "Дата статуса", 110);
+            AddColumn("InspectorateName", "Инспекция", 150);
+            AddColumn("NotFromPortal", "Введено вручную", 70);
+            AddColumn("HasOperation", "Операция", 70);
+            AddColumn("Charges", "Начисления", 150);
             Grid.RowPrePaint += Grid_RowPrePaint;
         }
 
@@ -48,23 +69,19 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             get { throw new InvalidOperationException("Форма физического лица принадлежит модулю владельцев."); }
         }
 
-        /// <summary>
-        /// The list shows the applications of the last month (the view model's first load); a
-        /// refresh keeps that window open on both sides and counts no days of absence.
-        /// </summary>
         public DateTime? beginDate
         {
-            get { return null; }
+            get { return _period[0].Checked ? _period[0].Value.Date : (DateTime?)null; }
         }
 
         public DateTime? endDate
         {
-            get { return null; }
+            get { return _period[1].Checked ? _period[1].Value.Date.AddDays(1).AddTicks(-1) : (DateTime?)null; }
         }
 
         public decimal missedDays
         {
-            get { return 0; }
+            get { return _missedDays.Value; }
         }
 
         protected override IAbstractDataViewModel CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
