@@ -78,6 +78,7 @@ namespace IS.GTNExpert.Start
             LoadSlots(context);
             SeedDataStatusForm.Load(context, regionCode);
             SeedDataApplications.Load(context, regionCode);
+            SeedDataRegistration.Load(context, regionCode);
         }
 
         private static void AddServiceType(UnitOfWork context, Int64 regionCode, Int64 group, String code, String name, PaidActionType paidActionType)

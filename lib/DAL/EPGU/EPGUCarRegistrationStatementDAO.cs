@@ -18,22 +18,31 @@ namespace IS.GTNExpert.DAL.EPGU
         }
 
         /// <summary>
-        /// The mortgages, leasings and constraints the registration module's register holds on the
-        /// machine of that works number. That register is not held by this program: it answers
-        /// that it knows nothing of the machine.
+        /// The pledge, leasing and constraint of the machine on record of the registration register
+        /// that has that works number; null when the register holds no such machine.
         /// </summary>
         public EPGUOperationsInformationView GetConstraintData(String workNumber)
         {
-            return new EPGUOperationsInformationView { Message = "Сведения об ограничениях в реестре не найдены", IsInMortgage = false, IsInConstraint = false, IsInLeasing = false };
+            return Information(_context.DbSet<RegisteredCar>().Where(x => x.DeregistrationDate == null && x.WorkNumber == workNumber));
         }
 
         /// <summary>
-        /// The operations the registration module's register holds on the machine of that PSM and
-        /// registration mark (not held by this program, as GetConstraintData).
+        /// The pledge, leasing and constraint of the machine on record of the registration register
+        /// that has that PSM ("serie number") or registration mark; null when the register holds
+        /// no such machine.
         /// </summary>
         public EPGUOperationsInformationView GetOperationsData(String psm, String grz)
         {
-            return new EPGUOperationsInformationView { Message = "Сведения об операциях в реестре не найдены", IsInMortgage = false, IsInConstraint = false, IsInLeasing = false };
+            return Information(_context.DbSet<RegisteredCar>().Where(x => x.DeregistrationDate == null && (x.PsmSerie + " " + x.PsmNumber == psm || x.Grz == grz)));
+        }
+
+        private static EPGUOperationsInformationView Information(IQueryable<RegisteredCar> cars)
+        {
+            return cars.ToList().Select(x => new EPGUOperationsInformationView
+            {
+                DataWasLoad = true, IsInMortgage = x.RegisteredMortgage_Id != null, IsInConstraint = x.IsInConstraint, IsInLeasing = x.IsInLeasing,
+                CurrentPsm = x.PsmSerie == null ? null : x.PsmSerie + " " + x.PsmNumber, IssuedGrz = x.Grz,
+            }).FirstOrDefault();
         }
     }
 }

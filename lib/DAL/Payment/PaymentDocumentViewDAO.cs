@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.Payment
 {
     /// <summary>
-    /// Платёжные документы владельцев. They are kept by the payment module, which this program
-    /// does not hold, so no owner has any here.
+    /// Платёжные документы владельцев (PaymentDocument).
     /// </summary>
     public class PaymentDocumentViewDAO
     {
@@ -22,7 +23,9 @@ namespace IS.GTNExpert.DAL.Payment
         /// </summary>
         public List<Object> GetEquelsPaymentByPersonNumber(Int64 personNumber, String number, Decimal sum)
         {
-            return new List<Object>();
+            return _context.DbSet<PaymentDocument>().Where(x => x.PersonNumber == personNumber && x.Number == number && x.Sum == sum)
+                .Select(x => new PaymentDocumentView { Id = x.Id, PersonNumber = x.PersonNumber, Number = x.Number, Sum = x.Sum, PaymentDate = x.PaymentDate })
+                .ToList().Cast<Object>().ToList();
         }
     }
 }

@@ -1,17 +1,20 @@
 using System;
+using System.Linq;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.Platform.DAL.Common;
 
 namespace IS.GTNExpert.DAL.Registration
 {
     /// <summary>
-    /// Stand-in for the registration module's register of pledge operations, which this program
-    /// does not hold: no pledge operation is found.
+    /// The pledge operations of the register (RegisteredMortgage) with their machines.
     /// </summary>
     public class MortgageOperationDAO
     {
+        private readonly UnitOfWorkBase _context;
+
         public MortgageOperationDAO(UnitOfWorkBase context)
         {
+            _context = context;
         }
 
         /// <summary>
@@ -19,7 +22,7 @@ namespace IS.GTNExpert.DAL.Registration
         /// </summary>
         public MortgageOperation GetByEPGUStatementId(String pguId)
         {
-            return null;
+            return ToOperation(_context.DbSet<RegisteredMortgage>().FirstOrDefault(x => x.PguId == pguId));
         }
 
         /// <summary>
@@ -28,7 +31,18 @@ namespace IS.GTNExpert.DAL.Registration
         /// </summary>
         public MortgageOperation GetBySerieAndNumber(String serie, Int32 number, Int64 inspectorateId)
         {
-            return null;
+            return ToOperation(_context.DbSet<RegisteredMortgage>()
+                .FirstOrDefault(x => x.CertificateSerie == serie && x.CertificateNumber == number && x.Inspectorate_Id == inspectorateId));
+        }
+
+        private MortgageOperation ToOperation(RegisteredMortgage mortgage)
+        {
+            if (mortgage == null)
+                return null;
+            var operation = new MortgageOperation { Id = mortgage.Id, OperationType_Id = mortgage.OperationType_Id };
+            foreach (RegisteredCar car in _context.DbSet<RegisteredCar>().Where(x => x.RegisteredMortgage_Id == mortgage.Id).ToList())
+                operation.MortgagedCar.Add(new MortgagedCar { CarOperation = new CarOperation { Car_Id = car.Id } });
+            return operation;
         }
     }
 }

@@ -11,8 +11,8 @@ using IS.GTNExpert.UI.Common.ViewModels.Controls;
 namespace IS.GTNExpert.UI.EPGU
 {
     /// <summary>
-    /// The machines offered to pick from (of an owner, or of a pledge operation): each can be
-    /// checked, or all at once.
+    /// The machines offered to pick from (of an owner, or the machines of a pledge operation of the
+    /// register): each can be checked, or all at once.
     /// </summary>
     public class CarViewDataViewModel : IAbstractDataViewModel, INotifyPropertyChanged
     {
@@ -22,6 +22,14 @@ namespace IS.GTNExpert.UI.EPGU
         public CarViewDataViewModel(Person person, List<CarView> cars, Object view, MortgageOperation mortgageOperation)
         {
             _cars = cars;
+            if (mortgageOperation != null)
+            {
+                using (var context = new IS.GTNExpert.DAL.Common.UnitOfWork(true))
+                {
+                    var carViews = new IS.GTNExpert.DAL.Registration.CarViewDAO(context);
+                    _cars.AddRange(mortgageOperation.MortgagedCar.Select(x => carViews.GetByCarId(x.CarOperation.Car_Id.Value)).Where(x => x != null));
+                }
+            }
             Bars = new ObservableCollection<BarModel>();
             DataCollection = new RangeListCollectionView(_cars);
         }

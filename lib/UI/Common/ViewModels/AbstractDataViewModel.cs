@@ -243,12 +243,19 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         }
 
         /// <summary>
-        /// Whether the owner is under a restriction that forbids operations; restrictions belong to
-        /// another module, none is recorded here.
+        /// Whether the owner is under a restriction that forbids operations (PersonRestriction by
+        /// the owner's number); if so, says why.
         /// </summary>
         protected virtual Boolean CheckGuardControlByPerson(Int64 personId)
         {
-            return false;
+            IS.GTNExpert.Core.Data.PersonView person = GetDAO<IS.GTNExpert.DAL.NSI.PersonViewDAO>().GetById(personId);
+            IS.GTNExpert.Core.Data.PersonRestriction restriction = person == null || person.Number == null ? null
+                : GetDAO<IS.GTNExpert.DAL.Registration.PersonRestrictionDAO>().GetByPersonNumber(person.Number.Value);
+            if (restriction == null)
+                return false;
+            _view.ShowMessage(String.Format("Владелец {0} находится под ограничением: {1}. Проведение операции невозможно.", person.Name, restriction.Reason),
+                MessageBoxButton.OK, MessageBoxImage.Warning);
+            return true;
         }
 
         public void DefaultAction()

@@ -1,15 +1,23 @@
+using System.Collections.Generic;
+using System.Linq;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.DAL.Common;
 
 namespace IS.GTNExpert.UI.NSI.WinForms
 {
     /// <summary>
-    /// Заводы-изготовители (a list of another module; see NSIHostForm).
+    /// Заводы-изготовители: the pick list of the origin factories.
     /// </summary>
-    public class OriginFactoryDataWinForm : NSIHostForm<OriginFactory>
+    public class OriginFactoryDataWinForm : NSIDataWinForm<OriginFactory>
     {
         public OriginFactoryDataWinForm()
-            : base("Заводы-изготовители")
+            : base("Заводы-изготовители", "Name", "Завод-изготовитель")
         {
+        }
+
+        protected override List<OriginFactory> Load(UnitOfWork context)
+        {
+            return context.DbSet<OriginFactory>().OrderBy(x => x.Name).ToList();
         }
     }
 }

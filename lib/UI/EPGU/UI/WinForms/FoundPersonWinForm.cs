@@ -7,12 +7,14 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
     /// The owners found for an application: the user picks one, reported through
-    /// GetPersonViewMethod; a new owner is made in the owners module, which this program lacks.
+    /// GetPersonViewMethod, or cancels (PersonView stays null); a new owner is made in the owners
+    /// module, which this program lacks.
     /// </summary>
     public class FoundPersonWinForm : Form
     {
         private readonly DataGridView _grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AllowUserToAddRows = false };
         private readonly Button _ok = new Button { Text = "Выбрать", Dock = DockStyle.Bottom };
+        private readonly Button _cancel = new Button { Text = "Отмена", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
 
         public delegate void GetPersonView();
 
@@ -35,6 +37,8 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             _grid.DataSource = persons;
             Controls.Add(_grid);
             Controls.Add(_ok);
+            Controls.Add(_cancel);
+            CancelButton = _cancel;
             _ok.Click += (s, e) =>
             {
                 if (_grid.CurrentRow == null)
