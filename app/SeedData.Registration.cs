@@ -10,8 +10,9 @@ namespace IS.GTNExpert.Start
     /// <summary>
     /// The seed of the registration module's registers: owners (physical and juridical persons),
     /// their machines on record and in the archive, a pledge operation on the seed pledge
-    /// application, a stolen machine, a payment document of a seed applicant and an owner under
-    /// restriction; the origin factories and engine models to pick from.
+    /// application, an operation on a certificate application, a stolen machine, a payment
+    /// document of a seed applicant, an owner under restriction; the origin factories and engine
+    /// models to pick from.
     /// </summary>
     public static class SeedDataRegistration
     {
@@ -27,10 +28,17 @@ namespace IS.GTNExpert.Start
             PhysicalPerson kuznetsov = Physical(district, 902, "Кузнецов", "Олег", "Викторович", new DateTime(1975, 11, 2), null);
             PhysicalPerson smirnov = Physical(district, 903, "Смирнов", "Алексей", "Петрович", new DateTime(1985, 3, 12), "7800 123456");
             PhysicalPerson orlov = Physical(district, 904, "Орлов", "Денис", "Сергеевич", new DateTime(1980, 4, 5), "7804 440404");
-            context.DbSet<PhysicalPerson>().AddRange(new[] { belov, kuznetsov, smirnov, orlov });
+            PhysicalPerson sokolova = Physical(district, 905, "Соколова", "Анна", "Викторовна", new DateTime(1988, 11, 3), "7808 112233");
+            context.DbSet<PhysicalPerson>().AddRange(new[] { belov, kuznetsov, smirnov, orlov, sokolova });
             context.DbSet<JuridicalPerson>().Add(new JuridicalPerson
             {
                 Number = 911, Name = "ООО «Агротехника»", Inn = "7600000101", Kpp = "760001001", Ogrn = "1027600000101", ActivityType_Id = 1, Inspectorate_Id = district.Id,
+                Address = Address("ул. Полевая", "12"),
+            });
+            context.DbSet<JuridicalPerson>().Add(new JuridicalPerson
+            {
+                Number = 912, Name = "СПК «Рассвет»", Inn = "7600000201", Kpp = "760001001", Ogrn = "1027600000201", ActivityType_Id = 1, Inspectorate_Id = district.Id,
+                Address = Address("ул. Полевая", "12"),
             });
             context.DbSet<PersonRestriction>().Add(new PersonRestriction { PersonNumber = 904, Reason = "запрет судебного пристава-исполнителя" });
             context.DbSet<PaymentDocument>().Add(new PaymentDocument { PersonNumber = 903, Number = "42", Sum = 500m, PaymentDate = DateTime.Today.AddDays(-5), PaymentType = 1 });
@@ -46,13 +54,14 @@ namespace IS.GTNExpert.Start
             context.DbSet<SpecialDocument>().Add(psm);
             context.SaveChanges();
             context.DbSet<Operation>().Add(new Operation { PguId = "1000000311", Person_Id = belov.Id, OperationDate = DateTime.Today.AddDays(-1) });
+            context.DbSet<Operation>().Add(new Operation { PguId = "1200000002", Person_Id = sokolova.Id, OperationDate = DateTime.Today });
             context.DbSet<SpecialDocumentStateChange>().Add(new SpecialDocumentStateChange { SpecialDocument_Id = psm.Id, Inspector_Id = inspector.Id, ChangeDate = new DateTime(2014, 5, 20), IsGiven = true });
 
             context.DbSet<RegisteredCar>().AddRange(new[]
             {
                 Car(district, 911, "7612 АВ 76", "Кировец", "Трактор К-424", 2016, "Категория C", "42400102", "RU СВ", "000102"),
                 Car(district, 901, "7601 АВ 76", "Беларус", "Трактор Беларус-1221", 2018, "Категория C", "12210301", "ТС", "000301"),
-                Car(district, 902, "7625 АВ 76", "Беларус", "Трактор Беларус-82.1", 2017, "Категория C", "82000205", "ТС", "000205"),
+                Car(district, 912, "7625 АВ 76", "Беларус", "Трактор Беларус-82.1", 2017, "Категория C", "82000205", "ТС", "000205"),
                 Car(district, 902, "7699 АВ 76", "МТЗ", "Трактор МТЗ-82", 2005, "Категория C", "82009901", "ТС", "009901"),
             });
             context.SaveChanges();
@@ -71,8 +80,13 @@ namespace IS.GTNExpert.Start
             return new PhysicalPerson
             {
                 Number = number, Surname = surname, Firstname = firstname, Middlename = middlename, BirthDate = birthDate,
-                IdentityDocumentNumber = passport, Inspectorate_Id = inspectorate.Id,
+                IdentityDocumentNumber = passport, Inspectorate_Id = inspectorate.Id, Address = Address("ул. Кирова", "5"),
             };
+        }
+
+        private static Address Address(String street, String house)
+        {
+            return new Address { ZipCode = "150000", RegionName = "Ярославская обл.", City = "Ярославль", Street = street, HouseNumber = house };
         }
 
         private static RegisteredCar Car(Inspectorate inspectorate, Int64 owner, String grz, String mark, String name, Int32 year, String category, String workNumber, String psmSerie, String psmNumber)
