@@ -78,6 +78,7 @@ namespace IS.GTNExpert.Start
             LoadSlots(context);
             SeedDataStatusForm.Load(context, regionCode);
             SeedDataApplications.Load(context, regionCode);
+            SeedDataRegistration.Load(context, regionCode);
             // Code 0 is the region's inspection as a whole: the authority that the applications of
             // the new regulation are addressed to, and all the inspectorates in the registers;
             // added last, as the parts above take the district for the one inspectorate not main.
