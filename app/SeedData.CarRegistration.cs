@@ -57,6 +57,18 @@ namespace IS.GTNExpert.Start
                 Mark = "Кировец", CarName = "Трактор К-424", IssueYear = "2016", WorkNumber = "42400102", Grz = "7612 АВ 76",
                 ReasonForDeregistration = "Продажа",
             };
+            // Region 50 shows the portal's claim number as the number of an application, and
+            // saves a deregistration only with the machine's passport and certificate.
+            portal.CustomClaimNumber = "50-0000111";
+            juridical.CustomClaimNumber = "50-0000112";
+            juridical.PsmSerie = "RU СВ";
+            juridical.PsmNumber = "000102";
+            juridical.PsmIssued = "Гостехнадзор области";
+            juridical.PsmIssueDate = new DateTime(2016, 4, 12);
+            juridical.SvrSerie = "СК";
+            juridical.SvrNumber = "000102";
+            juridical.SvrIssued = "Гостехнадзор района";
+            juridical.SvrIssueDate = new DateTime(2016, 5, 20);
             context.DbSet<EPGUCarRegistrationStatement>().AddRange(new[] { portal, juridical });
             context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = portal.PguId, StatusCode = 1, StatusChangeDate = today.AddDays(-2), Note = "Заявление получено" });
             context.SaveChanges();

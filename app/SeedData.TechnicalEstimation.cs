@@ -27,7 +27,8 @@ namespace IS.GTNExpert.Start
                 PguId = "1000000801", ServiceCode = serviceType.ServiceCode, IsPhysical = true, NotFromPortal = false,
                 Inspectorate = 2, CreatedInspectorate = 2, StatementDate = today.AddDays(-2), UserId = "portal", TypeDeclarant = "Заявитель",
                 PhysicalSurname = "Орлов", PhysicalFirstname = "Павел", PhysicalMiddlename = "Сергеевич", PhysicalBirthDate = new DateTime(1983, 3, 4),
-                PhysicalInn = "760000000801", VIN = "Y4R900000X1000801",
+                PhysicalInn = "760000000801", VIN = "Y4R900000X1000801", PhysicalPersonGroup = 1, PhysicalIndex = "150040", PhysicalRegion = "Ярославская обл.",
+                PhysicalCity = "Ярославль", PhysicalStreet = "ул. Лесная", PhysicalHouseNumber = "7", PhysicalApartmentNumber = "12", PhysicalPhone = "8 (4852) 08-01-01",
             };
             portal.EPGUOwnershipLegalityDocument.Add(new EPGUOwnershipLegalityDocument { DocIndex = 1, Number = "ПСМ 76 000801", Issued = "Гостехнадзор района", IssueDate = today.AddYears(-3) });
             EPGUTechnicalEstimation juridical = new EPGUTechnicalEstimation
@@ -36,6 +37,7 @@ namespace IS.GTNExpert.Start
                 Inspectorate = 2, CreatedInspectorate = 2, StatementDate = today, UserId = "-", TypeDeclarant = "Заявитель",
                 JuridicalName = "ООО «Нива»", JuridicalInn = "7600000801", JuridicalKpp = "760001001", JuridicalOgrn = "1027600000801",
                 JuridicalActivityType = 1, JuridicalRegion = "Ярославская обл.", JuridicalRegionFact = "Ярославская обл.", JuridicalCity = "Ярославль",
+                JuridicalIndex = "150000", JuridicalStreet = "ул. Полевая", JuridicalHouseNumber = "3", JuridicalPhone = "8 (4852) 08-01-02",
                 CarName = "Трактор К-744", Mark = "Кировец", IssueYear = "2012", EstimationPurpose = "Продажа машины",
             };
             context.DbSet<EPGUTechnicalEstimation>().AddRange(new[] { portal, juridical });

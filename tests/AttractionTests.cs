@@ -112,6 +112,70 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void DuplicatedApplicationIsSavedWithItsNumberAndFirstStatuses()
+        {
+            var form = MainWinForm.NewAttractionStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == "2-01-111").Cells[0];
+            Dialogs.Run(() => Dialogs.Click(form, "Дублировать заявление"), dialog =>
+            {
+                // The first save of a new application keeps the form open for the registry requests.
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                dialog.Close();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUAttractionStatement copy = context.DbSet<EPGUAttractionStatement>().OrderByDescending(x => x.Id).First();
+                Assert.Equal("КР-1102", copy.WorkNumber);
+                // Region 76: inspectorate, office unit of the source, theme code and the running number.
+                Assert.Equal("2-01-112", copy.PguId);
+                Assert.True(context.DbSet<EPGUStatementStatus>().Any(x => x.Object_Id == copy.PguId));
+                Assert.False(context.DbSet<EPGUStatementStatus>().Any(x => x.Object_Id == ""));
+            }
+            form.Close();
+        }
+
+        [Fact]
+        public void ColourLegendIsInColourAndStatusHistoryHasCaptions()
+        {
+            var form = MainWinForm.NewAttractionStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            var legend = Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().Last().DropDownItems.Cast<ToolStripItem>();
+            Assert.Equal(new[] { System.Drawing.Color.Red, System.Drawing.Color.Yellow, System.Drawing.Color.LightGreen, System.Drawing.Color.Gray }, legend.Select(i => i.BackColor));
+
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == "1000001101").Cells[0];
+            Dialogs.Click(form, "Просмотр статусов");
+            Form history = Application.OpenForms.OfType<IS.GTNExpert.UI.EPGU.WinForms.EPGUStatementStatusHistoryDataWinForm>().Last();
+            String[] captions = Dialogs.Find<DataGridView>(history).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray();
+            Assert.Equal(new[] { "Дата изменения статуса", "Статус", "Примечание", "Дополнительное примечание", "Инспектор", "Отправлен" }, captions);
+            history.Close();
+            form.Close();
+        }
+
+        [Fact]
+        public void StatementIsPrintedWithItsRiskAddressAndApplicant()
+        {
+            var form = MainWinForm.NewAttractionStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            UI.Common.Helpers.WordHelper.OpenDocuments = false;
+            String[] printed = new[] { "1000001101", "2-01-111" }.Select(pguId =>
+            {
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
+                Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog => { ListCommandTests.Click(dialog, "biPrintStatement"); dialog.Close(); });
+                using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(UI.Common.Helpers.WordHelper.LastSaved, false))
+                    return String.Join("\n", document.MainDocumentPart.Document.Body.Elements<DocumentFormat.OpenXml.Wordprocessing.Paragraph>().Select(p => p.InnerText));
+            }).ToArray();
+            Assert.Contains("PersonName1: Зайцев Олег Петрович\n", printed[0]);
+            Assert.Contains("BiomechanicalRisk: 2\n", printed[0]);
+            Assert.Contains("PersonAddress: 150000, Ярославская обл., г. Ярославль, ул. Кирова, д. 5\n", printed[1]);
+            Assert.Contains("BiomechanicalRisk: 1\n", printed[1]);
+            form.Close();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Bound(Control control, String property)
         {
             return control.Controls.Cast<Control>().SelectMany(c => Bound(c, property))

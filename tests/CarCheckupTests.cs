@@ -40,7 +40,7 @@ namespace IS.GTNExpert.Tests
             DataGridView grid = Dialogs.Find<DataGridView>(form);
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarCheckupStatementView)r.DataBoundItem).PguId == "1000000221").Cells[0];
             String refused = null;
-            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), box => { refused = Dialogs.Message(box); box.Close(); });
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes, box => { refused = Dialogs.Message(box); box.Close(); });
             Dialogs.Run(() => Dialogs.Click(form, "Изменить"), box => { refused += Dialogs.Message(box); box.Close(); });
             Assert.Contains("Запрещено удалять принятые с портала данные", refused);
             Assert.Contains("Запрещено редактировать принятые с портала данные", refused);
@@ -143,7 +143,7 @@ namespace IS.GTNExpert.Tests
             {
                 DataGridView machines = All(dialog).OfType<DataGridView>().First(g => g.Rows.Cast<DataGridViewRow>().Any(r => r.DataBoundItem is EPGUCheckupCarView));
                 machines.CurrentCell = machines.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCheckupCarView)r.DataBoundItem).Grz == "7622 АВ 76").Cells[0];
-                Command(dialog, "Удалить").PerformClick();
+                Dialogs.Run(() => Command(dialog, "Удалить").PerformClick(), ListCommandTests.Yes);
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
             using (UnitOfWork context = new UnitOfWork())

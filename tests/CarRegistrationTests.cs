@@ -53,11 +53,11 @@ namespace IS.GTNExpert.Tests
 
             Select(form, "1000000111");
             String refused = null;
-            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), box => { refused = Dialogs.Message(box); box.Close(); });
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes, box => { refused = Dialogs.Message(box); box.Close(); });
             Assert.Contains("Запрещено удалять принятые с портала данные", refused);
 
             Select(form, "2-0101-019");
-            Dialogs.Click(form, "Удалить");
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes);
             Assert.DoesNotContain(Shown(form), x => x.PguId == "2-0101-019");
             Assert.Contains(Shown(form), x => x.PguId == "1000000111");
             using (UnitOfWork context = new UnitOfWork())

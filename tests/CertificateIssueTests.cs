@@ -100,7 +100,7 @@ namespace IS.GTNExpert.Tests
             Dialogs.Run(() => Open(form, "2-01-04/1"), dialog =>
             {
                 SelectDocument(dialog, "УД-55");
-                Command(dialog, "Удалить").PerformClick();
+                Dialogs.Run(() => Command(dialog, "Удалить").PerformClick(), ListCommandTests.Yes);
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
             using (UnitOfWork context = new UnitOfWork())

@@ -129,7 +129,7 @@ namespace IS.GTNExpert.Tests
             Assert.Equal(Platform.DAL.Common.Current.Inspectorate_Id, added.Inspectorate_Id);
 
             Select(form, r => ((EPGUInspectorateMapping)r).Id == added.Id);
-            Dialogs.Click(form, "Удалить");
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes);
             Assert.Equal(before, Rows(form).Rows.Count);
             form.Close();
         }

@@ -87,7 +87,7 @@ namespace IS.GTNExpert.Tests
                 i => i.Text == "[ЮЛ] Лицензия на образовательную деятельность");
 
             Select(form, "0200000501");
-            Dialogs.Click(form, "Удалить");
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes);
 
             Assert.DoesNotContain(Shown(form), x => x.PguId == "0200000501");
             using (UnitOfWork context = new UnitOfWork())
@@ -104,7 +104,7 @@ namespace IS.GTNExpert.Tests
             Form form = MainWinForm.OpenEducationLicenseStatements();
             Select(form, "1000000101");
             // Each refusal is a warning (and no edit form opens); the application stays.
-            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), warning => warning.Close());
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes, warning => warning.Close());
             Dialogs.Run(() => Dialogs.Click(form, "Изменить"), warning => warning.Close());
 
             Assert.Contains(Shown(form), x => x.PguId == "1000000101");
@@ -149,7 +149,7 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal("АНО ДПО \"Автошкола\"", Dialogs.Find<Control>(dialog, "dataTextEdit4").Text);
                 Type(dialog, "dataTextEdit4", "АНО ДПО \"Автошкола плюс\"");
                 // The first programme goes, the second becomes the first, a new one is the second.
-                Tool(dialog, "Удалить");
+                Dialogs.Run(() => Tool(dialog, "Удалить"), ListCommandTests.Yes);
                 Dialogs.Run(() => Tool(dialog, "Добавить"), row =>
                 {
                     Type(row, "dataTextEdit1", "03");

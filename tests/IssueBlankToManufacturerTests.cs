@@ -243,11 +243,11 @@ namespace IS.GTNExpert.Tests
             Select(list, "1000000301");
             Dialogs.Run(() => Dialogs.Click(list, "Изменить"), Closing(box => refused = Dialogs.Message(box)));
             Assert.Contains("Запрещено редактировать принятые с портала данные", refused);
-            Dialogs.Run(() => Dialogs.Click(list, "Удалить"), Closing(box => refused = Dialogs.Message(box)));
+            Dialogs.Run(() => Dialogs.Click(list, "Удалить"), ListCommandTests.Yes, Closing(box => refused = Dialogs.Message(box)));
             Assert.Contains("Запрещено удалять принятые с портала данные", refused);
 
             Select(list, "*IB902");
-            Dialogs.Click(list, "Удалить");
+            Dialogs.Run(() => Dialogs.Click(list, "Удалить"), ListCommandTests.Yes);
             Assert.DoesNotContain(Shown(list), x => x.PguId == "*IB902");
             using (UnitOfWork context = new UnitOfWork())
             {

@@ -106,7 +106,7 @@ namespace IS.GTNExpert.Tests
                     Dialogs.Find<EditFormButtonsControl>(car).btnOk.PerformClick();
                 });
                 Machines(dialog).FocusedRowHandle = 1;
-                Command(dialog, "Удалить").PerformClick();
+                Dialogs.Run(() => Command(dialog, "Удалить").PerformClick(), ListCommandTests.Yes);
                 Dialogs.Run(() => Command(dialog, "Добавить").PerformClick(), car =>
                 {
                     Dialogs.Find<TextBox>(car, "Grz").Text = "7604 АВ 76";
@@ -205,7 +205,7 @@ namespace IS.GTNExpert.Tests
             var form = Application.OpenForms.OfType<IS.GTNExpert.UI.EPGU.WinForms.EPGUMortgageStatementDataWinForm>().Last();
             Select(form, "2-01-039");
             String refusal = null;
-            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), box => { refusal = Dialogs.Message(box); box.Close(); });
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes, box => { refusal = Dialogs.Message(box); box.Close(); });
             Assert.Contains("Запрещено удалять заявление, по которому есть созданная операция", refusal);
             Dialogs.Run(() => Dialogs.Click(form, "Создать/показать операцию"), host => host.Close());
             Assert.StartsWith("Операция регистрации залога (", HostForm<MortgageOperation>.LastCall);

@@ -165,7 +165,7 @@ namespace IS.GTNExpert.Tests
                 Assert.Null(emptyName);
 
                 Select(form, "1000000001");
-                Dialogs.Run(() => Dialogs.Click(form, "Удалить"), warning => warning.Close());
+                Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes, warning => warning.Close());
                 Dialogs.Run(() => Dialogs.Click(form, "Изменить"), warning => warning.Close());
                 Assert.Contains(Shown(form), x => x.PguId == "1000000001");
 
@@ -184,7 +184,7 @@ namespace IS.GTNExpert.Tests
                 Assert.Contains(Shown(form), x => x.PguId == "ПК-000099" && x.Applicant == "ООО «Новое»");
 
                 Select(form, "ПК-000099");
-                Dialogs.Click(form, "Удалить");
+                Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes);
                 Assert.DoesNotContain(Shown(form), x => x.PguId == "ПК-000099");
                 using (UnitOfWork context = new UnitOfWork())
                 {

@@ -76,6 +76,28 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void InRegion48TheStatementPrintsTheApplicantsAddress()
+        {
+            var form = MainWinForm.NewTechnicalEstimationDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            UI.Common.Helpers.WordHelper.OpenDocuments = false;
+            IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 48;
+            try
+            {
+                OpenRow(form, "1000000801", dialog => { ListCommandTests.Click(dialog, "biPrintStatement"); dialog.Close(); });
+            }
+            finally
+            {
+                IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = Database.RegionCode;
+            }
+            Assert.StartsWith("Print48TechnicalEstimationForPhysical", System.IO.Path.GetFileName(UI.Common.Helpers.WordHelper.LastSaved));
+            using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(UI.Common.Helpers.WordHelper.LastSaved, false))
+                Assert.Contains("PERSONADDRESS: Ярославль,,ул. Лесная,7,12, тел. 8 (4852) 08-01-01",
+                    document.MainDocumentPart.Document.Body.InnerText);
+            form.Close();
+        }
+
         /// <summary>
         /// The ownership documents of the form's application, as its (WPF) list of them holds them.
         /// </summary>

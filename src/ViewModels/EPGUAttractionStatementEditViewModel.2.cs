@@ -130,6 +130,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else
                 {
+                    // Older statements may lack CreatedInspectorate; it falls back to the owning
+                    // inspectorate.
+                    if (Model.CreatedInspectorate == null)
+                    {
+                        Model.CreatedInspectorate = Model.Inspectorate;
+                    }
                     if (EPGUOfficeWorkCollection.Count > 0)
                     {
                         // Takes the text between the first and the last hyphen of PguId, e.g.
@@ -146,13 +152,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             UnitNumber = workMain.UnitNumber;
                         }
-                    }
-
-                    // Older statements may lack CreatedInspectorate; it falls back to the owning
-                    // inspectorate.
-                    if (Model.CreatedInspectorate == null)
-                    {
-                        Model.CreatedInspectorate = Model.Inspectorate;
                     }
                 }
             }

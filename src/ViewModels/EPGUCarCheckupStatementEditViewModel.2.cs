@@ -129,6 +129,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else
                 {
+                    // Older records may lack a creating inspectorate, so the receiving
+                    // inspectorate is used in its place.
+                    if (!Model.CreatedInspectorate.HasValue)
+                    {
+                        Model.CreatedInspectorate = Model.Inspectorate;
+                    }
                     if (EPGUOfficeWorkCollection.Count > 0)
                     {
                         // Takes the text between the first and the last hyphen of PguId as the
@@ -145,13 +151,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             UnitNumber = m.UnitNumber;
                         }
-                    }
-
-                    // Older records may lack a creating inspectorate, so the receiving
-                    // inspectorate is used in its place.
-                    if (!Model.CreatedInspectorate.HasValue)
-                    {
-                        Model.CreatedInspectorate = Model.Inspectorate;
                     }
                 }
             }

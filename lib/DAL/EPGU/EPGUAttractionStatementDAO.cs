@@ -19,5 +19,21 @@ namespace IS.GTNExpert.DAL.EPGU
         {
             return Set.FirstOrDefault(x => x.PguId == pguId);
         }
+
+        /// <summary>
+        /// The next number of an application entered by hand: one more than the largest number
+        /// that follows the given prefix of such applications, counting from 1.
+        /// </summary>
+        public Int64 GetEPGUAttractionStatementPguId(String prefix)
+        {
+            Int64 last = 0;
+            foreach (String pguId in Set.Where(x => x.PguId.StartsWith(prefix)).Select(x => x.PguId).ToList())
+            {
+                Int64 number;
+                if (Int64.TryParse(pguId.Substring(prefix.Length), out number) && number > last)
+                    last = number;
+            }
+            return last + 1;
+        }
     }
 }

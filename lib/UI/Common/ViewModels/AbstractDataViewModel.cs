@@ -55,8 +55,8 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             Bars = new ObservableCollection<BarModel>();
             DataCollection = new RangeListCollectionView(new List<TItem>());
             AddCommand = new MyCommand(Add) { Caption = "Добавить" };
-            EditCommand = new MyCommand(() => { if (SelectedItem != null) Edit(); }) { Caption = "Изменить" };
-            DeleteCommand = new MyCommand(() => { if (SelectedItem != null) Delete(); }) { Caption = "Удалить" };
+            EditCommand = new MyCommand(() => { if (SelectedItem != null && CheckCanEdit(SelectedItem)) Edit(); }) { Caption = "Изменить" };
+            DeleteCommand = new MyCommand(() => { if (SelectedItem != null && ConfirmDelete()) Delete(); }) { Caption = "Удалить" };
             ShowCommand = new MyCommand(() => { if (SelectedItem != null) Show(); }) { Caption = "Просмотр" };
             RefreshCommand = new MyCommand(RefreshCollection) { Caption = "Обновить" };
         }
@@ -87,8 +87,6 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             set
             {
                 _selectedItem = value;
-                if (value != null)
-                    EditCommand.IsEnabled = CheckCanEdit(value);
                 OnPropertyChanged();
             }
         }
@@ -199,10 +197,17 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             get { return SelectedItem as T ?? new T { Id = SelectedItem.Id }; }
         }
 
+        /// <summary>
+        /// The question the list asks before it deletes the selected row; the list's own Delete
+        /// runs only on Yes.
+        /// </summary>
+        private Boolean ConfirmDelete()
+        {
+            return _view.ShowMessage("Удалить выбранную запись?", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes;
+        }
+
         protected virtual void Delete()
         {
-            if (_view.ShowMessage("Удалить выбранную запись?", MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
-                return;
             T stored = _context.DbSet<T>().Find(SelectedItem.Id);
             if (stored != null)
             {

@@ -190,7 +190,7 @@ namespace IS.GTNExpert.UI.Common.WinForms
                             MyCommand sub = item;
                             ToolStripMenuItem entry = new ToolStripMenuItem(sub.Caption, sub.SmallGlyph) { Enabled = sub.IsEnabled };
                             MyParentCommand legend = sub as MyParentCommand;
-                            if (legend != null && legend.CommandType == MyParentCommandType.ImageWithText)
+                            if (legend != null && (legend.CommandType == MyParentCommandType.ImageWithText || legend.CommandType == MyParentCommandType.Label))
                                 entry.BackColor = legend.Color;
                             entry.Click += (s, e) => RunCommand(sub);
                             menu.DropDownItems.Add(entry);

@@ -14,6 +14,12 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         public EPGUStatementStatusHistoryDataWinForm()
         {
             Text = "История статусов заявления";
+            AddColumn("StatusChangeDate", "Дата изменения статуса", 130);
+            AddColumn("StatusName", "Статус", 220);
+            AddColumn("Note", "Примечание", 200);
+            AddColumn("AdditionalNote", "Дополнительное примечание", 160);
+            AddColumn("InspectorName", "Инспектор", 130);
+            AddColumn("IsSended", "Отправлен", 80);
         }
 
         public IExecutableForm<EPGUStatementStatus> EditForm
