@@ -165,7 +165,7 @@ namespace IS.GTNExpert.Tests
             String[] printed = new[] { "1000001101", "2-01-111" }.Select(pguId =>
             {
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == pguId).Cells[0];
-                Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog => { ListCommandTests.Click(dialog, "biPrintStatement"); dialog.Close(); });
+                Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog => { try { ListCommandTests.Click(dialog, "biPrintStatement"); } finally { dialog.Close(); } });
                 using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(UI.Common.Helpers.WordHelper.LastSaved, false))
                     return String.Join("\n", document.MainDocumentPart.Document.Body.Elements<DocumentFormat.OpenXml.Wordprocessing.Paragraph>().Select(p => p.InnerText));
             }).ToArray();

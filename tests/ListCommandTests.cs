@@ -58,14 +58,16 @@ namespace IS.GTNExpert.Tests
             {
                 var cars = MainWinForm.NewCarRegistrationStatementDataWinForm();
                 cars.Execute(DataFormExecuteType.Page);
-                Assert.Contains("50-0000112", ShownOnDoubleClick<EPGUCarRegistrationStatementView>(cars, x => x.PguId == "2-01-012"));
+                Select<EPGUCarRegistrationStatementView>(cars, x => x.PguId == "2-01-012");
                 Assert.False(Button(cars, "Изменить").Enabled);
+                Assert.Contains("50-0000112", ShownOnDoubleClick<EPGUCarRegistrationStatementView>(cars, x => x.PguId == "2-01-012"));
                 cars.Close();
 
                 var attractions = MainWinForm.NewAttractionStatementDataWinForm();
                 attractions.Execute(DataFormExecuteType.Page);
-                Assert.Contains("50-0001102", ShownOnDoubleClick<EPGUAttractionStatementView>(attractions, x => x.PguId == "2-01-111"));
+                Select<EPGUAttractionStatementView>(attractions, x => x.PguId == "2-01-111");
                 Assert.False(Button(attractions, "Изменить").Enabled);
+                Assert.Contains("50-0001102", ShownOnDoubleClick<EPGUAttractionStatementView>(attractions, x => x.PguId == "2-01-111"));
                 attractions.Close();
             }
             finally
@@ -116,7 +118,13 @@ namespace IS.GTNExpert.Tests
             }
             Assert.Null(refusal);
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal("42400150", context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.Id == id).WorkNumber);
+            {
+                EPGUCarRegistrationStatement saved = context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.Id == id);
+                Assert.Equal("42400150", saved.WorkNumber);
+                // The other tests read the seed's number.
+                saved.WorkNumber = "42400102";
+                context.SaveChanges();
+            }
         }
 
         [Fact]
@@ -130,8 +138,14 @@ namespace IS.GTNExpert.Tests
             Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog =>
             {
                 inspectorate = Dialogs.Find<Control>(dialog, "dataLookUpEdit2").Text;
-                Click(dialog, "barButtonPrintDeclarationInspectionCheckupPersonOneCarEmpty");
-                dialog.Close();
+                try
+                {
+                    Click(dialog, "barButtonPrintDeclarationInspectionCheckupPersonOneCarEmpty");
+                }
+                finally
+                {
+                    dialog.Close();
+                }
             });
             Assert.Equal("Инспекция гостехнадзора района", inspectorate);
             Assert.StartsWith("Заявление на проведение ТО для физ. лиц на одну машину", System.IO.Path.GetFileName(WordHelper.LastSaved));

@@ -85,7 +85,7 @@ namespace IS.GTNExpert.Tests
             IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 48;
             try
             {
-                OpenRow(form, "1000000801", dialog => { ListCommandTests.Click(dialog, "biPrintStatement"); dialog.Close(); });
+                OpenRow(form, "1000000801", dialog => { try { ListCommandTests.Click(dialog, "biPrintStatement"); } finally { dialog.Close(); } });
             }
             finally
             {

@@ -187,12 +187,12 @@ namespace IS.GTNExpert.Tests
             Form form = MainWinForm.OpenTempCertificateStatements();
             Select(form, "1100000002");
             // Each refusal is a warning (and no edit form opens); the application stays.
-            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), warning => warning.Close());
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes, warning => warning.Close());
             Dialogs.Run(() => Dialogs.Click(form, "Изменить"), warning => warning.Close());
             Assert.Contains(Shown(form), x => x.PguId == "1100000002");
 
             Select(form, "2-01-06/90");
-            Dialogs.Click(form, "Удалить");
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes);
             Assert.DoesNotContain(Shown(form), x => x.PguId == "2-01-06/90");
             using (UnitOfWork context = new UnitOfWork())
             {

@@ -137,11 +137,11 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.OpenTimeResolutionStatements();
             Select(form, "TR-PORTAL-1");
             String refused = null;
-            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), box => { refused = Dialogs.Message(box); box.Close(); });
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes, box => { refused = Dialogs.Message(box); box.Close(); });
             Assert.Contains("Запрещено удалять принятые с портала данные", refused);
 
             Select(form, "TR-HAND-1");
-            Dialogs.Click(form, "Удалить");
+            Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes);
             Assert.DoesNotContain(Rows(form), r => r.PguId == "TR-HAND-1");
             Assert.Contains(Rows(form), r => r.PguId == "TR-PORTAL-1");
             using (UnitOfWork context = new UnitOfWork())
