@@ -106,7 +106,7 @@ namespace IS.GTNExpert.Tests
                 SelectDocument(dialog, "УД-55");
                 Command(dialog, "Удалить").PerformClick();
                 Command(dialog, "Добавить").PerformClick();
-            }, document =>
+            }, ListCommandTests.Yes, document =>
             {
                 Dialogs.Find<TextBox>(document, "Number").Text = "УД-56";
                 Dialogs.Find<TextBox>(document, "IssueDate").Text = new DateTime(2024, 7, 1).ToString("d");
