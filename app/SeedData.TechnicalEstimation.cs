@@ -29,6 +29,8 @@ namespace IS.GTNExpert.Start
                 PhysicalSurname = "Орлов", PhysicalFirstname = "Павел", PhysicalMiddlename = "Сергеевич", PhysicalBirthDate = new DateTime(1983, 3, 4),
                 PhysicalInn = "760000000801", VIN = "Y4R900000X1000801", PhysicalPersonGroup = 1, PhysicalIndex = "150040", PhysicalRegion = "Ярославская обл.",
                 PhysicalCity = "Ярославль", PhysicalStreet = "ул. Лесная", PhysicalHouseNumber = "7", PhysicalApartmentNumber = "12", PhysicalPhone = "8 (4852) 08-01-01",
+                PhysicalCitizenship = 643, PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "78 03 000801",
+                PhysicalIdentityDocumentIssued = "ОВД Ленинского района", PhysicalIdentityDocumentIssueDate = new DateTime(2003, 4, 10),
             };
             portal.EPGUOwnershipLegalityDocument.Add(new EPGUOwnershipLegalityDocument { DocIndex = 1, Number = "ПСМ 76 000801", Issued = "Гостехнадзор района", IssueDate = today.AddYears(-3) });
             EPGUTechnicalEstimation juridical = new EPGUTechnicalEstimation
