@@ -236,6 +236,8 @@ namespace IS.GTNExpert.Tests
                     PguId = pguId, ServiceCode = "CertificateIssueNew", NotFromPortal = true, StatementDate = DateTime.Today, Inspectorate = 2, CreatedInspectorate = 2,
                     IsPhysical = true, PhysicalSurname = surname, PhysicalFirstname = "Павел", PhysicalMiddlename = "Ильич", PhysicalBirthDate = birthDate, B = true,
                     PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "7801 123456", PhysicalIdentityDocumentIssueDate = birthDate.AddYears(20),
+                    // A document entered without its categories.
+                    EPGUEducationDocument = { new EPGUEducationDocument { DocIndex = 1, EducationDocumentType = "Свидетельство о профессии", Number = "СВ-1", IssueDate = new DateTime(2000, 6, 1) } },
                 });
                 context.SaveChanges();
             }

@@ -312,7 +312,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             foreach (var i in EPGUEducationDocumentCollection)
             {
-                if (i.Categories.Contains(category))
+                if (i.Categories != null && i.Categories.Contains(category))
                 {
                     return true;
                 }
