@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -6,6 +7,7 @@ using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data.Enum;
 using IS.GTNExpert.Start;
+using IS.GTNExpert.UI.Common.Helpers;
 using IS.GTNExpert.UI.Common.WinControls;
 using IS.GTNExpert.UI.EPGU.ViewModels;
 using Xunit;
@@ -15,7 +17,7 @@ namespace IS.GTNExpert.Tests
 {
     /// <summary>
     /// Vehicle registration applications: the list of the period with the applications' statuses
-    /// and machines; deleting applications.
+    /// and machines; deleting, duplicating and printing applications.
     /// </summary>
     [Collection("Database")]
     public class CarRegistrationTests
@@ -184,11 +186,18 @@ namespace IS.GTNExpert.Tests
                 Assert.Equal(new[] { "ДКП-2а" }, context.DbSet<EPGUOwnershipDocument>().Where(x => x.EPGUCarRegistrationStatement_Id == id).Select(x => x.Number).ToArray());
                 Assert.False(context.DbSet<EPGUOwnershipDocument>().Any(x => x.Number == "ДКП-1"));
             }
+            String[] reopened = null;
+            OpenRow(form, pguId, dialog =>
+            {
+                reopened = Model(dialog).EPGUOwnershipDocumentCollection.Select(x => x.Document.Number).ToArray();
+                dialog.Close();
+            });
+            Assert.Equal(new[] { "ДКП-2а" }, reopened);
             form.Close();
         }
 
         [Fact]
-        public void CategoryOfAWheeledMachineFollowsItsEnginePower()
+        public void CategoryOfAWheeledMachineFollowsItsEnginePowerIsStoredAndShownOnReopening()
         {
             var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
@@ -201,9 +210,22 @@ namespace IS.GTNExpert.Tests
                     Set(dialog, "calcEdit1", power);
                     categories.Add(Model(dialog).Model.Category.Code);
                 }
-                dialog.Close();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
             Assert.Equal(new[] { "B", "C", "D" }, categories);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Int64? stored = context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == "2-01-012").Category_Id;
+                Assert.Equal("D", context.DbSet<Category>().Single(x => x.Id == stored).Code);
+            }
+            Category shown = null;
+            OpenRow(form, "2-01-012", dialog =>
+            {
+                Tab(dialog, "Информация");
+                shown = Dialogs.Find<DevExpress.XtraEditors.BaseEdit>(dialog, "lookUpEdit5").EditValue as Category;
+                dialog.Close();
+            });
+            Assert.Equal("D", shown.Code);
             form.Close();
         }
 
@@ -266,6 +288,99 @@ namespace IS.GTNExpert.Tests
                 context.SaveChanges();
             }
             form.Close();
+        }
+
+        [Fact]
+        public void EachPrintOfTheFormWritesItsBlankWithTheApplicationsData()
+        {
+            WordHelper.OutputFolder = Path.Combine(Path.GetTempPath(), "car-registration-prints-" + Guid.NewGuid().ToString("N"));
+            WordHelper.OpenDocuments = false;
+            String[] captions = { "Печать заявления", "Номер заявления", "Печать заявления (новый регламент)", "СОПД", "СОПД(представитель)" };
+            var printed = new System.Collections.Generic.List<String>();
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement
+                {
+                    PguId = "2-01-0126", ServiceCode = "CarRegistrationMain", IsPhysical = true, NotFromPortal = true, Inspectorate = 2, StatementDate = DateTime.Today,
+                    PhysicalSurname = "Голубев", PhysicalFirstname = "Антон", PhysicalMiddlename = "Ильич", Mark = "Беларус", CarName = "Трактор Беларус-1221", WorkNumber = "12210126",
+                });
+                context.SaveChanges();
+            }
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            OpenRow(form, "2-01-0126", dialog =>
+            {
+                Set(dialog, "autoCompleteEdit5", "Орлов");
+                foreach (String caption in captions)
+                {
+                    String before = WordHelper.LastSaved;
+                    Print(dialog, caption);
+                    printed.Add(WordHelper.LastSaved == before ? null : WordHelper.LastSaved);
+                }
+                dialog.Close();
+            });
+            String[] texts = printed.Select(Text).ToArray();
+            Assert.Contains("Голубев", texts[0]);
+            Assert.Contains("Беларус", texts[0]);
+            Assert.Contains("2-01-0126", texts[1]);
+            Assert.Contains("Инспекция гостехнадзора области", texts[2]);
+            Assert.Contains("Голубев Антон Ильич", texts[3]);
+            Assert.Contains("Орлов", texts[4]);
+            form.Close();
+        }
+
+        [Fact]
+        public void ApplicationDuplicatedFromTheListIsChangedAndSavedAsANewOne()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == "2-01-012").EPGUOwnershipDocument.Add(new EPGUOwnershipDocument { Number = "ДКП-012", DocIndex = 1 });
+                context.SaveChanges();
+            }
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Select(form, "2-01-012");
+            Dialogs.Run(() => Dialogs.Click(form, "Дублировать заявление"), dialog =>
+            {
+                Tab(dialog, "Информация");
+                Set(dialog, "dataTextEdit20", "2017");
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUCarRegistrationStatement source = context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == "2-01-012");
+                EPGUCarRegistrationStatement copy = context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.WorkNumber == "42400102" && x.Id != source.Id);
+                Assert.StartsWith("2-01-01", copy.PguId);
+                Assert.Equal(new[] { "2017", "2016" }, new[] { copy.IssueYear, source.IssueYear });
+                Assert.Equal(source.ServiceCode, copy.ServiceCode);
+                Assert.Equal(source.JuridicalOgrn, copy.JuridicalOgrn);
+                Assert.True(copy.NotFromPortal);
+                Assert.Equal(new[] { "ДКП-012" }, copy.EPGUOwnershipDocument.Select(x => x.Number));
+                Assert.Equal(new[] { "ДКП-012" }, source.EPGUOwnershipDocument.Select(x => x.Number));
+                Assert.Contains(Shown(form), x => x.PguId == copy.PguId);
+            }
+            form.Close();
+        }
+
+        private static String Text(String file)
+        {
+            if (file == null)
+                return "";
+            using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(file, false))
+                return document.MainDocumentPart.Document.Body.InnerText;
+        }
+
+        /// <summary>
+        /// Opens the form's print menu and chooses an item of it.
+        /// </summary>
+        private static void Print(Form dialog, String caption)
+        {
+            var button = Dialogs.Find<DevExpress.XtraEditors.DropDownButton>(dialog, "dropDownButton1");
+            button.ShowDropDown();
+            var menu = (ContextMenuStrip)typeof(DevExpress.XtraBars.PopupMenu).GetField("menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(button.DropDownControl);
+            menu.Items.Cast<ToolStripItem>().Single(x => x.Text == caption).PerformClick();
+            menu.Close();
         }
 
         private static EPGUCarRegistrationStatementEditViewModel Model(Form dialog)

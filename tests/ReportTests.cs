@@ -29,8 +29,13 @@ namespace IS.GTNExpert.Tests
         /// </summary>
         private static IXLWorksheet PrintRegister(Form list, DateTime begin, DateTime end)
         {
+            return PrintRegister(() => Dialogs.Click(list, "Печать"), begin, end);
+        }
+
+        private static IXLWorksheet PrintRegister(Action open, DateTime begin, DateTime end)
+        {
             String before = ExcelHelper.LastReportFile;
-            Dialogs.Run(() => Dialogs.Click(list, "Печать"), dialog =>
+            Dialogs.Run(open, dialog =>
             {
                 Dialogs.Find<CurrentDateEdit>(dialog, "seBeginDate").EditValue = begin;
                 Dialogs.Find<CurrentDateEdit>(dialog, "seEndDate").EditValue = end;
@@ -57,6 +62,44 @@ namespace IS.GTNExpert.Tests
             sheet = PrintRegister(form, DateTime.Today.AddYears(-2), DateTime.Today.AddYears(-1));
             Assert.Equal("", sheet.Cell(11, 1).GetString());
             form.Close();
+        }
+
+        [Fact]
+        public void CheckupRegisterFromTheMenuHasTheColumnsOfItsHeaderAndTheMachinesOfEachApplication()
+        {
+            DateTime day = DateTime.Today.AddYears(-3);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var physical = new EPGUCarCheckupStatement
+                {
+                    PguId = "1000000261", ServiceCode = "CarCheckup", IsPhysical = true, NotFromPortal = false, Inspectorate = 2, StatementDate = day,
+                    PhysicalSurname = "Лебедев", PhysicalFirstname = "Илья", PhysicalCity = "Тутаев",
+                };
+                physical.EPGUCheckupCar.Add(new EPGUCheckupCar { DocIndex = 1, Mark = "МТЗ", Grz = "7631 АВ 76" });
+                var juridical = new EPGUCarCheckupStatement
+                {
+                    PguId = "2-01-262", ServiceCode = "CarCheckup", IsPhysical = false, NotFromPortal = true, Inspectorate = 2, StatementDate = day.AddDays(1),
+                    JuridicalName = "ООО «Заря»",
+                };
+                juridical.EPGUCheckupCar.Add(new EPGUCheckupCar { DocIndex = 2, Mark = "Дон", Grz = "7633 АВ 76" });
+                juridical.EPGUCheckupCar.Add(new EPGUCheckupCar { DocIndex = 1, Mark = "Кировец", Grz = "7632 АВ 76" });
+                context.DbSet<EPGUCarCheckupStatement>().AddRange(new[] { physical, juridical });
+                context.SaveChanges();
+            }
+            IXLWorksheet sheet;
+            using (var main = new MainWinForm())
+            {
+                ToolStripMenuItem reports = Dialogs.Find<MenuStrip>(main).Items.Cast<ToolStripMenuItem>().Single(x => x.Text == "Отчёты");
+                sheet = PrintRegister(() => reports.DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Реестр: технический осмотр").PerformClick(), day, day.AddDays(1));
+            }
+            Func<Int32, String[]> row = r => Enumerable.Range(1, 5).Select(c => sheet.Cell(r, c).GetString()).ToArray();
+            Assert.Equal(new[] { "№ заявления", "Дата", "Машина", "Гос. номер", "Заявитель" }, row(10));
+            Assert.Equal(new[] { "Адрес, телефон, эл. почта", "Принял", "Осмотр", "Запросы, результат или отказ" }, Enumerable.Range(6, 4).Select(c => sheet.Cell(10, c).GetString()));
+            Assert.Equal(new[] { "1000000261", day.ToString("dd.MM.yyyy"), "МТЗ", "7631 АВ 76", "Лебедев Илья" }, row(11));
+            Assert.Equal("Тутаев", sheet.Cell(11, 6).GetString());
+            String n = Environment.NewLine;
+            Assert.Equal(new[] { "2-01-262", day.AddDays(1).ToString("dd.MM.yyyy"), "Кировец" + n + "Дон", "7632 АВ 76" + n + "7633 АВ 76", "ООО «Заря»" }, row(12));
+            Assert.Equal("", sheet.Cell(13, 1).GetString());
         }
 
         [Fact]
