@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -31,10 +32,15 @@ namespace IS.GTNExpert.Start
         }
 
         /// <summary>
-        /// Makes the schema and loads the seed when the database is empty, then signs the user in.
+        /// Sets the Russian culture, makes the schema and loads the seed when the database is empty,
+        /// then signs the user in.
         /// </summary>
         public static void Start(String connectionString, Int64 regionCode, String login)
         {
+            // The desk is Russian: dates and the months of the printed blanks follow ru-RU.
+            CultureInfo russian = CultureInfo.GetCultureInfo("ru-RU");
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = russian;
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = russian;
             UnitOfWorkBase.ConnectionString = connectionString;
             using (UnitOfWork context = new UnitOfWork(false))
             {

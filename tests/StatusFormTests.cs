@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
@@ -39,36 +38,6 @@ namespace IS.GTNExpert.Tests
         }
 
         /// <summary>
-        /// Opens the editor's drop-down and clicks the row of that text, as a user does.
-        /// </summary>
-        private static void Choose(DevExpress.XtraEditors.PopupBaseEdit edit, String text)
-        {
-            edit.ShowPopup();
-            Application.DoEvents();
-            var dropDown = (ToolStripDropDown)typeof(DevExpress.XtraEditors.PopupBaseEdit).GetField("dropDown", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
-            ListView list = (ListView)((ToolStripControlHost)dropDown.Items[0]).Control;
-            ListViewItem item = list.Items.Cast<ListViewItem>().First(x => x.Text == text);
-            item.EnsureVisible();
-            Application.DoEvents();
-            typeof(ListView).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(list, new Object[] { new MouseEventArgs(MouseButtons.Left, 1, item.Bounds.X + 2, item.Bounds.Y + 2, 0) });
-            Application.DoEvents();
-        }
-
-        /// <summary>
-        /// Clicks the button with the mouse: the press and release go through the message loop.
-        /// </summary>
-        private static void Press(Control button)
-        {
-            Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
-            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-            MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
-            IntPtr point = (IntPtr)((button.Height / 2 << 16) | button.Width / 2);
-            post.Invoke(null, new Object[] { button.Handle, Enum.ToObject(msg, 0x201), (IntPtr)1, point });
-            post.Invoke(null, new Object[] { button.Handle, Enum.ToObject(msg, 0x202), IntPtr.Zero, point });
-        }
-
-        /// <summary>
         /// Changes the status of the application chosen in the list through its command: the status
         /// chosen in the drop-down, a note typed, then Сохранить. Returns the messages shown.
         /// </summary>
@@ -83,10 +52,10 @@ namespace IS.GTNExpert.Tests
             Dialogs.Run(() => change.PerformClick(), new Action<Form>[] { dialog =>
             {
                 shown = dialog;
-                Choose(Dialogs.Find<DataLookUpEdit>(dialog), status);
+                Mouse.Choose(Dialogs.Find<DataLookUpEdit>(dialog), status);
                 if (note != null)
                     Dialogs.Find<TextBox>(Dialogs.Find<DevExpress.XtraEditors.MemoEdit>(dialog, "memoEdit1")).Text = note;
-                Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
+                Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
             } }.Concat(note != null ? new Action<Form>[0] : new Action<Form>[] { box =>
             {
                 messages.Add(Dialogs.Message(box));
