@@ -20,13 +20,14 @@ namespace IS.GTNExpert.Tests
     /// </summary>
     public static class Mouse
     {
+        /// <summary>Opens the drop-down and clicks the row of that text (null: the first row).</summary>
         public static void Choose(PopupBaseEdit edit, String text)
         {
             edit.ShowPopup();
             Application.DoEvents();
             var dropDown = (ToolStripDropDown)typeof(PopupBaseEdit).GetField("dropDown", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
             ListView list = (ListView)((ToolStripControlHost)dropDown.Items[0]).Control;
-            ListViewItem item = list.Items.Cast<ListViewItem>().First(x => x.Text == text);
+            ListViewItem item = list.Items.Cast<ListViewItem>().First(x => text == null || x.Text == text);
             item.EnsureVisible();
             Application.DoEvents();
             typeof(ListView).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -164,6 +165,30 @@ namespace IS.GTNExpert.Tests
             Assert.StartsWith("Print48MorgaggeDeclaration", System.IO.Path.GetFileName(WordHelper.LastSaved));
             using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(WordHelper.LastSaved, false))
                 Assert.Contains(new System.Globalization.CultureInfo("ru-RU").DateTimeFormat.MonthNames[date.Month - 1], document.MainDocumentPart.Document.InnerText);
+            list.Close();
+        }
+    
+        [Fact]
+        public void EducationLicenceAddressIsEnteredThroughItsButtonAfterALookUpIsChosen()
+        {
+            Form list = MainWinForm.OpenEducationLicenseStatements();
+            ToolStripDropDownButton add = Dialogs.Find<ToolStrip>(list).Items.OfType<ToolStripDropDownButton>().First();
+            String shown = null;
+            Dialogs.Run(() => add.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "[ЮЛ] Лицензия на образовательную деятельность").PerformClick(), dialog =>
+            {
+                Mouse.Choose(Dialogs.Find<LookUpEdit>(dialog, "dataLookUpEdit3"), null);
+                AddressControl address = Dialogs.Find<AddressControl>(dialog, "addressControl1");
+                Dialogs.Run(() => Dialogs.Find<Button>(address).PerformClick(), parts =>
+                {
+                    Dialogs.Find<TextBox>(parts, "City").Text = "Рыбинск";
+                    Dialogs.Find<TextBox>(parts, "Street").Text = "ул. Ленина";
+                    Mouse.Press(parts.AcceptButton as Button);
+                });
+                shown = address.Text;
+                Dialogs.Run(() => Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick(),
+                    question => Mouse.Press(Dialogs.Find<Button>(question).Parent.Controls.OfType<Button>().First(x => x.Text == "OK")));
+            });
+            Assert.Equal("Рыбинск, ул. Ленина", shown);
             list.Close();
         }
     }

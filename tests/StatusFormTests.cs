@@ -98,23 +98,28 @@ namespace IS.GTNExpert.Tests
         public void StatusChosenInTheCombinedListIsSavedAndShownInTheListAndItsHistory()
         {
             var form = OpenFromMenu<EPGUStatementDataWinForm>("Заявления", "Заявления (все виды)");
-            Assert.Empty(ChangeStatus(form, "1000000311", "Заявление готово к выдаче", "Готово"));
+            Assert.Empty(ChangeStatus(form, "2-01-081", "Заявление готово к выдаче", "Готово"));
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal(34, new EPGUStatementStatusDAO(context).GetByPguId("1000000311").StatusCode);
-            Assert.Equal("Заявление готово к выдаче", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUStatementView)r.DataBoundItem).Single(x => x.PguId == "1000000311").StatusName);
-            Assert.Contains("Заявление готово к выдаче", History("1000000311"));
+                Assert.Equal(34, new EPGUStatementStatusDAO(context).GetByPguId("2-01-081").StatusCode);
+            Assert.Equal("Заявление готово к выдаче", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUStatementView)r.DataBoundItem).Single(x => x.PguId == "2-01-081").StatusName);
+            Assert.Contains("Заявление готово к выдаче", History("2-01-081"));
             form.Close();
         }
 
         [Fact]
         public void StatusChosenInTheOverdueListIsSavedAndItsApplicationLeavesTheList()
         {
-            var form = OpenFromMenu<EPGUOverdueStatementDataWinForm>("Заявления", "Просроченные заявления");
-            Assert.Empty(ChangeStatus(form, "1000000302", "Заявление принято к рассмотрению", "Принято"));
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal(6, new EPGUStatementStatusDAO(context).GetByPguId("1000000302").StatusCode);
-            Assert.DoesNotContain("1000000302", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementView)r.DataBoundItem).PguId));
-            Assert.Equal("Заявление принято к рассмотрению", History("1000000302").Last());
+            {
+                new EPGUStatementStatusDAO(context).Add(new EPGUStatementStatus { Object_Id = "2-0101-092", StatusCode = 43, StatusChangeDate = DateTime.Today.AddDays(-6), Inspector = Current.Inspector_Id });
+                context.SaveChanges();
+            }
+            var form = OpenFromMenu<EPGUOverdueStatementDataWinForm>("Заявления", "Просроченные заявления");
+            Assert.Empty(ChangeStatus(form, "2-0101-092", "Заявление принято к рассмотрению", "Принято"));
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(6, new EPGUStatementStatusDAO(context).GetByPguId("2-0101-092").StatusCode);
+            Assert.DoesNotContain("2-0101-092", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementView)r.DataBoundItem).PguId));
+            Assert.Equal("Заявление принято к рассмотрению", History("2-0101-092").Last());
             form.Close();
         }
 

@@ -46,6 +46,17 @@ namespace IS.GTNExpert.UI.Common.WinControls
 
         public event EventHandler ValueChanged;
 
+        /// <summary>
+        /// The address line stays in sight where the form hides the text editor; it is typed only
+        /// through the button.
+        /// </summary>
+        protected override void UpdateDisplay()
+        {
+            base.UpdateDisplay();
+            if (TextBox != null)
+                TextBox.Visible = true;
+        }
+
         private void EditAddress()
         {
             if (Properties.ReadOnly || IsReadOnly)
