@@ -42,6 +42,14 @@ namespace IS.GTNExpert.Tests
             Post(button, 0x202, IntPtr.Zero, point);
         }
 
+        /// <summary>Types the text into the control: a key's character a message.</summary>
+        public static void Type(Control control, String text)
+        {
+            Press(control);
+            foreach (Char c in text)
+                Post(control, 0x102, (IntPtr)c, (IntPtr)1);
+        }
+
         /// <summary>The window's close button: WM_CLOSE to the form.</summary>
         public static void CloseWindow(Form form)
         {

@@ -54,7 +54,7 @@ namespace IS.GTNExpert.Tests
                 shown = dialog;
                 Mouse.Choose(Dialogs.Find<DataLookUpEdit>(dialog), status);
                 if (note != null)
-                    Dialogs.Find<TextBox>(Dialogs.Find<DevExpress.XtraEditors.MemoEdit>(dialog, "memoEdit1")).Text = note;
+                    Mouse.Type(Dialogs.Find<TextBox>(Dialogs.Find<DevExpress.XtraEditors.MemoEdit>(dialog, "memoEdit1")), note);
                 Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
             } }.Concat(note != null ? new Action<Form>[0] : new Action<Form>[] { box =>
             {

@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            PopupListView list = new PopupListView(new[] { string.Empty }, false, Width);
+            PopupListView list = new PopupListView(new[] { string.Empty }, false, Width, Font);
             foreach (object item in Properties.Items)
                 list.AddRow(new[] { Properties.Mask.Format(item) }, item, Equals(item, EditValue));
             list.FitSize(Width);

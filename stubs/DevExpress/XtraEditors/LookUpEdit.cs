@@ -41,7 +41,7 @@ namespace DevExpress.XtraEditors
                 fields.Add(p.DisplayMember);
                 headers.Add(p.DisplayMember);
             }
-            PopupListView list = new PopupListView(headers.ToArray(), p.ShowHeader, Width);
+            PopupListView list = new PopupListView(headers.ToArray(), p.ShowHeader, Width, Font);
             foreach (object row in p.GetRows())
             {
                 string[] cells = new string[fields.Count];

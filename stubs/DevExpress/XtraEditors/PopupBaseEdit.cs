@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.PopupBaseEdit: a button editor that opens a drop-down under itself (its Combo button, Alt+Down or F4).
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -58,8 +59,12 @@ namespace DevExpress.XtraEditors
         /// modal loop may still read it after it closes.</summary>
         public virtual void ClosePopup()
         {
-            if (IsPopupOpen)
-                dropDown.Close();
+            if (!IsPopupOpen)
+                return;
+            dropDown.Close();
+            // Mono keeps a drop-down closed from code as the holder of the keyboard (typed keys then go to
+            // it, and the next click reads it); it lets go of it as it does for a dismissed menu.
+            typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(dropDown, false, null);
         }
 
         private void DisposePopup()

@@ -10,8 +10,10 @@ namespace DevExpress.XtraEditors
     {
         private readonly List<object> values = new List<object>();
 
-        public PopupListView(string[] headers, bool showHeader, int width)
+        public PopupListView(string[] headers, bool showHeader, int width, Font font)
         {
+            // The editor's font, not the larger one the drop-down would hand down.
+            Font = font;
             View = View.Details;
             FullRowSelect = true;
             MultiSelect = false;
