@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
@@ -39,36 +38,6 @@ namespace IS.GTNExpert.Tests
         }
 
         /// <summary>
-        /// Opens the editor's drop-down and clicks the row of that text, as a user does.
-        /// </summary>
-        private static void Choose(DevExpress.XtraEditors.PopupBaseEdit edit, String text)
-        {
-            edit.ShowPopup();
-            Application.DoEvents();
-            var dropDown = (ToolStripDropDown)typeof(DevExpress.XtraEditors.PopupBaseEdit).GetField("dropDown", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
-            ListView list = (ListView)((ToolStripControlHost)dropDown.Items[0]).Control;
-            ListViewItem item = list.Items.Cast<ListViewItem>().First(x => x.Text == text);
-            item.EnsureVisible();
-            Application.DoEvents();
-            typeof(ListView).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(list, new Object[] { new MouseEventArgs(MouseButtons.Left, 1, item.Bounds.X + 2, item.Bounds.Y + 2, 0) });
-            Application.DoEvents();
-        }
-
-        /// <summary>
-        /// Clicks the button with the mouse: the press and release go through the message loop.
-        /// </summary>
-        private static void Press(Control button)
-        {
-            Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
-            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-            MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
-            IntPtr point = (IntPtr)((button.Height / 2 << 16) | button.Width / 2);
-            post.Invoke(null, new Object[] { button.Handle, Enum.ToObject(msg, 0x201), (IntPtr)1, point });
-            post.Invoke(null, new Object[] { button.Handle, Enum.ToObject(msg, 0x202), IntPtr.Zero, point });
-        }
-
-        /// <summary>
         /// Changes the status of the application chosen in the list through its command: the status
         /// chosen in the drop-down, a note typed, then Сохранить. Returns the messages shown.
         /// </summary>
@@ -83,10 +52,10 @@ namespace IS.GTNExpert.Tests
             Dialogs.Run(() => change.PerformClick(), new Action<Form>[] { dialog =>
             {
                 shown = dialog;
-                Choose(Dialogs.Find<DataLookUpEdit>(dialog), status);
+                Mouse.Choose(Dialogs.Find<DataLookUpEdit>(dialog), status);
                 if (note != null)
-                    Dialogs.Find<TextBox>(Dialogs.Find<DevExpress.XtraEditors.MemoEdit>(dialog, "memoEdit1")).Text = note;
-                Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
+                    Mouse.Type(Dialogs.Find<TextBox>(Dialogs.Find<DevExpress.XtraEditors.MemoEdit>(dialog, "memoEdit1")), note);
+                Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
             } }.Concat(note != null ? new Action<Form>[0] : new Action<Form>[] { box =>
             {
                 messages.Add(Dialogs.Message(box));
@@ -129,23 +98,28 @@ namespace IS.GTNExpert.Tests
         public void StatusChosenInTheCombinedListIsSavedAndShownInTheListAndItsHistory()
         {
             var form = OpenFromMenu<EPGUStatementDataWinForm>("Заявления", "Заявления (все виды)");
-            Assert.Empty(ChangeStatus(form, "1000000311", "Заявление готово к выдаче", "Готово"));
+            Assert.Empty(ChangeStatus(form, "2-01-081", "Заявление готово к выдаче", "Готово"));
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal(34, new EPGUStatementStatusDAO(context).GetByPguId("1000000311").StatusCode);
-            Assert.Equal("Заявление готово к выдаче", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUStatementView)r.DataBoundItem).Single(x => x.PguId == "1000000311").StatusName);
-            Assert.Contains("Заявление готово к выдаче", History("1000000311"));
+                Assert.Equal(34, new EPGUStatementStatusDAO(context).GetByPguId("2-01-081").StatusCode);
+            Assert.Equal("Заявление готово к выдаче", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUStatementView)r.DataBoundItem).Single(x => x.PguId == "2-01-081").StatusName);
+            Assert.Contains("Заявление готово к выдаче", History("2-01-081"));
             form.Close();
         }
 
         [Fact]
         public void StatusChosenInTheOverdueListIsSavedAndItsApplicationLeavesTheList()
         {
-            var form = OpenFromMenu<EPGUOverdueStatementDataWinForm>("Заявления", "Просроченные заявления");
-            Assert.Empty(ChangeStatus(form, "1000000302", "Заявление принято к рассмотрению", "Принято"));
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal(6, new EPGUStatementStatusDAO(context).GetByPguId("1000000302").StatusCode);
-            Assert.DoesNotContain("1000000302", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementView)r.DataBoundItem).PguId));
-            Assert.Equal("Заявление принято к рассмотрению", History("1000000302").Last());
+            {
+                new EPGUStatementStatusDAO(context).Add(new EPGUStatementStatus { Object_Id = "2-0101-092", StatusCode = 43, StatusChangeDate = DateTime.Today.AddDays(-6), Inspector = Current.Inspector_Id });
+                context.SaveChanges();
+            }
+            var form = OpenFromMenu<EPGUOverdueStatementDataWinForm>("Заявления", "Просроченные заявления");
+            Assert.Empty(ChangeStatus(form, "2-0101-092", "Заявление принято к рассмотрению", "Принято"));
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(6, new EPGUStatementStatusDAO(context).GetByPguId("2-0101-092").StatusCode);
+            Assert.DoesNotContain("2-0101-092", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementView)r.DataBoundItem).PguId));
+            Assert.Equal("Заявление принято к рассмотрению", History("2-0101-092").Last());
             form.Close();
         }
 
