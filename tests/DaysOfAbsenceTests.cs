@@ -37,19 +37,19 @@ namespace IS.GTNExpert.Tests
             DateTime filed = DateTime.Today.AddDays(-14);
             using (UnitOfWork context = new UnitOfWork())
             {
-                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "2-01-01/77", ServiceCode = "CarRegistrationMain", NotFromPortal = true, Inspectorate = 2, StatementDate = filed, IsPhysical = true, PhysicalSurname = "Отпускников" });
-                context.DbSet<EPGUCertificateIssueStatement>().Add(new EPGUCertificateIssueStatement { PguId = "2-01-04/77", ServiceCode = "CertificateIssueNew", NotFromPortal = true, Inspectorate = 2, StatementDate = filed, IsPhysical = true, PhysicalSurname = "Отпускников" });
+                context.DbSet<EPGUCarRegistrationStatement>().Add(new EPGUCarRegistrationStatement { PguId = "AWAY-1", ServiceCode = "CarRegistrationMain", NotFromPortal = true, Inspectorate = 2, StatementDate = filed, IsPhysical = true, PhysicalSurname = "Отпускников" });
+                context.DbSet<EPGUCertificateIssueStatement>().Add(new EPGUCertificateIssueStatement { PguId = "AWAY-2", ServiceCode = "CertificateIssueNew", NotFromPortal = true, Inspectorate = 2, StatementDate = filed, IsPhysical = true, PhysicalSurname = "Отпускников" });
                 context.SaveChanges();
             }
             var registrations = MainWinForm.NewCarRegistrationStatementDataWinForm();
             registrations.Execute(DataFormExecuteType.Page);
-            Assert.True(MissedAfter(registrations, 0, "2-01-01/77"));
-            Assert.False(MissedAfter(registrations, 15, "2-01-01/77"));
+            Assert.True(MissedAfter(registrations, 0, "AWAY-1"));
+            Assert.False(MissedAfter(registrations, 15, "AWAY-1"));
             registrations.Close();
 
             var certificates = MainWinForm.OpenCertificateIssueStatements();
-            Assert.True(MissedAfter(certificates, 0, "2-01-04/77"));
-            Assert.False(MissedAfter(certificates, 15, "2-01-04/77"));
+            Assert.True(MissedAfter(certificates, 0, "AWAY-2"));
+            Assert.False(MissedAfter(certificates, 15, "AWAY-2"));
             certificates.Close();
         }
     }

@@ -159,6 +159,74 @@ namespace IS.GTNExpert.Tests
             list.Close();
         }
 
+        /// <summary>
+        /// Clicks the row of that blank in the form's list of PSM blanks.
+        /// </summary>
+        private static void SelectBlank(Form form, String number)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(Dialogs.Find<DataGridControl>(form));
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUIssueBlankToManufacturerPSM)r.DataBoundItem).Number == number).Cells[0];
+        }
+
+        /// <summary>
+        /// The PSM blanks of the application (shown in region 48): two added, one of them changed
+        /// and the stored one deleted, saved and reopened.
+        /// </summary>
+        [Fact]
+        public void BlanksAddedChangedAndDeletedAreSavedAndShownOnReopening()
+        {
+            Int64 id = AddManual("*IB903");
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var statement = context.DbSet<EPGUIssueBlankToManufacturer>().Single(x => x.Id == id);
+                statement.JuridicalOgrn = "1027600000099"; statement.ExpenseReportDocumentNumber = "О-1"; statement.ExpenseReportDocumentDate = DateTime.Today; statement.StatmentDocumentNumber = "В-1";
+                statement.StatmentDocumentDate = DateTime.Today; statement.ConformityDocumentType = 1; statement.ConformityDocumentSerie = "С";
+                statement.ConformityDocumentNumber = "1"; statement.ConformityDocumentDate = DateTime.Today; statement.ConformityDocumentIssued = "Орган по сертификации";
+                // The region's list offers Edit when the region has the service to add.
+                context.DbSet<EPGUServiceType>().Add(new EPGUServiceType { ServiceGroup = 10, ServiceCode = "IssueBlankToManufacturer", Name = "Выдача бланков ПСМ", RegionCode = 48, IsJuridical = true, ShortDescription = "Бланки ПСМ" });
+                context.SaveChanges();
+            }
+            IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 48;
+            try
+            {
+                Form list = MainWinForm.OpenIssueBlankToManufacturerStatements();
+                Select(list, "*IB903");
+                Dialogs.Run(() => Dialogs.Click(list, "Изменить"), Closing(form =>
+                {
+                    foreach (String number in new[] { "300001", "300002" })
+                        Dialogs.Run(() => ClickItem(form, "Добавить"), Closing(blank =>
+                        {
+                            Type(blank, "Serie", "ТС");
+                            Type(blank, "Number", number);
+                            Dialogs.Find<EditFormButtonsControl>(blank).btnOk.PerformClick();
+                        }));
+                    SelectBlank(form, "300001");
+                    Dialogs.Run(() => ClickItem(form, "Редактировать"), Closing(blank =>
+                    {
+                        Type(blank, "Notation", "Погрузчик");
+                        Dialogs.Find<EditFormButtonsControl>(blank).btnOk.PerformClick();
+                    }));
+                    SelectBlank(form, "200001");
+                    Dialogs.Run(() => ClickItem(form, "Удалить"), question => question.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "Да").PerformClick());
+                    Dialogs.Find<EditFormButtonsControl>(form).btnOk.PerformClick();
+                }));
+                using (UnitOfWork context = new UnitOfWork())
+                    Assert.Equal(new[] { "300001 Погрузчик", "300002 " }, context.DbSet<EPGUIssueBlankToManufacturerPSM>().Where(x => x.EPGUIssueBlankToManufacturerId == id)
+                        .OrderBy(x => x.Number).ToList().Select(x => x.Number + " " + x.Notation));
+
+                String[] shown = null;
+                Select(list, "*IB903");
+                Dialogs.Run(() => Dialogs.Click(list, "Изменить"), Closing(form =>
+                    shown = Dialogs.Find<DataGridControl>(form).DataCollection.Cast<EPGUIssueBlankToManufacturerPSM>().Select(x => x.Number).OrderBy(x => x).ToArray()));
+                Assert.Equal(new[] { "300001", "300002" }, shown);
+                list.Close();
+            }
+            finally
+            {
+                IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = Database.RegionCode;
+            }
+        }
+
         [Fact]
         public void AddedApplicationGetsItsNumberAndFirstStatuses()
         {

@@ -82,17 +82,17 @@ namespace IS.GTNExpert.Tests
         {
             using (UnitOfWork context = new UnitOfWork())
             {
-                foreach (var filed in new[] { Tuple.Create("2-01-06/81", new DateTime(2025, 3, 10)), Tuple.Create("2-01-06/82", new DateTime(2025, 5, 20)) })
+                foreach (var filed in new[] { Tuple.Create("1100000081", new DateTime(2023, 3, 10)), Tuple.Create("1100000082", new DateTime(2023, 5, 20)) })
                     context.DbSet<EPGUTempCertificateIssueStatement>().Add(new EPGUTempCertificateIssueStatement { PguId = filed.Item1, ServiceCode = "TempCertificateIssue", Inspectorate = 2, StatementDate = filed.Item2, NotFromPortal = true, IsPhysical = true, PhysicalSurname = "Архивов" });
                 context.SaveChanges();
             }
             Form form = MainWinForm.OpenTempCertificateStatements();
-            Assert.DoesNotContain(Shown(form), x => x.PguId == "2-01-06/81");
-            Dialogs.Find<DateTimePicker>(form, "beginDate").Value = new DateTime(2025, 3, 1);
-            Dialogs.Find<DateTimePicker>(form, "endDate").Value = new DateTime(2025, 3, 31);
+            Assert.DoesNotContain(Shown(form), x => x.PguId == "1100000081");
+            Dialogs.Find<DateTimePicker>(form, "beginDate").Value = new DateTime(2023, 3, 1);
+            Dialogs.Find<DateTimePicker>(form, "endDate").Value = new DateTime(2023, 3, 31);
             ClickIn(form, "Обновить");
 
-            Assert.Equal(new[] { "2-01-06/81" }, Shown(form).Select(x => x.PguId));
+            Assert.Equal(new[] { "1100000081" }, Shown(form).Select(x => x.PguId));
             Assert.Equal(new[] { "Номер заявления", "Дата заявления", "Услуга", "Фамилия" }, Rows(form).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Take(4).Select(c => c.HeaderText));
             form.Close();
         }

@@ -88,6 +88,15 @@ namespace IS.GTNExpert.UI.Common.ViewModels
             Announce();
         }
 
+        /// <summary>
+        /// Puts the item at that place of the list (its end at Count).
+        /// </summary>
+        public void InsertItem(Int32 index, Object item)
+        {
+            _list.Insert(index, item);
+            Announce();
+        }
+
         public void RaiseCollectionChangedEvent(NotifyCollectionChangedAction action, Object item = null)
         {
             Refresh();

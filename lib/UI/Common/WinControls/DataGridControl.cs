@@ -14,6 +14,8 @@ namespace IS.GTNExpert.UI.Common.WinControls
     {
         private RangeListCollectionView _dataCollection;
         private readonly BindingSource _rows = new BindingSource();
+        private DevExpress.XtraGrid.Views.Base.ColumnView _followed;
+        private Boolean _showing;
 
         public RangeListCollectionView DataCollection
         {
@@ -21,13 +23,43 @@ namespace IS.GTNExpert.UI.Common.WinControls
             set
             {
                 if (_dataCollection != null)
+                {
                     ((INotifyCollectionChanged)_dataCollection).CollectionChanged -= DataCollection_CollectionChanged;
+                    _dataCollection.CurrentChanged -= DataCollection_CurrentChanged;
+                }
                 _dataCollection = value;
                 if (_dataCollection == null)
                     return;
                 ((INotifyCollectionChanged)_dataCollection).CollectionChanged += DataCollection_CollectionChanged;
+                _dataCollection.CurrentChanged += DataCollection_CurrentChanged;
+                FollowFocus();
                 ShowRows();
             }
+        }
+
+        /// <summary>
+        /// The row the user focuses becomes the current item of the collection, which the view
+        /// models act on (edit, delete); a current item set by the view model gets the focus.
+        /// </summary>
+        private void FollowFocus()
+        {
+            DevExpress.XtraGrid.Views.Base.ColumnView view = MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
+            if (view == null || _followed == view)
+                return;
+            _followed = view;
+            view.FocusedRowChanged += (s, e) =>
+            {
+                Object row = view.GetFocusedRow();
+                if (!_showing && row != null && _dataCollection != null && row != _dataCollection.CurrentItem)
+                    _dataCollection.MoveCurrentTo(row);
+            };
+        }
+
+        private void DataCollection_CurrentChanged(Object sender, EventArgs e)
+        {
+            DevExpress.XtraGrid.Views.Base.ColumnView view = MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
+            if (view != null && _dataCollection.CurrentItem != null)
+                view.FocusedRowHandle = _rows.IndexOf(_dataCollection.CurrentItem);
         }
 
         /// <summary>
@@ -59,9 +91,18 @@ namespace IS.GTNExpert.UI.Common.WinControls
 
         private void ShowRows()
         {
-            _rows.DataSource = _dataCollection.SourceCollection;
-            _rows.ResetBindings(false);
-            DataSource = _rows;
+            _showing = true;
+            try
+            {
+                _rows.DataSource = _dataCollection.SourceCollection;
+                _rows.ResetBindings(false);
+                DataSource = _rows;
+            }
+            finally
+            {
+                _showing = false;
+            }
+            DataCollection_CurrentChanged(this, EventArgs.Empty);
         }
     }
 }
