@@ -39,7 +39,8 @@ namespace IS.GTNExpert.UI.Common.WinControls
 
         /// <summary>
         /// The row the user focuses becomes the current item of the collection, which the view
-        /// models act on (edit, delete); a current item set by the view model gets the focus.
+        /// models act on (edit, delete); a current item set by the view model gets the focus, and
+        /// with none (its row removed) the focused row is current.
         /// </summary>
         private void FollowFocus()
         {
@@ -58,8 +59,12 @@ namespace IS.GTNExpert.UI.Common.WinControls
         private void DataCollection_CurrentChanged(Object sender, EventArgs e)
         {
             DevExpress.XtraGrid.Views.Base.ColumnView view = MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
-            if (view != null && _dataCollection.CurrentItem != null)
+            if (view == null)
+                return;
+            if (_dataCollection.CurrentItem != null)
                 view.FocusedRowHandle = _rows.IndexOf(_dataCollection.CurrentItem);
+            else if (view.GetFocusedRow() != null)
+                _dataCollection.MoveCurrentTo(view.GetFocusedRow());
         }
 
         /// <summary>
