@@ -159,6 +159,27 @@ namespace IS.GTNExpert.Tests
             list.Close();
         }
 
+        [Fact]
+        public void PeriodChosenShowsItsApplicationsOnlyUnderCaptions()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                foreach (var filed in new[] { Tuple.Create("*IB881", new DateTime(2023, 4, 10)), Tuple.Create("*IB882", new DateTime(2023, 6, 20)) })
+                    context.DbSet<EPGUIssueBlankToManufacturer>().Add(new EPGUIssueBlankToManufacturer { PguId = filed.Item1, ServiceCode = "IssueBlankToManufacturer", Inspectorate = 2, StatementDate = filed.Item2, NotFromPortal = true, JuridicalName = "ООО " + filed.Item1 });
+                context.SaveChanges();
+            }
+            Form list = MainWinForm.OpenIssueBlankToManufacturerStatements();
+            Assert.DoesNotContain(Shown(list), x => x.PguId == "*IB881");
+            Dialogs.Find<DateTimePicker>(list, "beginDate").Value = new DateTime(2023, 4, 1);
+            Dialogs.Find<DateTimePicker>(list, "endDate").Value = new DateTime(2023, 4, 30);
+            Dialogs.Click(list, "Обновить");
+
+            Assert.Equal(new[] { "*IB881" }, Shown(list).Select(x => x.PguId));
+            Assert.Equal(new[] { "№ заявления", "Дата заявления", "Услуга", "Заявитель" }, Dialogs.Find<DataGridView>(list).Columns.Cast<DataGridViewColumn>()
+                .Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Take(4).Select(c => c.HeaderText));
+            list.Close();
+        }
+
         /// <summary>
         /// Clicks the row of that blank in the form's list of PSM blanks.
         /// </summary>

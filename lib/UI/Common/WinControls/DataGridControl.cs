@@ -16,6 +16,7 @@ namespace IS.GTNExpert.UI.Common.WinControls
         private readonly BindingSource _rows = new BindingSource();
         private DevExpress.XtraGrid.Views.Base.ColumnView _followed;
         private Boolean _showing;
+        private Boolean _ofViewModel;
 
         public RangeListCollectionView DataCollection
         {
@@ -31,15 +32,18 @@ namespace IS.GTNExpert.UI.Common.WinControls
                 if (_dataCollection == null)
                     return;
                 ((INotifyCollectionChanged)_dataCollection).CollectionChanged += DataCollection_CollectionChanged;
-                _dataCollection.CurrentChanged += DataCollection_CurrentChanged;
-                FollowFocus();
+                if (!_ofViewModel)
+                {
+                    _dataCollection.CurrentChanged += DataCollection_CurrentChanged;
+                    FollowFocus();
+                }
                 ShowRows();
             }
         }
 
         /// <summary>
-        /// The row the user focuses becomes the current item of the collection, which the view
-        /// models act on (edit, delete); a current item set by the view model gets the focus, and
+        /// A collection given on its own (not a list view model's): the row the user focuses
+        /// becomes its current item, which the view models act on (edit, delete); a current item set by the view model gets the focus, and
         /// with none (its row removed) the focused row is current.
         /// </summary>
         private void FollowFocus()
@@ -74,6 +78,7 @@ namespace IS.GTNExpert.UI.Common.WinControls
         {
             set
             {
+                _ofViewModel = true;
                 DataCollection = value.DataCollection;
                 ColumnViewFocus(value);
             }
@@ -107,7 +112,8 @@ namespace IS.GTNExpert.UI.Common.WinControls
             {
                 _showing = false;
             }
-            DataCollection_CurrentChanged(this, EventArgs.Empty);
+            if (!_ofViewModel)
+                DataCollection_CurrentChanged(this, EventArgs.Empty);
         }
     }
 }
