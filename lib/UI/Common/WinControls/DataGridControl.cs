@@ -14,6 +14,9 @@ namespace IS.GTNExpert.UI.Common.WinControls
     {
         private RangeListCollectionView _dataCollection;
         private readonly BindingSource _rows = new BindingSource();
+        private DevExpress.XtraGrid.Views.Base.ColumnView _followed;
+        private Boolean _showing;
+        private Boolean _ofViewModel;
 
         public RangeListCollectionView DataCollection
         {
@@ -21,13 +24,51 @@ namespace IS.GTNExpert.UI.Common.WinControls
             set
             {
                 if (_dataCollection != null)
+                {
                     ((INotifyCollectionChanged)_dataCollection).CollectionChanged -= DataCollection_CollectionChanged;
+                    _dataCollection.CurrentChanged -= DataCollection_CurrentChanged;
+                }
                 _dataCollection = value;
                 if (_dataCollection == null)
                     return;
                 ((INotifyCollectionChanged)_dataCollection).CollectionChanged += DataCollection_CollectionChanged;
+                if (!_ofViewModel)
+                {
+                    _dataCollection.CurrentChanged += DataCollection_CurrentChanged;
+                    FollowFocus();
+                }
                 ShowRows();
             }
+        }
+
+        /// <summary>
+        /// A collection given on its own (not a list view model's): the row the user focuses
+        /// becomes its current item, which the view models act on (edit, delete); a current item set by the view model gets the focus, and
+        /// with none (its row removed) the focused row is current.
+        /// </summary>
+        private void FollowFocus()
+        {
+            DevExpress.XtraGrid.Views.Base.ColumnView view = MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
+            if (view == null || _followed == view)
+                return;
+            _followed = view;
+            view.FocusedRowChanged += (s, e) =>
+            {
+                Object row = view.GetFocusedRow();
+                if (!_showing && row != null && _dataCollection != null && row != _dataCollection.CurrentItem)
+                    _dataCollection.MoveCurrentTo(row);
+            };
+        }
+
+        private void DataCollection_CurrentChanged(Object sender, EventArgs e)
+        {
+            DevExpress.XtraGrid.Views.Base.ColumnView view = MainView as DevExpress.XtraGrid.Views.Base.ColumnView;
+            if (view == null)
+                return;
+            if (_dataCollection.CurrentItem != null)
+                view.FocusedRowHandle = _rows.IndexOf(_dataCollection.CurrentItem);
+            else if (view.GetFocusedRow() != null)
+                _dataCollection.MoveCurrentTo(view.GetFocusedRow());
         }
 
         /// <summary>
@@ -37,6 +78,7 @@ namespace IS.GTNExpert.UI.Common.WinControls
         {
             set
             {
+                _ofViewModel = true;
                 DataCollection = value.DataCollection;
                 ColumnViewFocus(value);
             }
@@ -59,9 +101,19 @@ namespace IS.GTNExpert.UI.Common.WinControls
 
         private void ShowRows()
         {
-            _rows.DataSource = _dataCollection.SourceCollection;
-            _rows.ResetBindings(false);
-            DataSource = _rows;
+            _showing = true;
+            try
+            {
+                _rows.DataSource = _dataCollection.SourceCollection;
+                _rows.ResetBindings(false);
+                DataSource = _rows;
+            }
+            finally
+            {
+                _showing = false;
+            }
+            if (!_ofViewModel)
+                DataCollection_CurrentChanged(this, EventArgs.Empty);
         }
     }
 }
