@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.XtraBars.BarItem: a command shown as a tool strip button or menu item; clicking it raises ItemClick.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -70,7 +71,16 @@ namespace DevExpress.XtraBars
         protected virtual ToolStripItem CreateToolStripItem(bool inMenu)
         {
             ToolStripItem link = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
-            link.Click += (s, e) => PerformClick();
+            link.Click += (s, e) =>
+            {
+                // Chosen in an open menu (a drop-down or the bar's overflow): run once Mono has closed the
+                // menu, as a form opened before keeps it open and holding the keyboard.
+                ToolStrip strip = link.Owner;
+                if (strip != null && ((strip is ToolStripDropDown && strip.Visible) || (link.IsOnOverflow && strip.OverflowButton.DropDown.Visible)))
+                    strip.BeginInvoke((Action)PerformClick);
+                else
+                    PerformClick();
+            };
             return link;
         }
 

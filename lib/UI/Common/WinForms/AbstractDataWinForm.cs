@@ -170,6 +170,18 @@ namespace IS.GTNExpert.UI.Common.WinForms
             command.Execute(null);
         }
 
+        /// <summary>
+        /// Runs an item's command; chosen in an open menu (a drop-down or the toolbar's overflow), once
+        /// Mono has closed the menu, as a form opened before keeps it open and holding the keyboard.
+        /// </summary>
+        private void RunFromMenu(ToolStripItem item, Action run)
+        {
+            if ((item.Owner is ToolStripDropDown && item.Owner.Visible) || (item.IsOnOverflow && item.Owner.OverflowButton.DropDown.Visible))
+                BeginInvoke(run);
+            else
+                run();
+        }
+
         private void BuildToolbar()
         {
             _toolStrip.Items.Clear();
@@ -192,7 +204,7 @@ namespace IS.GTNExpert.UI.Common.WinForms
                             MyParentCommand legend = sub as MyParentCommand;
                             if (legend != null && legend.CommandType == MyParentCommandType.ImageWithText)
                                 entry.BackColor = legend.Color;
-                            entry.Click += (s, e) => RunCommand(sub);
+                            entry.Click += (s, e) => RunFromMenu(entry, () => RunCommand(sub));
                             menu.DropDownItems.Add(entry);
                         }
                         group.CanExecuteChanged += (s, e) => menu.Enabled = group.IsEnabled;
@@ -200,7 +212,7 @@ namespace IS.GTNExpert.UI.Common.WinForms
                         continue;
                     }
                     ToolStripButton button = new ToolStripButton(current.Caption, current.SmallGlyph) { Enabled = current.IsEnabled };
-                    button.Click += (s, e) => RunCommand(current);
+                    button.Click += (s, e) => RunFromMenu(button, () => RunCommand(current));
                     current.CanExecuteChanged += (s, e) => button.Enabled = current.IsEnabled;
                     _toolStrip.Items.Add(button);
                 }
