@@ -91,16 +91,22 @@ namespace IS.GTNExpert.Tests
         private static Form EditSaveAndClose(Form list, String pguId, Action<Form> work = null)
         {
             Form shown = null;
+            Boolean stuck = false;
+            // A form that does not close is ended after a while, so that the test fails instead of waiting.
+            Timer guard = new Timer { Interval = 10000 };
+            guard.Tick += (s, e) => { guard.Stop(); stuck = true; shown.DialogResult = DialogResult.Cancel; };
             Select(list, pguId);
             Dialogs.Run(() => Dialogs.Click(list, "Изменить"), dialog =>
             {
                 shown = dialog;
+                guard.Start();
                 work?.Invoke(dialog);
                 LookUpEdit edit = LookUps(dialog).First(x => x.Visible && x.Enabled && !x.Properties.ReadOnly && x.Text.Length > 0);
                 Mouse.Choose(edit, edit.Text);
                 Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
             });
-            Assert.False(shown.Visible);
+            guard.Stop();
+            Assert.False(stuck);
             Select(list, pguId);
             Dialogs.Run(() => Dialogs.Click(list, "Изменить"), dialog => Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel));
             Select(list, pguId);
@@ -142,6 +148,9 @@ namespace IS.GTNExpert.Tests
             list.Execute(DataFormExecuteType.Page);
             EditSaveAndClose(list, "2-01-031", dialog =>
             {
+                // The machines are on the last tab, as a user finds them.
+                var tabs = Dialogs.Find<DevExpress.XtraTab.XtraTabControl>(dialog);
+                tabs.SelectedIndex = tabs.TabCount - 1;
                 ((DevExpress.XtraGrid.Views.Base.ColumnView)Dialogs.Find<DataGridControl>(dialog, "dataGridControl1").MainView).FocusedRowHandle = 0;
                 var bar = (DevExpress.XtraBars.BarManager)dialog.GetType().GetField("bmMortgagedCar", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
                 Dialogs.Run(() => bar.Items.Cast<DevExpress.XtraBars.BarItem>().First(x => x.Caption == "Изменить").PerformClick(),

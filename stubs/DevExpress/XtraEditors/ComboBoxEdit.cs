@@ -28,6 +28,26 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler SelectedValueChanged;
 
+        public ComboBoxEdit()
+        {
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == System.ComponentModel.CollectionChangeAction.Add && e.Element is Binding binding)
+                    binding.Parse += ParseToNullable;
+            };
+        }
+
+        /// <summary>
+        /// Mono's binding does not convert the index to a nullable number (a PaymentType of Int64?): the
+        /// conversion threw on validation, and the form holding the editor then refused to close.
+        /// </summary>
+        private static void ParseToNullable(object sender, ConvertEventArgs e)
+        {
+            Type type = e.DesiredType == null ? null : Nullable.GetUnderlyingType(e.DesiredType);
+            if (type != null && e.Value is IConvertible)
+                e.Value = Convert.ChangeType(e.Value, type);
+        }
+
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemComboBox();
