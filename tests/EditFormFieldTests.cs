@@ -24,13 +24,14 @@ namespace IS.GTNExpert.Tests
     public class EditFormFieldTests
     {
         [Fact]
-        public void EveryFieldOfANewApplicationIsWithinReachOfItsForm()
+        public void EveryFieldOfAnApplicationIsWithinReachOfItsForm()
         {
             var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             List<String> outside = null;
-            Dialogs.Run(() => Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().SelectMany(b => b.DropDownItems.Cast<ToolStripItem>())
-                .First(i => i.Text == "[ФЛ] Регистрация машины").PerformClick(), dialog =>
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarRegistrationStatementView)r.DataBoundItem).PguId == "1000000111").Cells[0];
+            Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog =>
             {
                 outside = All(dialog).OfType<LayoutControl>().SelectMany(layout => layout.Items.OfType<LayoutControlItem>()
                     .Where(item => item.IsVisible && item.Control is BaseEdit && !Within(layout, item.Control))
@@ -48,10 +49,7 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             Object shown = null, stored = null;
-            DataGridView grid = Dialogs.Find<DataGridView>(form);
-            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarRegistrationStatementView)r.DataBoundItem).PguId == "2-01-012").Index;
-            grid.CurrentCell = grid.Rows[row].Cells[0];
-            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }), dialog =>
+            Open(form, "2-01-012", dialog =>
             {
                 // Entered as the value of the calculator editor, whose typed text goes through its drop-down.
                 BaseEdit power = Dialogs.Find<BaseEdit>(dialog, "calcEdit1");
@@ -74,16 +72,20 @@ namespace IS.GTNExpert.Tests
             all.Execute(DataFormExecuteType.Page);
             DataGridView grid = Dialogs.Find<DataGridView>(all);
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUStatementView)r.DataBoundItem).PguId == "2-01-081").Cells[0];
-            String refused = null;
+            String refused = null, name = null;
             Dialogs.Run(() => Dialogs.Click(all, "Изменить"), dialog =>
             {
+                name = Dialogs.Find<BaseEdit>(dialog, "dataTextEdit4").Text;
                 Type(Dialogs.Find<BaseEdit>(dialog, "dataTextEdit4"), "");
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             }, box =>
             {
                 refused = Dialogs.Message(box);
                 box.Close();
-                Application.OpenForms.Cast<Form>().Single(f => f.Modal && f.Visible && f.GetType().Name == "EPGUTechnicalEstimationEditWinForm").Close();
+                // The name typed back, as the forms of the program share their changes until a save.
+                Form dialog = Application.OpenForms.Cast<Form>().Single(f => f.Modal && f.Visible && f.GetType().Name == "EPGUTechnicalEstimationEditWinForm");
+                Type(Dialogs.Find<BaseEdit>(dialog, "dataTextEdit4"), name);
+                dialog.Close();
             });
             Assert.Contains("Наименование машины", refused);
             using (UnitOfWork context = new UnitOfWork())
@@ -101,6 +103,14 @@ namespace IS.GTNExpert.Tests
             Dialogs.Find<Button>(form, "btnShow").PerformClick();
             Assert.All(Shown(form), x => Assert.True(x.MissedImplementation));
             form.Close();
+        }
+
+        private static void Open(Form form, String pguId, Action<Form> onDialog)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarRegistrationStatementView)r.DataBoundItem).PguId == pguId).Index;
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }), onDialog);
         }
 
         /// <summary>Types text into an editor as a user does: shows its tab, enters it, replaces its text and leaves it.</summary>

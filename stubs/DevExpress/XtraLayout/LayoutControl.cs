@@ -12,6 +12,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : Panel, IStyleController, ISupportInitialize
     {
         internal const int GroupCaptionHeight = 20;
+        private const int GridHeight = 150;
         private LayoutControlGroup root;
         private int initCount;
         private bool arranging;
@@ -104,7 +105,7 @@ namespace DevExpress.XtraLayout
             arranging = true;
             try
             {
-                Size designed = new Size(ScaleX(root.Size.Width), ScaleY(root.Size.Height));
+                Size designed = new Size(ScaleX(root.Size.Width), ScaleY(root.Size.Height) + Needed(root));
                 // The room of the vertical scroll bar is kept where the layout will need it.
                 int width = ClientSize.Width - (designed.Height > ClientSize.Height && !VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0);
                 Rectangle bounds = new Rectangle(0, 0, Math.Max(designed.Width, width), Math.Max(designed.Height, ClientSize.Height));
@@ -161,8 +162,13 @@ namespace DevExpress.XtraLayout
             int closed = 0;
             foreach (int[] gap in Merge(gaps))
                 closed += gap[1] - gap[0];
+            // Grids lower than a few rows grow, and the items under them move down.
+            Dictionary<int, int> inserts = Inserts(shown);
+            int inserted = 0;
+            foreach (int amount in inserts.Values)
+                inserted += amount;
             // The room beyond the designer's height goes to the lowest item that grows.
-            int extra = Math.Max(0, client.Height - (designedHeight - closed));
+            int extra = Math.Max(0, client.Height - (designedHeight - closed + inserted));
             int growLine = int.MaxValue;
             if (extra > 0)
             {
@@ -181,6 +187,8 @@ namespace DevExpress.XtraLayout
                 int result = y;
                 foreach (int[] gap in merged)
                     result -= Math.Max(0, Math.Min(y, gap[1]) - gap[0]);
+                foreach (KeyValuePair<int, int> insert in inserts)
+                    result += y >= insert.Key ? insert.Value : 0;
                 return y >= growLine ? result + extra : result;
             };
             Size used = Size.Empty;
@@ -209,7 +217,38 @@ namespace DevExpress.XtraLayout
                 if (itemBounds.Height > 0)
                     used = new Size(Math.Max(used.Width, itemBounds.Right), Math.Max(used.Height, itemBounds.Bottom));
             }
-            return new Size(Math.Max(used.Width, bounds.Right), Math.Max(used.Height, bounds.Y + designedHeight - closed + indents.Top + indents.Bottom));
+            return new Size(Math.Max(used.Width, bounds.Right), Math.Max(used.Height, bounds.Y + designedHeight - closed + inserted + indents.Top + indents.Bottom));
+        }
+
+        /// <summary>The height a grid (or a group holding one) needs beyond the designer's, at the line it ends on.</summary>
+        private Dictionary<int, int> Inserts(IEnumerable<BaseLayoutItem> items)
+        {
+            Dictionary<int, int> inserts = new Dictionary<int, int>();
+            foreach (BaseLayoutItem item in items)
+            {
+                int needed = Needed(item);
+                int line = ScaleY(item.Location.Y + item.Size.Height);
+                if (needed > 0)
+                    inserts[line] = Math.Max(needed, inserts.TryGetValue(line, out int other) ? other : 0);
+            }
+            return inserts;
+        }
+
+        private int Needed(BaseLayoutItem item)
+        {
+            if (!item.IsVisible)
+                return 0;
+            if (item is LayoutGroup group)
+            {
+                int sum = 0;
+                foreach (int amount in Inserts(group.Items).Values)
+                    sum += amount;
+                return sum;
+            }
+            Control control = (item as LayoutControlItem)?.Control;
+            if (!(control is XtraGrid.GridControl) || !Grows(item))
+                return 0;
+            return Math.Max(0, ScaleY(GridHeight) - ScaleY(item.Size.Height));
         }
 
         private static List<int[]> Merge(List<int[]> gaps)
@@ -246,7 +285,8 @@ namespace DevExpress.XtraLayout
         {
             if (control is MemoEdit)
                 return false;
-            return control is BaseControl || control.MinimumSize.Height > 0 && control.MinimumSize.Height < 30;
+            return control is BaseControl || control is Label || control is ButtonBase || control is TextBoxBase
+                || control.MinimumSize.Height > 0 && control.MinimumSize.Height < 30;
         }
 
         /// <summary>Puts an item's control in the item, beside or under its caption.</summary>
