@@ -111,15 +111,15 @@ namespace IS.GTNExpert.Tests
         {
             using (UnitOfWork context = new UnitOfWork())
             {
-                new EPGUStatementStatusDAO(context).Add(new EPGUStatementStatus { Object_Id = "2-0101-092", StatusCode = 43, StatusChangeDate = DateTime.Today.AddDays(-6), Inspector = Current.Inspector_Id });
+                new EPGUStatementStatusDAO(context).Add(new EPGUStatementStatus { Object_Id = "2-01-092", StatusCode = 43, StatusChangeDate = DateTime.Today.AddDays(-6), Inspector = Current.Inspector_Id });
                 context.SaveChanges();
             }
             var form = OpenFromMenu<EPGUOverdueStatementDataWinForm>("Заявления", "Просроченные заявления");
-            Assert.Empty(ChangeStatus(form, "2-0101-092", "Заявление принято к рассмотрению", "Принято"));
+            Assert.Empty(ChangeStatus(form, "2-01-092", "Заявление принято к рассмотрению", "Принято"));
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal(6, new EPGUStatementStatusDAO(context).GetByPguId("2-0101-092").StatusCode);
-            Assert.DoesNotContain("2-0101-092", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementView)r.DataBoundItem).PguId));
-            Assert.Equal("Заявление принято к рассмотрению", History("2-0101-092").Last());
+                Assert.Equal(6, new EPGUStatementStatusDAO(context).GetByPguId("2-01-092").StatusCode);
+            Assert.DoesNotContain("2-01-092", Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => ((EPGUStatementView)r.DataBoundItem).PguId));
+            Assert.Equal("Заявление принято к рассмотрению", History("2-01-092").Last());
             form.Close();
         }
 
