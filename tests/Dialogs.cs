@@ -15,6 +15,7 @@ namespace IS.GTNExpert.Tests
         public static void Run(Action open, params Action<Form>[] handlers)
         {
             Queue<Action<Form>> pending = new Queue<Action<Form>>(handlers);
+            Exception failed = null;
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -25,7 +26,12 @@ namespace IS.GTNExpert.Tests
                 seen.Add(dialog);
                 Action<Form> handler = pending.Dequeue();
                 // Later, from the dialog's own loop, so that a dialog it opens in turn is handled too.
-                dialog.BeginInvoke((Action)(() => handler(dialog)));
+                // Mono drops an exception of a BeginInvoke'd call: kept, the dialog closed, rethrown below.
+                dialog.BeginInvoke((Action)(() =>
+                {
+                    try { handler(dialog); }
+                    catch (Exception e) { failed = failed ?? e; dialog.Close(); }
+                }));
             };
             timer.Start();
             try
@@ -36,6 +42,8 @@ namespace IS.GTNExpert.Tests
             {
                 timer.Stop();
             }
+            if (failed != null)
+                throw new InvalidOperationException("a dialog's handler failed", failed);
             if (pending.Count > 0)
                 throw new InvalidOperationException(pending.Count + " dialog(s) did not open");
         }
