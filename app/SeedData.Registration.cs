@@ -24,11 +24,12 @@ namespace IS.GTNExpert.Start
             Inspectorate district = context.DbSet<Inspectorate>().Single(x => !x.IsMain);
             Inspector inspector = context.DbSet<Inspector>().First(x => x.Inspectorate_Id == district.Id);
 
-            PhysicalPerson belov = Physical(district, 901, "Белов", "Игорь", "Андреевич", new DateTime(1979, 8, 21), null);
-            PhysicalPerson kuznetsov = Physical(district, 902, "Кузнецов", "Олег", "Викторович", new DateTime(1975, 11, 2), null);
-            PhysicalPerson smirnov = Physical(district, 903, "Смирнов", "Алексей", "Петрович", new DateTime(1985, 3, 12), "7800 123456");
-            PhysicalPerson orlov = Physical(district, 904, "Орлов", "Денис", "Сергеевич", new DateTime(1980, 4, 5), "7804 440404");
-            PhysicalPerson sokolova = Physical(district, 905, "Соколова", "Анна", "Викторовна", new DateTime(1988, 11, 3), "7808 112233");
+            Country russia = context.DbSet<Country>().First(x => x.CountryCode == 643);
+            PhysicalPerson belov = Physical(district, russia, 901, "Белов", "Игорь", "Андреевич", new DateTime(1979, 8, 21), null);
+            PhysicalPerson kuznetsov = Physical(district, russia, 902, "Кузнецов", "Олег", "Викторович", new DateTime(1975, 11, 2), null);
+            PhysicalPerson smirnov = Physical(district, russia, 903, "Смирнов", "Алексей", "Петрович", new DateTime(1985, 3, 12), "7800 123456");
+            PhysicalPerson orlov = Physical(district, russia, 904, "Орлов", "Денис", "Сергеевич", new DateTime(1980, 4, 5), "7804 440404");
+            PhysicalPerson sokolova = Physical(district, russia, 905, "Соколова", "Анна", "Викторовна", new DateTime(1988, 11, 3), "7808 112233");
             context.DbSet<PhysicalPerson>().AddRange(new[] { belov, kuznetsov, smirnov, orlov, sokolova });
             context.DbSet<JuridicalPerson>().Add(new JuridicalPerson
             {
@@ -48,7 +49,7 @@ namespace IS.GTNExpert.Start
             context.DbSet<EngineModel>().Add(new EngineModel { Name = "Д-245", EnginePowerKW = 77m, EnginePowerLS = 105m, EngineVolume = "4,75" });
             context.DbSet<EngineModel>().Add(new EngineModel { Name = "ЯМЗ-238", EnginePowerKW = 176m, EnginePowerLS = 240m, EngineVolume = "14,86" });
 
-            var mortgage = new RegisteredMortgage { PguId = "1000000311", CertificateSerie = "ЗЛ", CertificateNumber = 301, Inspectorate_Id = district.Id, OperationType_Id = 1 };
+            var mortgage = new RegisteredMortgage { PguId = "1000000311", CertificateSerie = "ЗЛ", CertificateNumber = 301, Inspectorate_Id = district.Id, OperationType_Id = 32 };
             context.DbSet<RegisteredMortgage>().Add(mortgage);
             var psm = new SpecialDocument { Number = 9901, Serie = "ТС", SpecialDocumentBlock = new SpecialDocumentBlock { Serie = "ТС" } };
             context.DbSet<SpecialDocument>().Add(psm);
@@ -59,7 +60,7 @@ namespace IS.GTNExpert.Start
 
             context.DbSet<RegisteredCar>().AddRange(new[]
             {
-                Car(district, 911, "7612 АВ 76", "Кировец", "Трактор К-424", 2016, "Категория C", "42400102", "RU СВ", "000102"),
+                Car(district, 911, "7613 АВ 76", "Кировец", "Трактор К-424", 2016, "Категория C", "42400113", "RU СВ", "000113"),
                 Car(district, 901, "7601 АВ 76", "Беларус", "Трактор Беларус-1221", 2018, "Категория C", "12210301", "ТС", "000301"),
                 Car(district, 912, "7625 АВ 76", "Беларус", "Трактор Беларус-82.1", 2017, "Категория C", "82000205", "ТС", "000205"),
                 Car(district, 902, "7699 АВ 76", "МТЗ", "Трактор МТЗ-82", 2005, "Категория C", "82009901", "ТС", "009901"),
@@ -75,12 +76,12 @@ namespace IS.GTNExpert.Start
             context.SaveChanges();
         }
 
-        private static PhysicalPerson Physical(Inspectorate inspectorate, Int64 number, String surname, String firstname, String middlename, DateTime birthDate, String passport)
+        private static PhysicalPerson Physical(Inspectorate inspectorate, Country citizenship, Int64 number, String surname, String firstname, String middlename, DateTime birthDate, String passport)
         {
             return new PhysicalPerson
             {
                 Number = number, Surname = surname, Firstname = firstname, Middlename = middlename, BirthDate = birthDate,
-                IdentityDocumentNumber = passport, Inspectorate_Id = inspectorate.Id, Address = Address("ул. Кирова", "5"),
+                IdentityDocumentNumber = passport, Inspectorate_Id = inspectorate.Id, Address = Address("ул. Кирова", "5"), Citizenship = citizenship,
             };
         }
 
