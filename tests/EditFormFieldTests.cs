@@ -94,6 +94,30 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void ChangeRefusedAndCancelledGoesWithItsForm()
+        {
+            var all = MainWinForm.NewStatementDataWinForm();
+            all.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(all);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUStatementView)r.DataBoundItem).PguId == "2-01-081").Cells[0];
+            UnitOfWork changes = null;
+            Dialogs.Run(() => Dialogs.Click(all, "Изменить"), dialog =>
+            {
+                Object viewModel = Dialogs.Find<EditFormButtonsControl>(dialog).ViewModel;
+                changes = (UnitOfWork)typeof(UI.Common.ViewModels.AbstractViewModel).GetField("_context", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(viewModel);
+                Type(Dialogs.Find<BaseEdit>(dialog, "dataTextEdit4"), "");
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            }, box =>
+            {
+                box.Close();
+                Dialogs.Find<EditFormButtonsControl>(Application.OpenForms.Cast<Form>().Single(f => f.Modal && f.Visible && f.GetType().Name == "EPGUTechnicalEstimationEditWinForm")).btnCancel.PerformClick();
+            });
+            // The unit of work of the closed form, with the emptied name it holds, is ended.
+            Assert.Throws<InvalidOperationException>(() => changes.Context.ChangeTracker.HasChanges());
+            all.Close();
+        }
+
+        [Fact]
         public void DaysOverdueTypedFilterTheCombinedList()
         {
             var form = MainWinForm.NewStatementDataWinForm();

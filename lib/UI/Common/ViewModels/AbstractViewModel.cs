@@ -82,5 +82,13 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         {
             _context.Dispose();
         }
+
+        /// <summary>
+        /// Ends the unit of work, with what it holds unsaved, when the view model's form has closed.
+        /// </summary>
+        internal void EndUnitOfWork()
+        {
+            _context.Dispose();
+        }
     }
 }

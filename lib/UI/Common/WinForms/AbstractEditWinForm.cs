@@ -27,6 +27,8 @@ namespace IS.GTNExpert.UI.Common.WinForms
             ShowDialog();
             if (viewModel.IsSaved && afterExecute != null)
                 afterExecute(viewModel.Model);
+            // The view model's unit of work, with the changes the form did not save, ends with it.
+            (viewModel as AbstractViewModel)?.EndUnitOfWork();
         }
     }
 }
