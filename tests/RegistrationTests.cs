@@ -266,6 +266,47 @@ namespace IS.GTNExpert.Tests
         /// <summary>
         /// Opens a new hand-entered registration application of a physical person in its edit form.
         /// </summary>
+        [Fact]
+        public void WorksNumberOfAStolenMachineTypedInTheVehicleRegistrationFormAsksTheQuestion()
+        {
+            String question = null;
+            OpenCarRegistration(dialog =>
+            {
+                Tab(dialog, "Информация");
+                Set(dialog, "carNumberEdit2", "31300401");
+                dialog.Close();
+            }, box => { question = Dialogs.Message(box); Button(box, "No"); });
+            Assert.Contains("Машина с заводским номером 31300401 числится в угоне", question);
+        }
+
+        [Fact]
+        public void RegistrationAndConstraintChecksOfTheVehicleRegistrationFormAnswerFromTheRegister()
+        {
+            String before = null, after = null, mortgage = null;
+            OpenCarRegistration(dialog =>
+            {
+                before = Request(dialog, "btnRegistration", "linkLabel6");
+                Tab(dialog, "Информация");
+                Set(dialog, "carNumberEdit2", "12210301");
+                after = Request(dialog, "btnRegistration", "linkLabel6");
+                mortgage = Request(dialog, "btnMortgage", "llMortgage");
+                dialog.Close();
+            }, box => Button(box, "No"));
+            Assert.Equal("Машина не найдена на учете", before);
+            Assert.Equal("Машина найдена на учете", after);
+            Assert.Equal("Транспортное средство находится в залоге", mortgage);
+        }
+
+        private static String Request(Form dialog, String button, String link)
+        {
+            Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, button).PerformClick();
+            Control label = Dialogs.Find<LinkLabel>(dialog, link);
+            DateTime until = DateTime.Now.AddSeconds(20);
+            while (label.Text == "Запрос принят в обработку" && DateTime.Now < until)
+                Application.DoEvents();
+            return label.Text;
+        }
+
         private static void OpenCarRegistration(params Action<Form>[] onDialog)
         {
             String pguId = "2-01-019" + Guid.NewGuid().ToString("N").Substring(0, 6);
