@@ -123,6 +123,28 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void IdentityDocumentTypeChosenAfterTheFirstPollIsSaved()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Dialogs.Run(() => Open(form, "2-01-04/1"), dialog =>
+            {
+                // The form has read the application again, as it does every 10 s.
+                Wait(11);
+                Mouse.Choose(Dialogs.Find<DataLookUpEdit>(dialog, "dataLookUpEdit6"), "Свидетельство о рождении");
+                Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
+            });
+            form.Close();
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUCertificateIssueStatement saved = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PguId == "2-01-04/1");
+                Assert.Equal(3, saved.PhysicalIdentityDocumentType);
+                // The passport again, as the other tests read it.
+                saved.PhysicalIdentityDocumentType = 21;
+                context.SaveChanges();
+            }
+        }
+
         /// <summary>
         /// Lets the form work on for the given seconds, as a user who waits.
         /// </summary>
