@@ -1,10 +1,11 @@
 // Stand-in for DevExpress.XtraEditors.PanelControl: a bordered panel.
+using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl()
         {
@@ -12,5 +13,13 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 }
