@@ -83,6 +83,17 @@ namespace IS.GTNExpert.UI.Common.WinForms
             return new[] { begin, end };
         }
 
+        /// <summary>
+        /// The box of the days of absence beside the period.
+        /// </summary>
+        protected NumericUpDown AddDaysOfAbsence(DateTimePicker[] period)
+        {
+            NumericUpDown days = new NumericUpDown { Name = "missedDays", Width = 60, Maximum = 365 };
+            period[1].Parent.Controls.Add(new Label { Text = "Дней отсутствия", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
+            period[1].Parent.Controls.Add(days);
+            return days;
+        }
+
         protected IAbstractDataViewModel ViewModel
         {
             get { return _viewModel; }

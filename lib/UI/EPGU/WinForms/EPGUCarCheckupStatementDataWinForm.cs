@@ -55,9 +55,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _openStealingFormDelegate = stealdel;
             _openStealingSpecialDocumentFormDelegate = ssddel;
             _period = AddPeriod();
-            _missedDays = new NumericUpDown { Name = "missedDays", Width = 60, Maximum = 365 };
-            _period[1].Parent.Controls.Add(new Label { Text = "Дней отсутствия", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
-            _period[1].Parent.Controls.Add(_missedDays);
+            _missedDays = AddDaysOfAbsence(_period);
 
             AddColumn("CustomPguId", "Номер заявления", 130);
             AddColumn("StatementDate", "Дата заявления", 110);

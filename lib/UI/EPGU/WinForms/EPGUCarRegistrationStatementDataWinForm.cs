@@ -69,9 +69,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             _openInsuranceCompanyFormDelegate = icdel;
             _openLeasingCompanyFormDelegate = lcdel;
             _period = AddPeriod();
-            _missedDays = new NumericUpDown { Name = "missedDays", Width = 60, Maximum = 365 };
-            _period[1].Parent.Controls.Add(new Label { Text = "Дней отсутствия", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
-            _period[1].Parent.Controls.Add(_missedDays);
+            _missedDays = AddDaysOfAbsence(_period);
 
             AddColumn("PguId", "Номер заявления", 110);
             AddColumn("StatementDate", "Дата заявления", 110);
