@@ -19,6 +19,13 @@ namespace IS.GTNExpert.Start
             serviceType.IsJuridical = true;
             serviceType.ShortDescription = "Регистрация залога машины";
             serviceType.ThemeCode = "03";
+            // The portal's other pledge services: a change of the pledge and a duplicate of its certificate.
+            foreach (String[] other in new[] { new[] { "MortgageChange", "Внесение изменений в сведения о залоге" }, new[] { "MortgageDuplicate", "Выдача дубликата свидетельства о регистрации залога" } })
+                context.DbSet<EPGUServiceType>().Add(new EPGUServiceType
+                {
+                    ServiceGroup = 3, ServiceCode = other[0], Name = other[1], ShortDescription = other[1], RegionCode = regionCode, ThemeCode = "03",
+                    IsPhysical = true, IsJuridical = true, ConsiderationPeriod = 5, ImplementationPeriod = 10,
+                });
 
             DateTime today = DateTime.Today;
             EPGUMortgageStatement portal = new EPGUMortgageStatement

@@ -129,6 +129,65 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void MachinesOfTheApplicationShowInTheRowsOfItsEditFormsGrid()
+        {
+            var form = MainWinForm.NewMortgageStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Int32 shown = 0;
+            OpenRow(form, "2-01-031", dialog =>
+            {
+                var page = Dialogs.Find<DevExpress.XtraTab.XtraTabPage>(dialog, "xtraTabPage4");
+                ((DevExpress.XtraTab.XtraTabControl)page.Parent).SelectedTabPage = page;
+                shown = Dialogs.Find<DataGridView>(Dialogs.Find<DataGridControl>(dialog, "dataGridControl1")).DisplayedRowCount(false);
+                dialog.Close();
+            });
+            Assert.Equal(2, shown);
+            form.Close();
+        }
+
+        [Fact]
+        public void ChangeApplicationOffersTheMachinesOfThePledgeFoundBySerieAndNumberAndItsCopyIsSavedWithThem()
+        {
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUMortgageStatement>().Add(new EPGUMortgageStatement
+                {
+                    PguId = "1000000395", ServiceCode = "MortgageChange", IsPhysical = true, NotFromPortal = false, Inspectorate = 2, StatementDate = DateTime.Today,
+                    PhysicalPersonGroup = 1, PhysicalSurname = "Белов", PhysicalFirstname = "Игорь", PhysicalBirthDate = new DateTime(1979, 8, 21), PhysicalCitizenship = 643,
+                    PhysicalRegion = "Ярославская обл.", PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "7805 123456",
+                    PhysicalIdentityDocumentIssued = "ОВД", PhysicalIdentityDocumentIssueDate = new DateTime(2005, 1, 1), MortgageCertificateSerie = "ЗЛ",
+                });
+                context.SaveChanges();
+            }
+            var form = MainWinForm.NewMortgageStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Select(form, "1000000395");
+            String offer = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Дублировать заявление"), dialog =>
+            {
+                var page = Dialogs.Find<DevExpress.XtraTab.XtraTabPage>(dialog, "xtraTabPage4");
+                ((DevExpress.XtraTab.XtraTabControl)page.Parent).SelectedTabPage = page;
+                Dialogs.Run(() => Set(dialog, "dataTextEdit20", "000301"), box => { offer = Dialogs.Message(box); ListCommandTests.Yes(box); }, pick =>
+                {
+                    Set(pick, "cbCheckAll", true);
+                    ((IButtonControl)Dialogs.Find<Control>(pick, "btnOk")).PerformClick();
+                });
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            });
+            form.Close();
+            Assert.Contains("была найдена 1 операция залога", offer);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                var added = context.DbSet<EPGUMortgageStatement>().Include("EPGUMortgagedCar").Where(x => x.PguId == "1000000395" || x.ServiceCode == "MortgageChange" && x.NotFromPortal == true).ToList();
+                EPGUMortgagedCar car = added.Single(x => x.PguId != "1000000395").EPGUMortgagedCar.Single();
+                Assert.Equal(new[] { "7601 АВ 76", "12210301", "ТС", "000301" }, new[] { car.Grz, car.WorkNumber, car.PsmSerie, car.PsmNumber });
+                context.DbSet<EPGUMortgagedCar>().RemoveRange(added.SelectMany(x => x.EPGUMortgagedCar).ToList());
+                context.DbSet<EPGUMortgageStatement>().RemoveRange(added);
+                context.SaveChanges();
+            }
+        }
+
         /// <summary>
         /// The grid of the application's machines.
         /// </summary>
