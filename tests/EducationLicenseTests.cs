@@ -174,6 +174,28 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void OrganisationChosenShowsItsAddressAtOnce()
+        {
+            Form form = MainWinForm.OpenEducationLicenseStatements();
+            DataGridView grid = Rows(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUEducationLicenseStatementView)r.DataBoundItem).NotFromPortal == true).Cells[0];
+            String shown = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            {
+                Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, "btnAddExisting").PerformClick();
+                shown = Dialogs.Find<AddressControl>(dialog, "addressControl1").Text;
+                dialog.Close();
+            }, owners =>
+            {
+                DataGridView persons = Dialogs.Find<DataGridView>(owners, "gcData");
+                persons.CurrentCell = persons.Rows.Cast<DataGridViewRow>().First(r => ((PersonView)r.DataBoundItem).Name == "ООО «Агротехника»").Cells[0];
+                Dialogs.Find<Button>(owners, "btnSelect").PerformClick();
+            });
+            Assert.Equal("150000, Ярославская обл., Ярославль, ул. Полевая, 12", shown);
+            form.Close();
+        }
+
+        [Fact]
         public void AddedApplicationIsCheckedNumberedAndGetsItsFirstStatuses()
         {
             Form form = MainWinForm.OpenEducationLicenseStatements();

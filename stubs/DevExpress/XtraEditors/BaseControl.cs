@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.BaseControl: the common base of the editors, buttons and labels; a bound control shows again the value of a bound property that its item reports changed.
+// Stand-in for DevExpress.XtraEditors.BaseControl: the common base of the editors, buttons and labels; a bound control shows again the value of a bound property that its item reports changed, and all its bound values when the item reports a changed record or list (such as the view model's Model).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -61,11 +61,14 @@ namespace DevExpress.XtraEditors
         {
             if (IsDisposed || InvokeRequired)
                 return;
+            // A changed record or list (the view model's Model...) may be what every bound value derives from.
+            Type changed = string.IsNullOrEmpty(e.PropertyName) ? null : TypeDescriptor.GetProperties(sender)[e.PropertyName]?.PropertyType;
+            bool all = string.IsNullOrEmpty(e.PropertyName) || changed != null && !changed.IsValueType && changed != typeof(string);
             foreach (Binding binding in DataBindings)
             {
                 if (!binding.IsBinding || binding.DataSource == null || !watched.TryGetValue(binding.DataSource, out INotifyPropertyChanged item) || !ReferenceEquals(item, sender))
                     continue;
-                if (string.IsNullOrEmpty(e.PropertyName) || binding.BindingMemberInfo.BindingField == e.PropertyName)
+                if (all || binding.BindingMemberInfo.BindingField == e.PropertyName)
                     binding.ReadValue();
             }
         }
