@@ -102,23 +102,43 @@ namespace IS.GTNExpert.Tests
         {
             Form form = MainWinForm.OpenTempCertificateStatements();
             Select(form, "2-01-06/1");
-            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            // The education documents show in region 39 (hidden in 76), which asks for the training period too.
+            IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 39;
+            Boolean reached = false;
+            try
             {
-                Dialogs.Find<AutoCompleteEdit>(dialog, "autoCompleteEdit1").EditValue = "Орлова";
-                // Leaving the field writes it to the application.
-                dialog.ValidateChildren();
-                ClickIn(dialog, "Добавить");
-            }, document =>
+                Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+                {
+                    Set(dialog, "autoCompleteEdit1", "Орлова");
+                    Set(dialog, "currentDateEdit1", new DateTime(2024, 3, 1));
+                    Set(dialog, "currentDateEdit2", new DateTime(2024, 6, 1));
+                    DataGridControl documents = Dialogs.Find<DataGridControl>(dialog);
+                    for (Control parent = documents.Parent; parent != null; parent = parent.Parent)
+                    {
+                        if (parent is DevExpress.XtraTab.XtraTabPage page)
+                            ((DevExpress.XtraTab.XtraTabControl)page.Parent).SelectedTabPage = page;
+                    }
+                    // Within reach on its tab: shown, and inside the area its layout scrolls over.
+                    reached = documents.Visible && documents.Parent.DisplayRectangle.Contains(documents.Bounds);
+                    ClickIn(dialog, "Добавить");
+                }, document =>
+                {
+                    Dialogs.Find<TextBox>(document, "Number").Text = "УД-42";
+                    Dialogs.Find<TextBox>(document, "Issued").Text = "Автошкола";
+                    Dialogs.Find<TextBox>(document, "IssueDate").Text = new DateTime(2024, 6, 15).ToString("d");
+                    Dialogs.Find<TextBox>(document, "Categories").Text = "C";
+                    Dialogs.Find<ComboBox>(document, "EducationDocumentType").SelectedIndex = 0;
+                    Dialogs.Find<EditFormButtonsControl>(document).btnOk.PerformClick();
+                    Form statement = Application.OpenForms.OfType<EPGUTempCertificateIssueStatementEditWinForm>().Single();
+                    Dialogs.Find<EditFormButtonsControl>(statement).btnOk.PerformClick();
+                });
+            }
+            finally
             {
-                Dialogs.Find<TextBox>(document, "Number").Text = "УД-42";
-                Dialogs.Find<TextBox>(document, "Issued").Text = "Автошкола";
-                Dialogs.Find<TextBox>(document, "IssueDate").Text = new DateTime(2024, 6, 15).ToString("d");
-                Dialogs.Find<ComboBox>(document, "EducationDocumentType").SelectedIndex = 0;
-                Dialogs.Find<EditFormButtonsControl>(document).btnOk.PerformClick();
-                Form statement = Application.OpenForms.OfType<EPGUTempCertificateIssueStatementEditWinForm>().Single();
-                Dialogs.Find<EditFormButtonsControl>(statement).btnOk.PerformClick();
-            });
+                IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = Database.RegionCode;
+            }
 
+            Assert.True(reached);
             using (UnitOfWork context = new UnitOfWork())
             {
                 EPGUTempCertificateIssueStatement saved = context.DbSet<EPGUTempCertificateIssueStatement>().Include("EPGUTempEducationDocument").Single(x => x.PguId == "2-01-06/1");

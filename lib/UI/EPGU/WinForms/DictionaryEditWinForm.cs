@@ -79,7 +79,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         private void AddField(String caption, Control editor)
         {
-            _fields.Controls.Add(new Label { Text = caption, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleLeft });
+            _fields.Controls.Add(new Label { Text = caption, Dock = DockStyle.Top, TextAlign = System.Drawing.ContentAlignment.MiddleLeft });
             editor.Enabled = !_readOnly;
             _fields.Controls.Add(editor);
         }
