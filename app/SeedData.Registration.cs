@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using IS.GTNExpert.Core.Data;
+using IS.GTNExpert.Core.Data.Consts;
 using IS.GTNExpert.Core.Data.SpecialDocument;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data;
@@ -82,6 +83,8 @@ namespace IS.GTNExpert.Start
             {
                 Number = number, Surname = surname, Firstname = firstname, Middlename = middlename, BirthDate = birthDate,
                 IdentityDocumentNumber = passport, Inspectorate_Id = inspectorate.Id, Address = Address("ул. Кирова", "5"), Citizenship = citizenship,
+                PhysicalPersonType_Id = PhysicalPersonTypeConsts.PrivatePerson, IdentityDocumentType_Id = passport == null ? (Int64?)null : IdentityDocumentTypeConsts.PassportRF,
+                IdentityDocumentIssued = passport == null ? null : "УМВД России по Ярославской области", IdentityDocumentIssueDate = passport == null ? (DateTime?)null : birthDate.AddYears(20),
             };
         }
 

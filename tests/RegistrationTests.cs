@@ -104,21 +104,20 @@ namespace IS.GTNExpert.Tests
             OpenCarRegistration(dialog =>
             {
                 model = CarModel(dialog).Model;
-                model.PhysicalSurname = null;
                 Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, "btnAddExisting").PerformClick();
                 Tab(dialog, "Информация");
                 var mark = Dialogs.Find<DevExpress.XtraEditors.ButtonEdit>(dialog, "buttonEdit1");
                 mark.PerformClick(mark.Properties.Buttons[0]);
                 var factory = Dialogs.Find<DevExpress.XtraEditors.ButtonEdit>(dialog, "buttonEdit2");
                 factory.PerformClick(factory.Properties.Buttons[0]);
-                // The engine model field's handler opens the list on an Up button, which its designer does not give it.
-                CarModel(dialog).SelectEngineModelCommand.Execute(null);
+                var engine = Dialogs.Find<DevExpress.XtraEditors.ButtonEdit>(dialog, "dataComboBoxEdit1");
+                engine.PerformClick(engine.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(x => x.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Up));
                 birthDate = model.PhysicalBirthDate;
                 car = new[] { model.Mark, model.OriginFactory, model.EngineModelName };
                 dialog.Close();
-            }, owners => Pick(owners, "Белов Игорь Андреевич"), marks => Pick(marks, "Кировец"),
+            }, owners => Pick(owners, "Орлов Денис Сергеевич"), marks => Pick(marks, "Кировец"),
                 factories => Pick(factories, "АО «Петербургский тракторный завод»"), engines => Pick(engines, "Д-245"));
-            Assert.Equal(new DateTime(1979, 8, 21), birthDate);
+            Assert.Equal(new DateTime(1980, 4, 5), birthDate);
             Assert.Equal(new[] { "Кировец", "АО «Петербургский тракторный завод»", "Д-245" }, car);
         }
 
@@ -263,9 +262,6 @@ namespace IS.GTNExpert.Tests
             return (EPGUCarRegistrationStatementEditViewModel)Dialogs.Find<EditFormButtonsControl>(dialog).ViewModel;
         }
 
-        /// <summary>
-        /// Opens a new hand-entered registration application of a physical person in its edit form.
-        /// </summary>
         [Fact]
         public void WorksNumberOfAStolenMachineTypedInTheVehicleRegistrationFormAsksTheQuestion()
         {
@@ -307,17 +303,15 @@ namespace IS.GTNExpert.Tests
             return label.Text;
         }
 
+        /// <summary>
+        /// Opens a new registration application of a physical person from the list's add menu.
+        /// </summary>
         private static void OpenCarRegistration(params Action<Form>[] onDialog)
         {
-            String pguId = "2-01-019" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            AddCarRegistration(pguId, "CarRegistrationMain", true, x => { x.NotFromPortal = true; x.PhysicalSurname = "Фомин"; x.PhysicalFirstname = "Илья"; });
             var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
-            DataGridView grid = Dialogs.Find<DataGridView>(form);
-            Int32 row = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarRegistrationStatementView)r.DataBoundItem).PguId == pguId).Index;
-            grid.CurrentCell = grid.Rows[row].Cells[0];
-            Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
-                onDialog);
+            Dialogs.Run(() => Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().SelectMany(b => b.DropDownItems.Cast<ToolStripItem>())
+                .First(i => i.Text == "[ФЛ] Регистрация машины").PerformClick(), onDialog);
             form.Close();
         }
 

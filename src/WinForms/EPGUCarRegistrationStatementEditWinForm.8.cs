@@ -402,7 +402,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             this.dataComboBoxEdit1.Name = "dataComboBoxEdit1";
             this.dataComboBoxEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Up)});
             this.dataComboBoxEdit1.Size = new System.Drawing.Size(629, 20);
             this.dataComboBoxEdit1.StyleController = this.layoutControl2;
             this.dataComboBoxEdit1.TabIndex = 53;

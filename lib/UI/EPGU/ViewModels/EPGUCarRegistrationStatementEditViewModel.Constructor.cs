@@ -55,9 +55,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // properties[1] whether the applicant is a physical person.
             if (executeType == ExecuteType.Insert && properties != null && properties.Length >= 2)
             {
-                Model.PguId = String.Empty;
                 Model.ServiceCode = GetDAO<EPGUServiceTypeDAO>().GetById((long)properties[0]).ServiceCode;
                 Model.IsPhysical = (bool)properties[1];
+                // A new physical applicant's document is a Russian passport, as in the checkup
+                // application: the form's handlers read the type whenever the document changes.
+                if (Model.IsPhysical)
+                    Model.PhysicalIdentityDocumentType = GetDAO<IdentityDocumentTypeDAO>().GetById(Core.Data.Consts.IdentityDocumentTypeConsts.PassportRF).Code;
                 Model.Inspectorate = Current.InspectorateCode;
                 Model.CreatedInspectorate = Current.InspectorateCode;
                 Model.StatementDate = DateTime.Now;
@@ -78,7 +81,6 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     CopyFields(document, copy, "EPGUCarRegistrationStatement_Id");
                     Model.EPGUOwnershipDocument.Add(copy);
                 }
-                Model.PguId = String.Empty;
                 Model.CreatedInspectorate = Current.InspectorateCode;
                 Model.StatementDate = DateTime.Now;
                 Model.NotFromPortal = true;
