@@ -278,7 +278,7 @@ namespace IS.GTNExpert.Tests
         [Fact]
         public void RegistrationAndConstraintChecksOfTheVehicleRegistrationFormAnswerFromTheRegister()
         {
-            String before = null, after = null, mortgage = null;
+            String before = null, registered = null, after = null, mortgage = null;
             OpenCarRegistration(dialog =>
             {
                 before = Request(dialog, "btnRegistration", "linkLabel6");
@@ -287,7 +287,8 @@ namespace IS.GTNExpert.Tests
                 after = Request(dialog, "btnRegistration", "linkLabel6");
                 mortgage = Request(dialog, "btnMortgage", "llMortgage");
                 dialog.Close();
-            }, box => Button(box, "No"));
+            }, box => { registered = Dialogs.Message(box); Button(box, "No"); });
+            Assert.Contains("Номер 12210301 имеет машина, состоящая на учёте (гос. рег. знак 7601 АВ 76)", registered);
             Assert.Equal("Машина не найдена на учете", before);
             Assert.Equal("Машина найдена на учете", after);
             Assert.Equal("Транспортное средство находится в залоге", mortgage);
