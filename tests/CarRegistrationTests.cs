@@ -197,6 +197,68 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void NewApplicationOfAPhysicalPersonTypedInTheFormIsSavedAndShownOnReopening()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Dialogs.Run(() => Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownButton>().SelectMany(b => b.DropDownItems.Cast<ToolStripItem>())
+                .First(i => i.Text == "[ФЛ] Регистрация машины").PerformClick(), dialog =>
+            {
+                Mouse.Choose(Dialogs.Find<DevExpress.XtraEditors.PopupBaseEdit>(dialog, "dataLookUpEdit9"), "Физическое лицо");
+                Set(dialog, "autoCompleteEdit1", "Зайцев");
+                Set(dialog, "autoCompleteEdit2", "Олег");
+                Set(dialog, "currentDateEdit9", new DateTime(1980, 2, 1));
+                Mouse.Choose(Dialogs.Find<DevExpress.XtraEditors.PopupBaseEdit>(dialog, "dataLookUpEdit3"), "Российская Федерация");
+                // Пол shows no value until one is chosen (nothing is stored before).
+                Assert.Equal("", Dialogs.Find<Control>(dialog, "cbSex").Text);
+                Mouse.Choose(Dialogs.Find<DevExpress.XtraEditors.PopupBaseEdit>(dialog, "cbSex"), "М");
+                var address = Dialogs.Find<AddressControl>(dialog, "addressControl1");
+                address.PerformClick(address.Properties.Buttons[0]);
+                Mouse.Choose(Dialogs.Find<DevExpress.XtraEditors.PopupBaseEdit>(dialog, "dataLookUpEdit4"), "Паспорт гражданина РФ");
+                Set(dialog, "dataTextEdit3", "7800 123456");
+                Set(dialog, "autoCompleteEdit4", "УФМС по Ярославской обл.");
+                Set(dialog, "currentDateEdit3", new DateTime(2005, 3, 10));
+                Tab(dialog, "Информация");
+                var mark = Dialogs.Find<DevExpress.XtraEditors.ButtonEdit>(dialog, "buttonEdit1");
+                mark.PerformClick(mark.Properties.Buttons[0]);
+                Set(dialog, "dataTextEdit4", "Трактор Беларус-82");
+                Set(dialog, "dataTextEdit20", "2019");
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            }, parts =>
+            {
+                Dialogs.Find<TextBox>(parts, "RegionName").Text = "Ярославская обл.";
+                Dialogs.Find<TextBox>(parts, "City").Text = "Рыбинск";
+                Dialogs.Find<TextBox>(parts, "Street").Text = "ул. Лесная";
+                Dialogs.Find<TextBox>(parts, "HouseNumber").Text = "9";
+                ((Button)parts.AcceptButton).PerformClick();
+            }, marks => Pick(marks, "Беларус"));
+            String pguId;
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUCarRegistrationStatement added = context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PhysicalSurname == "Зайцев");
+                pguId = added.PguId;
+                Assert.True(added.IsPhysical);
+                Assert.Equal(new Object[] { "Олег", 1, "Рыбинск", "9", "7800 123456", "Беларус", "2019" },
+                    new Object[] { added.PhysicalFirstname, added.PhysicalSex, added.PhysicalCity, added.PhysicalHouseNumber, added.PhysicalIdentityDocumentNumber, added.Mark, added.IssueYear });
+            }
+            String shown = null, sex = null;
+            OpenRow(form, pguId, dialog =>
+            {
+                shown = String.Join(" ", Texts(dialog));
+                sex = Dialogs.Find<Control>(dialog, "cbSex").Text;
+                Tab(dialog, "Информация");
+                shown += " " + String.Join(" ", Texts(dialog));
+                dialog.Close();
+            });
+            foreach (String text in new[] { "Зайцев", "Олег", "01.02.1980", "Российская Федерация", "Рыбинск, ул. Лесная, 9", "Паспорт гражданина РФ", "7800 123456",
+                "УФМС по Ярославской обл.", "10.03.2005", "Трактор Беларус-82", "Беларус", "2019" })
+                Assert.Contains(text, shown);
+            Assert.Equal("М", sex);
+            form.Close();
+        }
+
+        [Fact]
         public void CategoryOfAWheeledMachineFollowsItsEnginePowerIsStoredAndShownOnReopening()
         {
             var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
@@ -208,7 +270,7 @@ namespace IS.GTNExpert.Tests
                 foreach (Decimal power in new[] { 20m, 100m, 150m })
                 {
                     Set(dialog, "calcEdit1", power);
-                    categories.Add(Model(dialog).Model.Category.Code);
+                    categories.Add(((Category)Dialogs.Find<DevExpress.XtraEditors.BaseEdit>(dialog, "lookUpEdit5").EditValue).Code);
                 }
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             });
@@ -381,6 +443,16 @@ namespace IS.GTNExpert.Tests
             var menu = (ContextMenuStrip)typeof(DevExpress.XtraBars.PopupMenu).GetField("menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(button.DropDownControl);
             menu.Items.Cast<ToolStripItem>().Single(x => x.Text == caption).PerformClick();
             menu.Close();
+        }
+
+        /// <summary>
+        /// Chooses the row of that name in a pick list.
+        /// </summary>
+        private static void Pick(Form list, String name)
+        {
+            DataGridView grid = Dialogs.Find<DataGridView>(list, "gcData");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == name)).Cells[0];
+            Dialogs.Find<Button>(list, "btnSelect").PerformClick();
         }
 
         private static EPGUCarRegistrationStatementEditViewModel Model(Form dialog)

@@ -33,7 +33,10 @@ namespace DevExpress.XtraEditors
             DataBindings.CollectionChanged += (s, e) =>
             {
                 if (e.Action == System.ComponentModel.CollectionChangeAction.Add && e.Element is Binding binding)
+                {
                     binding.Parse += ParseToNullable;
+                    binding.Format += FormatNullIndex;
+                }
             };
         }
 
@@ -46,6 +49,16 @@ namespace DevExpress.XtraEditors
             Type type = e.DesiredType == null ? null : Nullable.GetUnderlyingType(e.DesiredType);
             if (type != null && e.Value is IConvertible)
                 e.Value = Convert.ChangeType(e.Value, type);
+        }
+
+        /// <summary>
+        /// An index bound to an empty number selects no item (Mono's binding made it 0, showing the
+        /// first item, as Пол «Ж», though nothing was stored).
+        /// </summary>
+        private static void FormatNullIndex(object sender, ConvertEventArgs e)
+        {
+            if (e.Value == null && e.DesiredType == typeof(int) && ((Binding)sender).PropertyName == "SelectedIndex")
+                e.Value = -1;
         }
 
         protected override RepositoryItem CreateRepositoryItem()
