@@ -212,6 +212,8 @@ namespace IS.GTNExpert.Tests
                 // Пол shows no value until one is chosen (nothing is stored before).
                 Assert.Equal("", Dialogs.Find<Control>(dialog, "cbSex").Text);
                 Mouse.Choose(Dialogs.Find<DevExpress.XtraEditors.PopupBaseEdit>(dialog, "cbSex"), "М");
+                var birthplace = Dialogs.Find<BirthplaceControl>(dialog, "birthplaceControl1");
+                birthplace.PerformClick(birthplace.Properties.Buttons[0]);
                 var address = Dialogs.Find<AddressControl>(dialog, "addressControl1");
                 address.PerformClick(address.Properties.Buttons[0]);
                 Mouse.Choose(Dialogs.Find<DevExpress.XtraEditors.PopupBaseEdit>(dialog, "dataLookUpEdit4"), "Паспорт гражданина РФ");
@@ -227,6 +229,11 @@ namespace IS.GTNExpert.Tests
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             }, parts =>
             {
+                Dialogs.Find<TextBox>(parts, "Part0").Text = "Россия";
+                Dialogs.Find<TextBox>(parts, "Part3").Text = "Углич";
+                ((Button)parts.AcceptButton).PerformClick();
+            }, parts =>
+            {
                 Dialogs.Find<TextBox>(parts, "RegionName").Text = "Ярославская обл.";
                 Dialogs.Find<TextBox>(parts, "City").Text = "Рыбинск";
                 Dialogs.Find<TextBox>(parts, "Street").Text = "ул. Лесная";
@@ -239,8 +246,8 @@ namespace IS.GTNExpert.Tests
                 EPGUCarRegistrationStatement added = context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PhysicalSurname == "Зайцев");
                 pguId = added.PguId;
                 Assert.True(added.IsPhysical);
-                Assert.Equal(new Object[] { "Олег", 1, "Рыбинск", "9", "7800 123456", "Беларус", "2019" },
-                    new Object[] { added.PhysicalFirstname, added.PhysicalSex, added.PhysicalCity, added.PhysicalHouseNumber, added.PhysicalIdentityDocumentNumber, added.Mark, added.IssueYear });
+                Assert.Equal(new Object[] { "Олег", 1, "Углич", "Рыбинск", "9", "7800 123456", "Беларус", "2019" },
+                    new Object[] { added.PhysicalFirstname, added.PhysicalSex, added.PhysicalBirthCity, added.PhysicalCity, added.PhysicalHouseNumber, added.PhysicalIdentityDocumentNumber, added.Mark, added.IssueYear });
             }
             String shown = null, sex = null;
             OpenRow(form, pguId, dialog =>
@@ -251,7 +258,7 @@ namespace IS.GTNExpert.Tests
                 shown += " " + String.Join(" ", Texts(dialog));
                 dialog.Close();
             });
-            foreach (String text in new[] { "Зайцев", "Олег", "01.02.1980", "Российская Федерация", "Рыбинск, ул. Лесная, 9", "Паспорт гражданина РФ", "7800 123456",
+            foreach (String text in new[] { "Зайцев", "Олег", "01.02.1980", "Российская Федерация", "Россия, Углич", "Рыбинск, ул. Лесная, 9", "Паспорт гражданина РФ", "7800 123456",
                 "УФМС по Ярославской обл.", "10.03.2005", "Трактор Беларус-82", "Беларус", "2019" })
                 Assert.Contains(text, shown);
             Assert.Equal("М", sex);

@@ -1,15 +1,29 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// A birthplace: the value it holds shows as one line of text.
+    /// A birthplace: the value it holds (its parts, country, region, district, city and village,
+    /// separated by commas) shows as one line of its given parts; its first button opens the parts
+    /// for editing.
     /// </summary>
     public class BirthplaceControl : ButtonEdit
     {
+        private static readonly String[] Captions = { "Страна", "Регион", "Район", "Город", "Населённый пункт" };
         private Object _value;
+
+        public BirthplaceControl()
+        {
+            ButtonClick += (s, e) =>
+            {
+                if (Properties.Buttons.IndexOf(e.Button) == 0)
+                    EditBirthplace();
+            };
+        }
 
         /// <summary>
         /// The value the control stands for; it shows as its text.
@@ -21,11 +35,35 @@ namespace IS.GTNExpert.UI.Common.WinControls
             set
             {
                 _value = value;
-                EditValue = value == null ? null : value.ToString();
+                EditValue = value == null ? null : String.Join(", ", value.ToString().Split(',').Select(x => x.Trim()).Where(x => x.Length > 0));
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
         public event EventHandler ValueChanged;
+
+        private void EditBirthplace()
+        {
+            if (Properties.ReadOnly || IsReadOnly || DataBindings["Value"] == null)
+                return;
+            String[] parts = (Convert.ToString(_value) ?? "").Split(',');
+            using (Form dialog = new Form { Text = "Место рождения", Width = 420, Height = 80 + Captions.Length * 28, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent })
+            {
+                TextBox[] boxes = new TextBox[Captions.Length];
+                for (Int32 i = 0; i < Captions.Length; i++)
+                {
+                    dialog.Controls.Add(new Label { Text = Captions[i], Left = 10, Top = 12 + i * 28, Width = 120 });
+                    boxes[i] = new TextBox { Name = "Part" + i, Left = 135, Top = 10 + i * 28, Width = 255, Text = i < parts.Length ? parts[i].Trim() : "" };
+                    dialog.Controls.Add(boxes[i]);
+                }
+                Button ok = new Button { Text = "OK", Left = 315, Top = 14 + Captions.Length * 28, DialogResult = DialogResult.OK };
+                dialog.Controls.Add(ok);
+                dialog.AcceptButton = ok;
+                if (dialog.ShowDialog(FindForm()) != DialogResult.OK)
+                    return;
+                Value = String.Join(",", boxes.Select(x => x.Text.Replace(",", " ").Trim()));
+            }
+            DataBindings["Value"].WriteValue();
+        }
     }
 }
