@@ -33,6 +33,18 @@ namespace IS.GTNExpert.UI.Common.WinControls
             }
         }
 
+        /// <summary>
+        /// Where the form gives the control only a button's room, the button fills it, as «+».
+        /// </summary>
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            Boolean narrow = Width < 150;
+            _count.Visible = !narrow;
+            _add.Dock = narrow ? DockStyle.Fill : DockStyle.Right;
+            _add.Text = narrow ? "+" : "Добавить копию";
+        }
+
         private void AddCopy()
         {
             if (_viewModel == null || _viewModel.IsReadOnly)
