@@ -142,7 +142,7 @@ namespace IS.GTNExpert.Tests
                 Set(dialog, "dataTextEdit5", "ООО «Полевод»");
                 Set(dialog, "innEdit2", "7600000202");
                 Set(dialog, "ogrnEdit2", "1027600000202");
-                Set(dialog, "dataLookUpEdit6", 1L);
+                Mouse.Choose(Dialogs.Find<DevExpress.XtraEditors.PopupBaseEdit>(dialog, "dataLookUpEdit6"), "Прочие организации");
                 foreach (String name in new[] { "addressControl2", "addressControl3" })
                 {
                     AddressControl address = Dialogs.Find<AddressControl>(dialog, name);
@@ -187,12 +187,18 @@ namespace IS.GTNExpert.Tests
                 Assert.False(context.DbSet<EPGUOwnershipDocument>().Any(x => x.Number == "ДКП-1"));
             }
             String[] reopened = null;
+            String shown = null;
             OpenRow(form, pguId, dialog =>
             {
                 reopened = Model(dialog).EPGUOwnershipDocumentCollection.Select(x => x.Document.Number).ToArray();
+                shown = String.Join(" ", Texts(dialog));
+                Tab(dialog, "Информация");
+                shown += " " + String.Join(" ", Texts(dialog));
                 dialog.Close();
             });
             Assert.Equal(new[] { "ДКП-2а" }, reopened);
+            foreach (String text in new[] { "ООО «Полевод»", "7600000202", "1027600000202", "Прочие организации", "Тутаев, ул. Луговая, 3", "Трактор Беларус-1221", "Беларус", "2021" })
+                Assert.Contains(text, shown);
             form.Close();
         }
 
