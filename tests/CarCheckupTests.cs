@@ -84,27 +84,39 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
-        public void MachineAddedInTheEditFormIsSavedWithTheApplication()
+        public void MachineTypedInEveryFieldOfItsFormIsSavedWithTheApplication()
         {
             var form = MainWinForm.NewCarCheckupStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
+            System.Collections.Generic.List<String> outside = null;
             OpenRow(form, "2-01-022", dialog =>
             {
+                // The machine form as region 48 lays it out, with its year (region 76 hides it, as the code says).
+                IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 48;
                 Command(dialog, "Добавить").PerformClick();
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             }, car =>
             {
-                Set(car, "grzEdit1", "7624 АВ 76");
-                Set(car, "buttonEdit1", "МТЗ");
-                Set(car, "dataTextEdit1", "Трактор МТЗ-1221");
-                Set(car, "carNumberEdit2", "12210204");
+                IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = Database.RegionCode;
+                outside = All(car).OfType<DevExpress.XtraLayout.LayoutControl>().SelectMany(layout => layout.Items.OfType<DevExpress.XtraLayout.LayoutControlItem>()
+                    .Where(item => item.IsVisible && item.Control is DevExpress.XtraEditors.BaseEdit && !Within(layout, item.Control))
+                    .Select(item => item.Control.Name)).ToList();
+                Type(car, "dataTextEdit1", "Трактор МТЗ-1221");
+                Type(car, "buttonEdit1", "МТЗ");
+                Type(car, "dataTextEdit20", "2021");
+                // Passed over on the way, the unticked "Нестандартный ГРЗ" puts the standard plate's mask on.
+                typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(All(car).Single(c => c.Name == "checkEdit1"), new object[] { new System.ComponentModel.CancelEventArgs() });
+                Type(car, "grzEdit1", "7624 АВ 76");
+                Type(car, "carNumberEdit2", "12210204");
                 Dialogs.Find<EditFormButtonsControl>(car).btnOk.PerformClick();
             });
+            Assert.Empty(outside);
             using (UnitOfWork context = new UnitOfWork())
             {
                 EPGUCarCheckupStatement saved = context.DbSet<EPGUCarCheckupStatement>().Include("EPGUCheckupCar").Single(x => x.PguId == "2-01-022");
                 Assert.Equal(3, saved.EPGUCheckupCar.Count);
-                Assert.Contains(saved.EPGUCheckupCar, x => x.Grz == "7624 АВ 76" && x.CarName == "Трактор МТЗ-1221" && x.WorkNumber == "12210204");
+                Assert.Contains(saved.EPGUCheckupCar, x => x.Grz == "7624 АВ 76" && x.CarName == "Трактор МТЗ-1221" && x.Mark == "МТЗ" && x.IssueYear == "2021" && x.WorkNumber == "12210204");
             }
             form.Close();
         }
@@ -173,6 +185,29 @@ namespace IS.GTNExpert.Tests
             editor.EditValue = value;
             foreach (Binding binding in editor.DataBindings)
                 binding.WriteValue();
+        }
+
+        /// <summary>
+        /// Types text in a field as a user does: enters the field, types, leaves it.
+        /// </summary>
+        private static void Type(Form dialog, String name, String text)
+        {
+            TextBox box = Dialogs.Find<TextBox>(All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name));
+            MethodInfo enter = typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo leave = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
+            enter.Invoke(box, new object[] { EventArgs.Empty });
+            box.Text = text;
+            leave.Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Whether a control lies in the area its layout scrolls over.</summary>
+        private static Boolean Within(DevExpress.XtraLayout.LayoutControl layout, Control control)
+        {
+            var bounds = control.Bounds;
+            bounds.Offset(-layout.AutoScrollPosition.X, -layout.AutoScrollPosition.Y);
+            return bounds.X >= 0 && bounds.Y >= 0 && bounds.Width > 0 && bounds.Height > 0
+                && bounds.Right <= Math.Max(layout.AutoScrollMinSize.Width, layout.ClientSize.Width)
+                && bounds.Bottom <= Math.Max(layout.AutoScrollMinSize.Height, layout.ClientSize.Height);
         }
 
         private static void OpenRow(Form form, String pguId, params Action<Form>[] onDialog)

@@ -8,9 +8,10 @@ namespace IS.GTNExpert.Core.Data
     public class Car
     {
         /// <summary>
-        /// A plate number: four digits, two letters, then the region code, e.g. "1234АВ76".
+        /// A plate number: four digits, two letters, then the region code, e.g. "1234 АВ 76" (as the forms' masks
+        /// and the stored plates write it) or "1234АВ76".
         /// </summary>
-        public const String GrzMask = @"[0-9]{4}[А-Я]{2}[0-9]{2,3}";
+        public const String GrzMask = @"[0-9]{4} ?[А-Я]{2} ?[0-9]{2,3}";
 
         /// <summary>
         /// Серия и номер паспорта машины, снятого при утилизации.
