@@ -138,6 +138,51 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void NewApplicationOfAnOrganisationIsSavedFromItsFormOnScreen()
+        {
+            var form = MainWinForm.NewAttractionStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Boolean saveOnScreen = false;
+            var add = Dialogs.Find<ToolStrip>(form).Items.OfType<ToolStripDropDownItem>().SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).First(i => i.Text == "[ЮЛ] Регистрация аттракциона");
+            Dialogs.Run(() => add.PerformClick(), dialog =>
+            {
+                Button save = Dialogs.Find<EditFormButtonsControl>(dialog).btnOk;
+                saveOnScreen = Screen.FromControl(dialog).WorkingArea.Contains(save.RectangleToScreen(save.ClientRectangle));
+                var address = new Address { RegionName = "Ярославская обл.", City = "Ярославль", Street = "ул. Мира", HouseNumber = "3" };
+                foreach (var field in new Object[][] { new Object[] { "JuridicalActivityType", 1L }, new Object[] { "JuridicalName", "ООО «Карусель»" },
+                    new Object[] { "JuridicalInn", "7604012345" }, new Object[] { "JuridicalOgrn", "1027600012345" }, new Object[] { "JuridicalAddress", address },
+                    new Object[] { "JuridicalFactAddress", address }, new Object[] { "AttractionMark", "Ромашка" }, new Object[] { "IssueYear", "2019" },
+                    new Object[] { "WorkNumber", "КР-3003" }, new Object[] { "PotentialBiomechanicalRisk", "RB-2" }, new Object[] { "RegistrationNumber", "76 0012" },
+                    new Object[] { "AttractionInstallationPositionName", "Парк культуры" }, new Object[] { "CheckupSerieNumber", "ТО 123456" },
+                    new Object[] { "CheckupIssueOrganization", "ООО «Эксперт»" }, new Object[] { "CheckupDate", new DateTime(2026, 12, 1) }, new Object[] { "CheckupEndDate", new DateTime(2027, 12, 1) } })
+                {
+                    Control edit = Bound(dialog, (String)field[0]).First();
+                    for (Control page = edit; page != null; page = page.Parent)
+                        if (page is TabPage)
+                            ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+                    Binding binding = edit.DataBindings.Cast<Binding>().First(b => b.BindingMemberInfo.BindingField == (String)field[0]);
+                    edit.GetType().GetProperty(binding.PropertyName).SetValue(edit, field[1]);
+                    binding.WriteValue();
+                }
+                // The first save of a new application keeps the form open for the registry requests.
+                save.PerformClick();
+                dialog.Close();
+            });
+            Assert.True(saveOnScreen);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                EPGUAttractionStatement added = context.DbSet<EPGUAttractionStatement>().Single(x => x.WorkNumber == "КР-3003");
+                Assert.Equal(new[] { "ООО «Карусель»", "Ярославль", "RB-2", "Парк культуры" }, new[] { added.JuridicalName, added.JuridicalCity, added.PotentialBiomechanicalRisk, added.AttractionInstallationPositionName });
+                Assert.StartsWith("2-01-11", added.PguId);
+                // Taken out again, so the list and the numbering other tests see stay the seed's.
+                context.DbSet<EPGUStatementStatus>().RemoveRange(context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).ToList());
+                context.DbSet<EPGUAttractionStatement>().Remove(added);
+                context.SaveChanges();
+            }
+            form.Close();
+        }
+
+        [Fact]
         public void ColourLegendIsInColourAndStatusHistoryHasCaptions()
         {
             var form = MainWinForm.NewAttractionStatementDataWinForm();

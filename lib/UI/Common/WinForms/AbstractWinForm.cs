@@ -15,6 +15,17 @@ namespace IS.GTNExpert.UI.Common.WinForms
             StartPosition = FormStartPosition.CenterParent;
         }
 
+        /// <summary>A form placed lower than its screen allows (or taller) moves up (and shrinks, its layout scrolling),
+        /// so that its buttons at the bottom show.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            System.Drawing.Rectangle area = Screen.FromControl(this).WorkingArea;
+            Height = Math.Min(Height, area.Height);
+            if (Bottom > area.Bottom)
+                Top = Math.Max(area.Top, area.Bottom - Height);
+        }
+
         public MessageBoxResult ShowMessage(String message, String caption, MessageBoxButton button, MessageBoxImage image)
         {
             String text = Text;
