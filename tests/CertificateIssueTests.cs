@@ -162,8 +162,12 @@ namespace IS.GTNExpert.Tests
             using (UnitOfWork context = new UnitOfWork())
                 number = "2-01-04/" + (context.DbSet<EPGUCertificateIssueStatement>().Select(x => x.PguId).ToList().Where(x => x.StartsWith("2-01-04/")).Max(x => Int32.Parse(x.Substring(8))) + 1);
             var form = MainWinForm.OpenCertificateIssueStatements();
+            System.Collections.Generic.List<String> outside = null;
             Dialogs.Run(() => ClickIn(form, "[ФЛ] Выдача удостоверения тракториста-машиниста"), dialog =>
             {
+                // The header and the applicant's fields lie where their layout scrolls.
+                outside = All(dialog).OfType<DevExpress.XtraLayout.LayoutControl>().Where(x => x.Visible).SelectMany(layout => layout.Items.OfType<DevExpress.XtraLayout.LayoutControlItem>()
+                    .Where(item => item.IsVisible && item.Control is DevExpress.XtraEditors.BaseEdit && !Within(layout, item.Control)).Select(item => item.Control.Name)).ToList();
                 Set(dialog, "autoCompleteEdit1", "Новиков");
                 Set(dialog, "autoCompleteEdit2", "Павел");
                 Set(dialog, "currentDateEdit9", new DateTime(1980, 5, 5));
@@ -185,6 +189,7 @@ namespace IS.GTNExpert.Tests
                 shown = String.Join(" ", All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Select(x => Convert.ToString(x.EditValue)));
                 dialog.Close();
             });
+            Assert.Empty(outside);
             Assert.Contains("Новиков", shown);
             Assert.Contains("7805 777888", shown);
             using (UnitOfWork context = new UnitOfWork())
@@ -376,6 +381,16 @@ namespace IS.GTNExpert.Tests
             editor.EditValue = value;
             foreach (Binding binding in editor.DataBindings)
                 binding.WriteValue();
+        }
+
+        /// <summary>Whether a control lies in the area its layout scrolls over.</summary>
+        private static Boolean Within(DevExpress.XtraLayout.LayoutControl layout, Control control)
+        {
+            var bounds = control.Bounds;
+            bounds.Offset(-layout.AutoScrollPosition.X, -layout.AutoScrollPosition.Y);
+            return bounds.X >= 0 && bounds.Y >= 0 && bounds.Width > 0 && bounds.Height > 0
+                && bounds.Right <= Math.Max(layout.AutoScrollMinSize.Width, layout.ClientSize.Width)
+                && bounds.Bottom <= Math.Max(layout.AutoScrollMinSize.Height, layout.ClientSize.Height);
         }
 
         private static System.Collections.Generic.IEnumerable<Control> All(Control parent)

@@ -306,7 +306,8 @@ namespace DevExpress.XtraLayout
             if (item.TextVisible && !(item is EmptySpaceItem))
             {
                 Size measured = TextRenderer.MeasureText(item.Text ?? string.Empty, CaptionFont(item));
-                Size size = new Size(item.TextSize.Width > 0 ? ScaleX(item.TextSize.Width) : measured.Width, item.TextSize.Height > 0 ? ScaleY(item.TextSize.Height) : measured.Height);
+                // The designer's caption width, or the caption's own where this font draws it wider.
+                Size size = new Size(Math.Max(ScaleX(item.TextSize.Width), measured.Width), item.TextSize.Height > 0 ? ScaleY(item.TextSize.Height) : measured.Height);
                 int distance = item.TextToControlDistance;
                 // Where the designer left no room beside the control for its caption, the caption stands above it.
                 if (location == Locations.Left && area.Width - size.Width - distance < design.Width - 4

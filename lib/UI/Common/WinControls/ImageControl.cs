@@ -23,6 +23,14 @@ namespace IS.GTNExpert.UI.Common.WinControls
             Controls.Add(_add);
         }
 
+        /// <summary>Where the form gives the control the room of a small button only, the button takes it all, captioned "+".</summary>
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            _add.Width = Math.Min(110, Width);
+            _add.Text = Width < 110 ? "+" : "Добавить копию";
+        }
+
         public ImageControlViewModel ViewModel
         {
             get { return _viewModel; }
