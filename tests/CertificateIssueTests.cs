@@ -177,6 +177,13 @@ namespace IS.GTNExpert.Tests
                 AddressControl address = Dialogs.Find<AddressControl>(dialog, "addressControl1");
                 address.Value = new Address { RegionName = "Ярославская обл.", City = "Рыбинск", Street = "ул. Ленина", HouseNumber = "7" };
                 address.DataBindings[0].WriteValue();
+                BirthplaceControl birthplace = Dialogs.Find<BirthplaceControl>(dialog, "birthplaceControl1");
+                Dialogs.Run(() => birthplace.PerformClick(birthplace.Properties.Buttons[0]), parts =>
+                {
+                    parts.Controls.OfType<TextBox>().ElementAt(0).Text = "Россия";
+                    parts.Controls.OfType<TextBox>().ElementAt(3).Text = "Углич";
+                    ((Button)parts.AcceptButton).PerformClick();
+                });
                 // Saved past the form's first poll of the registries' answers. The first save keeps
                 // the form open for the registry requests; the second closes it.
                 Wait(11);
@@ -197,6 +204,7 @@ namespace IS.GTNExpert.Tests
                 EPGUCertificateIssueStatement added = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PhysicalSurname == "Новиков");
                 Assert.Equal(number, added.PguId);
                 Assert.Equal("Рыбинск", added.PhysicalCity);
+                Assert.Equal(new[] { "Россия", "Углич" }, new[] { added.PhysicalBirthCountry, added.PhysicalBirthCity });
                 Assert.NotEmpty(context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == added.PguId).ToList());
             }
             Assert.Contains(Dialogs.Find<DataGridView>(form).Rows.Cast<DataGridViewRow>().Select(r => (EPGUCertificateIssueStatementView)r.DataBoundItem), x => x.PguId == number);
