@@ -93,7 +93,8 @@ namespace IS.GTNExpert.Tests
             {
                 // The machine form as region 48 lays it out, with its year (region 76 hides it, as the code says).
                 IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 48;
-                Command(dialog, "Добавить").PerformClick();
+                try { Command(dialog, "Добавить").PerformClick(); }
+                finally { IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = Database.RegionCode; }
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
             }, car =>
             {
