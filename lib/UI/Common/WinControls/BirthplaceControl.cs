@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 namespace IS.GTNExpert.UI.Common.WinControls
 {
     /// <summary>
-    /// A birthplace: the value it holds ("country,region,district,city,village") shows as one line of text, and its
+    /// A birthplace: the value it holds ("country,region,district,city,village") shows as one line of its given parts, and its
     /// button opens the parts for editing (its close button empties it).
     /// </summary>
     public class BirthplaceControl : ButtonEdit
@@ -30,7 +30,7 @@ namespace IS.GTNExpert.UI.Common.WinControls
             set
             {
                 _value = value;
-                EditValue = value == null ? null : value.ToString();
+                EditValue = value == null ? null : String.Join(", ", value.ToString().Split(',').Select(x => x.Trim()).Where(x => x.Length > 0));
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
