@@ -132,33 +132,7 @@ namespace DevExpress.XtraLayout
             int designedWidth = ScaleX(group.Size.Width) - indents.Left - indents.Right;
             double scaleX = designedWidth > 0 && client.Width < designedWidth ? (double)client.Width / designedWidth : 1;
             List<BaseLayoutItem> shown = new List<BaseLayoutItem>();
-            List<BaseLayoutItem> hidden = new List<BaseLayoutItem>();
-            foreach (BaseLayoutItem item in group.Items)
-            {
-                if (item.IsHiddenItem)
-                    continue;
-                if (item.IsVisible || !group.IsVisible)
-                    shown.Add(item);
-                else
-                    hidden.Add(item);
-            }
-            // Rows held only by hidden items close up.
-            List<int[]> gaps = new List<int[]>();
-            foreach (BaseLayoutItem item in hidden)
-            {
-                int top = ScaleY(item.Location.Y), bottom = ScaleY(item.Location.Y + item.Size.Height);
-                foreach (BaseLayoutItem other in shown)
-                {
-                    int otherTop = ScaleY(other.Location.Y), otherBottom = ScaleY(other.Location.Y + other.Size.Height);
-                    if (otherTop < bottom && otherBottom > top)
-                    {
-                        top = bottom;
-                        break;
-                    }
-                }
-                if (bottom > top)
-                    gaps.Add(new[] { top, bottom });
-            }
+            List<int[]> gaps = Gaps(group, shown);
             int closed = 0;
             foreach (int[] gap in Merge(gaps))
                 closed += gap[1] - gap[0];
@@ -220,7 +194,40 @@ namespace DevExpress.XtraLayout
             return new Size(Math.Max(used.Width, bounds.Right), Math.Max(used.Height, bounds.Y + designedHeight - closed + inserted + indents.Top + indents.Bottom));
         }
 
-        /// <summary>The height a grid (or a group holding one) needs beyond the designer's, at the line it ends on.</summary>
+        /// <summary>Fills the group's shown items; returns the rows that only its hidden items hold.</summary>
+        private List<int[]> Gaps(LayoutGroup group, List<BaseLayoutItem> shown)
+        {
+            List<BaseLayoutItem> hidden = new List<BaseLayoutItem>();
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                if (item.IsHiddenItem)
+                    continue;
+                if (item.IsVisible || !group.IsVisible)
+                    shown.Add(item);
+                else
+                    hidden.Add(item);
+            }
+            // Rows held only by hidden items close up.
+            List<int[]> gaps = new List<int[]>();
+            foreach (BaseLayoutItem item in hidden)
+            {
+                int top = ScaleY(item.Location.Y), bottom = ScaleY(item.Location.Y + item.Size.Height);
+                foreach (BaseLayoutItem other in shown)
+                {
+                    int otherTop = ScaleY(other.Location.Y), otherBottom = ScaleY(other.Location.Y + other.Size.Height);
+                    if (otherTop < bottom && otherBottom > top)
+                    {
+                        top = bottom;
+                        break;
+                    }
+                }
+                if (bottom > top)
+                    gaps.Add(new[] { top, bottom });
+            }
+            return gaps;
+        }
+
+        /// <summary>The height a grid (or a group holding one) needs beyond the designer's, or a group gives back, at the line it ends on.</summary>
         private Dictionary<int, int> Inserts(IEnumerable<BaseLayoutItem> items)
         {
             Dictionary<int, int> inserts = new Dictionary<int, int>();
@@ -228,8 +235,14 @@ namespace DevExpress.XtraLayout
             {
                 int needed = Needed(item);
                 int line = ScaleY(item.Location.Y + item.Size.Height);
-                if (needed > 0)
-                    inserts[line] = Math.Max(needed, inserts.TryGetValue(line, out int other) ? other : 0);
+                // A group whose hidden rows closed up takes less height, where nothing beside it needs that height.
+                foreach (BaseLayoutItem beside in items)
+                {
+                    if (needed < 0 && beside != item && beside.IsVisible && ScaleY(beside.Location.Y) < line && ScaleY(beside.Location.Y + beside.Size.Height) > line + needed)
+                        needed = 0;
+                }
+                if (needed != 0)
+                    inserts[line] = inserts.TryGetValue(line, out int other) ? Math.Max(needed, other) : needed;
             }
             return inserts;
         }
@@ -243,6 +256,8 @@ namespace DevExpress.XtraLayout
                 int sum = 0;
                 foreach (int amount in Inserts(group.Items).Values)
                     sum += amount;
+                foreach (int[] gap in Merge(Gaps(group, new List<BaseLayoutItem>())))
+                    sum -= gap[1] - gap[0];
                 return sum;
             }
             Control control = (item as LayoutControlItem)?.Control;
@@ -311,7 +326,7 @@ namespace DevExpress.XtraLayout
                 int distance = item.TextToControlDistance;
                 // Where the designer left no room beside the control for its caption, the caption stands above it.
                 if (location == Locations.Left && area.Width - size.Width - distance < design.Width - 4
-                    && area.Height >= size.Height + distance + Math.Min(design.Height, 20))
+                    && area.Height >= size.Height + distance + Math.Max(Math.Min(design.Height, 20), control.MinimumSize.Height))
                     location = Locations.Top;
                 switch (location)
                 {
