@@ -126,7 +126,7 @@ namespace IS.GTNExpert.Tests
         {
             var form = MainWinForm.NewCarCheckupStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
-            String[] offered = null, held = null;
+            String[] offered = null, held = null, shown = null;
             Select(form, "2-01-022");
             Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
             {
@@ -135,12 +135,17 @@ namespace IS.GTNExpert.Tests
                 dialog.Close();
             }, cars =>
             {
-                var list = Dialogs.Find<CheckedListBox>(cars, "Cars");
-                offered = list.Items.Cast<CarView>().Select(x => x.IssuedGrz).ToArray();
-                list.SetItemChecked(0, true);
-                Dialogs.Find<Button>(cars, "btnSelect").PerformClick();
+                var grid = Dialogs.Find<DataGridView>(Dialogs.Find<Control>(cars, "gcData"));
+                offered = grid.Rows.Cast<DataGridViewRow>().Select(x => ((CarView)x.DataBoundItem).IssuedGrz).ToArray();
+                shown = new[] { "colMark", "colCarName", "colWorkNumberText" }.Select(x => Convert.ToString(grid.Rows[0].Cells[x].Value)).ToArray();
+                System.Drawing.Rectangle check = grid.GetCellDisplayRectangle(0, 0, false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, check.X + check.Width / 2, check.Y + check.Height / 2, 0);
+                foreach (String step in new[] { "OnMouseDown", "OnClick", "OnMouseClick", "OnMouseUp" })
+                    typeof(DataGridView).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new Object[] { click });
+                ((IButtonControl)Dialogs.Find<Control>(cars, "btnOk")).PerformClick();
             });
             Assert.Equal(new[] { "7625 АВ 76" }, offered);
+            Assert.Equal(new[] { "Беларус", "Трактор Беларус-82.1", "82000205" }, shown);
             Assert.Contains("7625 АВ 76", held);
             form.Close();
         }

@@ -5,46 +5,34 @@ using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.DAL.Registration;
-using IS.GTNExpert.UI.Common.WinForms;
+using IS.GTNExpert.UI.EPGU.WinForms;
 
 namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
-    /// The registered machines of the owners found for a checkup application, to check those to
-    /// add to it; machines it already holds are left out. Pressing Выбрать hands the checked ones
-    /// back through GetCarViewMethod.
+    /// The registered machines of the owners found for a checkup application, shown in the machine
+    /// pick form (CarSelectionWinForm) to check those to add to it; machines it already holds are
+    /// left out. Pressing OK hands the checked ones back through GetCarViewMethod.
     /// </summary>
-    public class FoundCheckupPersonCarWinForm : AbstractWinForm
+    public class FoundCheckupPersonCarWinForm : CarSelectionWinForm
     {
-        private readonly CheckedListBox _cars = new CheckedListBox { Name = "Cars", Dock = DockStyle.Fill, DisplayMember = "IssuedGrz" };
-
         public FoundCheckupPersonCarWinForm(List<PersonView> persons, String pguId, EPGUCarCheckupStatement statement, IEnumerable<EPGUCheckupCar> checkupCars)
+            : this(OwnersCars(persons).Where(car => !checkupCars.Any(x => x.Grz == car.IssuedGrz)).ToList())
+        {
+        }
+
+        private FoundCheckupPersonCarWinForm(List<CarView> cars)
+            : base(null, cars, true, null)
         {
             Text = "Машины владельца";
-            Width = 500;
-            Height = 400;
-            using (UnitOfWork context = new UnitOfWork(false))
+            FormClosing += (s, e) =>
             {
-                CarOperationDAO cars = new CarOperationDAO(context);
-                foreach (PersonView person in persons)
-                {
-                    foreach (CarView car in cars.GetCarsByPersonId(person.Id))
-                    {
-                        if (!checkupCars.Any(x => x.Grz == car.IssuedGrz))
-                            _cars.Items.Add(car);
-                    }
-                }
-            }
-            Button select = new Button { Name = "btnSelect", Text = "Выбрать", Dock = DockStyle.Bottom };
-            select.Click += (s, e) =>
-            {
-                SelectedCars = _cars.CheckedItems.Cast<CarView>().ToList();
+                if (DialogResult != DialogResult.OK)
+                    return;
+                SelectedCars = cars.Where(x => x.IsChecked).ToList();
                 if (GetCarViewMethod != null)
                     GetCarViewMethod();
-                DialogResult = DialogResult.OK;
             };
-            Controls.Add(_cars);
-            Controls.Add(select);
         }
 
         public delegate void GetCarView();
@@ -52,5 +40,17 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
         public GetCarView GetCarViewMethod { get; set; }
 
         public List<CarView> SelectedCars { get; private set; }
+
+        /// <summary>
+        /// The registered machines of the owners.
+        /// </summary>
+        internal static List<CarView> OwnersCars(List<PersonView> persons)
+        {
+            using (UnitOfWork context = new UnitOfWork(false))
+            {
+                CarOperationDAO cars = new CarOperationDAO(context);
+                return persons.SelectMany(person => cars.GetCarsByPersonId(person.Id)).ToList();
+            }
+        }
     }
 }

@@ -3,48 +3,34 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
-using IS.GTNExpert.DAL.Common;
-using IS.GTNExpert.DAL.Registration;
-using IS.GTNExpert.UI.Common.WinForms;
+using IS.GTNExpert.UI.EPGU.WinForms;
 
 namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 {
     /// <summary>
-    /// The registered machines of the owners found for a pledge application, to check those to
-    /// add to it; machines it already holds are left out. Pressing Выбрать hands the checked ones
-    /// back through GetCarViewMethod.
+    /// The registered machines of the owners found for a pledge application, shown in the machine
+    /// pick form (CarSelectionWinForm) to check those to add to it; machines it already holds are
+    /// left out. Pressing OK hands the checked ones back through GetCarViewMethod.
     /// </summary>
-    public class FoundMortgagePersonCarWinForm : AbstractWinForm
+    public class FoundMortgagePersonCarWinForm : CarSelectionWinForm
     {
-        private readonly CheckedListBox _cars = new CheckedListBox { Name = "Cars", Dock = DockStyle.Fill, DisplayMember = "IssuedGrz" };
-
         public FoundMortgagePersonCarWinForm(List<PersonView> persons, String pguId, EPGUMortgageStatement statement, IEnumerable<EPGUMortgagedCar> mortgagedCars)
+            : this(FoundCheckupPersonCarWinForm.OwnersCars(persons).Where(car => !mortgagedCars.Any(x => x.Grz == car.IssuedGrz)).ToList())
+        {
+        }
+
+        private FoundMortgagePersonCarWinForm(List<CarView> cars)
+            : base(null, cars, true, null)
         {
             Text = "Машины владельца";
-            Width = 500;
-            Height = 400;
-            using (UnitOfWork context = new UnitOfWork(false))
+            FormClosing += (s, e) =>
             {
-                CarOperationDAO cars = new CarOperationDAO(context);
-                foreach (PersonView person in persons)
-                {
-                    foreach (CarView car in cars.GetCarsByPersonId(person.Id))
-                    {
-                        if (!mortgagedCars.Any(x => x.Grz == car.IssuedGrz))
-                            _cars.Items.Add(car);
-                    }
-                }
-            }
-            Button select = new Button { Name = "btnSelect", Text = "Выбрать", Dock = DockStyle.Bottom };
-            select.Click += (s, e) =>
-            {
-                SelectedCars = _cars.CheckedItems.Cast<CarView>().ToList();
+                if (DialogResult != DialogResult.OK)
+                    return;
+                SelectedCars = cars.Where(x => x.IsChecked).ToList();
                 if (GetCarViewMethod != null)
                     GetCarViewMethod();
-                DialogResult = DialogResult.OK;
             };
-            Controls.Add(_cars);
-            Controls.Add(select);
         }
 
         public Action GetCarViewMethod { get; set; }

@@ -95,6 +95,7 @@ namespace DevExpress.XtraGrid.Views.Base
             attachedGrid = grid;
             grid.CurrentCellChanged += GridCurrentCellChanged;
             grid.CurrentCellDirtyStateChanged += GridCurrentCellDirtyStateChanged;
+            grid.CellContentClick += GridCellContentClick;
             grid.CellValueChanged += GridCellValueChanged;
             grid.CellFormatting += GridCellFormatting;
             grid.DoubleClick += GridDoubleClick;
@@ -200,6 +201,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             attachedGrid.CurrentCellChanged -= GridCurrentCellChanged;
             attachedGrid.CurrentCellDirtyStateChanged -= GridCurrentCellDirtyStateChanged;
+            attachedGrid.CellContentClick -= GridCellContentClick;
             attachedGrid.CellValueChanged -= GridCellValueChanged;
             attachedGrid.CellFormatting -= GridCellFormatting;
             attachedGrid.DoubleClick -= GridDoubleClick;
@@ -238,6 +240,17 @@ namespace DevExpress.XtraGrid.Views.Base
                 CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(grid.CurrentCell.RowIndex, column, grid.CurrentCell.EditedFormattedValue));
             if (grid.CurrentCell is DataGridViewCheckBoxCell)
                 grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        /// <summary>A click on an editable check box ticks it at once, as the DevExpress check column does (the DataGridView keeps the tick in edit until the cell is left).</summary>
+        private void GridCellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView grid = Grid;
+            GridColumn column;
+            if (grid == null || !(grid.CurrentCell is DataGridViewCheckBoxCell) || grid.CurrentCell.ReadOnly || !columnMap.TryGetValue(grid.CurrentCell.OwningColumn, out column))
+                return;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(grid.CurrentCell.RowIndex, column, grid.CurrentCell.EditedFormattedValue));
+            grid.EndEdit();
         }
 
         private void GridCellValueChanged(object sender, DataGridViewCellEventArgs e)
