@@ -95,10 +95,10 @@ namespace DevExpress.XtraEditors
                 textBox.CharacterCasing = p.CharacterCasing;
                 if (!Enabled && p.AppearanceDisabled.Options.UseBackColor)
                     textBox.BackColor = p.AppearanceDisabled.BackColor;
-                else if (p.Appearance.Options.UseBackColor)
+                else if (Enabled && p.Appearance.Options.UseBackColor)
                     textBox.BackColor = p.Appearance.BackColor;
                 else
-                    textBox.BackColor = SystemColors.Window;
+                    textBox.BackColor = Enabled && !IsReadOnly ? SystemColors.Window : SystemColors.Control;
                 if (p.Appearance.Options.UseTextOptions)
                     textBox.TextAlign = ToHorizontalAlignment(p.Appearance.TextOptions.HAlignment);
                 if (!typing)
