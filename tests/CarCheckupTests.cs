@@ -99,15 +99,15 @@ namespace IS.GTNExpert.Tests
             }, car =>
             {
                 IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = Database.RegionCode;
-                outside = All(car).OfType<DevExpress.XtraLayout.LayoutControl>().SelectMany(layout => layout.Items.OfType<DevExpress.XtraLayout.LayoutControlItem>()
-                    .Where(item => item.IsVisible && item.Control is DevExpress.XtraEditors.BaseEdit && !Within(layout, item.Control))
+                outside = Dialogs.All(car).OfType<DevExpress.XtraLayout.LayoutControl>().SelectMany(layout => layout.Items.OfType<DevExpress.XtraLayout.LayoutControlItem>()
+                    .Where(item => item.IsVisible && item.Control is DevExpress.XtraEditors.BaseEdit && !Dialogs.Within(layout, item.Control))
                     .Select(item => item.Control.Name)).ToList();
                 Type(car, "dataTextEdit1", "Трактор МТЗ-1221");
                 Type(car, "buttonEdit1", "МТЗ");
                 Type(car, "dataTextEdit20", "2021");
                 // Passed over on the way, the unticked "Нестандартный ГРЗ" puts the standard plate's mask on.
                 typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(All(car).Single(c => c.Name == "checkEdit1"), new object[] { new System.ComponentModel.CancelEventArgs() });
+                    .Invoke(Dialogs.All(car).Single(c => c.Name == "checkEdit1"), new object[] { new System.ComponentModel.CancelEventArgs() });
                 Type(car, "grzEdit1", "7624 АВ 76");
                 Type(car, "carNumberEdit2", "12210204");
                 Dialogs.Find<EditFormButtonsControl>(car).btnOk.PerformClick();
@@ -154,7 +154,7 @@ namespace IS.GTNExpert.Tests
             form.Execute(DataFormExecuteType.Page);
             OpenRow(form, "2-01-022", dialog =>
             {
-                DataGridView machines = All(dialog).OfType<DataGridView>().First(g => g.Rows.Cast<DataGridViewRow>().Any(r => r.DataBoundItem is EPGUCheckupCarView));
+                DataGridView machines = Dialogs.All(dialog).OfType<DataGridView>().First(g => g.Rows.Cast<DataGridViewRow>().Any(r => r.DataBoundItem is EPGUCheckupCarView));
                 machines.CurrentCell = machines.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCheckupCarView)r.DataBoundItem).Grz == "7622 АВ 76").Cells[0];
                 Dialogs.Run(() => Command(dialog, "Удалить").PerformClick(), ListCommandTests.Yes);
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
@@ -182,7 +182,7 @@ namespace IS.GTNExpert.Tests
         /// </summary>
         private static void Set(Form dialog, String name, Object value)
         {
-            DevExpress.XtraEditors.BaseEdit editor = All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
+            DevExpress.XtraEditors.BaseEdit editor = Dialogs.All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
             editor.EditValue = value;
             foreach (Binding binding in editor.DataBindings)
                 binding.WriteValue();
@@ -193,22 +193,12 @@ namespace IS.GTNExpert.Tests
         /// </summary>
         private static void Type(Form dialog, String name, String text)
         {
-            TextBox box = Dialogs.Find<TextBox>(All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name));
+            TextBox box = Dialogs.Find<TextBox>(Dialogs.All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name));
             MethodInfo enter = typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic);
             MethodInfo leave = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
             enter.Invoke(box, new object[] { EventArgs.Empty });
             box.Text = text;
             leave.Invoke(box, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>Whether a control lies in the area its layout scrolls over.</summary>
-        private static Boolean Within(DevExpress.XtraLayout.LayoutControl layout, Control control)
-        {
-            var bounds = control.Bounds;
-            bounds.Offset(-layout.AutoScrollPosition.X, -layout.AutoScrollPosition.Y);
-            return bounds.X >= 0 && bounds.Y >= 0 && bounds.Width > 0 && bounds.Height > 0
-                && bounds.Right <= Math.Max(layout.AutoScrollMinSize.Width, layout.ClientSize.Width)
-                && bounds.Bottom <= Math.Max(layout.AutoScrollMinSize.Height, layout.ClientSize.Height);
         }
 
         private static void OpenRow(Form form, String pguId, params Action<Form>[] onDialog)
@@ -218,11 +208,6 @@ namespace IS.GTNExpert.Tests
             grid.CurrentCell = grid.Rows[row].Cells[0];
             Dialogs.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) }),
                 onDialog);
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         private static System.Collections.Generic.IEnumerable<String> Texts(Control control)

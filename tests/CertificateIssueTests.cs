@@ -166,8 +166,8 @@ namespace IS.GTNExpert.Tests
             Dialogs.Run(() => ClickIn(form, "[ФЛ] Выдача удостоверения тракториста-машиниста"), dialog =>
             {
                 // The header and the applicant's fields lie where their layout scrolls.
-                outside = All(dialog).OfType<DevExpress.XtraLayout.LayoutControl>().Where(x => x.Visible).SelectMany(layout => layout.Items.OfType<DevExpress.XtraLayout.LayoutControlItem>()
-                    .Where(item => item.IsVisible && item.Control is DevExpress.XtraEditors.BaseEdit && !Within(layout, item.Control)).Select(item => item.Control.Name)).ToList();
+                outside = Dialogs.All(dialog).OfType<DevExpress.XtraLayout.LayoutControl>().Where(x => x.Visible).SelectMany(layout => layout.Items.OfType<DevExpress.XtraLayout.LayoutControlItem>()
+                    .Where(item => item.IsVisible && item.Control is DevExpress.XtraEditors.BaseEdit && !Dialogs.Within(layout, item.Control)).Select(item => item.Control.Name)).ToList();
                 Set(dialog, "autoCompleteEdit1", "Новиков");
                 Set(dialog, "autoCompleteEdit2", "Павел");
                 Set(dialog, "currentDateEdit9", new DateTime(1980, 5, 5));
@@ -193,7 +193,7 @@ namespace IS.GTNExpert.Tests
             String shown = null;
             Dialogs.Run(() => Open(form, number), dialog =>
             {
-                shown = String.Join(" ", All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Select(x => Convert.ToString(x.EditValue)));
+                shown = String.Join(" ", Dialogs.All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Select(x => Convert.ToString(x.EditValue)));
                 dialog.Close();
             });
             Assert.Empty(outside);
@@ -359,7 +359,7 @@ namespace IS.GTNExpert.Tests
 
         private static void ClickIn(Control parent, String caption)
         {
-            ToolStripItem item = All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
+            ToolStripItem item = Dialogs.All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
                 .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? ((ToolStripDropDownItem)i).DropDownItems.Cast<ToolStripItem>() : new ToolStripItem[0]))
                 .First(i => i.Text == caption);
             item.PerformClick();
@@ -385,25 +385,10 @@ namespace IS.GTNExpert.Tests
         /// </summary>
         private static void Set(Form dialog, String name, Object value)
         {
-            DevExpress.XtraEditors.BaseEdit editor = All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
+            DevExpress.XtraEditors.BaseEdit editor = Dialogs.All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
             editor.EditValue = value;
             foreach (Binding binding in editor.DataBindings)
                 binding.WriteValue();
-        }
-
-        /// <summary>Whether a control lies in the area its layout scrolls over.</summary>
-        private static Boolean Within(DevExpress.XtraLayout.LayoutControl layout, Control control)
-        {
-            var bounds = control.Bounds;
-            bounds.Offset(-layout.AutoScrollPosition.X, -layout.AutoScrollPosition.Y);
-            return bounds.X >= 0 && bounds.Y >= 0 && bounds.Width > 0 && bounds.Height > 0
-                && bounds.Right <= Math.Max(layout.AutoScrollMinSize.Width, layout.ClientSize.Width)
-                && bounds.Bottom <= Math.Max(layout.AutoScrollMinSize.Height, layout.ClientSize.Height);
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         private static void Open(Form form, String pguId)

@@ -64,6 +64,26 @@ namespace IS.GTNExpert.Tests
                 .Where(f => f.FieldType == typeof(String)).Select(f => (String)f.GetValue(messageBox)));
         }
 
+        /// <summary>
+        /// Every control inside a parent, at any depth.
+        /// </summary>
+        public static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>
+        /// Whether a control lies in the area its layout scrolls over.
+        /// </summary>
+        public static Boolean Within(DevExpress.XtraLayout.LayoutControl layout, Control control)
+        {
+            var bounds = control.Bounds;
+            bounds.Offset(-layout.AutoScrollPosition.X, -layout.AutoScrollPosition.Y);
+            return bounds.X >= 0 && bounds.Y >= 0 && bounds.Width > 0 && bounds.Height > 0
+                && bounds.Right <= Math.Max(layout.AutoScrollMinSize.Width, layout.ClientSize.Width)
+                && bounds.Bottom <= Math.Max(layout.AutoScrollMinSize.Height, layout.ClientSize.Height);
+        }
+
         public static void Click(Form form, String caption)
         {
             Find<ToolStrip>(form).Items.Cast<ToolStripItem>().Single(i => i.Text == caption).PerformClick();

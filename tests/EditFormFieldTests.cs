@@ -33,8 +33,8 @@ namespace IS.GTNExpert.Tests
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarRegistrationStatementView)r.DataBoundItem).PguId == "1000000111").Cells[0];
             Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog =>
             {
-                outside = All(dialog).OfType<LayoutControl>().SelectMany(layout => layout.Items.OfType<LayoutControlItem>()
-                    .Where(item => item.IsVisible && item.Control is BaseEdit && !Within(layout, item.Control))
+                outside = Dialogs.All(dialog).OfType<LayoutControl>().SelectMany(layout => layout.Items.OfType<LayoutControlItem>()
+                    .Where(item => item.IsVisible && item.Control is BaseEdit && !Dialogs.Within(layout, item.Control))
                     .Select(item => item.Control.Name)).ToList();
                 Assert.True(Dialogs.Find<BaseEdit>(dialog, "autoCompleteEdit1").Visible);
                 dialog.Close();
@@ -158,21 +158,6 @@ namespace IS.GTNExpert.Tests
                     tabs.SelectedTab = page;
             }
             Application.DoEvents();
-        }
-
-        /// <summary>Whether a control lies in the area its layout scrolls over.</summary>
-        private static Boolean Within(LayoutControl layout, Control control)
-        {
-            var bounds = control.Bounds;
-            bounds.Offset(-layout.AutoScrollPosition.X, -layout.AutoScrollPosition.Y);
-            return bounds.X >= 0 && bounds.Y >= 0 && bounds.Width > 0 && bounds.Height > 0
-                && bounds.Right <= Math.Max(layout.AutoScrollMinSize.Width, layout.ClientSize.Width)
-                && bounds.Bottom <= Math.Max(layout.AutoScrollMinSize.Height, layout.ClientSize.Height);
-        }
-
-        private static IEnumerable<Control> All(Control control)
-        {
-            return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(All));
         }
 
         private static List<EPGUStatementView> Shown(Form form)

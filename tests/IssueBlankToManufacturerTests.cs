@@ -31,22 +31,12 @@ namespace IS.GTNExpert.Tests
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUIssueBlankToManufacturerView)r.DataBoundItem).PguId == pguId).Cells[0];
         }
 
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                yield return control;
-                foreach (Control child in All(control))
-                    yield return child;
-            }
-        }
-
         /// <summary>
         /// The editor of the form bound to that property of the application or its view model.
         /// </summary>
         private static BaseEdit Bound(Form form, String property)
         {
-            return All(form).OfType<BaseEdit>().First(c => c.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == property));
+            return Dialogs.All(form).OfType<BaseEdit>().First(c => c.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == property));
         }
 
         /// <summary>
@@ -65,7 +55,7 @@ namespace IS.GTNExpert.Tests
 
         private static void ClickItem(Form form, String caption)
         {
-            All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
+            Dialogs.All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == caption).PerformClick();
         }
 
         /// <summary>
@@ -263,7 +253,7 @@ namespace IS.GTNExpert.Tests
                 Type(form, "JuridicalAddress", new Address { RegionName = "Ярославская обл.", City = "Ярославль" });
                 Type(form, "JuridicalFactAddress", new Address { RegionName = "Ярославская обл.", City = "Ярославль" });
                 Dialogs.Find<EditFormButtonsControl>(form).btnOk.PerformClick();
-                finishShown = form.Visible && All(form).First(c => c.Name == "btnFinish").Visible;
+                finishShown = form.Visible && Dialogs.All(form).First(c => c.Name == "btnFinish").Visible;
                 Dialogs.Find<EditFormButtonsControl>(form).btnOk.PerformClick();
             }));
             Assert.True(finishShown);
@@ -305,8 +295,8 @@ namespace IS.GTNExpert.Tests
             String answer = null;
             Dialogs.Run(() => Dialogs.Click(list, "Изменить"), Closing(form =>
             {
-                ((DevExpress.XtraEditors.SimpleButton)All(form).First(c => c.Name == "btnFNSULSMEV")).PerformClick();
-                Control link = All(form).First(c => c.Name == "linkLabel1");
+                ((DevExpress.XtraEditors.SimpleButton)Dialogs.All(form).First(c => c.Name == "btnFNSULSMEV")).PerformClick();
+                Control link = Dialogs.All(form).First(c => c.Name == "linkLabel1");
                 for (Int32 i = 0; i < 100 && (link.Text == "Не запрашивались" || link.Text == "Данные запрашиваются"); i++)
                 {
                     Application.DoEvents();

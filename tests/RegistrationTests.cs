@@ -329,7 +329,7 @@ namespace IS.GTNExpert.Tests
 
         private static void Tab(Form dialog, String text)
         {
-            DevExpress.XtraTab.XtraTabPage page = All(dialog).OfType<DevExpress.XtraTab.XtraTabPage>().First(x => x.Text == text);
+            DevExpress.XtraTab.XtraTabPage page = Dialogs.All(dialog).OfType<DevExpress.XtraTab.XtraTabPage>().First(x => x.Text == text);
             ((DevExpress.XtraTab.XtraTabControl)page.Parent).SelectedTabPage = page;
         }
 
@@ -342,11 +342,6 @@ namespace IS.GTNExpert.Tests
             editor.EditValue = value;
             foreach (Binding binding in editor.DataBindings)
                 binding.WriteValue();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         private static void Button(Form box, String caption)

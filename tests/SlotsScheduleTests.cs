@@ -32,12 +32,7 @@ namespace IS.GTNExpert.Tests
 
         private static void Press(Control parent, String text)
         {
-            ((IButtonControl)All(parent).First(b => b is IButtonControl && b.Text == text)).PerformClick();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control control)
-        {
-            return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(All));
+            ((IButtonControl)Dialogs.All(parent).First(b => b is IButtonControl && b.Text == text)).PerformClick();
         }
 
         /// <summary>
@@ -45,7 +40,7 @@ namespace IS.GTNExpert.Tests
         /// </summary>
         private static Action<Form> Answer(String button)
         {
-            return dialog => All(dialog).OfType<Button>().First(b => b.Text == button).PerformClick();
+            return dialog => Dialogs.All(dialog).OfType<Button>().First(b => b.Text == button).PerformClick();
         }
 
         private static Int64 RegistrationService()

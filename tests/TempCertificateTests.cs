@@ -36,20 +36,10 @@ namespace IS.GTNExpert.Tests
 
         private static void ClickIn(Control parent, String caption)
         {
-            ToolStripItem item = All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
+            ToolStripItem item = Dialogs.All(parent).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>())
                 .SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem ? ((ToolStripDropDownItem)i).DropDownItems.Cast<ToolStripItem>() : new ToolStripItem[0]))
                 .First(i => i.Text == caption);
             item.PerformClick();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in All(child))
-                    yield return inner;
-            }
         }
 
         [Fact]
@@ -154,7 +144,7 @@ namespace IS.GTNExpert.Tests
         /// </summary>
         private static void Set(Form dialog, String name, Object value)
         {
-            DevExpress.XtraEditors.BaseEdit editor = All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
+            DevExpress.XtraEditors.BaseEdit editor = Dialogs.All(dialog).OfType<DevExpress.XtraEditors.BaseEdit>().Single(c => c.Name == name);
             // The field's tab is opened first.
             for (Control parent = editor.Parent; parent != null; parent = parent.Parent)
             {
