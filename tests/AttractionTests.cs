@@ -221,6 +221,39 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void OfficeWorkCodeOffersTheInspectoratesCodesAndTheChosenOneNumbersTheApplication()
+        {
+            var form = MainWinForm.NewAttractionStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == "2-01-111").Cells[0];
+            String shown = null, offered = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Дублировать заявление"), dialog =>
+            {
+                DataLookUpEdit code = Dialogs.Find<DataLookUpEdit>(dialog, "dataLookUpEdit10");
+                shown = code.Text;
+                offered = String.Join(" ", code.Properties.GetRows().Cast<EPGUOfficeWork>().Select(x => x.UnitNumber));
+                code.EditValue = "02";
+                code.DataBindings.Cast<Binding>().Single().WriteValue();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                dialog.Close();
+            });
+            Assert.Equal("01", shown);
+            Assert.Equal("01 02", offered);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUAttractionStatementView)r.DataBoundItem).PguId == "2-02-111").Cells[0];
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog => { shown = Dialogs.Find<DataLookUpEdit>(dialog, "dataLookUpEdit10").Text; dialog.Close(); });
+            Assert.Equal("02", shown);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                // Taken out again, so the list and the numbering other tests see stay the seed's.
+                context.DbSet<EPGUStatementStatus>().RemoveRange(context.DbSet<EPGUStatementStatus>().Where(x => x.Object_Id == "2-02-111").ToList());
+                context.DbSet<EPGUAttractionStatement>().Remove(context.DbSet<EPGUAttractionStatement>().Single(x => x.PguId == "2-02-111"));
+                context.SaveChanges();
+            }
+            form.Close();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Bound(Control control, String property)
         {
             return control.Controls.Cast<Control>().SelectMany(c => Bound(c, property))

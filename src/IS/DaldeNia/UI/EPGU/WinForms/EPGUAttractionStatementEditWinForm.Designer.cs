@@ -231,6 +231,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dataLookUpEdit10.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("UnitNumber", " ")});
+            this.dataLookUpEdit10.Properties.DataSource = this.ePGUOfficeWorkBindingSource;
             this.dataLookUpEdit10.Properties.DisplayMember = "UnitNumber";
             this.dataLookUpEdit10.Properties.ShowHeader = false;
             this.dataLookUpEdit10.Properties.ValueMember = "UnitNumber";
