@@ -188,6 +188,26 @@ namespace IS.GTNExpert.Tests
             }
         }
 
+        [Fact]
+        public void PrintWithOpenOfficeTemplatesSaysInRussianThatItIsNotSupported()
+        {
+            var form = MainWinForm.NewMortgageStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            String message = null, templates = UI.Common.ClientOptionManager.TemplatesType;
+            UI.Common.ClientOptionManager.TemplatesType = UI.Common.Helpers.PrintHelper.PrintType.OpenOffice;
+            try
+            {
+                OpenRow(form, "2-01-031", dialog =>
+                {
+                    Dialogs.Run(() => ListCommandTests.Click(dialog, "barButtonItem11"), box => { message = Dialogs.Message(box); box.Close(); });
+                    dialog.Close();
+                });
+            }
+            finally { UI.Common.ClientOptionManager.TemplatesType = templates; }
+            Assert.Contains("В OpenOffice данный отчет не поддерживается.", message);
+            form.Close();
+        }
+
         /// <summary>
         /// The grid of the application's machines.
         /// </summary>

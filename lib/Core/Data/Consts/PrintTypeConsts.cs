@@ -71,6 +71,7 @@ namespace IS.GTNExpert.Core.Data.Consts
         public const String PrintRegStatementRB = "PrintRegStatementRB";
         public const String PrintSOPD50 = "PrintSOPD50";
         public const String PrintStatementAttraction = "PrintStatementAttraction";
-        public const String UnsupportedOpenOffice = "UnsupportedOpenOffice";
+        // Not a template: the message of a print that OpenOffice templates cannot make.
+        public const String UnsupportedOpenOffice = "В OpenOffice данный отчет не поддерживается.";
     }
 }
