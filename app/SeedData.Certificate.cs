@@ -32,6 +32,10 @@ namespace IS.GTNExpert.Start
             change.CategoryCertificateBefore = "B";
             EPGUCertificateIssueStatement byHand = Statement("2-01-04/1", "CertificateIssueNew", true, DateTime.Today, district.Code, "Лебедев", "Павел", "Олегович", new DateTime(1975, 6, 8), "7803 998877");
             byHand.EPGUEducationDocument.Add(new EPGUEducationDocument { DocIndex = 1, EducationDocumentType = "Свидетельство о профессии", Number = "СВ-777", Issued = "Колледж механизации", IssueDate = new DateTime(1995, 6, 30), Categories = "D" });
+            // Region 50 shows the portal's claim number as the number of an application.
+            portal.CustomClaimNumber = "50-1200001";
+            change.CustomClaimNumber = "50-1200002";
+            byHand.CustomClaimNumber = "50-1200003";
             context.DbSet<EPGUCertificateIssueStatement>().AddRange(new[] { portal, change, byHand });
 
             context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = portal.PguId, StatusCode = 6, StatusChangeDate = DateTime.Today.AddDays(-1), Inspector = inspector.Id, Note = "Принято к рассмотрению" });

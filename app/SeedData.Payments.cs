@@ -58,6 +58,7 @@ namespace IS.GTNExpert.Start
                     PguId = "2-01-50/1", ServiceCode = "CertificateIssueNew", NotFromPortal = true, StatementDate = DateTime.Today, IsPhysical = true,
                     Inspectorate = context.DbSet<Inspectorate>().Single(x => !x.IsMain).Code, PhysicalSurname = "Орлов", PhysicalFirstname = "Пётр", PhysicalMiddlename = "Ильич",
                     PhysicalIdentityDocumentType = 21, PhysicalIdentityDocumentNumber = "4605 112233", PhysicalBirthDate = new DateTime(1990, 1, 2),
+                    CustomClaimNumber = "50-1250001",
                 });
                 context.DbSet<EPGUStatementStatus>().Add(new EPGUStatementStatus { Object_Id = "2-01-50/1", StatusCode = 793, StatusChangeDate = DateTime.Now,
                     Inspector = context.DbSet<Inspector>().First().Id });

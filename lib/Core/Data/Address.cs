@@ -95,9 +95,12 @@ namespace IS.GTNExpert.Core.Data
             return String.Join(", ", new[] { ZipCode, RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }
                 .Where(x => !String.IsNullOrWhiteSpace(x)));
         }
+        /// <summary>
+        /// The address as one line without its index; made from its parts when not given.
+        /// </summary>
         public String FullAddressNotIndex
         {
-            get { return _fullAddressNotIndex; }
+            get { return _fullAddressNotIndex ?? String.Join(", ", new[] { RegionName, RegionDistrict, City, Village, Street, HouseNumber, Building, ApartmentNumber }.Where(x => !String.IsNullOrWhiteSpace(x))); }
             set { Set(ref _fullAddressNotIndex, value); }
         }
 
