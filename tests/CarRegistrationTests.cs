@@ -438,6 +438,52 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void FinishingTheInputSavesTheApplicationAndClosesTheForm()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            Boolean open = true;
+            OpenRow(form, "2-01-012", dialog =>
+            {
+                Set(dialog, "dataTextEdit62", "МФЦ-12");
+                Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, "btnFinish").PerformClick();
+                open = dialog.Visible;
+                if (open)
+                    dialog.Close();
+            });
+            Assert.False(open);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("МФЦ-12", context.DbSet<EPGUCarRegistrationStatement>().Single(x => x.PguId == "2-01-012").MFCCode);
+            form.Close();
+        }
+
+        [Fact]
+        public void JuridicalStatementOfRegion50PrintsTheApplicantsAddress()
+        {
+            WordHelper.OutputFolder = Path.Combine(Path.GetTempPath(), "car-registration-prints-" + Guid.NewGuid().ToString("N"));
+            WordHelper.OpenDocuments = false;
+            String printed = null;
+            IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 50;
+            try
+            {
+                var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+                form.Execute(DataFormExecuteType.Page);
+                OpenRow(form, "2-01-012", dialog =>
+                {
+                    Print(dialog, "Печать заявления");
+                    printed = WordHelper.LastSaved;
+                    dialog.Close();
+                });
+                form.Close();
+            }
+            finally
+            {
+                IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = Database.RegionCode;
+            }
+            Assert.Contains("ADDRESS: Ярославская обл., Ярославль", Text(printed));
+        }
+
         private static String Text(String file)
         {
             if (file == null)
