@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using IS.GTNExpert.Platform.Core.Data;
@@ -67,11 +67,12 @@ namespace IS.GTNExpert.UI.Common.ViewModels
         public virtual ICommand CancelCommand { get; private set; }
 
         /// <summary>
-        /// The finishing button's command: the same as saving and closing.
+        /// The finishing button's command: the same as saving and closing; in a read-only form,
+        /// which saves nothing, the same as closing.
         /// </summary>
         public ICommand OkCommand
         {
-            get { return SaveAndExitCommand; }
+            get { return IsReadOnly ? CancelCommand : SaveAndExitCommand; }
         }
 
         /// <summary>
