@@ -229,7 +229,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             DeletedEducationDocuments = new List<EPGUEducationDocument>();
 
             // Two or three properties mean a new office-entered statement: the first is the
-            // service type id and the second is exam data or null. A single property means copying
+            // service type id and the second is the [ФЛ]/[ЮЛ] flag, exam data or null. A single property means copying
             // an earlier statement and is handled further down.
             if (properties != null && executeType == ExecuteType.Create && properties.Count() != 1)
             {
@@ -237,6 +237,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // clears it the same way.
                 Model.PguId = string.Empty;
                 Model.ServiceCode = GetDAO<EPGUServiceTypeDAO>().GetById((long)properties[0]).ServiceCode;
+                if (properties[1] is bool) Model.IsPhysical = (bool)properties[1];
                 Model.Inspectorate = Current.InspectorateCode;
                 Model.CreatedInspectorate = Current.InspectorateCode;
                 Model.StatementDate = DateTime.Now;

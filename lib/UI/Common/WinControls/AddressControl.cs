@@ -37,6 +37,10 @@ namespace IS.GTNExpert.UI.Common.WinControls
             get { return _value; }
             set
             {
+                // A binding gives DBNull for an empty property; kept, it would go back to a String
+                // property, fail, and cancel the form's closing.
+                if (value is DBNull)
+                    value = null;
                 _value = value;
                 Address address = value as Address;
                 EditValue = address != null ? address.FullAddress : value == null ? null : value.ToString();
