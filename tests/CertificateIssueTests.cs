@@ -211,6 +211,88 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        /// <summary>
+        /// A new [ФЛ] application from the list: its required fields, the categories B and C ticked
+        /// on its Информация tab, saved once, then the work given and the handlers of the dialogs that
+        /// follow. A form left open is ended after a while; returns whether it closed.
+        /// </summary>
+        private static Boolean AddWithCategories(Form list, String surname, params Action<Form>[] work)
+        {
+            Boolean stuck = false;
+            Timer guard = new Timer { Interval = 20000 };
+            guard.Tick += (s, e) =>
+            {
+                guard.Stop();
+                stuck = true;
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList())
+                    open.DialogResult = DialogResult.Cancel;
+            };
+            guard.Start();
+            Dialogs.Run(() => ClickIn(list, "[ФЛ] Выдача удостоверения тракториста-машиниста"), new Action<Form>[] { dialog =>
+            {
+                Set(dialog, "autoCompleteEdit1", surname);
+                Set(dialog, "autoCompleteEdit2", "Павел");
+                Set(dialog, "currentDateEdit9", new DateTime(1980, 5, 5));
+                Set(dialog, "dataTextEdit6", "7809 123321");
+                Set(dialog, "autoCompleteEdit4", "ОВД района");
+                Set(dialog, "currentDateEdit3", new DateTime(2005, 5, 20));
+                AddressControl address = Dialogs.Find<AddressControl>(dialog, "addressControl1");
+                address.Value = new Address { RegionName = "Ярославская обл.", City = "Рыбинск" };
+                address.DataBindings[0].WriteValue();
+                var tabs = Dialogs.All(dialog).OfType<DevExpress.XtraTab.XtraTabControl>().SelectMany(t => t.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>()).First(p => p.Text == "Информация");
+                ((DevExpress.XtraTab.XtraTabControl)tabs.Parent).SelectedTabPage = tabs;
+                Application.DoEvents();
+                foreach (String category in new[] { "checkEdit5", "checkEdit6" })
+                    Mouse.Press(Dialogs.Find<CheckBox>(Dialogs.Find<DevExpress.XtraEditors.CheckEdit>(dialog, category)));
+                Application.DoEvents();
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+                work[0](dialog);
+            } }.Concat(work.Skip(1)).ToArray());
+            guard.Stop();
+            return !stuck;
+        }
+
+        [Fact]
+        public void NewApplicationWithCategoriesIsClosedBySaveByCancelAndByTheWindowsButton()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Assert.True(AddWithCategories(form, "Категорьев", dialog => Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk)));
+            Assert.True(AddWithCategories(form, "Категорьев", dialog => Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel), box => Button(box, "OK")));
+            Assert.True(AddWithCategories(form, "Категорьев", Mouse.CloseWindow));
+            form.Close();
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(3, context.DbSet<EPGUCertificateIssueStatement>().Count(x => x.PhysicalSurname == "Категорьев" && x.B && x.C));
+        }
+
+        [Fact]
+        public void HandEnteredPhysicalApplicationPrintsItsConsentChecksPaymentsByItsApplicantAndIsInTheRegister()
+        {
+            WordHelper.OutputFolder = Path.Combine(Path.GetTempPath(), "certificate-sopd-" + Guid.NewGuid().ToString("N"));
+            WordHelper.OpenDocuments = false;
+            ExcelHelper.OpenSavedReports = false;
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            String payments = null;
+            Assert.True(AddWithCategories(form, "Физиков", dialog =>
+            {
+                var bar = (DevExpress.XtraBars.BarManager)dialog.GetType().GetField("barManager1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                bar.Items.Cast<DevExpress.XtraBars.BarItem>().Single(x => x.Caption == "Печать СОПД").PerformClick();
+                payments = Check(dialog, "btnPayment", "linkLabel3");
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
+            }));
+            Dialogs.Run(() => Dialogs.Click(form, "Печать"), dialog => Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick());
+            form.Close();
+            using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(Directory.GetFiles(WordHelper.OutputFolder).Single(), false))
+                Assert.Contains("Физиков Павел", document.MainDocumentPart.Document.Body.InnerText);
+            Assert.Equal("Данные отсутствуют Red", payments);
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                Assert.Contains("payer=\"1017809123321\"", context.DbSet<SMEVQuestion>().OrderByDescending(x => x.Id).First().RequestXml);
+                String number = context.DbSet<EPGUCertificateIssueStatement>().Single(x => x.PhysicalSurname == "Физиков").PguId;
+                IXLRow row = new XLWorkbook(ExcelHelper.LastReportFile).Worksheet(1).RowsUsed().Single(r => r.Cell(1).GetString() == number);
+                Assert.StartsWith("Физиков Павел, Ярославская обл., Рыбинск", row.Cell(3).GetString());
+            }
+        }
+
         [Fact]
         public void DuplicateOfAnApplicationIsSavedAsANewOneAfterWaiting()
         {
