@@ -11,6 +11,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         public EPGUInspectorateMappingDataWinForm()
         {
             Text = "Сопоставление территориальных органов";
+            AddColumn("Inspectorate", "Территориальный орган", 300);
+            AddColumn("EPGUCode", "Код на портале", 120);
+            AddColumn("Note", "Примечание", 300);
         }
 
         public IExecutableForm<EPGUInspectorateMapping> EditForm

@@ -11,6 +11,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         public EPGUServiceGroupDataWinForm()
         {
             Text = "Группы услуг ЕПГУ";
+            AddColumn("Code", "Код", 80);
+            AddColumn("Name", "Наименование", 400);
         }
 
         public IExecutableForm<EPGUServiceGroup> EditForm

@@ -17,6 +17,10 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         public EPGUSlotsScheduleShowDataWinForm()
         {
             Text = "Слоты записи на приём";
+            AddColumn("VisitTime", "Дата и время записи на прием", 190);
+            AddColumn("Duration", "Длительность, мин", 130);
+            AddColumn("Status", "Статус", 100);
+            AddColumn("PguId", "Номер заявления", 150);
         }
 
         /// <summary>

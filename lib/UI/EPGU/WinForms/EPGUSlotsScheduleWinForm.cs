@@ -39,7 +39,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         private readonly DataGridView _grid = new DataGridView
         {
             Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false,
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AutoGenerateColumns = false,
         };
 
         public EPGUSlotsScheduleWinForm()
@@ -65,6 +65,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             panel.Controls.Add(MakeButton("Показать", (s, e) => RefreshRows()));
             panel.Controls.Add(MakeButton("Добавить время работы", (s, e) => AddWorkingTime()));
             panel.Controls.Add(MakeButton("Открыть", (s, e) => OpenSlots()));
+            foreach (String[] column in new[] { new[] { "VisitTime", "Дата и время записи на прием" }, new[] { "Service", "Услуга" },
+                new[] { "Slots", "Количество слотов" }, new[] { "Free", "Свободно" }, new[] { "Applications", "Заявления" } })
+                _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], Name = column[0], HeaderText = column[1], AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells });
             _grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OpenSlots(); };
             Controls.Add(_grid);
             Controls.Add(panel);

@@ -12,6 +12,13 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         public EPGUStatementGISGMPPaymentDataWinForm()
         {
             Text = "Платежи ГИС ГМП по заявлению";
+            AddColumn("UniquePaymentNumber", "УПНО", 180);
+            AddColumn("SupplierBillID", "УИН начисления", 180);
+            AddColumn("BillDate", "Дата платежа", 100);
+            AddColumn("Payment", "Сумма, руб.", 90);
+            AddColumn("PayerName", "Плательщик", 200);
+            AddColumn("PayerIdentifier", "Идентификатор плательщика", 150);
+            AddColumn("Purpose", "Назначение платежа", 250);
         }
 
         public IExecutableForm<GISGMPPaymentView> EditForm

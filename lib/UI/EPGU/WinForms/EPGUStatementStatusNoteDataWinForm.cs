@@ -15,6 +15,10 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         public EPGUStatementStatusNoteDataWinForm()
         {
             Text = "Примечания к статусам заявлений";
+            AddColumn("ServiceName", "Вид услуги", 250);
+            AddColumn("StatusName", "Статус", 200);
+            AddColumn("NoteTypeName", "Вид примечания", 150);
+            AddColumn("Name", "Примечание", 250);
         }
 
         public IExecutableForm<EPGUStatementStatusNote> EditForm

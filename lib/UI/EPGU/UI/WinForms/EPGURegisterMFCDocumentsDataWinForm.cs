@@ -24,6 +24,14 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
         public EPGURegisterMFCDocumentsDataWinForm()
         {
             Text = "Реестр документов МФЦ";
+            AddColumn("IsSelection", "Отметка", 60);
+            AddColumn("PguId", "Номер заявления", 110);
+            AddColumn("StatementDate", "Дата заявления", 110);
+            AddColumn("ServiceName", "Услуга", 220);
+            AddColumn("FullName", "Заявитель", 200);
+            AddColumn("StatusName", "Статус", 180);
+            AddColumn("StatusChangeDate", "Дата статуса", 110);
+            AddColumn("MFC", "МФЦ", 100);
             FlowLayoutPanel filter = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 32 };
             Button show = new Button { Name = "btnShow", Text = "Показать", AutoSize = true };
             show.Click += (s, e) => Reload();

@@ -12,7 +12,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
     /// </summary>
     public class FoundPersonWinForm : Form
     {
-        private readonly DataGridView _grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AllowUserToAddRows = false };
+        private readonly DataGridView _grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AllowUserToAddRows = false, AutoGenerateColumns = false };
         private readonly Button _ok = new Button { Text = "Выбрать", Dock = DockStyle.Bottom };
         private readonly Button _cancel = new Button { Text = "Отмена", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
 
@@ -34,6 +34,8 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             Width = 700;
             Height = 400;
             StartPosition = FormStartPosition.CenterParent;
+            foreach (String[] column in new[] { new[] { "Number", "Номер" }, new[] { "Name", "Владелец" }, new[] { "Inn", "ИНН" }, new[] { "Address", "Адрес" } })
+                _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], Name = column[0], HeaderText = column[1], AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells });
             _grid.DataSource = persons;
             Controls.Add(_grid);
             Controls.Add(_ok);
