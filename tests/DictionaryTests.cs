@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using IS.GTNExpert.Core.Data;
 using IS.GTNExpert.DAL.Common;
 using IS.GTNExpert.Platform.Core.Data;
 using IS.GTNExpert.Platform.Core.Data.Enum;
+using IS.GTNExpert.Start;
 using IS.GTNExpert.UI.Common.WinControls;
+using IS.GTNExpert.UI.EPGU.UI.WinForms;
 using IS.GTNExpert.UI.EPGU.WinForms;
 using Xunit;
 using DataGridView = System.Windows.Forms.DataGridView;
@@ -132,6 +135,32 @@ namespace IS.GTNExpert.Tests
             Dialogs.Run(() => Dialogs.Click(form, "Удалить"), ListCommandTests.Yes);
             Assert.Equal(before, Rows(form).Rows.Count);
             form.Close();
+        }
+
+        [Fact]
+        public void ListsBuiltInTheProgramCaptionTheirColumnsInRussian()
+        {
+            String[] lists = { "Примечания к статусам заявлений", "Группы услуг", "Виды услуг", "Сопоставление территориальных органов",
+                "Реестр документов МФЦ", "Отправленные заявления", "Расписание слотов" };
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            using (var main = new MainWinForm())
+            {
+                foreach (ToolStripMenuItem menu in Dialogs.Find<MenuStrip>(main).Items)
+                    foreach (ToolStripItem item in menu.DropDownItems.Cast<ToolStripItem>().Where(x => lists.Contains(x.Text)).ToList())
+                        item.PerformClick();
+                new EPGUSlotsScheduleShowDataWinForm().Execute(DataFormExecuteType.Page, null, DateTime.Today, 0L, 0L);
+                new EPGUStatementGISGMPPaymentDataWinForm().Execute(DataFormExecuteType.Show, null, new List<GISGMPPayment>());
+                new FoundPersonWinForm(new List<PersonView> { new PersonView { Name = "Белов" } }, "1", null).Show();
+                List<Form> opened = Application.OpenForms.Cast<Form>().Except(before).Where(f => f != main).ToList();
+                Assert.Equal(lists.Length + 3, opened.Count);
+                foreach (Form form in opened)
+                {
+                    List<DataGridViewColumn> columns = Rows(form).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+                    Assert.NotEmpty(columns);
+                    Assert.All(columns, c => Assert.NotEqual(c.DataPropertyName, c.HeaderText));
+                    form.Close();
+                }
+            }
         }
     }
 }

@@ -35,7 +35,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             Height = 400;
             StartPosition = FormStartPosition.CenterParent;
             foreach (String[] column in new[] { new[] { "Number", "Номер" }, new[] { "Name", "Владелец" }, new[] { "Inn", "ИНН" }, new[] { "Address", "Адрес" } })
-                _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], Name = column[0], HeaderText = column[1], AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells });
+                _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], Name = column[0], HeaderText = column[1], AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
             _grid.DataSource = persons;
             Controls.Add(_grid);
             Controls.Add(_ok);
