@@ -22,12 +22,12 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         {
             Text = "Отправленные заявления";
             AddColumn("PguId", "Номер заявления", 110);
-            AddColumn("ServiceName", "Услуга", 180);
-            AddColumn("CreateDate", "Дата создания", 120);
-            AddColumn("SendDate", "Дата отправки", 120);
-            AddColumn("SendStatusName", "Статус отправки", 130);
-            AddColumn("ErrorText", "Ошибка", 150);
-            AddColumn("MarkedForSending", "Помечено на переотправку", 100);
+            AddColumn("ServiceName", "Услуга", 160);
+            AddColumn("CreateDate", "Дата создания", 110);
+            AddColumn("SendDate", "Дата отправки", 110);
+            AddColumn("SendStatusName", "Статус отправки", 115);
+            AddColumn("ErrorText", "Ошибка", 110);
+            AddColumn("MarkedForSending", "Помечено на переотправку", 130);
             FlowLayoutPanel filter = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 32 };
             Button refresh = new Button { Text = "Обновить", AutoSize = true };
             refresh.Click += (s, e) => Reload();

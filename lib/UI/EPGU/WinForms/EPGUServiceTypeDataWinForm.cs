@@ -11,8 +11,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
         public EPGUServiceTypeDataWinForm()
         {
             Text = "Виды услуг ЕПГУ";
-            AddColumn("ServiceCode", "Код услуги", 180);
-            AddColumn("Name", "Наименование", 300);
+            AddColumn("ServiceCode", "Код услуги", 170);
+            AddColumn("Name", "Наименование", 250);
             AddColumn("ServiceGroup", "Группа услуг", 90);
             AddColumn("ConsiderationPeriod", "Период рассмотрения", 150);
             AddColumn("ImplementationPeriod", "Период оказания услуги", 160);

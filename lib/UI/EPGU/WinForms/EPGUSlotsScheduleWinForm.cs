@@ -65,9 +65,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             panel.Controls.Add(MakeButton("Показать", (s, e) => RefreshRows()));
             panel.Controls.Add(MakeButton("Добавить время работы", (s, e) => AddWorkingTime()));
             panel.Controls.Add(MakeButton("Открыть", (s, e) => OpenSlots()));
-            foreach (String[] column in new[] { new[] { "VisitTime", "Дата и время записи на прием" }, new[] { "Service", "Услуга" },
-                new[] { "Slots", "Количество слотов" }, new[] { "Free", "Свободно" }, new[] { "Applications", "Заявления" } })
-                _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], Name = column[0], HeaderText = column[1], AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells });
+            foreach (String[] column in new[] { new[] { "VisitTime", "Дата и время записи на прием", "180" }, new[] { "Service", "Услуга", "250" },
+                new[] { "Slots", "Количество слотов", "120" }, new[] { "Free", "Свободно", "80" }, new[] { "Applications", "Заявления", "200" } })
+                _grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column[0], Name = column[0], HeaderText = column[1], Width = Int32.Parse(column[2]) });
             _grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OpenSlots(); };
             Controls.Add(_grid);
             Controls.Add(panel);

@@ -14,7 +14,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             Text = "Платежи ГИС ГМП по заявлению";
             AddColumn("UniquePaymentNumber", "УПНО", 180);
             AddColumn("SupplierBillID", "УИН начисления", 180);
-            AddColumn("BillDate", "Дата платежа", 100);
+            AddColumn("BillDate", "Дата платежа", 130);
             AddColumn("Payment", "Сумма, руб.", 90);
             AddColumn("PayerName", "Плательщик", 200);
             AddColumn("PayerIdentifier", "Идентификатор плательщика", 150);
