@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -459,11 +459,12 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
-        public void JuridicalStatementOfRegion50PrintsTheApplicantsAddress()
+        public void JuridicalStatementOfRegion50PrintsTheApplicantsAddressAndFinishingClosesItsReadOnlyForm()
         {
             WordHelper.OutputFolder = Path.Combine(Path.GetTempPath(), "car-registration-prints-" + Guid.NewGuid().ToString("N"));
             WordHelper.OpenDocuments = false;
             String printed = null;
+            Boolean open = true;
             IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 50;
             try
             {
@@ -473,7 +474,10 @@ namespace IS.GTNExpert.Tests
                 {
                     Print(dialog, "Печать заявления");
                     printed = WordHelper.LastSaved;
-                    dialog.Close();
+                    Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, "btnFinish").PerformClick();
+                    open = dialog.Visible;
+                    if (open)
+                        dialog.Close();
                 });
                 form.Close();
             }
@@ -482,6 +486,7 @@ namespace IS.GTNExpert.Tests
                 IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = Database.RegionCode;
             }
             Assert.Contains("ADDRESS: Ярославская обл., Ярославль", Text(printed));
+            Assert.False(open);
         }
 
         private static String Text(String file)
