@@ -105,12 +105,14 @@ namespace DevExpress.XtraLayout
             arranging = true;
             try
             {
-                Size designed = new Size(ScaleX(root.Size.Width), ScaleY(root.Size.Height) + Needed(root));
-                // The room of the vertical scroll bar is kept where the layout will need it.
-                int width = ClientSize.Width - (designed.Height > ClientSize.Height && !VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0);
-                Rectangle bounds = new Rectangle(0, 0, Math.Max(designed.Width, width), Math.Max(designed.Height, ClientSize.Height));
-                if (designed.Width > width && designed.Width - width <= SystemInformation.VerticalScrollBarWidth + 4)
-                    bounds.Width = width;
+                int closed = Closed(Merge(Gaps(root, new List<BaseLayoutItem>(), true)));
+                Size designed = new Size(ScaleX(root.Size.Width) - closed, ScaleY(root.Size.Height) + Needed(root));
+                // The room of the vertical scroll bar is kept where the layout will need it (Mono's client size holds the bar).
+                int width = ClientSize.Width - (designed.Height > ClientSize.Height ? SystemInformation.VerticalScrollBarWidth : 0);
+                // A layout wider than its control narrows to it, as far as the designer's own size (the font's scaling taken back):
+                // a window that code sizes in the designer's pixels shows all its fields.
+                int least = Math.Min(designed.Width, (int)Math.Round(root.Size.Width - closed / scale.Width));
+                Rectangle bounds = new Rectangle(0, 0, designed.Width > width ? Math.Max(width, least) : width, Math.Max(designed.Height, ClientSize.Height));
                 Size used = ArrangeGroup(root, bounds);
                 AutoScrollMinSize = used;
             }
@@ -129,13 +131,14 @@ namespace DevExpress.XtraLayout
             Rectangle client = new Rectangle(bounds.X + indents.Left, bounds.Y + indents.Top,
                 bounds.Width - indents.Left - indents.Right, bounds.Height - indents.Top - indents.Bottom);
             int designedHeight = ScaleY(group.Size.Height) - indents.Top - indents.Bottom;
-            int designedWidth = ScaleX(group.Size.Width) - indents.Left - indents.Right;
+            // Columns that only hidden items hold close up, as rows do.
+            List<int[]> columns = Merge(Gaps(group, new List<BaseLayoutItem>(), true));
+            int designedWidth = ScaleX(group.Size.Width) - indents.Left - indents.Right - Closed(columns);
             double scaleX = designedWidth > 0 && client.Width < designedWidth ? (double)client.Width / designedWidth : 1;
+            Func<int, int> mapX = x => (int)((x - Closed(columns, x)) * scaleX);
             List<BaseLayoutItem> shown = new List<BaseLayoutItem>();
             List<int[]> gaps = Gaps(group, shown);
-            int closed = 0;
-            foreach (int[] gap in Merge(gaps))
-                closed += gap[1] - gap[0];
+            int closed = Closed(Merge(gaps));
             // Grids lower than a few rows grow, and the items under them move down.
             Dictionary<int, int> inserts = Inserts(shown);
             int inserted = 0;
@@ -171,9 +174,9 @@ namespace DevExpress.XtraLayout
                 if (item.IsHiddenItem)
                     continue;
                 int top = mapY(ScaleY(item.Location.Y));
-                int x = (int)(ScaleX(item.Location.X) * scaleX);
+                int x = mapX(ScaleX(item.Location.X));
                 Rectangle itemBounds = new Rectangle(client.X + x, client.Y + top,
-                    (int)(ScaleX(item.Location.X + item.Size.Width) * scaleX) - x, Math.Max(0, mapY(ScaleY(item.Location.Y + item.Size.Height)) - top));
+                    Math.Max(0, mapX(ScaleX(item.Location.X + item.Size.Width)) - x), Math.Max(0, mapY(ScaleY(item.Location.Y + item.Size.Height)) - top));
                 if (!shown.Contains(item))
                     itemBounds.Height = 0;
                 if (item is LayoutGroup child)
@@ -194,9 +197,11 @@ namespace DevExpress.XtraLayout
             return new Size(Math.Max(used.Width, bounds.Right), Math.Max(used.Height, bounds.Y + designedHeight - closed + inserted + indents.Top + indents.Bottom));
         }
 
-        /// <summary>Fills the group's shown items; returns the rows that only its hidden items hold.</summary>
-        private List<int[]> Gaps(LayoutGroup group, List<BaseLayoutItem> shown)
+        /// <summary>Fills the group's shown items; returns the rows (or the columns) that only its hidden items hold.</summary>
+        private List<int[]> Gaps(LayoutGroup group, List<BaseLayoutItem> shown, bool columns = false)
         {
+            Func<BaseLayoutItem, int> start = i => columns ? ScaleX(i.Location.X) : ScaleY(i.Location.Y);
+            Func<BaseLayoutItem, int> end = i => columns ? ScaleX(i.Location.X + i.Size.Width) : ScaleY(i.Location.Y + i.Size.Height);
             List<BaseLayoutItem> hidden = new List<BaseLayoutItem>();
             foreach (BaseLayoutItem item in group.Items)
             {
@@ -211,11 +216,10 @@ namespace DevExpress.XtraLayout
             List<int[]> gaps = new List<int[]>();
             foreach (BaseLayoutItem item in hidden)
             {
-                int top = ScaleY(item.Location.Y), bottom = ScaleY(item.Location.Y + item.Size.Height);
+                int top = start(item), bottom = end(item);
                 foreach (BaseLayoutItem other in shown)
                 {
-                    int otherTop = ScaleY(other.Location.Y), otherBottom = ScaleY(other.Location.Y + other.Size.Height);
-                    if (otherTop < bottom && otherBottom > top)
+                    if (start(other) < bottom && end(other) > top)
                     {
                         top = bottom;
                         break;
@@ -266,6 +270,15 @@ namespace DevExpress.XtraLayout
             return Math.Max(0, ScaleY(GridHeight) - ScaleY(item.Size.Height));
         }
 
+        /// <summary>How much of the merged gaps lies before the line (all of them by default).</summary>
+        private static int Closed(List<int[]> gaps, int line = int.MaxValue)
+        {
+            int sum = 0;
+            foreach (int[] gap in gaps)
+                sum += Math.Max(0, Math.Min(line, gap[1]) - gap[0]);
+            return sum;
+        }
+
         private static List<int[]> Merge(List<int[]> gaps)
         {
             gaps.Sort((a, b) => a[0].CompareTo(b[0]));
@@ -313,6 +326,8 @@ namespace DevExpress.XtraLayout
             if (item.DesignSize.IsEmpty)
                 item.DesignSize = control.Size;
             Size design = new Size(ScaleX(item.DesignSize.Width), ScaleY(item.DesignSize.Height));
+            // In an item the layout narrowed, the control gives up the width the item lost; its caption keeps its own.
+            design.Width -= Math.Max(0, ScaleX(item.Size.Width) - bounds.Width);
             Utils.Padding padding = item.Padding;
             Rectangle area = new Rectangle(bounds.X + padding.Left, bounds.Y + padding.Top,
                 Math.Max(0, bounds.Width - padding.Left - padding.Right), Math.Max(0, bounds.Height - padding.Top - padding.Bottom));
