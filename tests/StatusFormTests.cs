@@ -52,7 +52,7 @@ namespace IS.GTNExpert.Tests
             Dialogs.Run(() => change.PerformClick(), new Action<Form>[] { dialog =>
             {
                 shown = dialog;
-                Mouse.Choose(Dialogs.Find<DataLookUpEdit>(dialog), status);
+                ChooseStatus(dialog, status);
                 if (note != null)
                     Mouse.Type(Dialogs.Find<TextBox>(Dialogs.Find<DevExpress.XtraEditors.MemoEdit>(dialog, "memoEdit1")), note);
                 Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
@@ -63,6 +63,21 @@ namespace IS.GTNExpert.Tests
                 shown.Close();
             } }).ToArray());
             return messages;
+        }
+
+        /// <summary>
+        /// Opens the drop-down of Статус by a click on its ▼, which lies within the window, and
+        /// chooses the status in it.
+        /// </summary>
+        private static void ChooseStatus(Form dialog, String status)
+        {
+            DataLookUpEdit edit = Dialogs.Find<DataLookUpEdit>(dialog);
+            Button arrow = Dialogs.Find<Button>(edit);
+            Assert.True(dialog.ClientRectangle.Contains(dialog.RectangleToClient(arrow.RectangleToScreen(arrow.ClientRectangle))));
+            Mouse.Press(arrow);
+            Application.DoEvents();
+            Assert.True(edit.IsPopupOpen);
+            Mouse.Choose(edit, status);
         }
 
         /// <summary>
