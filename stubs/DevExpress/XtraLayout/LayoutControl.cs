@@ -96,8 +96,8 @@ namespace DevExpress.XtraLayout
         }
 
         /// <summary>Places every item by the designer's layout: each group's items at their places in its client area,
-        /// the rows that only hidden items hold taken out, and the room the control has beyond the designer's size
-        /// given to the lowest grid or memo; the control then scrolls over the whole layout.</summary>
+        /// the rows and columns that only hidden items hold taken out, the layout narrowed to a narrower control, and the
+        /// room the control has beyond the designer's height given to the lowest grid or memo; the control then scrolls over the whole layout.</summary>
         internal void Arrange()
         {
             if (root == null || initCount > 0 || arranging)
