@@ -485,5 +485,43 @@ namespace IS.GTNExpert.Tests
         {
             box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == caption).PerformClick();
         }
+
+        [Fact]
+        public void EducationDocumentKeepsItsTypeWhenTheOneBeforeItIsDeleted()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Func<Form> dialog = () => Application.OpenForms.OfType<EPGUCertificateIssueStatementEditWinForm>().Single();
+            Action<Form, String, String> add = (document, number, type) =>
+            {
+                Dialogs.Find<TextBox>(document, "Number").Text = number;
+                Dialogs.Find<TextBox>(document, "IssueDate").Text = new DateTime(2024, 6, 15).ToString("d");
+                Dialogs.Find<ComboBox>(document, "EducationDocumentType").SelectedValue = type;
+                Dialogs.Find<EditFormButtonsControl>(document).btnOk.PerformClick();
+            };
+            Dialogs.Run(() => Open(form, "2-01-04/1"), d => Command(d, "Добавить").PerformClick(), document =>
+            {
+                add(document, "ПК-1", "Удостоверение о повышении квалификации");
+                Command(dialog(), "Добавить").PerformClick();
+            }, document =>
+            {
+                add(document, "СВ-2", "Свидетельство о профессии");
+                // A second click on the chosen row's type opens its editor, still open when Удалить is pressed.
+                SelectDocument(dialog(), "ПК-1");
+                Dialogs.Find<DataGridView>(Dialogs.Find<DataGridControl>(dialog(), "dataGridControl1")).BeginEdit(false);
+                Command(dialog(), "Удалить").PerformClick();
+                Dialogs.Find<EditFormButtonsControl>(dialog()).btnOk.PerformClick();
+            }, ListCommandTests.Yes);
+            String shown = null;
+            Dialogs.Run(() => Open(form, "2-01-04/1"), d =>
+            {
+                SelectDocument(d, "СВ-2");
+                shown = Convert.ToString(Dialogs.Find<DataGridView>(Dialogs.Find<DataGridControl>(d, "dataGridControl1")).CurrentCell.Value);
+                d.Close();
+            });
+            form.Close();
+            Assert.Equal("Свидетельство о профессии", shown);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("Свидетельство о профессии", context.DbSet<EPGUEducationDocument>().Single(x => x.Number == "СВ-2").EducationDocumentType);
+        }
     }
 }

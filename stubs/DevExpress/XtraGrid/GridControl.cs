@@ -35,7 +35,23 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get { return Grid.DataSource; }
-            set { Grid.DataSource = value; mainView?.OnGridControlChanged(); }
+            set { CloseEditorOnReset(value); Grid.DataSource = value; mainView?.OnGridControlChanged(); }
+        }
+
+        /// <summary>
+        /// An open in-place editor closes without writing its value when the rows are read again or its row is
+        /// deleted, as the DevExpress grid's does; the DataGridView would write it to the record that then stands in
+        /// its row (a deleted document's type to the next document). Heard before the DataGridView hears it.
+        /// </summary>
+        private void CloseEditorOnReset(object source)
+        {
+            if (source == Grid.DataSource || !(source is ICurrencyManagerProvider provider) || provider.CurrencyManager == null)
+                return;
+            provider.CurrencyManager.ListChanged += (s, e) =>
+            {
+                if (Grid.DataSource == source && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted))
+                    Grid.CancelEdit();
+            };
         }
 
         public BaseView MainView
