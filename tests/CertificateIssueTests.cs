@@ -505,6 +505,7 @@ namespace IS.GTNExpert.Tests
             }, document =>
             {
                 add(document, "СВ-2", "Свидетельство о профессии");
+                Command(dialog(), "Обновить").PerformClick();
                 // A second click on the chosen row's type opens its editor, still open when Удалить is pressed.
                 SelectDocument(dialog(), "ПК-1");
                 Dialogs.Find<DataGridView>(Dialogs.Find<DataGridControl>(dialog(), "dataGridControl1")).BeginEdit(false);
