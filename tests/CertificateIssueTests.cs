@@ -522,7 +522,13 @@ namespace IS.GTNExpert.Tests
             form.Close();
             Assert.Equal("Свидетельство о профессии", shown);
             using (UnitOfWork context = new UnitOfWork())
-                Assert.Equal("Свидетельство о профессии", context.DbSet<EPGUEducationDocument>().Single(x => x.Number == "СВ-2").EducationDocumentType);
+            {
+                EPGUEducationDocument kept = context.DbSet<EPGUEducationDocument>().Single(x => x.Number == "СВ-2");
+                Assert.Equal("Свидетельство о профессии", kept.EducationDocumentType);
+                // The application's documents again as the other tests read them.
+                context.DbSet<EPGUEducationDocument>().Remove(kept);
+                context.SaveChanges();
+            }
         }
     }
 }
