@@ -1,4 +1,4 @@
-﻿using System;
+using System;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using IS.GTNExpert.Platform.Core.Data;
