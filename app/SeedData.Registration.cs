@@ -11,7 +11,7 @@ namespace IS.GTNExpert.Start
     /// <summary>
     /// The seed of the registration module's registers: owners (physical and juridical persons),
     /// their machines on record and in the archive, a pledge operation on the seed pledge
-    /// application, an operation on a certificate application, a stolen machine, a payment
+    /// application, an operation on a certificate application and the certificate it issued, a stolen machine, a payment
     /// document of a seed applicant, an owner under restriction; the origin factories and engine
     /// models to pick from.
     /// </summary>
@@ -57,6 +57,8 @@ namespace IS.GTNExpert.Start
             context.SaveChanges();
             context.DbSet<Operation>().Add(new Operation { PguId = "1000000311", Person_Id = belov.Id, OperationDate = DateTime.Today.AddDays(-1) });
             context.DbSet<Operation>().Add(new Operation { PguId = "1200000002", Person_Id = sokolova.Id, OperationDate = DateTime.Today });
+            context.DbSet<CommonCertificateOperation>().Add(new CommonCertificateOperation { PguId = "1200000002", Person_Id = sokolova.Id, Serie = "СВ", Number = 654322, B = true, CategoriesString = "B",
+                MedicalCertificateNumber = "М-2", MedicalCertificateIssued = "Городская поликлиника № 2", MedicalCertificateIssueDate = DateTime.Today.AddDays(-1).AddMonths(-1) });
             context.DbSet<SpecialDocumentStateChange>().Add(new SpecialDocumentStateChange { SpecialDocument_Id = psm.Id, Inspector_Id = inspector.Id, ChangeDate = new DateTime(2014, 5, 20), IsGiven = true });
 
             context.DbSet<RegisteredCar>().AddRange(new[]

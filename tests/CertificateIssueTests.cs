@@ -536,6 +536,16 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void OperationOfAnApplicationThatHasOneIsShownInTheCertificateForm()
+        {
+            var form = MainWinForm.OpenCertificateIssueStatements();
+            Select(form, "1200000002");
+            Dialogs.Run(() => Dialogs.Click(form, "Создать/показать операцию"), host => host.Close());
+            Assert.StartsWith("Операция выдачи удостоверения (View): " + typeof(CommonCertificateOperation).FullName, HostForm<CommonCertificateOperation>.LastCall);
+            form.Close();
+        }
+
+        [Fact]
         public void OperationOpensTheCertificateFormOfTheOtherModuleForTheChosenOwner()
         {
             Int64 owner;

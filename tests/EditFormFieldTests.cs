@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -40,6 +41,26 @@ namespace IS.GTNExpert.Tests
                 dialog.Close();
             });
             Assert.Empty(outside);
+            form.Close();
+        }
+
+        [Fact]
+        public void DocumentRowsSharingColumnsStayLinedUpWhereOneRowHidesAnItem()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            DataGridView grid = Dialogs.Find<DataGridView>(form);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCarRegistrationStatementView)r.DataBoundItem).PguId == "1000000111").Cells[0];
+            Rectangle[] psm = null, svr = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Просмотр"), dialog =>
+            {
+                // Кем выдан and Дата выдачи of the ПСМ row (beside a hidden item) and of the СВР row.
+                psm = new[] { Dialogs.Find<BaseEdit>(dialog, "autoCompleteEdit14").Bounds, Dialogs.Find<BaseEdit>(dialog, "currentDateEdit4").Bounds };
+                svr = new[] { Dialogs.Find<BaseEdit>(dialog, "autoCompleteEdit15").Bounds, Dialogs.Find<BaseEdit>(dialog, "currentDateEdit5").Bounds };
+                dialog.Close();
+            });
+            Assert.Equal(svr[0].Right, psm[0].Right);
+            Assert.Equal(svr[1].Left, psm[1].Left);
             form.Close();
         }
 

@@ -44,9 +44,7 @@ namespace IS.GTNExpert.Tests
         private static List<String> ChangeStatus(Form form, String pguId, String status, String note = null)
         {
             Select(form, pguId);
-            ToolStripItem change = Dialogs.Find<ToolStrip>(form).Items.Cast<ToolStripItem>()
-                .SelectMany(x => new[] { x }.Concat(x is ToolStripDropDownItem d ? d.DropDownItems.Cast<ToolStripItem>() : new ToolStripItem[0]))
-                .First(x => x.Text == "Изменить статус");
+            ToolStripItem change = ChangeCommand(form);
             List<String> messages = new List<String>();
             Form shown = null;
             Dialogs.Run(() => change.PerformClick(), new Action<Form>[] { dialog =>
@@ -63,6 +61,13 @@ namespace IS.GTNExpert.Tests
                 shown.Close();
             } }).ToArray());
             return messages;
+        }
+
+        private static ToolStripItem ChangeCommand(Form form)
+        {
+            return Dialogs.Find<ToolStrip>(form).Items.Cast<ToolStripItem>()
+                .SelectMany(x => new[] { x }.Concat(x is ToolStripDropDownItem d ? d.DropDownItems.Cast<ToolStripItem>() : new ToolStripItem[0]))
+                .First(x => x.Text == "Изменить статус");
         }
 
         /// <summary>
@@ -106,6 +111,33 @@ namespace IS.GTNExpert.Tests
             DataGridView grid = Dialogs.Find<DataGridView>(form);
             Assert.Equal("Заявление готово к выдаче", grid.Rows.Cast<DataGridViewRow>().Select(r => (EPGUTechnicalEstimationView)r.DataBoundItem).Single(x => x.PguId == "1000000801").StatusName);
             Assert.Contains("Заявление готово к выдаче", History("1000000801"));
+            form.Close();
+        }
+
+        [Fact]
+        public void NotePickedByItsButtonFillsTheNoteWithTheInspectionsAddressAndIsStoredWhileCancelLeavesTheNote()
+        {
+            var form = OpenFromMenu<EPGUCarRegistrationStatementDataWinForm>("Заявления", "Заявления на регистрацию машин");
+            Select(form, "1000000111");
+            Dialogs.Run(() => ChangeCommand(form).PerformClick(), dialog =>
+            {
+                ChooseStatus(dialog, "Заявление готово к выдаче");
+                TextBox note = Dialogs.Find<TextBox>(Dialogs.Find<DevExpress.XtraEditors.MemoEdit>(dialog, "memoEdit1"));
+                Mouse.Type(note, "Своё");
+                Control pick = Dialogs.Find<DevExpress.XtraEditors.SimpleButton>(dialog, "simpleButton1");
+                Dialogs.Run(() => { Mouse.Press(pick); Application.DoEvents(); }, list => Dialogs.Click(list, "Отмена"));
+                Assert.Equal("Своё", note.Text);
+                Dialogs.Run(() => { Mouse.Press(pick); Application.DoEvents(); }, list =>
+                {
+                    DataGridView grid = Dialogs.Find<DataGridView>(list);
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((EPGUStatementStatusNoteView)r.DataBoundItem).Name.Contains("{АДРЕС ИНСПЕКЦИИ}")).Cells[0];
+                    Dialogs.Click(list, "Выбрать");
+                });
+                Assert.Equal("Заявление готово к выдаче по адресу: ул. Ленина, 5", note.Text);
+                Mouse.Press(Dialogs.Find<EditFormButtonsControl>(dialog).btnOk);
+            });
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal("Заявление готово к выдаче по адресу: ул. Ленина, 5", new EPGUStatementStatusDAO(context).GetByPguId("1000000111").Note);
             form.Close();
         }
 

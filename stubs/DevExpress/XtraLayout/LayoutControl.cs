@@ -131,8 +131,8 @@ namespace DevExpress.XtraLayout
             Rectangle client = new Rectangle(bounds.X + indents.Left, bounds.Y + indents.Top,
                 bounds.Width - indents.Left - indents.Right, bounds.Height - indents.Top - indents.Bottom);
             int designedHeight = ScaleY(group.Size.Height) - indents.Top - indents.Bottom;
-            // Columns that only hidden items hold close up, as rows do.
-            List<int[]> columns = Merge(Gaps(group, new List<BaseLayoutItem>(), true));
+            // Columns that only hidden items hold close up, as rows do, where they close for the rows beside the group too.
+            List<int[]> columns = Merge(Gaps(group, new List<BaseLayoutItem>(), true).FindAll(gap => Closes(group, gap)));
             int designedWidth = ScaleX(group.Size.Width) - indents.Left - indents.Right - Closed(columns);
             double scaleX = designedWidth > 0 && client.Width < designedWidth ? (double)client.Width / designedWidth : 1;
             Func<int, int> mapX = x => (int)((x - Closed(columns, x)) * scaleX);
@@ -229,6 +229,27 @@ namespace DevExpress.XtraLayout
                     gaps.Add(new[] { top, bottom });
             }
             return gaps;
+        }
+
+        /// <summary>Whether a column of the group closes up: no shown item beside the group, up to the root, stands in it,
+        /// so that the rows sharing the column stay lined up.</summary>
+        private bool Closes(LayoutGroup group, int[] gap)
+        {
+            int from = gap[0], to = gap[1];
+            for (LayoutGroup inner = group; inner.Parent != null; inner = inner.Parent)
+            {
+                int offset = ScaleX(inner.Location.X) + inner.Indents.Left;
+                from += offset;
+                to += offset;
+                foreach (BaseLayoutItem other in inner.Parent.Items)
+                {
+                    // A pixel of rounding at the edges is no overlap.
+                    if (other != inner && !other.IsHiddenItem && other.IsVisible
+                        && Math.Min(to, ScaleX(other.Location.X + other.Size.Width)) - Math.Max(from, ScaleX(other.Location.X)) > 1)
+                        return false;
+                }
+            }
+            return true;
         }
 
         /// <summary>The height a grid (or a group holding one) needs beyond the designer's, or a group gives back, at the line it ends on.</summary>

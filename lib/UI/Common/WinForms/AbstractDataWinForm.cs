@@ -109,7 +109,8 @@ namespace IS.GTNExpert.UI.Common.WinForms
 
         public void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecute = null, params object[] properties)
         {
-            _selecting = executeType == DataFormExecuteType.Select;
+            // A pick, also where a new row may be added first.
+            _selecting = executeType == DataFormExecuteType.Select || executeType == DataFormExecuteType.AddOrSelectExist;
             _viewModel = CreateDataViewModel(executeType, properties);
             _viewModel.ToolbarCreated += (s, e) => BuildToolbar();
             ((INotifyCollectionChanged)_viewModel.DataCollection).CollectionChanged += DataCollection_CollectionChanged;
@@ -121,6 +122,9 @@ namespace IS.GTNExpert.UI.Common.WinForms
                 ToolStripButton choose = new ToolStripButton("Выбрать");
                 choose.Click += (s, e) => OnRowChosen();
                 _toolStrip.Items.Add(choose);
+                ToolStripButton cancel = new ToolStripButton("Отмена");
+                cancel.Click += (s, e) => DialogResult = DialogResult.Cancel;
+                _toolStrip.Items.Add(cancel);
                 if (ShowDialog() == DialogResult.OK && afterExecute != null)
                     afterExecute((T)_viewModel.SelectedObject);
             }
