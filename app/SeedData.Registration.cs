@@ -11,9 +11,9 @@ namespace IS.GTNExpert.Start
     /// <summary>
     /// The seed of the registration module's registers: owners (physical and juridical persons),
     /// their machines on record and in the archive, a pledge operation on the seed pledge
-    /// application, an operation on a certificate application and the certificate it issued, a stolen machine, a payment
-    /// document of a seed applicant, an owner under restriction; the origin factories and engine
-    /// models to pick from.
+    /// application, an operation on a certificate application and the certificate it issued, a
+    /// stolen machine, a payment document of a seed applicant, an owner under restriction; the
+    /// origin factories and engine models to pick from.
     /// </summary>
     public static class SeedDataRegistration
     {
