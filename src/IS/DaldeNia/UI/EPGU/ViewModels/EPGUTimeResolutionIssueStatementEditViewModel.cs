@@ -50,7 +50,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         private bool _allowSmev;
         private Regex rgxCertSerie = new Regex(@"[А-Я][А-Я]");
-        private Regex rgxCertNumber = new Regex(@"[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
+        private Regex rgxCertNumber = new Regex(@"^[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?$");
 
         public EPGUTimeResolutionIssueStatementEditViewModel(ExecuteType executeType, EPGUTimeResolutionIssueStatement item, IEPGUTimeResolutionIssueStatementEditView view, params object[] properties)
             : base(executeType, item, view)
@@ -161,10 +161,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (executeType == ExecuteType.Create)
             {
                
-                    Model.PhysicalIdentityDocumentType = IdentityDocumentTypeCollection.SourceCollection.OfType<IdentityDocumentType>().SingleOrDefault(x => x.Id == Consts.IdentityDocumentTypeConsts.PassportRF).Code;
-                    Model.PhysicalCitizenship = CountryCollection.SourceCollection.OfType<Country>().SingleOrDefault(x => x.Id == Consts.CitizenshipConst.RussianFederation).CountryCode;
-                    Model.PhysicalPersonGroup = PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>().SingleOrDefault(x => x.Id == Consts.PhysicalPersonTypeConsts.PrivatePerson).Id;
-                    Model.PhysicalActivityType = PhysicalActivityTypeCollection.SourceCollection.OfType<ActivityType>().SingleOrDefault(x => x.Id == Consts.ActivityTypeConsts.OtherOrganization).Id;
+                    Model.PhysicalIdentityDocumentType = Model.PhysicalIdentityDocumentType ?? IdentityDocumentTypeCollection.SourceCollection.OfType<IdentityDocumentType>().SingleOrDefault(x => x.Id == Consts.IdentityDocumentTypeConsts.PassportRF).Code;
+                    Model.PhysicalCitizenship = Model.PhysicalCitizenship ?? CountryCollection.SourceCollection.OfType<Country>().SingleOrDefault(x => x.Id == Consts.CitizenshipConst.RussianFederation).CountryCode;
+                    Model.PhysicalPersonGroup = Model.PhysicalPersonGroup ?? PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>().SingleOrDefault(x => x.Id == Consts.PhysicalPersonTypeConsts.PrivatePerson).Id;
+                    Model.PhysicalActivityType = Model.PhysicalActivityType ?? PhysicalActivityTypeCollection.SourceCollection.OfType<ActivityType>().SingleOrDefault(x => x.Id == Consts.ActivityTypeConsts.OtherOrganization).Id;
             }
 
             if (ClientOptionManager.UsePhotocopy)
@@ -366,6 +366,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             });
             // The first tick fires 10 s after opening and then repeats every 10 s.
             _timer.Change(10000, 10000);
+            ((EPGUTimeResolutionIssueStatementEditWinForm)_view).FormClosed += (s, e) => _timer.Dispose();
             Model.PropertyChanged += new PropertyChangedEventHandler(Model_PropertyChanged);
             this.PropertyChanged += new PropertyChangedEventHandler(PropertyChangedVM);
 
@@ -939,7 +940,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else
                 {
-                    if (EPGUOfficeWorkCollection.Count > 0)
+                    if (EPGUOfficeWorkCollection.Count > 0 && Model.PguId != null && Model.PguId.LastIndexOf("-") > Model.PguId.IndexOf("-"))
                     {
                         string modelUnitNumber = Model.PguId.Substring(Model.PguId.IndexOf("-") + 1,
                                             (Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-")) - 1);
@@ -995,10 +996,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     _view.UpdateMaskIdentityDocument(Model.PhysicalIdentityDocumentType.Value);
                 }
             }
-            // The certificate check runs only when the series parses as an integer. The parsed
-            // series value is passed as the number argument.
+            // The certificate check runs only when the number parses as an integer. The parsed
+            // number value is passed as the number argument.
             int res = 0;
-            if (Int32.TryParse(Model.CertificateSerie, out res))
+            if (Int32.TryParse(Model.CertificateNumber, out res))
             {
                 if (e.PropertyName == GetPropertyName<string>(x => x.CertificateSerie)
                          || e.PropertyName == GetPropertyName<string>(x => x.CertificateNumber)
@@ -1762,7 +1763,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             using (UnitOfWork context = new UnitOfWork(false))
             {
-                if (Model != null && Model.PguId != null)
+                if (Model != null && !string.IsNullOrEmpty(Model.PguId))
                 {
                     if (CreatedDeprivationInfoSMEVQuestion != null)
                     {
