@@ -398,15 +398,15 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
                                         if (billTotalAmount.HasValue)
                                         {
                                             // The amount is stored in kopecks and divided as a
-                                            // long, so the fraction is dropped before formatting.
-                                            // For example, 150050 gives "1500.00". The comma
+                                            // decimal, so the fraction is kept before formatting.
+                                            // For example, 150050 gives "1500.50". The comma
                                             // replacement forces a dot whatever the current
                                             // culture's decimal separator is.
-                                            str = str + "&" + $"{billTotalAmount.Value / 100L:0.00#}".Replace(",", ".");
+                                            str = str + "&" + $"{billTotalAmount.Value / 100m:0.00#}".Replace(",", ".");
                                         }
                                         if (billTotalAmount2.HasValue)
                                         {
-                                            str = str + "&" + $"{billTotalAmount2.Value / 100L:0.00#}".Replace(",", ".");
+                                            str = str + "&" + $"{billTotalAmount2.Value / 100m:0.00#}".Replace(",", ".");
                                         }
                                     }
                                     catch (Exception exception)
