@@ -143,6 +143,10 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
 
             this.ShowDialog();
 
+            if (_timer != null)
+            {
+                _timer.Dispose();
+            }
         }
 
         void RefreshCharges()
@@ -578,6 +582,11 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && _timer != null)
+            {
+                _timer.Dispose();
+                _timer = null;
             }
             base.Dispose(disposing);
         }
