@@ -122,6 +122,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             RefreshStatement();
             RefreshCharges();
             this.ShowDialog();
+            _timer?.Dispose();
         }
 
         /// <summary>
@@ -467,6 +468,11 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && _timer != null)
+            {
+                _timer.Dispose();
+                _timer = null;
             }
             base.Dispose(disposing);
         }
