@@ -153,12 +153,13 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
                 _createdList = new List<SlotsSchedule>();                 
                 DateTime dtStart = new DateTime(_dayForAdd.Year, _dayForAdd.Month, _dayForAdd.Day, Convert.ToInt32(lblStartDate.Text.Substring(0, lblStartDate.Text.IndexOf(":"))), Convert.ToInt32(lblStartDate.Text.Substring(lblStartDate.Text.IndexOf(":") + 1)),0);
                 DateTime dtFinish = new DateTime(_dayForAdd.Year, _dayForAdd.Month, _dayForAdd.Day, Convert.ToInt32(lblEndDate.Text.Substring(0, lblEndDate.Text.IndexOf(":"))), Convert.ToInt32(lblEndDate.Text.Substring(lblEndDate.Text.IndexOf(":") + 1)),0);
-                // The preview keeps its previous list when start is later than finish, since this
-                // return comes after _createdList was replaced but before it is filled, so the
-                // list is left empty and the memo is not refreshed.
+                // When start is later than finish the list replaced above stays empty and the
+                // memo is cleared before this return, so the preview shows that no slots will be
+                // created.
                 if (dtStart > dtFinish) {
                     MdiManager.ShowMessage(@"Дата начала больше даты конца работы.", @"Внимание!",
                     MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    FillMemoByList();
                     return;
                 }
                 // A slot is produced only if it ends by the finish time: 09:00–10:00 with a
