@@ -455,16 +455,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             _view.EditForm.Execute(ExecuteType.Create, null, null, id, IsPhysical);
             Refresh(_view.beginDate, _view.endDate, _view.missedDays);
         }
+        private MyParentCommand _convertOrShowCommand;
         private MyParentCommand ConvertOrShowCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.Button, ConvertOrShow, UserHasRights("IN"))
+                return _convertOrShowCommand ?? (_convertOrShowCommand = new MyParentCommand(MyParentCommandType.Button, ConvertOrShow, UserHasRights("IN"))
                 {
                     Caption = "Создать/показать операцию",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/document_gear_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/document_gear_16.png")
-                };
+                });
             }
         }
         private void ConvertOrShow()
@@ -929,6 +930,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
         }
 
+        private MyParentCommand _attachOperationCommand;
         /// <summary>
         /// Кнопка Связать с операцией
         /// </summary>
@@ -936,12 +938,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.Button, AttachOperation, UserHasRights("IN"))
+                return _attachOperationCommand ?? (_attachOperationCommand = new MyParentCommand(MyParentCommandType.Button, AttachOperation, UserHasRights("IN"))
                 {
                     Caption = "Связать с операцией",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png")
-                };
+                });
             }
         }
 
