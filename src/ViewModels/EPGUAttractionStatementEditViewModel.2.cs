@@ -612,7 +612,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // straight away, so the not-applicable status is persisted even if the
                         // form is closed without saving. Without a PguId only the in-memory model
                         // is marked. GetByPguId returning null would throw here.
-                        if (Model.PguId != null)
+                        if (!string.IsNullOrEmpty(Model.PguId))
                         {
                             var attractionStatement = new EPGUAttractionStatementDAO(_context).GetByPguId(Model.PguId);
                             attractionStatement.RequestResultFNS = "Не предусмотрен";
