@@ -133,6 +133,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 						if (DateTime.Now.Year != year)
 						{
 							_view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Warning);
+							OnPropertyChanged(() => UnitNumber);
+							return;
 						}
 						else if (MdiManager.ShowMessage(String.Format("Номер заявления будет пересчитан в соответствии с новым кодом делопроизводства. Для сохранения заявления с новым номером нажмите ДА"), "Внимание!", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
 						{
@@ -152,10 +154,15 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 						    // This becomes the old number for any later change of the unit code.
 						    _oldPguId = PguId;
 						}
+						else
+						{
+							OnPropertyChanged(() => UnitNumber);
+							return;
+						}
 					}
 					
-					// The new unit code is stored even when renumbering is refused or the year
-					// differs, so the field and PguId can disagree.
+					// The new unit code is stored only when renumbering is accepted or the value
+					// is set while initializing, so the field and PguId agree.
 					_unitNumber = value;
 					OnPropertyChanged(() => UnitNumber);
 				}
