@@ -32,7 +32,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 IS.GTNExpert.Platform.Core.Data.Inspectorate inspector = GetDAO<InspectorateDAO>().GetByCode(Model.Inspectorate);
                 // The office list is rebuilt whenever the inspectorate code changes. It is sorted
                 // by UnitNumber, so "first" below means the lowest unit number.
-                EPGUOfficeWorkCollection = new ListCollectionView(GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspector.Id).OrderBy(x => x.UnitNumber).ToList());
+                EPGUOfficeWorkCollection = new ListCollectionView(inspector != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspector.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
                 // _initialized is held false while UnitNumber is set from the freshly loaded
                 // office list. It goes back to true before the collection and UnitNumber
                 // notifications are raised.
@@ -69,7 +69,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // The match uses Contains, not equality. The first office in UnitNumber
                         // order whose number contains the fragment wins. If none matches,
                         // UnitNumber keeps its current value.
-                        EPGUOfficeWork epgu = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber.Contains(modelUnitNumber));
+                        EPGUOfficeWork epgu = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber != null && x.UnitNumber.Contains(modelUnitNumber));
                         if (epgu != null)
                         {
                             UnitNumber = epgu.UnitNumber;
@@ -114,7 +114,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 // The identity document mask is rebuilt on a change to any of the four document
                 // fields, not only the type. This is so it follows the current type value.
-                if (Model != null && _view != null)
+                if (Model != null && _view != null && Model.PhysicalIdentityDocumentType.HasValue)
                     _view.UpdateMaskIdentityDocument(Model.PhysicalIdentityDocumentType.Value);
             }
 
