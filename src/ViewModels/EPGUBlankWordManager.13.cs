@@ -54,7 +54,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 fullName = (string.IsNullOrEmpty(statement.PhysicalSurname) ? " " : statement.PhysicalSurname) + " " +
                 (string.IsNullOrEmpty(statement.PhysicalFirstname) ? " " : (statement.PhysicalFirstname.Substring(0, 1) + ".")) +
-                (statement.PhysicalMiddlename == null ? "" : (" " + statement.PhysicalMiddlename.Substring(0, 1) + "."))
+                (string.IsNullOrEmpty(statement.PhysicalMiddlename) ? "" : (" " + statement.PhysicalMiddlename.Substring(0, 1) + "."))
                 + (argument.physicalAddress == null ? "" : (", " + ReportHelper.RemoveCommas(argument.physicalAddress.FullAddress, ClientOptionManager.RemoveCommas)));
             }
             else
@@ -119,7 +119,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (statement.IsPhysical)
             {
                 WordHelper.SetTemplate(pdfPassportDoc, excel, "FIO", (string.IsNullOrEmpty(statement.PhysicalSurname) ? " " : statement.PhysicalSurname) + " " + (string.IsNullOrEmpty(statement.PhysicalFirstname) ? " " : (statement.PhysicalFirstname.Substring(0, 1) + ".")) +
-                (statement.PhysicalMiddlename == null ? "" : (" " + statement.PhysicalMiddlename.Substring(0, 1) + ".")));
+                (string.IsNullOrEmpty(statement.PhysicalMiddlename) ? "" : (" " + statement.PhysicalMiddlename.Substring(0, 1) + ".")));
             }
             else
             {
@@ -310,12 +310,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 personPrintInitials = (string.IsNullOrEmpty(statement.EmpoweredSurname) ? "" : statement.EmpoweredSurname)
                             + (string.IsNullOrEmpty(statement.EmpoweredFirstname) ? "" : " " + statement.EmpoweredFirstname.Substring(0, 1) + ".")
-                            + (statement.EmpoweredMiddlename == null ? "" : " " + statement.EmpoweredMiddlename.Substring(0, 1) + ".");
+                            + (string.IsNullOrEmpty(statement.EmpoweredMiddlename) ? "" : " " + statement.EmpoweredMiddlename.Substring(0, 1) + ".");
             }
             if (statement.IsPhysical && string.IsNullOrEmpty(emprivedPersonsFio))
             {
                 personPrintInitials = (string.IsNullOrEmpty(statement.PhysicalSurname) ? " " : statement.PhysicalSurname) + " " + (string.IsNullOrEmpty(statement.PhysicalFirstname) ? " " : (statement.PhysicalFirstname.Substring(0, 1) + ".")) +
-                            ((statement.PhysicalMiddlename == null) ? "" : (" " + statement.PhysicalMiddlename.Substring(0, 1) + "."));
+                            (string.IsNullOrEmpty(statement.PhysicalMiddlename) ? "" : (" " + statement.PhysicalMiddlename.Substring(0, 1) + "."));
             }
             WordHelper.SetTemplate(pdfPassportDoc, excel, "Person", personPrintInitials);
 
