@@ -102,10 +102,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
 
 
-            // This if/else runs after the registration check above. For any code other than
-            // deregistration, the else branch sets TEXT1 and TEXT2 again, so its values are the
-            // ones left in the document.
-            if (statement.ServiceCode == "CarDeregistration")
+            // This if/else continues the registration check above. For any code other than
+            // registration or deregistration, the else branch sets TEXT1 and TEXT2.
+            else if (statement.ServiceCode == "CarDeregistration")
             {
                 WordHelper.SetTemplate(doc, objMissing, "TEXT1", "снять с учёта");
                 WordHelper.SetTemplate(doc, objMissing, "TEXT2", "");
@@ -274,9 +273,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     WordHelper.SetTemplate(doc, objMissing, "NAME_EMPOWERED", ReportHelper.RemoveCommas(empowered, removeCommas));
                     WordHelper.SetTemplate(doc, objMissing, "NAME_EMPOWERED2", " ");
                 }
-                // The test reads PhysicalBirthDate, while the printed value is EmpoweredBirthDate.
-                // A null EmpoweredBirthDate formats as empty.
-                WordHelper.SetTemplate(doc, objMissing, "EMP_BIRTHDATE", statement.PhysicalBirthDate.HasValue ?
+                // A null EmpoweredBirthDate prints a single space.
+                WordHelper.SetTemplate(doc, objMissing, "EMP_BIRTHDATE", statement.EmpoweredBirthDate.HasValue ?
                                                                              string.Format("{0:dd.MM.yyyy}", statement.EmpoweredBirthDate) : " ");
                 WordHelper.SetTemplate(doc, objMissing, "EMP_IDENTITYDOCUMENT", statement.EmpoweredIdentityDocumentType.HasValue ?
                                                                                     argument.empoweredIdentityDocumentTypeName : " ");
