@@ -15,7 +15,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         /// Fills the Samara application form for issuing or replacing a tractor-operator
         /// certificate. Each placeholder is set to a value or to a single space, so every field in
         /// the template gets an explicit value. A null StatementDate makes the month lookups throw;
-        /// the Word instance is then not released.
+        /// the Word instance is still released.
         /// </summary>
         public static void PrintCertificateSamara(EPGUCertificateIssueStatementArgument argument, 
             string inspectorateShortPrintName, string inspectorInitialsName, bool removeCommas)
@@ -29,6 +29,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (ClientOptionManager.TemplatesType == "2" && template == null)
                 return;
             
+            try
+            {
             WordHelper.SetTemplate(template, docApp, "INSP_NAME", inspectorateShortPrintName);
             WordHelper.SetTemplate(template, docApp, "FULL_NAME", string.Format("{0} {1}{2}",
                 string.IsNullOrEmpty(doc.PhysicalSurname) ? " " : doc.PhysicalSurname,
@@ -90,20 +92,19 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (doc.PhysicalIdentityDocumentType.HasValue && doc.PhysicalIdentityDocumentNumber != null)
             {
                 var type = argument.identityDocumentType;
-                // type.Name is read before the null check on type below, so a missing
-                // identityDocumentType throws here.
-                WordHelper.SetTemplate(template, docApp, "PASSPORT_TYPE", type.Name);
+                // A missing identityDocumentType prints a blank type.
+                WordHelper.SetTemplate(template, docApp, "PASSPORT_TYPE", type != null ? type.Name : " ");
                 // Double spaces are collapsed to one before splitting, so "36 04  123456" yields
-                // the series "36 04"? No: it yields ["36","04","123456"], and only the first two
-                // tokens are used for a Russian passport.
+                // ["36","04","123456"]; for a Russian passport the last token is the number and
+                // the earlier tokens form the series.
                 var splitString = doc.PhysicalIdentityDocumentNumber.Replace("  ", " ").Split(' ');
                 if (type != null && type.Id == Core.Data.Consts.IdentityDocumentTypeConsts.PassportRF)
                 {
 
-                    WordHelper.SetTemplate(template, docApp, "PASSPORT_SERIE", splitString[0]);
+                    WordHelper.SetTemplate(template, docApp, "PASSPORT_SERIE", splitString.Count() > 1 ? string.Join(" ", splitString.Take(splitString.Count() - 1)) : splitString[0]);
                     // If the number has no space, there is no second token, so the number slot
                     // gets a blank and the whole value stays in the series slot.
-                    WordHelper.SetTemplate(template, docApp, "PASSPORT_NUM", splitString.Count() > 1 ? splitString[1] : " ");
+                    WordHelper.SetTemplate(template, docApp, "PASSPORT_NUM", splitString.Count() > 1 ? splitString.Last() : " ");
                 }
                 else
                 {
@@ -280,9 +281,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             WordHelper.SetTemplate(template, docApp, "Month1", StringMonth.GetStringMonth(doc.StatementDate.Value.Month));
             WordHelper.SetTemplate(template, docApp, "Year1", string.Format("{0:yyyy}", doc.StatementDate));
             WordHelper.SetTemplate(template, docApp, "INSPECTOR", string.Format("{0}", inspectorInitialsName));
-            // Releases the Word objects only on the normal path. The early return above and any
-            // exceptions skip this call.
+            }
+            finally
+            {
+            // Releases the Word objects on the normal path and after an exception. The early
+            // return above skips this call.
             WordHelper.ReleaseWord(docApp, template);
+            }
         }
     }
 }
