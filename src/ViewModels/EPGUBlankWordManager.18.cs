@@ -116,7 +116,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (st.PhysicalIdentityDocumentType.HasValue && st.PhysicalIdentityDocumentNumber != null)
             {
                 var idType = argument.identityDocumentType;
-                WordHelper.SetTemplate(templateDoc, doc, "PASSPORT_TYPE", idType.Name);
+                WordHelper.SetTemplate(templateDoc, doc, "PASSPORT_TYPE", idType != null ? idType.Name : " ");
 
                 // Double spaces are collapsed once before splitting, so a number such as "1234
                 // 567890" gives serie "1234" and number "567890". For a Russian passport the first
