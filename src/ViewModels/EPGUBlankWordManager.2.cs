@@ -323,9 +323,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             WordHelper.SetTemplate(currentDocument, application, "Day2", string.Format("{0:dd}", printItem.StatementDate));
             WordHelper.SetTemplate(currentDocument, application, "Month2", StringMonth.GetStringMonth(printItem.StatementDate.Value.Month));
             WordHelper.SetTemplate(currentDocument, application, "Year2", string.Format("{0:yyyy}", printItem.StatementDate));
-            // This field receives the ownership text after the first row has been cut out, not the
-            // full joined list. When the text fits in 39 characters, it is the whole list.
-            WordHelper.SetTemplate(currentDocument, application, "OWNERSHIPDOCUMENT", ownershipDocument);
+            // This field receives the full joined list of ownership documents.
+            WordHelper.SetTemplate(currentDocument, application, "OWNERSHIPDOCUMENT", string.Join(" ", sb));
             WordHelper.SetTemplate(currentDocument, application, "GRZ", !string.IsNullOrEmpty(printItem.Grz) ? printItem.Grz : " ");
             WordHelper.SetTemplate(currentDocument, application, "TRANZIT", !string.IsNullOrEmpty(printItem.TranzitNumber) ? printItem.TranzitNumber : " ");
             // The policy line is printed only when both series and number are present. The inner
