@@ -123,13 +123,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 WordHelper.SetTemplate(doc, reportWord, "ADDRESS_LIVE2", " ");
             }
 
-            // Both the document type and number must be present. Name is then read from
-            // argument.identityDocumentType before it is checked for null, so a null type there
-            // fails before the check.
+            // Both the document type and number must be present. A null
+            // argument.identityDocumentType prints the type as a blank.
             if ((stat.PhysicalIdentityDocumentType != null) && (stat.PhysicalIdentityDocumentNumber != null))
             {
                 IdentityDocumentType identityDocumentType = argument.identityDocumentType;
-                WordHelper.SetTemplate(doc, reportWord, "PASSPORT_TYPE", identityDocumentType.Name);
+                WordHelper.SetTemplate(doc, reportWord, "PASSPORT_TYPE", identityDocumentType != null ? identityDocumentType.Name : " ");
                 // Double spaces are reduced to one before splitting, so for a Russian passport
                 // "1234  567890" gives the series "1234" and the number "567890". Without a space
                 // the number prints as a blank.
