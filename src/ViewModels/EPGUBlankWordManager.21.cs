@@ -50,7 +50,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
             #region Заполнение реквизитов
 
-            // The short print name and the boss name are joined with no separator between them.
+            // The short print name and the boss name are joined with a single space between them.
             // The result is split over INSP_NAME and INSP_NAME2 at a limit of 15.
             string inspString = "";
             if (!String.IsNullOrEmpty(inspectorate.ShortPrintName))
@@ -59,7 +59,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
             if (!String.IsNullOrEmpty(inspectorate.InitialBossName))
             {
-                inspString += inspectorate.InitialBossName;
+                inspString += (inspString.Length > 0 ? " " : "") + inspectorate.InitialBossName;
             }
 
             WordHelper.SetTemplate(appWord, oMissingExcel, "INSP_NAME", ReportHelper.GetFirstTillWhitespace(inspString, 15));
