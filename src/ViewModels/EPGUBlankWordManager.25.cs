@@ -129,12 +129,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             WordHelper.SetTemplate(doc, word, "DATETIME", DateTime.Now.ToString("dd.MM.yyyy HH:mm"));
 
             //Инспектор
-            String[] shortname = inspector.FullName.Split(new string[] { " " }, StringSplitOptions.None);
-            // Assumes FullName holds at least three space-separated parts in the order surname,
-            // first name, middle name. Fewer parts, or a double space that yields an empty part,
-            // make the indexing or First() throw. Example: a full name of three words "A B C"
-            // prints "B.C. A".
-            WordHelper.SetTemplate(doc, word, "INSPECTOR", String.Format("{0}.{1}. {2}", shortname[1].First(), shortname[2].First(), shortname[0]));
+            String[] shortname = inspector.FullName.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+            // Expects FullName parts in the order surname, first name, middle name. Empty parts
+            // are skipped and missing parts are left out of the initials; at most two initials are
+            // printed. Example: "A B C" and "A B C D" print "B.C. A".
+            WordHelper.SetTemplate(doc, word, "INSPECTOR", String.Join(".", shortname.Skip(1).Take(2).Select(p => p.First().ToString()))
+                + (shortname.Length > 1 ? ". " : String.Empty) + (shortname.Length > 0 ? shortname[0] : String.Empty));
             //Владелец
             if (statement.IsPhysical)
             {
@@ -256,6 +256,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     WordHelper.SetTemplate(misValue, xlApp, "NAMEJURIDICALPERSON", statement.PhysicalSurname + " " + statement.PhysicalFirstname + " " + statement.PhysicalMiddlename, 65, -1, true);
                     WordHelper.SetTemplate(misValue, xlApp, "INN", statement.PhysicalInn ?? "");
                     WordHelper.SetTemplate(misValue, xlApp, "OGRN", statement.PhysicalOgrn ?? "");
+                    WordHelper.SetTemplate(misValue, xlApp, "KPP", string.Empty);
 
                     // The actual (Fact) address is preferred whenever its region is filled.
                     // Otherwise the registration address is used. The same rule applies in the
@@ -342,7 +343,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
             else
             {
-                // A legal entity also fills KPP, which the IP branch never sets.
+                // A legal entity also fills KPP, which the IP branch clears.
                 WordHelper.SetTemplate(misValue, xlApp, "NAMEJURIDICALPERSON", statement.JuridicalName ?? "", 65, -1, true);
                 WordHelper.SetTemplate(misValue, xlApp, "INN", statement.JuridicalInn ?? "");
                 WordHelper.SetTemplate(misValue, xlApp, "OGRN", statement.JuridicalOgrn ?? "");
