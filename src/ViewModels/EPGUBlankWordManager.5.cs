@@ -17,10 +17,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             object oWorkbook = WordHelper.OpenWorkbook();
             object oDoc = null;
-            // Region 63 gets its own failure template before isFailureOfService is checked, so it
-            // is chosen even when the notice is not a refusal. The later filling still follows
-            // isFailureOfService.
-            if (currentRegionCode == 63)
+            // Region 63 gets its own failure template when the notice is a refusal. The later
+            // filling still follows isFailureOfService.
+            if (currentRegionCode == 63 && isFailureOfService)
             {
                 oDoc = WordHelper.GetDoc(PrintTypeConsts.Print63NoticeOfFailure, ref oWorkbook, null, true);
             }
