@@ -37,9 +37,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 WordHelper.SetTemplate(doc, word, "NUMBER", !string.IsNullOrEmpty(statement.CustomClaimNumber) ? statement.CustomClaimNumber.Trim() : " ");
 
                 string fullName = " ";
-                // && binds tighter than ||, so any statement with a physical first name takes this
-                // branch, even when IsPhysical is false.
-                if (statement.IsPhysical && !string.IsNullOrEmpty(statement.PhysicalSurname) || !string.IsNullOrEmpty(statement.PhysicalFirstname))
+                // Only a physical person with a surname or first name takes this branch; an entity
+                // prints its own name.
+                if (statement.IsPhysical && (!string.IsNullOrEmpty(statement.PhysicalSurname) || !string.IsNullOrEmpty(statement.PhysicalFirstname)))
                 {
                     fullName = string.Format("{0} {1} {2}", statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename).Trim();
                 }
@@ -133,7 +133,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
 
                 string fullName = " ";
-                if (statement.IsPhysical && !string.IsNullOrEmpty(statement.PhysicalSurname) || !string.IsNullOrEmpty(statement.PhysicalFirstname))
+                if (statement.IsPhysical && (!string.IsNullOrEmpty(statement.PhysicalSurname) || !string.IsNullOrEmpty(statement.PhysicalFirstname)))
                 {
                     fullName = string.Format("{0} {1} {2}", statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename).Trim();
                 }
@@ -160,7 +160,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // The identity document type name is looked up by code; an unknown code prints
                     // no name, only the number and issue date.
                     IdentityDocumentTypeDAO identityDocumentTypeDAO = new IdentityDocumentTypeDAO(new UnitOfWork(false));
-                    var type = identityDocumentTypeDAO.GetByCode(statement.PhysicalIdentityDocumentType.Value);
+                    var type = statement.PhysicalIdentityDocumentType.HasValue ? identityDocumentTypeDAO.GetByCode(statement.PhysicalIdentityDocumentType.Value) : null;
                     string typeName = type == null ? null : type.Name;
                     identityDocument = string.Format("{0} {1}, выдан {2:dd.MM.yyyy}", typeName, statement.PhysicalIdentityDocumentNumber, statement.PhysicalIdentityDocumentIssueDate);
                 }
