@@ -206,12 +206,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             model.Commands.Add(PrintCommand);
             model.Commands.Add(RefreshCommand);
 
-            model.Commands.Add(ConvertOrShowCommand);
+            MyParentCommand convertOrShowCommand = ConvertOrShowCommand;
+            MyParentCommand attachOperationCommand = AttachOperationCommand;
+            model.Commands.Add(convertOrShowCommand);
             // Region 35 gets a drop-down with two link variants: own inspectorate and other
             // inspectorate. Every other region gets the single link command.
             if (Current.RegionCode != 35)
             {
-                model.Commands.Add(AttachOperationCommand);
+                model.Commands.Add(attachOperationCommand);
             }
             else
             {
@@ -246,8 +248,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // CloneStatementCommand is cached in a field. Disabling it here therefore affects
                 // the same instance that was added to the bar above.
                 CloneStatementCommand.IsEnabled = false;
-                ConvertOrShowCommand.IsEnabled = false;
-                AttachOperationCommand.IsEnabled = false;
+                convertOrShowCommand.IsEnabled = false;
+                attachOperationCommand.IsEnabled = false;
             }
 
             if (Current.RegionCode == 47)
