@@ -882,7 +882,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // A statement with a PguId has the flag written straight to the database
                         // row through _context, bypassing validation. One without a PguId only
                         // gets the in-memory model changed.
-                        if (Model.PguId != null)
+                        if (!string.IsNullOrEmpty(Model.PguId))
                         {
                             var updm = new EPGUCarCheckupStatementDAO(_context).GetByPguId(Model.PguId);
                             updm.RequestResultFNS = "Не предусмотрен";
