@@ -78,6 +78,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 "Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.",
                                 MessageBoxButton.OK,
                                 MessageBoxImage.Exclamation);
+                            OnPropertyChanged(() => UnitNumber);
+                            return;
                         }
                         else
                         {
@@ -107,11 +109,16 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 // first one.
                                 _oldPguId = PguId;
                             }
+                            else
+                            {
+                                OnPropertyChanged(() => UnitNumber);
+                                return;
+                            }
                         }
                     }
 
-                    // The field changes even when the year check refuses the change or the user
-                    // answers No, so the form keeps the new code while PguId keeps the old number.
+                    // The field changes only when no renumbering is needed or the renumbering was
+                    // accepted, so the form code and PguId stay consistent.
                     _unitNumber = value;
                     OnPropertyChanged(() => UnitNumber);
                 }
