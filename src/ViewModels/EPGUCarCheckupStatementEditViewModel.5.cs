@@ -123,8 +123,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // half-set unit, and the flag is set back to true once the unit is picked.
                 _initialized = false;
                 // When a new statement is created, the main unit of the inspectorate is preferred.
-                // If no unit is marked main and UnitNumber is still empty, the first unit in
-                // number order is used. An existing statement keeps the unit encoded in its PguId
+                // If no unit is marked main and UnitNumber is empty or not in the list, the first
+                // unit in number order is used. An existing statement keeps the unit encoded in its PguId
                 // instead.
                 if (_executeType == ExecuteType.Create)
                 {
@@ -133,9 +133,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         var founded = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.IsMain == true);
                         if (founded != null)
                             UnitNumber = founded.UnitNumber;
-                        // This fallback runs only when UnitNumber has no value yet, so a unit
-                        // chosen earlier survives a change of inspectorate that has no main unit.
-                        if (UnitNumber == null)
+                        // This fallback runs when UnitNumber has no value or holds a unit that is
+                        // not in the list of the current inspectorate.
+                        if (UnitNumber == null || !EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().Any(x => x.UnitNumber == UnitNumber))
                             UnitNumber = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault().UnitNumber;
                     }
                 }
@@ -242,7 +242,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     _view.GetControlByName("btnFinish").Visible = AllowSmev;
                 }
             }
-            else if (e.PropertyName == "AllowSmev" && AllowSmev)
+            else if (_view != null && e.PropertyName == "AllowSmev" && AllowSmev)
             {
                 _view.GetControlByName("btnFinish").Visible = AllowSmev;
             }
@@ -296,8 +296,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             set
             {
-                // A null address clears every registration field. RegionDistrict fills both the
-                // district and the city-area field of the model.
+                // A null address clears every registration field. RegionDistrict fills the
+                // district field and CityDistrict the city-area field of the model.
                 if (value != null)
                 {
                     Model.PhysicalIndex = value.ZipCode;
@@ -309,7 +309,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     Model.PhysicalBuilding = value.Building;
                     Model.PhysicalApartmentNumber = value.ApartmentNumber;
                     Model.PhysicalRegion = value.RegionName;
-                    Model.PhysicalCityArea = value.RegionDistrict;
+                    Model.PhysicalCityArea = value.CityDistrict;
                 }
                 else
                 {
@@ -402,7 +402,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             set
             {
-                // A null value clears every legal-address field. RegionDistrict also fills the
+                // A null value clears every legal-address field. CityDistrict fills the
                 // city-area field.
                 if (value != null)
                 {
@@ -415,7 +415,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     Model.JuridicalBuilding = value.Building;
                     Model.JuridicalApartmentNumber = value.ApartmentNumber;
                     Model.JuridicalRegion = value.RegionName;
-                    Model.JuridicalCityArea = value.RegionDistrict;
+                    Model.JuridicalCityArea = value.CityDistrict;
                 }
                 else
                 {
@@ -456,7 +456,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             set
             {
-                // A null value clears every actual legal-address field. RegionDistrict also fills
+                // A null value clears every actual legal-address field. CityDistrict fills
                 // the city-area field.
                 if (value != null)
                 {
@@ -469,7 +469,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     Model.JuridicalBuildingFact = value.Building;
                     Model.JuridicalApartmentNumberFact = value.ApartmentNumber;
                     Model.JuridicalRegionFact = value.RegionName;
-                    Model.JuridicalCityAreaFact = value.RegionDistrict;
+                    Model.JuridicalCityAreaFact = value.CityDistrict;
                 }
                 else
                 {
