@@ -245,8 +245,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             var allImagesEPGU = new List<EPGUPhotocopy>();
             foreach (var checkupCar in EPGUCheckupCarCollection)
             {
-                // Image controls for a vehicle are keyed by the negated DocIndex until the vehicle
-                // has a database Id; the same key is used in the clear and save passes below, so
+                // Image controls for a vehicle are keyed by the negated DocIndex, also after the
+                // vehicle has a database Id; the same key is used in the clear and save passes below, so
                 // all three must agree.
                 foreach (var imageControlViewModel in ImageControlViewModelCollection.Where(x => x.CurrentObjectId == Convert.ToInt64(-checkupCar.DocIndex)))
                 {
@@ -292,9 +292,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     // Rebinding moves the images from the temporary negative key to the saved
                     // vehicle Id, so this must run after the vehicles were added and committed in
-                    // SaveChanges, when checkupCar.Id is set.
+                    // SaveChanges, when checkupCar.Id is set. The negative key is restored afterwards.
                     imageControlViewModel.CurrentObjectId = checkupCar.Id;
                     imageControlViewModel.SaveImages();
+                    imageControlViewModel.CurrentObjectId = Convert.ToInt64(-checkupCar.DocIndex);
                 }
             }
 
@@ -304,6 +305,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     imageControlViewModel.CurrentObjectId = checkupTrakMash.Id;
                     imageControlViewModel.SaveImages();
+                    imageControlViewModel.CurrentObjectId = Convert.ToInt64(-checkupTrakMash.DocIndex);
                 }
             }
         }
