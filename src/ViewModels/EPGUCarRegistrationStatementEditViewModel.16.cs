@@ -43,9 +43,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         /// </summary>
         public void LoadResultQueries(bool isFirstLoad)
         {
-            // The unit of work is disposed when this method returns, but several BeginInvoke
-            // callbacks below capture uow and run later on the UI thread, after the using block
-            // has ended.
+            // The unit of work is disposed when this method returns. Several BeginInvoke
+            // callbacks below run later on the UI thread, after the using block has ended, so
+            // they do not read through uow.
             using (UnitOfWork uow = new UnitOfWork(false))
             {
                 // The full pass, including the status labels, runs only for a loaded statement
@@ -161,14 +161,16 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                             GetDAO<SMEVQuestionDAO>().GetById(_FNSSmevQuestionId.Value);
                                     }
 
-                                                        // Without a separator, the error text is cut to its
-                                                        // first 60 characters plus "...". Any exception from
-                                                        // that cut is absorbed by the catch below, and the
-                                                        // label keeps its previous text.
+                                                        // Without a separator, an error text longer than 60
+                                                        // characters is cut to its first 60 characters plus
+                                                        // "...". Any other exception is absorbed by the catch
+                                                        // below, and the label keeps its previous text.
                                                         _view.GetControlByName("linkLabel1").Text =
                                         Model.RequestResultFNS.IndexOf("#") != -1
                                             ? Model.RequestResultFNS.Substring(0, Model.RequestResultFNS.IndexOf("#"))
-                                            : Model.RequestResultFNS.Substring(0, 60) + "...";
+                                            : Model.RequestResultFNS.Length > 60
+                                                ? Model.RequestResultFNS.Substring(0, 60) + "..."
+                                                : Model.RequestResultFNS;
                                                         ((LinkLabel)_view.GetControlByName("linkLabel1")).LinkColor =
                                         Color.Red;
                                                         ((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus1")).Image = Resources.status3;
@@ -801,10 +803,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                                      if (Model.RequestStatusCodeAccreditation ==
                                                                          (int)RequestStatusType.STATUS_WAIT_RESPONSE)
                                                                      {
-                                                                         // Reads through uow, which the callback captured
-                                                                         // from the enclosing using block.
+                                                                         // Reads through the view model's own DAO, since
+                                                                         // uow is already disposed when this runs.
                                                                          CreatedAccreditationSMEVQuestion =
-                                                                             new SMEVQuestionDAO(uow).
+                                                                             GetDAO<SMEVQuestionDAO>().
                                                                                  GetById(_AccreditationSmevQuestionId.Value);
                                                                          _view.GetControlByName("linkLabel3").Text =
                                                                              Model.RequestResultAccreditation.IndexOf("#")
@@ -825,14 +827,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                                          if (_AccreditationSmevQuestionId != null)
                                                                          {
                                                                              CreatedAccreditationSMEVQuestion =
-                                                                                 new SMEVQuestionDAO(uow).
+                                                                                 GetDAO<SMEVQuestionDAO>().
                                                                                      GetById(
                                                                                          _AccreditationSmevQuestionId.Value);
                                                                          }
 
-                                                                         // Without a separator, the error text is cut to 60
-                                                                         // characters plus "...". Any exception from that cut
-                                                                         // is swallowed.
+                                                                         // Without a separator, an error text longer than 60
+                                                                         // characters is cut to 60 characters plus "...".
                                                                          _view.GetControlByName("linkLabel3").Text =
                                                                              Model.RequestResultAccreditation.IndexOf("#")
                                                                                  != -1
@@ -840,8 +841,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                                                      0,
                                                                                      Model.RequestResultAccreditation.
                                                                                          IndexOf("#"))
-                                                                                 : Model.RequestResultAccreditation.
-                                                                                       Substring(0, 60) + "...";
+                                                                                 : Model.RequestResultAccreditation.Length > 60
+                                                                                       ? Model.RequestResultAccreditation.Substring(0, 60) + "..."
+                                                                                       : Model.RequestResultAccreditation;
                                                                          ((LinkLabel)
                                                                           _view.GetControlByName("linkLabel3")).
                                                                              LinkColor = Color.Red;
@@ -920,10 +922,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                                      if (Model.RequestStatusCodeDeclaration ==
                                                                          (int)RequestStatusType.STATUS_WAIT_RESPONSE)
                                                                      {
-                                                                         // Reads through uow, which the callback captured
-                                                                         // from the enclosing using block.
+                                                                         // Reads through the view model's own DAO, since
+                                                                         // uow is already disposed when this runs.
                                                                          CreatedDeclarationSMEVQuestion =
-                                                                             new SMEVQuestionDAO(uow).
+                                                                             GetDAO<SMEVQuestionDAO>().
                                                                                  GetById(_DeclarationSmevQuestionId.Value);
                                                                          _view.GetControlByName("linkLabel4").Text =
                                                                              Model.RequestResultDeclaration.IndexOf("#") !=
@@ -944,7 +946,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                                          if (_DeclarationSmevQuestionId != null)
                                                                          {
                                                                              CreatedDeclarationSMEVQuestion =
-                                                                                 new SMEVQuestionDAO(uow).
+                                                                                 GetDAO<SMEVQuestionDAO>().
                                                                                      GetById(
                                                                                          _DeclarationSmevQuestionId.Value);
                                                                          }
@@ -1291,13 +1293,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                 GetDAO<SMEVQuestionDAO>().GetById(_FNSSmevQuestionId.Value);
                                         }
 
-                                        // Without a separator, the error text is cut to 60
-                                        // characters plus "...". Any exception from that cut is
-                                        // swallowed.
+                                        // Without a separator, an error text longer than 60
+                                        // characters is cut to 60 characters plus "...".
                                         _view.GetControlByName("lStatusFnsDivision").Text =
                                             Model.RequestResultFnsDivisionRegistration.IndexOf("#") != -1
                                                 ? Model.RequestResultFnsDivisionRegistration.Substring(0, Model.RequestResultFnsDivisionRegistration.IndexOf("#"))
-                                                : Model.RequestResultFnsDivisionRegistration.Substring(0, 60) + "...";
+                                                : Model.RequestResultFnsDivisionRegistration.Length > 60
+                                                    ? Model.RequestResultFnsDivisionRegistration.Substring(0, 60) + "..."
+                                                    : Model.RequestResultFnsDivisionRegistration;
                                         ((LinkLabel)_view.GetControlByName("lStatusFnsDivision")).LinkColor =
                                             Color.Red;
                                     }
