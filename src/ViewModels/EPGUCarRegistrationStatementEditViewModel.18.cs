@@ -493,6 +493,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 if (adamint.Count() == 12)
                                 {
                                     LeasingAddress.CityDistrict = adamint[i];
+                                    Model.LeasingCityArea = adamint[i];
                                 }
                                 else
                                 {
