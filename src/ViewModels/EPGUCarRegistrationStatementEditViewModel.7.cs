@@ -47,7 +47,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         EPGUOfficeWork work = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.IsMain == true);
                         if (work != null)
                             UnitNumber = work.UnitNumber;
-                        if (UnitNumber == null)
+                        if (work == null || work.UnitNumber == null)
                         {
                             // Fallback when no office is marked main, or the main one has no unit
                             // number. The list is non-empty here, so FirstOrDefault returns an
@@ -141,9 +141,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     // Unsubscribes before filling many fields, so each assignment does not
                     // re-enter this handler and fire lookups, prompts and stolen checks on data
-                    // just copied from the record. The subscription is restored only at the end of
-                    // this block, so an exception in the fill leaves the handler detached.
+                    // just copied from the record. The subscription is restored at the end of
+                    // this block, also when the fill throws.
                     Model.PropertyChanged -= Model_PropertyChanged;
+                    try
+                    {
                     // PSM fields come from the issued document if there is one, otherwise from the
                     // discarded one. Numbers are zero-padded to six digits, e.g. 4521 becomes
                     // "004521". A null number gives "".
@@ -203,7 +205,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         FillJuridicalByPerson(GetDAO<JuridicalPersonDAO>().GetById(person.Id));
                     } 
 
+                    }
+                    finally
+                    {
                     Model.PropertyChanged += Model_PropertyChanged;
+                    }
                   }   
              }
             if (e.PropertyName == GetPropertyName(x => x.WorkNumber) 
@@ -278,9 +284,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
             if (e.PropertyName == GetPropertyName(x => x.PsmSerie) || e.PropertyName == GetPropertyName(x => x.PsmNumber))
             {
-                // PsmNumber must be numeric text. Convert.ToInt32 throws on non-digit input, and
-                // "" is also rejected.
-                object id = CheckPsmOnArchive(Model.PsmSerie, Model.PsmNumber == null ? (int?)null : Convert.ToInt32(Model.PsmNumber));
+                // PsmNumber must be numeric text. Non-digit input and "" are looked up as no
+                // number.
+                int psmNumber;
+                object id = CheckPsmOnArchive(Model.PsmSerie, int.TryParse(Model.PsmNumber, out psmNumber) ? psmNumber : (int?)null);
                 if (id != null)
                 {
                     if (_view.ShowMessage("Машина с таким ПСМ найдена в архиве. Заполнить заявление информацией из нее?", System.Windows.MessageBoxButton.YesNo, MessageBoxImage.Warning) == System.Windows.MessageBoxResult.Yes)
@@ -288,6 +295,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // Same detach as in the registration-number prefill. It keeps the archive
                         // fill from re-triggering the PSM and work-number checks.
                         Model.PropertyChanged -= Model_PropertyChanged;
+                        try
+                        {
                         FillModelOnCarOperationId(((CarView)id).Id);
                         // Owner data is copied only for services dealing with an already
                         // registered vehicle. Other service codes get the vehicle data alone.
@@ -308,7 +317,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 FillJuridicalByPerson(GetDAO<JuridicalPersonDAO>().GetById(person.Id));
                             }
                         }
+                        }
+                        finally
+                        {
                         Model.PropertyChanged += Model_PropertyChanged;
+                        }
                     }
 
                 }
