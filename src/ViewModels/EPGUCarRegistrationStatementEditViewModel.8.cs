@@ -38,7 +38,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 if (e.PropertyName == "AllowSmev" && AllowSmev) _view.GetControlByName("btnFinish").Visible = AllowSmev;
             }
-            else
+            else if (_view != null)
             {
                 if (e.PropertyName == "AllowSmev" && AllowSmev)
                 {
@@ -196,10 +196,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             #endregion
             car.DiscardPsmSerie = Model.PsmSerie;
             // The number is kept as text in the model and converted back here. "000042" becomes
-            // 42. Null gives a null number, but empty or non-numeric text throws FormatException.
-            car.DiscardPsmNumber = Model.PsmNumber == null ? (int?)null : Convert.ToInt32(Model.PsmNumber); ;
+            // 42. Null, empty or non-numeric text gives a null number.
+            int number;
+            car.DiscardPsmNumber = int.TryParse(Model.PsmNumber, out number) ? number : (int?)null;
             car.DiscardSvrSerie = Model.SvrSerie;
-            car.DiscardSvrNumber = Model.SvrNumber == null ? (int?)null : Convert.ToInt32(Model.SvrNumber); ;
+            car.DiscardSvrNumber = int.TryParse(Model.SvrNumber, out number) ? number : (int?)null;
             var element = GetDAO<CarDAO>().CheckNumbers(car, pName, out message);
 
             if (element != null)
