@@ -33,7 +33,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // matches no row.
                 var name = surName == null ? null : (surName + " " + firstName + " " + middleName)
                     .Replace("\"", "")
-                    .Replace("''", "")
+                    .Replace("'", "")
                     .Replace("*", "")
                     .Replace("(", "")
                     .Replace(")", "")
@@ -182,12 +182,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             if (identityDocumentIssueDate != null)
                                 writeIssueDate = true;
-                            // Serie is cut from the raw value before spaces are removed, and
-                            // number from the space-free value; e.g. "1234 567890" gives serie
-                            // "1234" and number "567890". Input shorter than 5 characters (or 10
-                            // without spaces) makes Substring throw.
+                            // Serie and number are both cut from the space-free value; e.g.
+                            // "1234 567890" gives serie "1234" and number "567890". Input shorter
+                            // than 10 characters without spaces makes Substring throw.
                             if(!String.IsNullOrEmpty(identityDocumentSerieNumber))
-                                passSerie = identityDocumentSerieNumber.Substring(0, 5).Replace(" ", "");
+                                passSerie = identityDocumentSerieNumber.Replace(" ", "").Substring(0, 4);
                             if (!String.IsNullOrEmpty(identityDocumentSerieNumber))
                                 passNumber = identityDocumentSerieNumber.Replace(" ", "").Substring(4, 6);
 
@@ -257,11 +256,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // The year is read as the four characters after the first "[" in PguId; a
                         // PguId without that layout makes the conversion throw.
                         var yearInPguId = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
-                        // An application from another year keeps its number, but the new code is
-                        // still stored below.
+                        // An application from another year keeps both its number and its code.
                         if (DateTime.Now.Year != yearInPguId)
                         {
                             _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                            OnPropertyChanged(() => this.UnitNumber);
+                            return;
                         }
                         else
                         {
@@ -283,6 +283,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 GetDAO<IS.GTNExpert.DAL.Operation.OperationDAO>().UpdateForNewPguId(oldPguId, PguId);
                                 // The new number becomes the baseline for the next code change.
                                 _oldPguId = PguId;
+                            }
+                            else
+                            {
+                                OnPropertyChanged(() => this.UnitNumber);
+                                return;
                             }
                         }
                     }
