@@ -108,11 +108,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
 
             // The mask depends on the document type, so it is refreshed whenever any identity
-            // document field changes. PhysicalIdentityDocumentType must have a value here, or
-            // .Value throws.
+            // document field changes. It is skipped while PhysicalIdentityDocumentType has no
+            // value.
             if (e.PropertyName == GetPropertyName<int?>(x => x.PhysicalIdentityDocumentType) || e.PropertyName == GetPropertyName(x => x.PhysicalIdentityDocumentIssued) || e.PropertyName == GetPropertyName(x => x.PhysicalIdentityDocumentIssueDate) || e.PropertyName == GetPropertyName(x => x.PhysicalIdentityDocumentNumber))
             {
-                if (Model != null && _view != null)
+                if (Model != null && _view != null && this.Model.PhysicalIdentityDocumentType.HasValue)
                 {
                     //обновляем маску для типа документа удостоверяющего личность
                     _view.UpdateMaskIdentityDocument(this.Model.PhysicalIdentityDocumentType.Value);
@@ -496,7 +496,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     _view.GetControlByName("btnFinish").Visible = this.AllowSmev;
                 }
             }
-            else
+            else if (_view != null)
             {
                 if (e.PropertyName == "AllowSmev" && this.AllowSmev)
                 {
