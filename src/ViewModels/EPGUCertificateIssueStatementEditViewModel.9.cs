@@ -455,22 +455,25 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         public void AllRequest()
         {
             string MessageCommon = null;
-            // MessageCommon is overwritten by each call, so only the message from the last
-            // request, the USMT one, can reach the warning below. Messages from the earlier
-            // requests are lost.
+            StringBuilder sb = new StringBuilder("");
+            // MessageCommon is overwritten by each call, so each earlier request's message is
+            // collected into the builder before the next request runs.
             CertificateRequest(false,out MessageCommon);
+            AppendRequestMessage(sb, MessageCommon);
             Thread.Sleep(1000);
             AdministrationRequest(false, out MessageCommon);
+            AppendRequestMessage(sb, MessageCommon);
             Thread.Sleep(1000);
             GibddRequest(false, out MessageCommon);
+            AppendRequestMessage(sb, MessageCommon);
             Thread.Sleep(1000);
             DeprivationInfoRequest(false, out MessageCommon);
+            AppendRequestMessage(sb, MessageCommon);
             Thread.Sleep(1000);
             USMTRequest(false, out MessageCommon);
 
-            // The builder is always empty when the check below runs, so the newline is never
-            // added. The warning shows the USMT message only when it has non-whitespace text.
-            StringBuilder sb = new StringBuilder("");
+            // The USMT message is appended last, on a new line when earlier messages exist. The
+            // warning shows only when the collected text is not whitespace.
             if (MessageCommon != null)
             {
                 if (!string.IsNullOrWhiteSpace(sb.ToString()))
@@ -480,6 +483,16 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
             if (!string.IsNullOrWhiteSpace(sb.ToString()))
                 _view.ShowMessage(sb.ToString(), System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
+        }
+
+        private static void AppendRequestMessage(StringBuilder sb, string message)
+        {
+            if (message != null)
+            {
+                if (!string.IsNullOrWhiteSpace(sb.ToString()))
+                    sb.Append(Environment.NewLine);
+                sb.Append(message);
+            }
         }
     }
 }
