@@ -231,7 +231,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // Two or three properties mean a new office-entered statement: the first is the
             // service type id and the second is the [ФЛ]/[ЮЛ] flag, exam data or null. A single property means copying
             // an earlier statement and is handled further down.
-            if (properties != null && executeType == ExecuteType.Create && properties.Count() != 1)
+            if (properties != null && executeType == ExecuteType.Create && properties.Count() > 1)
             {
                 // The empty PguId marks the statement as not yet numbered. The copy branch below
                 // clears it the same way.
