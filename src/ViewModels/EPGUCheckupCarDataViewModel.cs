@@ -156,10 +156,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     if (checkupCar.Id != 0)
                     {
                         // Saved machines are loaded from the view to get stored fields such as
-                        // CheckupResult and DocIndex. The editable fields are then overwritten
+                        // CheckupResult. The editable fields and DocIndex are then overwritten
                         // below with the values held in memory.
                         EPGUCheckupCarView view = GetDAO<IS.GTNExpert.DAL.EPGU.EPGUCheckupCarViewDAO>().GetCheckupCar(checkupCar.Id);
 
+                        view.DocIndex = checkupCar.DocIndex;
                         //обновим данные из рег. таблицы т.к. данные могли измениться.
                         view.CarName = checkupCar.CarName;
                         view.Grz = checkupCar.Grz;
@@ -1771,19 +1772,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 updateItem.DocIndex--;
             }
-            // Captured before RefreshCollection, which rebuilds the rows that SelectedItem is
-            // taken from.
-            int delIndex = Convert.ToInt32(this.SelectedItem.DocIndex);
             RefreshCollection();
-            // Rows loaded from the database keep their stored DocIndex, so they are shifted here
-            // to match the renumbered collection.
-            foreach (EPGUCheckupCarView item in DataCollection)
-            {
-                if (item.DocIndex > delIndex)
-                {
-                    item.DocIndex--;
-                }
-            }
         }
         /// <summary>
         /// Builds a new detached entity from a grid row and attaches it to the parent's request. It
