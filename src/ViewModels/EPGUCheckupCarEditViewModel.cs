@@ -27,11 +27,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         private Regex rgx = new Regex(Car.GrzMask);
         private Regex rgxSvrSerie = new Regex(@"[А-Я][А-Я]");
-        private Regex rgxSvrNumber = new Regex(@"[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
+        private Regex rgxSvrNumber = new Regex(@"^[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?$");
         private Regex rgxPsmSerie = new Regex(@"[А-Я][А-Я]");
-        private Regex rgxPsmNumber = new Regex(@"[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
+        private Regex rgxPsmNumber = new Regex(@"^[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?$");
         private Regex rgxOsagoSerie = new Regex(@"[А-Я][А-Я][А-Я]");
-        private Regex rgxOsagoNumber = new Regex(@"[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
+        private Regex rgxOsagoNumber = new Regex(@"^[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?$");
 
         private bool _notStandartGrz;
         public EPGUCarCheckupStatementEditViewModel _ePGUCarCheckupStatementEditViewModel;
@@ -440,6 +440,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 newEPGUCheckupCar.MainAxleNumber = Model.MainAxleNumber;
                 newEPGUCheckupCar.OtherAxleNumbers = Model.OtherAxleNumbers;
                 newEPGUCheckupCar.VIN = Model.VIN;
+                newEPGUCheckupCar.OriginFactory = Model.OriginFactory;
+                newEPGUCheckupCar.Color = Model.Color;
+                newEPGUCheckupCar.EngineModel = Model.EngineModel;
                 // The image models are added under the negated DocIndex they were built with. The
                 // Edit-mode constructor depends on that key to find them again.
                 _ePGUCarCheckupStatementEditViewModel.EPGUCheckupCarCollection.Add(newEPGUCheckupCar);
@@ -487,6 +490,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 _ePGUCarCheckupStatementEditViewModel.EPGUCheckupCarCollection.Single(x => x.DocIndex == Model.DocIndex).MainAxleNumber = Model.MainAxleNumber;
                 _ePGUCarCheckupStatementEditViewModel.EPGUCheckupCarCollection.Single(x => x.DocIndex == Model.DocIndex).OtherAxleNumbers = Model.OtherAxleNumbers;
                 _ePGUCarCheckupStatementEditViewModel.EPGUCheckupCarCollection.Single(x => x.DocIndex == Model.DocIndex).VIN = Model.VIN;
+                _ePGUCarCheckupStatementEditViewModel.EPGUCheckupCarCollection.Single(x => x.DocIndex == Model.DocIndex).OriginFactory = Model.OriginFactory;
+                _ePGUCarCheckupStatementEditViewModel.EPGUCheckupCarCollection.Single(x => x.DocIndex == Model.DocIndex).Color = Model.Color;
+                _ePGUCarCheckupStatementEditViewModel.EPGUCheckupCarCollection.Single(x => x.DocIndex == Model.DocIndex).EngineModel = Model.EngineModel;
             }
         }
         #endregion EPGUCarCheckupStatement
