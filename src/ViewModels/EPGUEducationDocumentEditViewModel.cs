@@ -77,6 +77,15 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 Model.IssueDate = item.IssueDate;
                 Model.Number = item.Number;
                 Model.Qualifications = item.Qualifications;
+                _AI = HasCategory("AI");
+                _AII = HasCategory("AII");
+                _AIII = HasCategory("AIII");
+                _AIV = HasCategory("AIV");
+                _B = HasCategory("B");
+                _C = HasCategory("C");
+                _D = HasCategory("D");
+                _E = HasCategory("E");
+                _F = HasCategory("F");
             }
 
             // The comparison result is negated before it is passed, so the last argument is true
@@ -93,6 +102,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         protected override void ReloadAndFill(EPGUEducationDocument item)
         {
 
+        }
+        private bool HasCategory(string token)
+        {
+            return Model.Categories != null && Model.Categories.Split(',').Any(x => x.Trim() == token);
         }
         #region Minor models
         public ImageControlViewModel ImageControlModel { get; set; }
@@ -264,12 +277,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             // first the comma two characters back, then the space that has moved
                             // into that slot. With "AII, AI", Remove(5, 2) gives "AII, ", then the
                             // comma at 3 goes ("AII ") and then the space at 3 goes ("AII"). The
-                            // nomPos - 2 > 0 test skips this when the token started the list, so
-                            // no separator is touched at the front.
+                            // nomPos - 2 > 0 test skips this when the token started the list; the
+                            // ", " that then leads the list is removed instead.
                             if (Model.Categories != null && Model.Categories.Length >= 2 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == ",")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == " ")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
+                            if (Model.Categories != null && nomPos == 0 && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                         }
                     }
 
@@ -325,6 +340,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == " ")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
+                            if (Model.Categories != null && nomPos == 0 && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                         }
                     }
 
@@ -375,6 +392,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == " ")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
+                            if (Model.Categories != null && nomPos == 0 && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                         }
                     }
 
@@ -426,6 +445,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == " ")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
+                            if (Model.Categories != null && nomPos == 0 && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                         }
                     }
 
@@ -479,6 +500,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == " ")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
+                            if (Model.Categories != null && nomPos == 0 && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                         }
                     }
 
@@ -527,6 +550,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == " ")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
+                            if (Model.Categories != null && nomPos == 0 && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                         }
                     }
 
@@ -577,6 +602,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == " ")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
+                            if (Model.Categories != null && nomPos == 0 && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                         }
                     }
 
@@ -625,6 +652,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == " ")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
+                            if (Model.Categories != null && nomPos == 0 && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                         }
                     }
 
@@ -673,6 +702,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && nomPos - 2 > 0 && Model.Categories.Substring(nomPos - 2, 1) == " ")
                                 Model.Categories = Model.Categories.Remove(nomPos - 2, 1);
+                            if (Model.Categories != null && nomPos == 0 && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                         }
                     }
 
