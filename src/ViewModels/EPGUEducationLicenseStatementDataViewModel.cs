@@ -332,9 +332,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             if (SelectedItem != null)
             {
-                // HasOperation.Value throws if the flag is null, and PersonId.Value throws if no
+                // A null HasOperation flag counts as no operation, and PersonId.Value throws if no
                 // person is linked to the operation.
-                if (SelectedItem.HasOperation.Value)
+                if (SelectedItem.HasOperation == true)
                 {
                     long? PersonId = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId);
                     // The page argument says which page of the person's form to open.
@@ -648,16 +648,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         /// <summary>
         /// Команда перевода заявления в операцию с фокусом на неё
         /// </summary>
+        private MyParentCommand _convertOrShowCommand;
         private MyParentCommand ConvertOrShowCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.ViewAction, ConvertOrShow, UserHasRights("IN"))
+                return _convertOrShowCommand ?? (_convertOrShowCommand = new MyParentCommand(MyParentCommandType.ViewAction, ConvertOrShow, UserHasRights("IN"))
                 {
                     Caption = "Создать/показать операцию",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/document_gear_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/document_gear_16.png")
-                };
+                });
             }
         }
 
@@ -838,16 +839,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
         }
 
+        private MyParentCommand _attachOperationCommand;
         private MyParentCommand AttachOperationCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.ViewAction, AttachOperation, UserHasRights("IN"))
+                return _attachOperationCommand ?? (_attachOperationCommand = new MyParentCommand(MyParentCommandType.ViewAction, AttachOperation, UserHasRights("IN"))
                 {
                     Caption = "Связать с операцией",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png")
-                };
+                });
             }
         }
 
