@@ -680,6 +680,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
             else
             {
+                GisGmpVersion = GetDAO<RegionOptionDAO>().Get(221L).ValueData;
                 _view.GetControlByName("lStatusFnsDivision").Text = "Данные не запрашивались";
                 ((LinkLabel)_view.GetControlByName("lStatusFnsDivision")).LinkColor = System.Drawing.Color.Black;
                 _view.GetControlByName("lStatusFnsDivisionDeregistration").Text = "Данные не запрашивались";
@@ -1298,14 +1299,21 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     {
                         if (EPGUOfficeWorkCollection.Count > 0)
                         {
-                            string modelUnitNumber = Model.PguId.Substring(Model.PguId.IndexOf("-") + 1, Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-") - 1);
-
-                            var tmpEPGUOfficeWork = ((IEnumerable)EPGUOfficeWorkCollection.SourceCollection).OfType<EPGUOfficeWork>().FirstOrDefault(x=>x.UnitNumber.Contains(modelUnitNumber));
-
-                            if (tmpEPGUOfficeWork != null)
+                            try
                             {
-                                UnitNumber = tmpEPGUOfficeWork.UnitNumber;
-                            }                    
+                                string modelUnitNumber = Model.PguId.Substring(Model.PguId.IndexOf("-") + 1, Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-") - 1);
+
+                                var tmpEPGUOfficeWork = ((IEnumerable)EPGUOfficeWorkCollection.SourceCollection).OfType<EPGUOfficeWork>().FirstOrDefault(x=>x.UnitNumber.Contains(modelUnitNumber));
+
+                                if (tmpEPGUOfficeWork != null)
+                                {
+                                    UnitNumber = tmpEPGUOfficeWork.UnitNumber;
+                                }
+                            }
+                            catch
+                            {
+
+                            }
                         }
                     }
 
@@ -2156,8 +2164,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         if (Model.RequestStatusCodeFnsDivisionRegistration == 1)
                         {
                             // Status 1 assumes the stored text carries an Id. A value without '#'
-                            // leaves questionId null, and .Value throws.
-                            var smevQuestion = new SMEVQuestionDAO(unitOfWork).GetById(questionId.Value);
+                            // leaves questionId null, and nothing is looked up.
+                            var smevQuestion = questionId != null ? new SMEVQuestionDAO(unitOfWork).GetById(questionId.Value) : null;
                             CreatedFnsDivisionSMEVQuestion = smevQuestion;
                             if (smevQuestion != null)
                             {
