@@ -638,6 +638,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             CreateToolBarForPSM();
             // This moment is used as the creation time of the first statuses.
             dateTimeCreateViewModel = DateTime.Now;
+            _oldPguId = Model.PguId;
             _initialized = true;
         }
 
@@ -1151,10 +1152,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 e.PropertyName == GetPropertyName((EPGUIssueBlankToManufacturer x) => x.PhysicalIdentityDocumentIssueDate) ||
                 e.PropertyName == GetPropertyName((EPGUIssueBlankToManufacturer x) => x.PhysicalIdentityDocumentNumber))
             {
-                // The identity-document mask is rebuilt when any document field changes. .Value
-                // throws when the type is empty, which is the case, for example, when only the
-                // number is edited before a type is chosen.
-                if (Model != null)
+                // The identity-document mask is rebuilt when any document field changes. It is
+                // left as it is while no document type is chosen.
+                if (Model != null && Model.PhysicalIdentityDocumentType != null)
                     _view.UpdateMaskIdentityDocument(Model.PhysicalIdentityDocumentType.Value);
             }
             if (e.PropertyName ==
@@ -1856,7 +1856,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             using (UnitOfWork context = new UnitOfWork())
             {
-                if (Model != null && Model.PguId != null)
+                if (Model != null && !string.IsNullOrEmpty(Model.PguId))
                 {
                     // When a request was made or found from this form, it is re-read by Id.
                     // Otherwise the last request of that type for this statement number is used,
