@@ -272,11 +272,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 || e.PropertyName == GetPropertyName(x => x.PhysicalIdentityDocumentIssueDate)
                 || e.PropertyName == GetPropertyName(x => x.PhysicalIdentityDocumentNumber))
             {
-                if (Model != null && _view != null)
+                if (Model != null && _view != null && Model.PhysicalIdentityDocumentType.HasValue)
                 {
                     // The mask is rebuilt whenever any of the four document fields changes, not
-                    // only the type. This reads PhysicalIdentityDocumentType.Value, so the type
-                    // must already be set when the other fields change.
+                    // only the type. Nothing is rebuilt while the type is still empty.
                     _view.UpdateMaskIdentityDocument(Model.PhysicalIdentityDocumentType.Value);
                 }
             }
