@@ -27,7 +27,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         private bool _notStandartGrz;
         private EPGUMortgageStatementEditViewModel ePGUMortgageStatementEditViewModel;
         private readonly Regex rgxPsmSerie = new Regex("[А-Я][А-Я]");
-        private readonly Regex rgxPsmNumber = new Regex("[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
+        private readonly Regex rgxPsmNumber = new Regex("^[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?$");
 
         public ImageControlViewModel ImageControlModelPsm { get; set; }
         public ImageControlViewModel ImageControlModelSvr { get; set; }
