@@ -689,8 +689,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 catch { }
             });
 
-            // Both the due time and the period are 10000 ms. No code here stops or disposes the
-            // timer.
+            // Both the due time and the period are 10000 ms. The timer is disposed when the form
+            // is closed by saving or cancelling.
             _timer.Change(10000, 10000);
 
             // The handlers are attached after all constructor assignments. The defaults set above
@@ -2375,6 +2375,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     else
                     {
                         saved = Save(true);
+                        if (saved) _timer.Dispose();
                     }
 
                     if (Model.Id != 0 && saved)
@@ -2404,6 +2405,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else if (Save(true))
                 {
+                    _timer.Dispose();
                     using (UnitOfWork ctx = new UnitOfWork(false))
                     {
                         EPGUPretentionComissionView statementView = new EPGUPretentionComissionViewDAO(ctx).GetById(Model.Id);
@@ -2773,11 +2775,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 if (_view.ShowMessage("Вы уверены, что хотите отменить создание заявления?", MessageBoxButton.OKCancel, MessageBoxImage.Warning) == MessageBoxResult.OK)
                 {
+                    _timer.Dispose();
                     RaiseExecutionFinishedEvent(null);
                 }
             }
             else
             {
+                _timer.Dispose();
                 RaiseExecutionFinishedEvent(null);
             }
         }
