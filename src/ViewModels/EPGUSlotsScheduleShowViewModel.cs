@@ -197,10 +197,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     using (var unit = new UnitOfWork(false))
                     {
-                        // The booking is looked up by the screen's visit time and service type,
-                        // not by the selected row; both values must be set or Value throws.
-                        var pguId = new EPGUSlotsScheduleDAO(unit).GetPguIdByTime(_visitTime.Value,
-                            _serviceType.Value);
+                        // The booking is taken from the selected row.
+                        var pguId = SelectedItem.PguId;
 
                         if (!string.IsNullOrEmpty(pguId))
                         {
