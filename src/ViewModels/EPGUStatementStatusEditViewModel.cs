@@ -284,7 +284,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // only for the appointment status. Choosing it clears the previous slot, and
                     // SlotDateTime then puts the prompt text into the note. Choosing any other
                     // status hides the calendar and empties the note.
-                    if (value.Id == 25)
+                    if (value?.Id == 25)
                     {
                         SlotDateTime = null;
                         _view.SetVisibleSlotDateTime(true);
@@ -299,7 +299,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 else if (Current.RegionCode == RegionCodes.BelgorodRegionCode
                          || Current.RegionCode == RegionCodes.PenzaRegionCode)
                 {
-                    if (value.Id == 3)
+                    if (value?.Id == 3)
                     {
                         SlotDateTime = null;
                         _view.SetVisibleSlotDateTime(true);
@@ -317,7 +317,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                          || Current.RegionCode == 69)
                 {
                     // Записаться на прием(7)
-                    if (value.Id == 7)
+                    if (value?.Id == 7)
                     {
                         SlotDateTime = null;
                         _view.SetVisibleSlotDateTime(true);
@@ -342,7 +342,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 || (copytype.ServiceGroup.Value == 2))
                             {
                                 // статус "Направление на осмотр"
-                                if (value.Id == 11)
+                                if (value?.Id == 11)
                                 {
                                     SlotDateTime = null;
                                     _view.SetVisibleSlotDateTime(true);
@@ -442,8 +442,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // to fill in the date.
                 if (value != null)
                 {
-                    // This uses the built-in template, not the value read from option 190.
-                    var textConstarctor = commentSlotDateTime;
+                    // This uses the note from option 190, or the built-in template when it is empty.
+                    var textConstarctor = commentForSlot;
                     textConstarctor = textConstarctor.Replace("{Инспекция (краткое)}", Current.Inspectorate.ShortPrintName);
                     // For example, 05.03.2024 14:30 gives "05.03.2024", "14" and "30". HH is the
                     // 24-hour clock.
@@ -1335,13 +1335,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                         }
                                                         // The amount is added after '&' in roubles with two
                                                         // decimal places, using a dot as the separator. For
-                                                        // example, 150000 gives "req#bill&1500.00". Both
-                                                        // operands are longs, so the division by 100 is
-                                                        // integer division.
+                                                        // example, 150000 gives "req#bill&1500.00". The
+                                                        // division by 100 is done in decimal, so kopecks
+                                                        // are kept.
                                                         if (billTotalAmount.HasValue)
                                                         {
                                                             requestId = requestId + "&" +
-                                                                        string.Format("{0:0.00#}", billTotalAmount / 100)
+                                                                        string.Format("{0:0.00#}", billTotalAmount / 100m)
                                                                             .Replace(",", ".");
                                                         }
                                                     }
