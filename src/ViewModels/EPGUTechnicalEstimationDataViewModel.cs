@@ -358,17 +358,18 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             Refresh(_view.beginDate, _view.endDate);
         }
 
+        MyParentCommand _convertOrShowCommand;
         // GBS-1005
         MyParentCommand ConvertOrShowCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.DataForm, ConvertOrShow, UserHasRights("IN"))
+                return _convertOrShowCommand ?? (_convertOrShowCommand = new MyParentCommand(MyParentCommandType.DataForm, ConvertOrShow, UserHasRights("IN"))
                 {
                     Caption = "Создать/показать операцию",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/document_gear_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/document_gear_16.png")
-                };
+                });
             }
         }
 
@@ -1011,17 +1012,18 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
         }
 
+        MyParentCommand _attachOperationCommand;
         //GBS-11528,GBS-11357
         MyParentCommand AttachOperationCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.DataForm, AttachOperation, UserHasRights("IN"))
+                return _attachOperationCommand ?? (_attachOperationCommand = new MyParentCommand(MyParentCommandType.DataForm, AttachOperation, UserHasRights("IN"))
                 {
                     Caption = "Связать с операцией",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png"),
-                };
+                });
             }
         }
 
