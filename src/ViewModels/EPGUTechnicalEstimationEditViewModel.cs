@@ -659,6 +659,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             });
             // The first poll runs after ten seconds, then repeats every ten seconds.
             _timer.Change(10000, 10000);
+            ((WinForms.EPGUTechnicalEstimationEditWinForm)_view).FormClosed += (s, e) => _timer.Dispose();
             //Подключение событий
             Model.PropertyChanged += Model_PropertyChanged;
             PropertyChanged += PropertyChangedVM;
@@ -715,6 +716,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // The statuses generated on first save are dated from when the form opened, not from
             // when it was saved.
             dateTimeCreateViewModel = DateTime.Now;
+            _oldPguId = Model.PguId;
             // Set last, so UnitNumber changes made during construction do not trigger renumbering
             // and FNS or payment requests return null until the form is ready.
             _initialized = true;
@@ -1420,9 +1422,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 if (Model != null)
                 {
-                    // .Value throws when the type is cleared. The caller's property-change path
-                    // does not guard against this.
-                    _view.UpdateMaskIdentityDocument(Model.PhysicalIdentityDocumentType.Value);
+                    // The mask is only updated while a document type is set.
+                    if (Model.PhysicalIdentityDocumentType != null)
+                        _view.UpdateMaskIdentityDocument(Model.PhysicalIdentityDocumentType.Value);
                 }
             }
 
@@ -2266,7 +2268,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             using (UnitOfWork context = new UnitOfWork())
             {
-                if (Model != null && Model.PguId != null)
+                if (Model != null && !String.IsNullOrEmpty(Model.PguId))
                 {
                     if (CreatedFNSSMEVQuestion != null)
                     {
