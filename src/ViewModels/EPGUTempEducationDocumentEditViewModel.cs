@@ -60,6 +60,15 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 Model.Number = item.Number;
                 Model.Qualifications = item.Qualifications;
             }
+            _AI = HasCategory("AI");
+            _AII = HasCategory("AII");
+            _AIII = HasCategory("AIII");
+            _AIV = HasCategory("AIV");
+            _B = HasCategory("B");
+            _C = HasCategory("C");
+            _D = HasCategory("D");
+            _E = HasCategory("E");
+            _F = HasCategory("F");
             // Region option 96 set to "0" gives flag = true, and the negated flag goes to the
             // special-mark query. Any other value gives flag = false.
             bool flag = GetDAO<RegionOptionDAO>().Get(96).ValueData == "0" ? true : false;
@@ -203,9 +212,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         #region Получение документа, выданного образовательным учреждением
 
         /// <summary>
-        /// These flags back the category check boxes. They start false whatever Model.Categories
-        /// holds, and they are kept in step with it only through the setters below.
+        /// These flags back the category check boxes. They are set from Model.Categories in the
+        /// constructor, and they are kept in step with it through the setters below.
         /// </summary>
+        private bool HasCategory(string code)
+        {
+            return Model.Categories != null && Model.Categories.Split(',').Any(x => x.Trim() == code);
+        }
+
         private bool _AI;
         private bool _AII;
         private bool _AIII;
@@ -272,6 +286,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             // "AII".
                             if (Model.Categories != null)
                                 Model.Categories = Model.Categories.Remove(IndexRemove, 2);
+                            if (IndexRemove == 0 && Model.Categories != null && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                             // The comma goes first. Removing it shifts the space into the same
                             // index, which the next check then removes.
                             if (Model.Categories != null && Model.Categories.Length >= 2 && IndexRemove- 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == ",")
@@ -334,6 +350,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             // comma is gone.
                             if (Model.Categories != null)
                                 Model.Categories = Model.Categories.Remove(IndexRemove, 3);
+                            if (IndexRemove == 0 && Model.Categories != null && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                             if (Model.Categories != null && Model.Categories.Length >= 2 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == ",")
                                 Model.Categories = Model.Categories.Remove(IndexRemove - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == " ")
@@ -385,6 +403,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             if (Model.Categories != null)
                                 Model.Categories = Model.Categories.Remove(IndexRemove, 4);
+                            if (IndexRemove == 0 && Model.Categories != null && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                             if (Model.Categories != null && Model.Categories.Length >= 2 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == ",")
                                 Model.Categories = Model.Categories.Remove(IndexRemove - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == " ")
@@ -438,6 +458,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             if (Model.Categories != null)
                                 Model.Categories = Model.Categories.Remove(IndexRemove, 3);
+                            if (IndexRemove == 0 && Model.Categories != null && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                             if (Model.Categories != null && Model.Categories.Length >= 2 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == ",")
                                 Model.Categories = Model.Categories.Remove(IndexRemove - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == " ")
@@ -492,6 +514,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             if (Model.Categories != null)
                                 Model.Categories = Model.Categories.Remove(IndexRemove, 1);
+                            if (IndexRemove == 0 && Model.Categories != null && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                             if (Model.Categories != null && Model.Categories.Length >= 2 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == ",")
                                 Model.Categories = Model.Categories.Remove(IndexRemove - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == " ")
@@ -544,6 +568,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             if (Model.Categories != null)
                                 Model.Categories = Model.Categories.Remove(IndexRemove, 1);
+                            if (IndexRemove == 0 && Model.Categories != null && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                             if (Model.Categories != null && Model.Categories.Length >= 2 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == ",")
                                 Model.Categories = Model.Categories.Remove(IndexRemove - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == " ")
@@ -596,6 +622,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             if (Model.Categories != null)
                                 Model.Categories = Model.Categories.Remove(IndexRemove, 1);
+                            if (IndexRemove == 0 && Model.Categories != null && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                             if (Model.Categories != null && Model.Categories.Length >= 2 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == ",")
                                 Model.Categories = Model.Categories.Remove(IndexRemove - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == " ")
@@ -648,6 +676,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             if (Model.Categories != null)
                                 Model.Categories = Model.Categories.Remove(IndexRemove, 1);
+                            if (IndexRemove == 0 && Model.Categories != null && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                             if (Model.Categories != null && Model.Categories.Length >= 2 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == ",")
                                 Model.Categories = Model.Categories.Remove(IndexRemove - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == " ")
@@ -700,6 +730,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             if (Model.Categories != null)
                                 Model.Categories = Model.Categories.Remove(IndexRemove, 1);
+                            if (IndexRemove == 0 && Model.Categories != null && Model.Categories.StartsWith(", "))
+                                Model.Categories = Model.Categories.Remove(0, 2);
                             if (Model.Categories != null && Model.Categories.Length >= 2 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == ",")
                                 Model.Categories = Model.Categories.Remove(IndexRemove - 2, 1);
                             if (Model.Categories != null && Model.Categories.Length >= 1 && IndexRemove - 2 > 0 && Model.Categories.Substring(IndexRemove - 2, 1) == " ")
