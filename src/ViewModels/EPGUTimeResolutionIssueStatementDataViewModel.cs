@@ -329,9 +329,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             if (SelectedItem != null)
             {
-                // HasOperation is read with .Value, so a null value throws here; callers elsewhere
-                // compare it with true instead.
-                if (SelectedItem.HasOperation.Value)
+                // HasOperation is compared with true, so a null value shows nothing, as elsewhere.
+                if (SelectedItem.HasOperation == true)
                 {
                     // The person is resolved through the operation created from this statement;
                     // without an operation nothing is shown.
