@@ -55,9 +55,9 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             var comboBox = (DevExpress.XtraEditors.ComboBoxEdit)sender;
             if(layoutControlItem92.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
             {
-                // SelectedItem is dereferenced here, so a cleared selection throws rather than
-                // reaching the null check in setImportType.
-                setImportType(comboBox.SelectedItem.ToString());
+                // A cleared selection passes null, which reaches the null check in
+                // setImportType.
+                setImportType(comboBox.SelectedItem?.ToString());
             }
         }
 
@@ -98,11 +98,11 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 
         /// <summary>
         /// The group is shown only when the value being entered is "2" and the region code is 46.
-        /// Any other value or region hides it. A null NewValue throws on ToString.
+        /// Any other value or region hides it. A null NewValue hides it as well.
         /// </summary>
         private void dataLookUpEdit9_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            if (e.NewValue.ToString() == "2" && Current.RegionCode == 46)
+            if (e.NewValue?.ToString() == "2" && Current.RegionCode == 46)
             {
                 layoutControlGroup81.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             }
