@@ -101,8 +101,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
                 Platform.DAL.Common.Current.RegionCode == 29)
             {
                 // e.NewValue is the value being chosen, not yet committed, so the layout follows
-                // the new reason before the edit finishes. A null NewValue would throw here.
-                if (e.NewValue.ToString() == "Самоподготовка")
+                // the new reason before the edit finishes. A null NewValue is treated as an empty reason.
+                if (Convert.ToString(e.NewValue) == "Самоподготовка")
                 {
                     // For self-preparation the education-document group is hidden and
                     // layoutControlGroup3 is shown; the next branch is the reverse, and any other
@@ -111,7 +111,7 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
                     layoutControlGroup3.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
                 }
-                else if (e.NewValue.ToString() == "Прохождение подготовки в образовательном учреждении")
+                else if (Convert.ToString(e.NewValue) == "Прохождение подготовки в образовательном учреждении")
                 {
                     layoutControlGroup3.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     layoutGroupEducationDocuments.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
