@@ -207,6 +207,10 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
 				{
 					dataTextEdit3.Properties.Mask.MaskType = MaskType.None;
 				}
+				else
+				{
+					dataTextEdit3.Properties.Mask.MaskType = MaskType.Simple;
+				}
 			}
 		}
 
