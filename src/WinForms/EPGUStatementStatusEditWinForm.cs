@@ -325,10 +325,10 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
       // The form grows from 330 to 350 pixels to make room for the document links and checkbox.
       Height = !isTrue ? 330 : 350;
 
-      // Runs after visibility is set above, so it sees the new state: when the document links are
-      // shown and auto-attachment is off, the attach button is shown; SetButtonAttachVisible also
-      // calls DeleteDocument(true) on the view model.
-      if (cbAutoDoc.Visible && !cbAutoDoc.Checked)
+      // Uses the requested state, not the Visible getter, which reads false while the form is
+      // hidden: when the document links are shown and auto-attachment is off, the attach button
+      // is shown; SetButtonAttachVisible also calls DeleteDocument(true) on the view model.
+      if (isTrue && !cbAutoDoc.Checked)
       {
         SetButtonAttachVisible(true);
       }
