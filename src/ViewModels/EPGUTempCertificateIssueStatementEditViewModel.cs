@@ -67,13 +67,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         public EPGUTempEducationDocumentDataViewModel EPGUTempEducationDocumentDataViewModel;
 
         /// <summary>
-        /// These patterns are not anchored, so IsMatch succeeds when any substring fits. Input
-        /// masks are dropped only for stored values that fail the pattern, which keeps values in
-        /// another format visible and editable.
+        /// The series pattern is not anchored, so IsMatch succeeds when any substring fits; the
+        /// number pattern is anchored. Input masks are dropped only for stored values that fail
+        /// the pattern, which keeps values in another format visible and editable.
         /// </summary>
         private Regex rgxCertSerie = new Regex("[А-Я][А-Я]");
 
-        private Regex rgxCertNumber = new Regex("[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
+        private Regex rgxCertNumber = new Regex("^[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?$");
 
         /// <summary>
         /// Expected layout is three groups of three digits separated by hyphens, then a space and
