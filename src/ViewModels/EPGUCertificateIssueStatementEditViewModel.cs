@@ -482,8 +482,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
 
             // A new statement defaults to a Russian passport, Russian citizenship, a private
-            // person and the other-organisation activity type. Only the document type keeps a
-            // value already filled from an exam or a scan; the other three are always overwritten.
+            // person and the other-organisation activity type. Each keeps a value already filled
+            // from an exam or a scan.
             // Each lookup throws if its constant id is missing from the collection.
             if (executeType == ExecuteType.Create)
             {
@@ -491,9 +491,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     Model.PhysicalIdentityDocumentType = IdentityDocumentTypeCollection.SourceCollection.OfType<IdentityDocumentType>().SingleOrDefault(x => x.Id == IdentityDocumentTypeConsts.PassportRF).Code;
                 }
-                Model.PhysicalCitizenship = CountryCollection.SourceCollection.OfType<Country>().SingleOrDefault(x => x.Id == CitizenshipConst.RussianFederation).CountryCode;
-                Model.PhysicalPersonGroup = PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>().SingleOrDefault(x => x.Id == PhysicalPersonTypeConsts.PrivatePerson).Id;
-                Model.PhysicalActivityType = PhysicalActivityTypeCollection.SourceCollection.OfType<ActivityType>().SingleOrDefault(x => x.Id == ActivityTypeConsts.OtherOrganization).Id;
+                Model.PhysicalCitizenship = Model.PhysicalCitizenship ?? CountryCollection.SourceCollection.OfType<Country>().SingleOrDefault(x => x.Id == CitizenshipConst.RussianFederation).CountryCode;
+                Model.PhysicalPersonGroup = Model.PhysicalPersonGroup ?? PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>().SingleOrDefault(x => x.Id == PhysicalPersonTypeConsts.PrivatePerson).Id;
+                Model.PhysicalActivityType = Model.PhysicalActivityType ?? PhysicalActivityTypeCollection.SourceCollection.OfType<ActivityType>().SingleOrDefault(x => x.Id == ActivityTypeConsts.OtherOrganization).Id;
             }
             else
             {
