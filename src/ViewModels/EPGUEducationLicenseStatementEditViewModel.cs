@@ -2110,7 +2110,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         }
                     }
 
-                    else
+                    else if (Model.PguId != string.Empty)
                     {
                         SMEVQuestion FNSULSMEVQuestion = new SMEVQuestionDAO(unitOfWork).GetLastOnType(SMEVQuestionTypeEnum.FNS, true, null, null, Model.PguId, true, false);
                         if (FNSULSMEVQuestion != null)

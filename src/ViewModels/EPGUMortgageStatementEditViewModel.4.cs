@@ -564,7 +564,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 // Answers are searched by identifier only when the statement already has one.
                 // Without it, only a request made in this session can be shown.
-                if (Model != null && Model.PguId != null)
+                if (Model != null && !string.IsNullOrEmpty(Model.PguId))
                 {
                     // A request sent from this screen takes priority over the latest stored answer
                     // of that type.

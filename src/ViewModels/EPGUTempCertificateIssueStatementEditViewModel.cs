@@ -2735,7 +2735,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // ResultText differs from what is displayed, so repeated ticks do not redraw.
             using (UnitOfWork context = new UnitOfWork())
             {
-                if (Model != null && Model.PguId != null)
+                if (Model != null && !string.IsNullOrEmpty(Model.PguId))
                 {
                     if (CreatedDeprivationInfoSMEVQuestion != null)
                     {
