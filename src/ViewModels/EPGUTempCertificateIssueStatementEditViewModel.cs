@@ -1409,10 +1409,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 || e.PropertyName == GetPropertyName<EPGUTempCertificateIssueStatement>(x => x.PhysicalIdentityDocumentNumber)
                 )
             {
-                if (Model != null && _view != null)
+                if (Model != null && _view != null && Model.PhysicalIdentityDocumentType.HasValue)
                 {
-                    // Value is read unguarded, so a null document type throws when one of these
-                    // four fields changes.
                     _view.UpdateMaskIdentityDocument(Model.PhysicalIdentityDocumentType.Value);
                 }
             }
