@@ -1229,6 +1229,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             if (DateTime.Now.Year != year)
                             {
                                 _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Warning);
+                                OnPropertyChanged(() => UnitNumber);
+                                return;
                             }
                             else
                             {
@@ -1250,11 +1252,15 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 _oldPguId = PguId;
                             }
                         }
+                        else
+                        {
+                            OnPropertyChanged(() => UnitNumber);
+                            return;
+                        }
                     }
 
-                    // The value is stored even when the user declines the renumbering or when it
-                    // is refused for another year. Only the statement number stays unchanged in
-                    // those cases.
+                    // The value is not stored when the user declines the renumbering or when it
+                    // is refused for another year; the old code stays with the old number.
                     _unitNumber = value;
                     OnPropertyChanged(() => UnitNumber); 
                 }

@@ -353,6 +353,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 {
                                     _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.",
                                         MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                                    OnPropertyChanged(() => this.UnitNumber);
+                                    return;
                                 }
                                 else
                                 {
@@ -373,8 +375,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             }
                         }
                     }
-                    // The unit number is stored even if the user declines the prompt or the year
-                    // check fails; in those cases PguId keeps its old value.
+                    // The unit number is stored even if the user declines the prompt, as a new
+                    // request is numbered from it when first saved; PguId keeps its old value.
                     _unitNumber = value;
                     OnPropertyChanged(() => this.UnitNumber);
                 }

@@ -1221,11 +1221,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             // PguId. If there is no "[", IndexOf is -1, so the first four
                             // characters are read instead.
                             int year = Convert.ToInt32(this.PguId.Substring(this.PguId.IndexOf("[") + 1, 4));
-                            // Numbers issued in an earlier year keep their office-work code. The
-                            // field value still changes below.
+                            // Numbers issued in an earlier year keep their office-work code, and
+                            // the field keeps its value.
                             if (DateTime.Now.Year != year)
                             {
                                 _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                                OnPropertyChanged(() => UnitNumber);
+                                return;
                             }
                             else
                             {
@@ -1249,10 +1251,15 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 _oldPguId = PguId;
                             }
                         }
+                        else
+                        {
+                            OnPropertyChanged(() => UnitNumber);
+                            return;
+                        }
                     }
 
-                    // The new code is stored even when the user answered No or the year check
-                    // failed, so the field and PguId can disagree until the form is reopened.
+                    // The new code is stored only when no renumbering is asked for or it was
+                    // done; a No or a failed year check keeps the old code.
                     _unitNumber = value;
                     OnPropertyChanged(() => UnitNumber);
 
