@@ -29,11 +29,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             if (e.PropertyName == GetPropertyName<int?>(x => x.Inspectorate) && Model != null)
             {
-                // GetByCode is expected to find the inspectorate; its Id is read without a null
-                // check.
+                // A cleared code finds no inspectorate, and the list of units is then empty.
                 var inspectorate = GetDAO<InspectorateDAO>().GetByCode(Model.Inspectorate);
 
-                EPGUOfficeWorkCollection = new ListCollectionView(GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList());
+                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
                 // Cleared while UnitNumber is reassigned for the new inspectorate, and set again
                 // before the change notifications go out.
                 _initialized = false;

@@ -1318,10 +1318,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (e.PropertyName == GetPropertyName<EPGUTempCertificateIssueStatement>(x => x.Inspectorate) && Model != null)
             {
                 var inspectorate = GetDAO<InspectorateDAO>().GetByCode(Model.Inspectorate);
-                EPGUOfficeWorkCollection = new ListCollectionView(GetDAO<EPGUOfficeWorkDAO>()
+                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>()
                     .GetByInspectorateId(inspectorate.Id)
                     .OrderBy(x => x.UnitNumber)
-                    .ToList());
+                    .ToList() : new List<EPGUOfficeWork>());
 
                 // Cleared so that setting UnitNumber below does not show the renumbering prompt.
                 // It is restored before the change notifications.
