@@ -46,10 +46,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             UnitNumber = main.UnitNumber;
                         }
-                        // Falls back to the lowest unit number only when UnitNumber is still null.
-                        // A value left from an earlier inspectorate is kept if no main unit
-                        // exists.
-                        if (UnitNumber == null)
+                        // Falls back to the lowest unit number when no unit with a number is
+                        // flagged as main, so no value from an earlier inspectorate is kept.
+                        if (main == null || main.UnitNumber == null)
                         {
                             UnitNumber = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault().UnitNumber;
                         }

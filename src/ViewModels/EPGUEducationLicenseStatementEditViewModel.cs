@@ -1294,7 +1294,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 UnitNumber = main.UnitNumber;
                             }
 
-                            if (UnitNumber == null)
+                            if (main == null || main.UnitNumber == null)
                             {
                                 UnitNumber = ((IEnumerable)EPGUOfficeWorkCollection.SourceCollection).OfType<EPGUOfficeWork>().FirstOrDefault().UnitNumber;
                             }

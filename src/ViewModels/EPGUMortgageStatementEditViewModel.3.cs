@@ -196,10 +196,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             UnitNumber = unit2.UnitNumber;
                         }
-                        // This fallback runs only when no main unit was found and UnitNumber is
-                        // still empty, so an existing value is kept. Count > 0 above guarantees
+                        // This fallback runs when no main unit with a number was found, so no
+                        // value from an earlier inspectorate is kept. Count > 0 above guarantees
                         // that FirstOrDefault returns an item here.
-                        if (UnitNumber == null)
+                        if (unit2 == null || unit2.UnitNumber == null)
                         {
                             UnitNumber = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault().UnitNumber;
                         }

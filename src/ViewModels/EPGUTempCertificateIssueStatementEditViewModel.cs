@@ -1340,7 +1340,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             UnitNumber = mainOfficeWorkCollection.UnitNumber;
                         }
 
-                        if (UnitNumber == null)
+                        if (mainOfficeWorkCollection == null || mainOfficeWorkCollection.UnitNumber == null)
                         {
                             UnitNumber = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault().UnitNumber;
                         }
