@@ -56,11 +56,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else
                 {
-                    if (EPGUOfficeWorkCollection.Count > 0)
+                    if (EPGUOfficeWorkCollection.Count > 0 && Model.PguId != null && Model.PguId.LastIndexOf("-") > Model.PguId.IndexOf("-"))
                     {
                         // Takes the text between the first and the last hyphen of PguId, e.g.
-                        // "X-0123-7" gives "0123". PguId needs at least two hyphens; with only
-                        // one, the length is -1 and Substring throws.
+                        // "X-0123-7" gives "0123". A PguId with fewer than two hyphens is
+                        // skipped.
                         string modelUnitNumber = Model.PguId.Substring(Model.PguId.IndexOf("-") + 1, Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-") - 1);
                         // Matching uses Contains, so a partial unit number matches, and the first
                         // match in UnitNumber order wins. With no match, UnitNumber keeps its

@@ -205,7 +205,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         }
                     }
                 }
-                else if (EPGUOfficeWorkCollection.Count > 0)
+                else if (EPGUOfficeWorkCollection.Count > 0 && Model.PguId != null && Model.PguId.LastIndexOf("-") > Model.PguId.IndexOf("-"))
                 {
                     // The unit number is the text between the first and the last hyphen of PguId.
                     // For "A-0123-B" this gives start 2, length 6 - 1 - 1 = 4, so "0123". The

@@ -1348,10 +1348,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else
                 {
-                    if (EPGUOfficeWorkCollection.Count > 0)
+                    if (EPGUOfficeWorkCollection.Count > 0 && Model.PguId != null && Model.PguId.LastIndexOf("-") > Model.PguId.IndexOf("-"))
                     {
-                        // Same extraction as in the constructor, but not wrapped in try, so a
-                        // PguId without two hyphens throws from the handler.
+                        // Same extraction as in the constructor; a PguId without two hyphens is
+                        // skipped.
                         string modelUnitNumber = Model.PguId.Substring(Model.PguId.IndexOf("-") + 1, Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-") - 1);
 
                         var selectedOfficeWorkCollection =
