@@ -1584,7 +1584,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     }
                 }
             }
-            else
+            else if (_view != null)
             {
                 if (e.PropertyName == "AllowSmev")
                 {
