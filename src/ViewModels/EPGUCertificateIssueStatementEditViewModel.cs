@@ -1156,6 +1156,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // The timer is started before the change handlers are attached and before _initialized
             // is set, so the first callback may run while construction is still finishing.
             _timer.Change(10000, 10000);
+            ((System.Windows.Forms.Form)_view).FormClosed += (s, e) => _timer.Dispose();
             // The handlers are attached only after all pre-filling, so the values set above do not
             // trigger change logic.
             Model.PropertyChanged += Model_PropertyChanged;

@@ -109,7 +109,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         public override void Dispose()
         {
             // Only the subdivision delegates are released. The timer created in the constructor is
-            // not stopped here.
+            // released when the form closes.
             _myAsyncSMEVQuestionDelegateFnsDivision = null;
             _myAsyncSMEVQuestionDelegateFnsDivisionDeregistration = null;
         }
@@ -615,6 +615,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
             //Периодичность опроса ответов на запросы.
             _timer.Change(10000, 10000);
+            ((System.Windows.Forms.Form)_view).FormClosed += (s, e) => _timer.Dispose();
 
             Model.PropertyChanged += new PropertyChangedEventHandler(Model_PropertyChanged);
             this.PropertyChanged += new PropertyChangedEventHandler(PropertyChangedVM);           
