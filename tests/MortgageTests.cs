@@ -38,12 +38,18 @@ namespace IS.GTNExpert.Tests
             var form = MainWinForm.NewMortgageStatementDataWinForm();
             form.Execute(DataFormExecuteType.Page);
             String shown = null;
+            Form opened = null;
             OpenRow(form, "2-01-031", dialog =>
             {
                 shown = String.Join(" ", Texts(dialog));
+                opened = dialog;
                 dialog.Close();
             });
             Assert.Contains("7600000301", shown);
+            // The form's poll of the request results ends with it.
+            Object viewModel = opened.GetType().GetField("_viewModel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(opened);
+            var timer = (System.Threading.Timer)viewModel.GetType().GetField("_timer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(viewModel);
+            Assert.Throws<ObjectDisposedException>(() => timer.Change(10000, 10000));
             form.Close();
         }
 
