@@ -373,11 +373,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 foreach (var ctrl in ImageControlViewModelCollection.Where(x => x.CurrentObjectId == Convert.ToInt64(-epgu.DocIndex)))
                 {
                     // The control is rebound from the temporary negative key to the document Id
-                    // before its images are saved. This means the document must already have its
-                    // Id, and after the rebind a second pass no longer finds the control by the
-                    // negative key.
+                    // while its images are saved. This means the document must already have its
+                    // Id; the negative key is restored afterwards, so a second pass finds the
+                    // control again.
                     ctrl.CurrentObjectId = epgu.Id;
                     ctrl.SaveImages();
+                    ctrl.CurrentObjectId = Convert.ToInt64(-epgu.DocIndex);
                 }
             }
         }

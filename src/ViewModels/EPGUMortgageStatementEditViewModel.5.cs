@@ -59,7 +59,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         /// <summary>
         /// Saves the images of every car in turn. If SaveImages throws for one car, the cars after
-        /// it are not saved, and the sets before it have already been rebound to real Ids.
+        /// it are not saved, and the sets before it have already been saved.
         /// </summary>
         public void TotalSave()
         {
@@ -70,11 +70,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     x => x.CurrentObjectId == Convert.ToInt64(-item.DocIndex)))
                 {
                     // This rebinds the image set from the temporary negative key to the car's Id
-                    // before saving. It must run after the car has been saved and has its Id. Once
-                    // this runs, the Where filter in the other methods no longer matches these
-                    // images, so they should be called before TotalSave.
+                    // while saving. It must run after the car has been saved and has its Id. The
+                    // negative key is restored afterwards, so the Where filter in the other
+                    // methods still matches these images.
                     image.CurrentObjectId = item.Id;
                     image.SaveImages();
+                    image.CurrentObjectId = Convert.ToInt64(-item.DocIndex);
                 }
             }
         }
