@@ -589,7 +589,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // concatenates as empty. For "Ivanov-Sidorov", "Ivan" and no middle name the key
                 // is "IVANOVSIDOROVIVAN". A null surname gives a null key.
                 string newName = surName == null ? null : ((surName + " " + firstName + " " + middleName).Replace("\"", "")
-                    .Replace("''", "").Replace("*", "").Replace("(", "")
+                    .Replace("'", "").Replace("*", "").Replace("(", "")
                     .Replace(")", "").Replace("-", "").Replace("_", "").Replace("#", "").Replace(" ", "")).ToUpper();
                 using (var unitOfWork = new DAL.Common.UnitOfWork(false))
                 {
