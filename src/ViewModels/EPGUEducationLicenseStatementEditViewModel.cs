@@ -197,7 +197,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // person view in the third position to prefill the organisation.
             if (properties != null && executeType == ExecuteType.Create)
             {
-                if (properties.Count() != 1)
+                if (properties.Count() > 1)
                 {
                     //По умолчанию ставим значения выбранного типа услуги и со стороны кто работает.
                     Model.PguId = string.Empty;
