@@ -2248,7 +2248,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                         if (Model.RequestStatusCodeFnsDivisionDeregistration == 1)
                         {
-                            var smevQuestion = new SMEVQuestionDAO(unitOfWork).GetById(questionId.Value);
+                            var smevQuestion = questionId != null ? new SMEVQuestionDAO(unitOfWork).GetById(questionId.Value) : null;
                             CreatedFnsDivisionDeregistrationSMEVQuestion = smevQuestion;
                             if (smevQuestion != null)
                             {
