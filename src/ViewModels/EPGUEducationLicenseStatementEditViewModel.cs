@@ -2204,10 +2204,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     {
                                         if (questionId != null)
                                             CreatedFnsDivisionSMEVQuestion = GetDAO<SMEVQuestionDAO>().GetById(questionId.Value);
-                                        // Without '#', the text is cut to 60 characters. Shorter
-                                        // text makes Substring throw, the catch swallows it, and
-                                        // the label keeps its previous text.
-                                        _view.GetControlByName("lStatusFnsDivision").Text = Model.RequestResultFnsDivisionRegistration.IndexOf("#") != -1 ? Model.RequestResultFnsDivisionRegistration.Substring(0, Model.RequestResultFnsDivisionRegistration.IndexOf("#")) : Model.RequestResultFnsDivisionRegistration.Substring(0, 60) + "...";
+                                        // Without '#', a text longer than 60 characters is cut to
+                                        // 60 characters plus "...".
+                                        _view.GetControlByName("lStatusFnsDivision").Text = Model.RequestResultFnsDivisionRegistration.IndexOf("#") != -1 ? Model.RequestResultFnsDivisionRegistration.Substring(0, Model.RequestResultFnsDivisionRegistration.IndexOf("#")) : Model.RequestResultFnsDivisionRegistration.Length > 60 ? Model.RequestResultFnsDivisionRegistration.Substring(0, 60) + "..." : Model.RequestResultFnsDivisionRegistration;
                                         ((LinkLabel)_view.GetControlByName("lStatusFnsDivision")).LinkColor = System.Drawing.Color.Red;
                                     }
                                     if (Model.RequestStatusCodeFnsDivisionRegistration == 4)
@@ -2278,7 +2277,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     {
                                         if (questionId != null)
                                             CreatedFnsDivisionDeregistrationSMEVQuestion = GetDAO<SMEVQuestionDAO>().GetById(questionId.Value);
-                                        _view.GetControlByName("lStatusFnsDivisionDeregistration").Text = Model.RequestResultFnsDivisionDeregistration.IndexOf("#") != -1 ? Model.RequestResultFnsDivisionDeregistration.Substring(0, Model.RequestResultFnsDivisionDeregistration.IndexOf("#")) : Model.RequestResultFnsDivisionDeregistration.Substring(0, 60) + "...";
+                                        _view.GetControlByName("lStatusFnsDivisionDeregistration").Text = Model.RequestResultFnsDivisionDeregistration.IndexOf("#") != -1 ? Model.RequestResultFnsDivisionDeregistration.Substring(0, Model.RequestResultFnsDivisionDeregistration.IndexOf("#")) : Model.RequestResultFnsDivisionDeregistration.Length > 60 ? Model.RequestResultFnsDivisionDeregistration.Substring(0, 60) + "..." : Model.RequestResultFnsDivisionDeregistration;
                                         ((LinkLabel)_view.GetControlByName("lStatusFnsDivisionDeregistration")).LinkColor = System.Drawing.Color.Red;
                                     }
                                     if (Model.RequestStatusCodeFnsDivisionDeregistration == 4)
