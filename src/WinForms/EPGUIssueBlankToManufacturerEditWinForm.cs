@@ -237,9 +237,17 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
                             {
                                 dataTextEdit9.Properties.Mask.MaskType = MaskType.None;
                             }
+                            else
+                            {
+                                dataTextEdit9.Properties.Mask.MaskType = MaskType.Simple;
+                            }
                             if (dataTextEdit14.Properties.Mask.EditMask == null)
                             {
                                 dataTextEdit14.Properties.Mask.MaskType = MaskType.None;
+                            }
+                            else
+                            {
+                                dataTextEdit14.Properties.Mask.MaskType = MaskType.Simple;
                             }
                         }
                 }
