@@ -48,9 +48,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         private string _oldPguId;
        Regex rgx =new Regex(Car.GrzMask);
        Regex rgxSvrSerie = new Regex(@"[А-Я][А-Я]");
-       Regex rgxSvrNumber = new Regex(@"[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
+       Regex rgxSvrNumber = new Regex(@"^[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?$");
        Regex rgxPsmSerie = new Regex(@"[А-Я][А-Я]");
-       Regex rgxPsmNumber = new Regex(@"[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
+       Regex rgxPsmNumber = new Regex(@"^[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?$");
        Regex rgxSnils = new Regex(@"[0-9][0-9][0-9]-[0-9][0-9][0-9]-[0-9][0-9][0-9] [0-9][0-9]");
 
 

@@ -729,7 +729,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         private Regex rgxSvrSerie = new Regex("[А-Я][А-Я]");
         private Regex rgxSvrNumber = new Regex("[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
         private Regex rgxPsmSerie = new Regex("[А-Я][А-Я]");
-        private Regex rgxPsmNumber = new Regex("[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?");
+        private Regex rgxPsmNumber = new Regex("^[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?$");
         private Regex rgxSnils = new Regex("[0-9][0-9][0-9]-[0-9][0-9][0-9]-[0-9][0-9][0-9] [0-9][0-9]");
 
         //Создаем копию фотографии документов заявления
