@@ -204,16 +204,16 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // Ids must exist in the reference tables.
                 if (Model.IsPhysical)
                 {
-                    Model.PhysicalIdentityDocumentType = IdentityDocumentTypeCollection.SourceCollection
+                    Model.PhysicalIdentityDocumentType = Model.PhysicalIdentityDocumentType ?? IdentityDocumentTypeCollection.SourceCollection
                         .OfType<IdentityDocumentType>()
                         .SingleOrDefault(x => x.Id == Core.Data.Consts.IdentityDocumentTypeConsts.PassportRF).Code;
-                    Model.PhysicalCitizenship = CountryCollection.SourceCollection.OfType<Country>()
+                    Model.PhysicalCitizenship = Model.PhysicalCitizenship ?? CountryCollection.SourceCollection.OfType<Country>()
                         .SingleOrDefault(x => x.Id == Core.Data.Consts.CitizenshipConst.RussianFederation)
                         .CountryCode;
-                    Model.PhysicalPersonGroup = PhysicalPersonTypeCollection.SourceCollection
+                    Model.PhysicalPersonGroup = Model.PhysicalPersonGroup ?? PhysicalPersonTypeCollection.SourceCollection
                         .OfType<PhysicalPersonType>().SingleOrDefault(x =>
                             x.Id == Core.Data.Consts.PhysicalPersonTypeConsts.PrivatePerson).Id;
-                    Model.PhysicalActivityType = PhysicalActivityTypeCollection.SourceCollection
+                    Model.PhysicalActivityType = Model.PhysicalActivityType ?? PhysicalActivityTypeCollection.SourceCollection
                         .OfType<ActivityType>().SingleOrDefault(x =>
                             x.Id == Core.Data.Consts.ActivityTypeConsts.OtherOrganization).Id;
                 }

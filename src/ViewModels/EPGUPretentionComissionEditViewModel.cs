@@ -216,10 +216,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     {
                         // The collections used here are filled by LoadData, which must have run by
                         // this point.
-                        Model.PhysicalIdentityDocumentType = IdentityDocumentTypeCollection.SourceCollection.OfType<IdentityDocumentType>().SingleOrDefault(x => x.Id == IdentityDocumentTypeConsts.PassportRF).Code;
-                        Model.PhysicalCitizenship = CountryCollection.SourceCollection.OfType<Country>().SingleOrDefault(x => x.Id == CitizenshipConst.RussianFederation).CountryCode;
-                        Model.PhysicalPersonGroup = PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>().SingleOrDefault(x => x.Id == PhysicalPersonTypeConsts.PrivatePerson).Id;
-                        Model.PhysicalActivityType = PhysicalActivityTypeCollection.SourceCollection.OfType<ActivityType>().SingleOrDefault(x => x.Id == ActivityTypeConsts.OtherOrganization).Id;
+                        Model.PhysicalIdentityDocumentType = Model.PhysicalIdentityDocumentType ?? IdentityDocumentTypeCollection.SourceCollection.OfType<IdentityDocumentType>().SingleOrDefault(x => x.Id == IdentityDocumentTypeConsts.PassportRF).Code;
+                        Model.PhysicalCitizenship = Model.PhysicalCitizenship ?? CountryCollection.SourceCollection.OfType<Country>().SingleOrDefault(x => x.Id == CitizenshipConst.RussianFederation).CountryCode;
+                        Model.PhysicalPersonGroup = Model.PhysicalPersonGroup ?? PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>().SingleOrDefault(x => x.Id == PhysicalPersonTypeConsts.PrivatePerson).Id;
+                        Model.PhysicalActivityType = Model.PhysicalActivityType ?? PhysicalActivityTypeCollection.SourceCollection.OfType<ActivityType>().SingleOrDefault(x => x.Id == ActivityTypeConsts.OtherOrganization).Id;
                     }
                 }
 
