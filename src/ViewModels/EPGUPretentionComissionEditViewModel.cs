@@ -1889,7 +1889,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             using (UnitOfWork context = new UnitOfWork(false))
             {
-                if (Model != null && Model.PguId != null)
+                if (Model != null && !string.IsNullOrEmpty(Model.PguId))
                 {
                     // An explicitly created request takes precedence over the search by PguId.
                     if (CreatedFNSSMEVQuestion != null)
