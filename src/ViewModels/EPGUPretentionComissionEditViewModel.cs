@@ -1140,10 +1140,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 || (e.PropertyName == GetPropertyName<DateTime?>(x => x.PhysicalIdentityDocumentIssueDate))
                 || (e.PropertyName == GetPropertyName<String>(x => x.PhysicalIdentityDocumentNumber)))
             {
-                if (Model != null)
+                if (Model != null && Model.PhysicalIdentityDocumentType.HasValue)
                 {
                     // The mask follows the document type whenever any of the document fields
-                    // changes. A null type throws on .Value.
+                    // changes, while a type is set.
                     _view.UpdateMaskIdentityDocument(Model.PhysicalIdentityDocumentType.Value);
                 }
             }
