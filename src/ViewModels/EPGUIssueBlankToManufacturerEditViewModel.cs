@@ -685,12 +685,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // statement number. A number without "[" reads from position 0, and text
                         // that is not a number makes Convert.ToInt32 throw out of the setter.
                         var modelYear = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
-                        // A statement from a different calendar year keeps its number. The message
-                        // is shown, but the new office code is still stored below.
+                        // A statement from a different calendar year keeps both its number and
+                        // its office code.
                         if (DateTime.Now.Year != modelYear)
                         {
                             _view.ShowMessage(
                                 "Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.");
+                            OnPropertyChanged(() => UnitNumber);
+                            return;
                         }
                         else
                         {
@@ -720,10 +722,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 GetDAO<OperationDAO>().UpdateForNewPguId(oldEPGUStatementPguId, PguId);
                                 _oldPguId = PguId;
                             }
+                            else
+                            {
+                                OnPropertyChanged(() => UnitNumber);
+                                return;
+                            }
                         }
                     }
-                    // The new value is stored whether or not the user confirmed, so the field and
-                    // the statement number can differ after a "No".
                     _unitNumber = value;
                     OnPropertyChanged(() => UnitNumber);
                 }

@@ -802,11 +802,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // IndexOf returns -1 and the read starts at index 0. A non-numeric slice
                         // makes Convert throw.
                         int year = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
-                        // Statements from an earlier calendar year keep their number. The warning
-                        // is shown, but the new unit number is still stored in _unitNumber below.
+                        // Statements from an earlier calendar year keep both their number and
+                        // their unit number.
                         if (DateTime.Now.Year != year)
                         {
                             _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Warning);
+                            OnPropertyChanged(() => UnitNumber);
+                            return;
                         }
                         else if (MdiManager.ShowMessage(String.Format("Номер заявления будет пересчитан в соответствии с новым кодом делопроизводства. Для сохранения заявления с новым номером нажмите ДА"), "Внимание!", MessageBoxButton.YesNo, MessageBoxImage.Question) ==
                             MessageBoxResult.Yes)
@@ -829,9 +831,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             // session re-keys from the right value.
                             _oldPguId = PguId;
                         }
+                        else
+                        {
+                            OnPropertyChanged(() => UnitNumber);
+                            return;
+                        }
                     }
-                    // The field is updated even when the user answers No or the year check fails.
-                    // The displayed unit number can then differ from the one encoded in PguId.
                     _unitNumber = value;
                     OnPropertyChanged(() => UnitNumber);
                 }

@@ -774,6 +774,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         if (DateTime.Now.Year != year)
                         {
                             _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Warning);
+                            OnPropertyChanged("UnitNumber");
+                            return;
                         }
                         else
                         {
@@ -795,10 +797,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 GetDAO<OperationDAO>().UpdateForNewPguId(oldPguId, PguId);
                                 _oldPguId = PguId;
                             }
+                            else
+                            {
+                                OnPropertyChanged("UnitNumber");
+                                return;
+                            }
                         }                       
                     }
-                    // The new code is stored even if the user declines or the year check fails, so
-                    // the field shows a code that does not match the number.
                     _unitNumber = value;
                     OnPropertyChanged("UnitNumber");
                 }

@@ -821,6 +821,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 if (DateTime.Now.Year != createdYear)
                                 {
                                     _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Warning);
+                                    OnPropertyChanged(() => UnitNumber);
+                                    return;
                                 }
                                 else
                                 {
@@ -844,10 +846,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     _oldPguId = PguId;
                                 }
                             }
+                            else
+                            {
+                                OnPropertyChanged(() => UnitNumber);
+                                return;
+                            }
                         }
                     }
-                    // The new unit is stored even if the user answers No or the year check fails.
-                    // Only PguId is left unchanged in those cases.
                     _unitNumber = value;
                     OnPropertyChanged(() => UnitNumber);
                 }
