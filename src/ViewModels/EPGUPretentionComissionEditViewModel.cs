@@ -757,6 +757,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // The creation time is kept as the timestamp for the first statuses generated in
             // region 76 when a new statement is saved.
             dateTimeCreateViewModel = System.DateTime.Now;
+            _oldPguId = Model.PguId;
             // This is set last. Until then, the request delegates return null, and the UnitNumber
             // setter skips the renumbering dialog.
             _initialized = true;
