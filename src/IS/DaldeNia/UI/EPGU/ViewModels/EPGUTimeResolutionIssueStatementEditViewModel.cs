@@ -940,7 +940,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 = mainUnit.
                                 UnitNumber;
                         }
-                        if (UnitNumber == null) UnitNumber = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault().UnitNumber;
+                        if (mainUnit == null || mainUnit.UnitNumber == null) UnitNumber = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault().UnitNumber;
                     }
                 }
                 else
