@@ -904,9 +904,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                 EPGUOfficeWorkCollection = new
                     ListCollectionView(
-                    GetDAO<EPGUOfficeWorkDAO>()
+                    inspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>()
                         .GetByInspectorateId(inspectorate.Id)
-                        .OrderBy(x => x.UnitNumber).ToList());
+                        .OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
                 // _initialized is cleared so that assigning UnitNumber here does not ask to
                 // renumber and SMEV delegates do nothing. It is restored below.
                 _initialized = false;
