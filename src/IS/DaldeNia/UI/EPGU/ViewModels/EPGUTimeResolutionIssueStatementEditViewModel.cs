@@ -951,7 +951,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                             (Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-")) - 1);
                         var mainUnit =
                             EPGUOfficeWorkCollection.SourceCollection.OfType
-                                <EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber.Contains(modelUnitNumber));
+                                <EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber != null && x.UnitNumber.Contains(modelUnitNumber));
                         if
                             (mainUnit
                             != null)
