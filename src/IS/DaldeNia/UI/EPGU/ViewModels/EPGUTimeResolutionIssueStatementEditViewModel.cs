@@ -1131,7 +1131,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     _view.GetControlByName("btnFinish").Visible = AllowSmev;
                 }
             else
-                if (e.PropertyName == "AllowSmev" && AllowSmev)
+                if (_view != null && e.PropertyName == "AllowSmev" && AllowSmev)
             {
                 _view.GetControlByName("btnFinish").Visible = AllowSmev;
             }
