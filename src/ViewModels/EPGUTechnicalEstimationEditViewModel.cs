@@ -1476,6 +1476,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // Unhooked while car data is copied in, so the copied number fields do not
                         // set off duplicate or theft checks and this prompt again.
                         Model.PropertyChanged -= Model_PropertyChanged;
+                        try
+                        {
                         // Паспорт
                         if (!(string.IsNullOrEmpty(carView.PsmSerie) || carView.PsmNumber == null))
                         {
@@ -1517,7 +1519,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 FillJuridicalByPerson(GetDAO<JuridicalPersonDAO>().GetById(person.Id));
                             }
                         }
+                        }
+                        finally
+                        {
                         Model.PropertyChanged += Model_PropertyChanged;
+                        }
                     }
                 }
             }

@@ -1021,8 +1021,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             // The handler is detached while the form is filled, so the fields set
                             // below do not re-trigger this check or the other reactions. It is
-                            // re-attached at the end.
+                            // re-attached at the end, also when the fill throws.
                             Model.PropertyChanged -= Model_PropertyChanged;
+                            try
+                            {
                             Model.MedicalCertificateNumber = cert.MedicalCertificateNumber;
                             Model.MedicalCertificateIssueDate = cert.MedicalCertificateIssueDate;
                             Model.MedicalCertificateIssued = cert.MedicalCertificateIssued;
@@ -1104,7 +1106,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                             OnPropertyChanged(() => PhysicalAddress);
                             OnPropertyChanged(() => PhysicalBirthplace);
+                            }
+                            finally
+                            {
                             Model.PropertyChanged += Model_PropertyChanged;
+                            }
                         }
                     }
                 }
