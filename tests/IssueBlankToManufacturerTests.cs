@@ -150,6 +150,29 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void NewOfficeCodeRenumbersTheApplicationWithItsStatuses()
+        {
+            String pguId = "2-01-10[" + DateTime.Now.Year + "]/7";
+            AddManual(pguId);
+            var status = new EPGUStatementStatus { Object_Id = pguId, StatusCode = 1, StatusChangeDate = DateTime.Now };
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                context.DbSet<EPGUStatementStatus>().Add(status);
+                context.SaveChanges();
+            }
+            Form list = MainWinForm.OpenIssueBlankToManufacturerStatements();
+            Select(list, pguId);
+            Dialogs.Run(() => Dialogs.Click(list, "Изменить"), Closing(form => Dialogs.Run(() => Type(form, "UnitNumber", "02"), ListCommandTests.Yes)));
+            using (UnitOfWork context = new UnitOfWork())
+            {
+                String renumbered = context.DbSet<EPGUIssueBlankToManufacturer>().Single(x => x.JuridicalName == "ООО " + pguId).PguId;
+                Assert.NotEqual(pguId, renumbered);
+                Assert.Equal(renumbered, context.DbSet<EPGUStatementStatus>().Single(x => x.Id == status.Id).Object_Id);
+            }
+            list.Close();
+        }
+
+        [Fact]
         public void PeriodChosenShowsItsApplicationsOnlyUnderCaptions()
         {
             using (UnitOfWork context = new UnitOfWork())
