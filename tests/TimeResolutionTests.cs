@@ -168,6 +168,22 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void StoredCertificateOfTheSerieAndNumberEnteredIsOffered()
+        {
+            var form = MainWinForm.OpenTimeResolutionStatements();
+            String question = null;
+            AddStatement(form, dialog =>
+            {
+                EPGUTimeResolutionIssueStatement model = ViewModel(dialog).Model;
+                model.CertificateSerie = "СВ";
+                Dialogs.Run(() => model.CertificateNumber = "654322", box => { question = Dialogs.Message(box); box.DialogResult = DialogResult.No; });
+                dialog.Close();
+            });
+            Assert.Contains("Найдено существующее удостоверение", question);
+            form.Close();
+        }
+
+        [Fact]
         public void OnlyStatementsEnteredByHandAreDeleted()
         {
             Add("TR-PORTAL-1", false);
