@@ -115,6 +115,25 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void AStartLaterThanTheEndEmptiesThePreview()
+        {
+            var form = new EPGUSlotsScheduleWinForm();
+            form.Show();
+            String memo = null;
+            Dialogs.Run(() => Press(form, "Добавить время работы"), dialog => dialog.BeginInvoke((Action)(() =>
+            {
+                Dialogs.Find<SpinEdit>(dialog, "durationSpin").EditValue = 30M;
+                Dialogs.Find<DataTextEdit>(dialog, "lblStartDate").EditValue = "11:00";
+                Dialogs.Find<DataTextEdit>(dialog, "lblEndDate").EditValue = "12:00";
+                Dialogs.Find<DataTextEdit>(dialog, "lblStartDate").EditValue = "13:00";
+                memo = Dialogs.Find<MemoEdit>(dialog).Text;
+                dialog.Close();
+            })), Answer("OK"));
+            Assert.Equal("", memo);
+            form.Close();
+        }
+
+        [Fact]
         public void SlotIsAddedAndAFreeOneDeletedButNotABookedOne()
         {
             var form = new EPGUSlotsScheduleShowDataWinForm();
