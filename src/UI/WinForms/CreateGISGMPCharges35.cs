@@ -107,6 +107,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
             RefreshStatement();
             RefreshCharges();
             ShowDialog();
+            _timer?.Dispose();
         }
 
         private void RefreshCharges()
@@ -480,7 +481,7 @@ namespace IS.GTNExpert.UI.EPGU.UI.WinForms
                 }
             });
             // The first tick fires after 10 seconds and then repeats every 10 seconds until
-            // RefreshCharges disposes the timer.
+            // RefreshCharges disposes the timer or the dialog closes.
             _timer.Change(10000, 10000);
         }
 
