@@ -412,16 +412,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         #region Преобразовать/Показать
 
+        private MyParentCommand _convertOrShowCommand;
         private MyParentCommand ConvertOrShowCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.None, (ConvertOrShow), UserHasRights("IN"))
+                return _convertOrShowCommand ?? (_convertOrShowCommand = new MyParentCommand(MyParentCommandType.None, (ConvertOrShow), UserHasRights("IN"))
                 {
                     Caption = "Создать/показать операцию",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/document_gear_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/document_gear_16.png")
-                };
+                });
             }
         }
 
@@ -1063,16 +1064,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         #endregion
 
+        private MyParentCommand _attachOperationCommand;
         private MyParentCommand AttachOperationCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.None, (AttachOperation), UserHasRights("IN"))
+                return _attachOperationCommand ?? (_attachOperationCommand = new MyParentCommand(MyParentCommandType.None, (AttachOperation), UserHasRights("IN"))
                 {
                     Caption = "Связать с операцией",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png")
-                };
+                });
             }
         }
 

@@ -711,11 +711,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         #endregion
 
         #region Создание операции
+        MyParentCommand _convertOrShowCommand;
         MyParentCommand ConvertOrShowCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.Add, ConvertOrShow, UserHasRights("IN")) { Caption = "Создать/показать операцию", LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/document_gear_32.png"), SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/document_gear_16.png") };
+                return _convertOrShowCommand ?? (_convertOrShowCommand = new MyParentCommand(MyParentCommandType.Add, ConvertOrShow, UserHasRights("IN")) { Caption = "Создать/показать операцию", LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/document_gear_32.png"), SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/document_gear_16.png") });
             }
         }
 
@@ -1019,11 +1020,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
         }
 
+        MyParentCommand _attachOperationCommand;
         MyParentCommand AttachOperationCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.Add, AttachOperation, UserHasRights("IN")) { Caption = "Связать с операцией", LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png"), SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png") };
+                return _attachOperationCommand ?? (_attachOperationCommand = new MyParentCommand(MyParentCommandType.Add, AttachOperation, UserHasRights("IN")) { Caption = "Связать с операцией", LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png"), SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png") });
             }
         }
 

@@ -311,17 +311,18 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
         }
 
+        private MyParentCommand _convertOrShowCommand;
         private MyParentCommand ConvertOrShowCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.OperationReadOnly,
+                return _convertOrShowCommand ?? (_convertOrShowCommand = new MyParentCommand(MyParentCommandType.OperationReadOnly,
                                                       ConvertOrShow, UserHasRights("IN"))
                 {
                     Caption = "Создать/показать операцию",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/document_gear_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/document_gear_16.png")
-                };
+                });
             }
         }
 
@@ -1110,17 +1111,18 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
         }
 
+        private MyParentCommand _attachOperationCommand;
         private MyParentCommand AttachOperationCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.OperationReadOnly,
+                return _attachOperationCommand ?? (_attachOperationCommand = new MyParentCommand(MyParentCommandType.OperationReadOnly,
                                                       AttachOperation, UserHasRights("IN"))
                 {
                     Caption = "Связать с операцией",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png")
-                };
+                });
             }
         }
 

@@ -619,16 +619,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
         }
 
+        private MyParentCommand _convertOrShowCommand;
         private MyParentCommand ConvertOrShowCommand
         {
             get
             {
-                var myParentCommand = new MyParentCommand(MyParentCommandType.Generic, ConvertOrShow, UserHasRights(RightType.INSERT))
+                var myParentCommand = _convertOrShowCommand ?? (_convertOrShowCommand = new MyParentCommand(MyParentCommandType.Generic, ConvertOrShow, UserHasRights(RightType.INSERT))
                 {
                     Caption = "Создать/показать операцию",
                     LargeGlyph = BarIconHelper.GetGlyph(@"/Images/Icons32/document_gear_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph(@"/Images/Icons16/document_gear_16.png"),
-                };
+                });
                 return myParentCommand;
             }
         }
@@ -854,16 +855,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
         }
 
+        private MyParentCommand _attachOperationCommand;
         private MyParentCommand AttachOperationCommand
         {
             get
             {
-                var myParentCommand = new MyParentCommand(MyParentCommandType.Generic, AttachOperation, UserHasRights(RightType.INSERT))
+                var myParentCommand = _attachOperationCommand ?? (_attachOperationCommand = new MyParentCommand(MyParentCommandType.Generic, AttachOperation, UserHasRights(RightType.INSERT))
                 {
                     Caption = "Связать с операцией",
                     LargeGlyph = BarIconHelper.GetGlyph(@"/Images/Icons32/link_add_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph(@"/Images/Icons32/link_add_32.png"),
-                };
+                });
                 return myParentCommand;
             }
         }

@@ -670,16 +670,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         #region конвертация / показать
 
+        private MyParentCommand _convertOrShowCommand;
         private MyParentCommand ConvertOrShowCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.CreateDialogCommand, ConvertOrShow, UserHasRights("IN"))
+                return _convertOrShowCommand ?? (_convertOrShowCommand = new MyParentCommand(MyParentCommandType.CreateDialogCommand, ConvertOrShow, UserHasRights("IN"))
                 {
                     Caption =  "Создать/показать операцию", 
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/document_gear_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/document_gear_16.png")
-                };
+                });
             }
         }
 
@@ -915,16 +916,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         #region привязать операцию
 
+        private MyParentCommand _attachOperationCommand;
         private MyParentCommand AttachOperationCommand
         {
             get
             {
-                return new MyParentCommand(MyParentCommandType.CreateDialogCommand, AttachOperation, UserHasRights("IN"))
+                return _attachOperationCommand ?? (_attachOperationCommand = new MyParentCommand(MyParentCommandType.CreateDialogCommand, AttachOperation, UserHasRights("IN"))
                 {
                     Caption = "Связать с операцией",
                     LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png"),
                     SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons32/link_add_32.png")
-                };
+                });
             }
         }
 
