@@ -77,6 +77,26 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void AtTheMainInspectorateTheOperationButtonsAreDisabled()
+        {
+            Boolean isMain = Current.Inspectorate.IsMain;
+            Current.Inspectorate.IsMain = true;
+            try
+            {
+                var form = MainWinForm.NewAttractionStatementDataWinForm();
+                form.Execute(DataFormExecuteType.Page);
+                Select<EPGUAttractionStatementView>(form, x => x.PguId == "2-01-111");
+                Assert.False(Button(form, "Создать/показать операцию").Enabled);
+                Assert.False(Button(form, "Связать с операцией").Enabled);
+                form.Close();
+            }
+            finally
+            {
+                Current.Inspectorate.IsMain = isMain;
+            }
+        }
+
+        [Fact]
         public void InRegion50TheSeedsHandEnteredVehicleRegistrationIsSaved()
         {
             Int64 id;
