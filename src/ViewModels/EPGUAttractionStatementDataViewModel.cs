@@ -440,7 +440,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // through that operation.
             if (SelectedItem != null)
             {
-                if (SelectedItem.HasOperation.Value)
+                if (SelectedItem.HasOperation == true)
                 {
                     var personId = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId);
                     ShowPersonCallback.CallbackEventHandler(GetDAO<PersonViewDAO>().GetById((long)personId), PersonOperationPage.Statements);

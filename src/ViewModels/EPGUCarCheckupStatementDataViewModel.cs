@@ -329,7 +329,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 // An owner can be shown only for an application that already has an operation. The
                 // person is found through that operation.
-                if (SelectedItem.HasOperation.Value)
+                if (SelectedItem.HasOperation == true)
                 {
                     long? abds = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId);
 

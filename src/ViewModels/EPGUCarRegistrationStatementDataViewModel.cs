@@ -389,8 +389,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             if (SelectedItem != null)
             {
-                // HasOperation.Value throws when HasOperation is null.
-                if (SelectedItem.HasOperation.Value)
+                if (SelectedItem.HasOperation == true)
                 {
                     var personId = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId);
                     ShowPersonCallback.CallbackEventHandler(GetDAO<PersonViewDAO>().GetById(personId.Value), PersonOperationPage.CarDeregistration);

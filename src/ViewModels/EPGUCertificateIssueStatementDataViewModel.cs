@@ -357,14 +357,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         }
 
         /// <summary>
-        /// Only acts on rows that already have an operation. HasOperation.Value and personId.Value
-        /// both throw if the value is missing.
+        /// Only acts on rows that already have an operation; a null HasOperation counts as none.
+        /// personId.Value throws if the value is missing.
         /// </summary>
         void ShowPerson()
         {
             if (SelectedItem != null)
             {
-                if (SelectedItem.HasOperation.Value)
+                if (SelectedItem.HasOperation == true)
                 {
                     var personId = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId);
                     ShowPersonCallback.CallbackEventHandler(GetDAO<PersonViewDAO>().GetById(personId.Value), Core.Data.Consts.PersonOperationPage.PERSONOPERATIONORDER);

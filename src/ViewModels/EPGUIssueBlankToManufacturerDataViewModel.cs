@@ -267,14 +267,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         }
 
         /// <summary>
-        /// Value is read without a null check, so HasOperation must be set for every row; the
-        /// person id found by the operation lookup is also assumed to exist.
+        /// A null HasOperation counts as no operation; the person id found by the operation lookup
+        /// is assumed to exist.
         /// </summary>
         private void ShowPerson()
         {
             if (SelectedItem != null)
             {
-                if (SelectedItem.HasOperation.Value)
+                if (SelectedItem.HasOperation == true)
                 {
                     var personId = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId);
                     ShowPersonCallback.CallbackEventHandler(GetDAO<PersonViewDAO>().GetById(personId.Value), Core.Data.Consts.PersonOperationPage.EPGUStatement);

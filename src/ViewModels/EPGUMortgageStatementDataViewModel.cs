@@ -302,9 +302,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         private void ShowPerson()
         {
-            // HasOperation must have a value when a row is selected. The person id lookup must
-            // also return a value.
-            if (SelectedItem != null && SelectedItem.HasOperation.Value)
+            // A null HasOperation counts as no operation. The person id lookup must return a
+            // value.
+            if (SelectedItem != null && SelectedItem.HasOperation == true)
             {
                 long id = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId).Value;
                 ShowPersonCallback.CallbackEventHandler(GetDAO<PersonViewDAO>().GetById(id), PersonOperationPage.EPGU);

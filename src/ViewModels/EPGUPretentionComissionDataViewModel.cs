@@ -321,9 +321,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             if (SelectedItem != null)
             {
-                // The cast throws if HasOperation is null. The .Value below throws if no person is
-                // linked to the application, even when HasOperation is true.
-                if ((bool)SelectedItem.HasOperation)
+                // A null HasOperation counts as no operation. The .Value below throws if no person
+                // is linked to the application, even when HasOperation is true.
+                if (SelectedItem.HasOperation == true)
                 {
                         var personId = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId).Value;
                         ShowPersonCallback.CallbackEventHandler(GetDAO<PersonViewDAO>().

@@ -336,9 +336,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             // Nothing is shown when no operation exists for the application.
             if (SelectedItem != null)
             {
-                // HasOperation is read with .Value, so a null flag throws here rather than being
-                // treated as false.
-                if (SelectedItem.HasOperation.Value)
+                // A null HasOperation flag is treated as false.
+                if (SelectedItem.HasOperation == true)
                 {
                     long? personId = GetDAO<OperationDAO>().GetPersonIdByEPGUStatementId(SelectedItem.PguId);
                     // personId is assumed to exist whenever an operation exists; a null id throws
