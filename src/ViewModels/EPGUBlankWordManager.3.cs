@@ -301,9 +301,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             object word = WordHelper.OpenWorkbook();
 
             object doc = null;
-            // Region code 63 always gets its own notice template, whether or not the service was
-            // refused. Every other region chooses by the refusal flag.
-            if (currentRegionCode == 63)
+            // A refusal in region code 63 gets its own notice template; other refusals get the
+            // region 48 or the common one.
+            if (currentRegionCode == 63 && isFailureOfService)
             {
                 doc = WordHelper.GetDoc(PrintTypeConsts.Print63NoticeOfFailure, ref word, null, true);
             }
@@ -313,8 +313,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
             else
             {
-                // Without a refusal, the acceptance notice template is used for every region
-                // except 63.
+                // Without a refusal, the acceptance notice template is used for every region.
                 doc = WordHelper.GetDoc(PrintTypeConsts.Print48NoticeOfReceiptOfDocuments, ref word, null, true);
             }
 

@@ -20,10 +20,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             object doc = WordHelper.OpenWorkbook();
             object file = null;
-            // Region code 63 always gets Print63NoticeOfFailure, whether or not service is
-            // refused. For other regions, a refusal picks the region 48 or the common failure
-            // template. A receipt uses Print48NoticeOfReceiptOfDocuments in every region.
-            if (currentRegionCode == 63)
+            // A refusal gets Print63NoticeOfFailure in region code 63. For other regions, a
+            // refusal picks the region 48 or the common failure template. A receipt uses
+            // Print48NoticeOfReceiptOfDocuments in every region.
+            if (currentRegionCode == 63 && isFailureOfService)
             {
                 file = WordHelper.GetDoc(PrintTypeConsts.Print63NoticeOfFailure, ref doc);
             }
@@ -176,9 +176,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             object doc = WordHelper.OpenWorkbook();
             object file = null;
-            // Region 63 always uses its failure template; a receipt uses
-            // Print48NoticeOfReceiptOfDocuments in every other region.
-            if (currentRegionCode == 63)
+            // Region 63 uses its own failure template for a refusal; a receipt uses
+            // Print48NoticeOfReceiptOfDocuments in every region.
+            if (currentRegionCode == 63 && isFailureOfService)
             {
                 file = WordHelper.GetDoc(PrintTypeConsts.Print63NoticeOfFailure, ref doc);
             }
@@ -314,8 +314,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             object doc = WordHelper.OpenWorkbook();
             object file = null;
-            // Region 63 always uses its failure template, whatever isFailureOfService says.
-            if (currentRegionCode == 63)
+            // Region 63 uses its own failure template for a refusal.
+            if (currentRegionCode == 63 && isFailureOfService)
             {
                 file = WordHelper.GetDoc(PrintTypeConsts.Print63NoticeOfFailure, ref doc);
             }

@@ -226,7 +226,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             object doc = WordHelper.OpenWorkbook();
             object file = null;
-            if (currentRegionCode == 63)
+            if (currentRegionCode == 63 && isFailureOfService)
                 file = WordHelper.GetDoc(PrintTypeConsts.Print63NoticeOfFailure, ref doc);
             else if (isFailureOfService)
                 file = currentRegionCode == 48 ? WordHelper.GetDoc(PrintTypeConsts.Print48NoticeOfFailure, ref doc) : WordHelper.GetDoc(PrintTypeConsts.PrintNoticeOfFailure, ref doc);
