@@ -34,12 +34,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             }
             if (!string.IsNullOrEmpty(inspectorate.InitialBossName))
             {
-                insp_name += inspectorate.InitialBossName;
+                insp_name += (insp_name.Length > 0 ? " " : "") + inspectorate.InitialBossName;
             }
 
-            // The inspectorate print name and boss name are joined with no separator and split at
-            // a whitespace near character 15, so a long value continues on the second line of the
-            // form.
+            // The inspectorate print name and boss name are joined with a single space and split
+            // at a whitespace near character 15, so a long value continues on the second line of
+            // the form.
             WordHelper.SetTemplate(templateDoc, doc, "INSP_NAME", ReportHelper.GetFirstTillWhitespace(insp_name, 15));
             WordHelper.SetTemplate(templateDoc, doc, "INSP_NAME2", ReportHelper.GetRestFromWhitespace(insp_name, 15, 0));
 
