@@ -119,16 +119,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 WordHelper.SetTemplate(templateDoc, doc, "PASSPORT_TYPE", idType != null ? idType.Name : " ");
 
                 // Double spaces are collapsed once before splitting, so a number such as "1234
-                // 567890" gives serie "1234" and number "567890". For a Russian passport the first
-                // part is the serie and the second, when present, is the number; other document
-                // types print the whole string as the number with an empty serie.
+                // 567890" gives serie "1234" and number "567890". For a Russian passport the last
+                // part, when there are several, is the number and the earlier parts the serie
+                // ("78 05 654321" gives serie "78 05"); other document types print the whole
+                // string as the number with an empty serie.
                 string[] strArray = st.PhysicalIdentityDocumentNumber.Replace("  ", " ").Split(' ');
                 if (idType != null)
                 {
                     if (idType.Id == IdentityDocumentTypeConsts.PassportRF)
                     {
-                        WordHelper.SetTemplate(templateDoc, doc, "PASSPORT_SERIE", strArray[0]);
-                        WordHelper.SetTemplate(templateDoc, doc, "PASSPORT_NUM", strArray.Count() > 1 ?  strArray[1] : " ");
+                        WordHelper.SetTemplate(templateDoc, doc, "PASSPORT_SERIE", strArray.Count() > 1 ? string.Join(" ", strArray.Take(strArray.Count() - 1)) : strArray[0]);
+                        WordHelper.SetTemplate(templateDoc, doc, "PASSPORT_NUM", strArray.Count() > 1 ?  strArray.Last() : " ");
                     }
                     else
                     {

@@ -130,16 +130,17 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 IdentityDocumentType identityDocumentType = argument.identityDocumentType;
                 WordHelper.SetTemplate(doc, reportWord, "PASSPORT_TYPE", identityDocumentType != null ? identityDocumentType.Name : " ");
                 // Double spaces are reduced to one before splitting, so for a Russian passport
-                // "1234  567890" gives the series "1234" and the number "567890". Without a space
-                // the number prints as a blank.
+                // "1234  567890" gives the series "1234" and the number "567890"; the last part is
+                // the number and the earlier ones the series, so "78 05 654321" gives the series
+                // "78 05". Without a space the number prints as a blank.
                 string[] parts = stat.PhysicalIdentityDocumentNumber.Replace("  ", " ").Split(' ');
                 // For other document types the series is left empty, and the whole number goes
                 // into the number field.
                 if (identityDocumentType != null)
                     if (identityDocumentType.Id == Core.Data.Consts.IdentityDocumentTypeConsts.PassportRF)
                     {
-                        WordHelper.SetTemplate(doc, reportWord, "PASSPORT_SERIE", parts[0]);
-                        WordHelper.SetTemplate(doc, reportWord, "PASSPORT_NUM", parts.Count() > 1 ? parts[1] : " ");
+                        WordHelper.SetTemplate(doc, reportWord, "PASSPORT_SERIE", parts.Count() > 1 ? string.Join(" ", parts.Take(parts.Count() - 1)) : parts[0]);
+                        WordHelper.SetTemplate(doc, reportWord, "PASSPORT_NUM", parts.Count() > 1 ? parts.Last() : " ");
                     }
                     else
                     {                        

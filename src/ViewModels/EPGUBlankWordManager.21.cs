@@ -128,13 +128,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // in this branch at all.
                 if (docType != null)
                 {
-                    // For a Russian passport the first token is the series and the second the
-                    // number. "4510 123456" gives series "4510" and number "123456". A number with
-                    // no space leaves PASSPORT_NUM as a single space.
+                    // For a Russian passport the last token is the number and the earlier ones
+                    // the series. "4510 123456" gives series "4510" and number "123456", and
+                    // "45 10 123456" gives series "45 10". A number with no space leaves
+                    // PASSPORT_NUM as a single space.
                     if (docType.Id == IdentityDocumentTypeConsts.PassportRF)
                     {
-                        WordHelper.SetTemplate(appWord, oMissingExcel, "PASSPORT_SERIE", parts[0]);
-                        WordHelper.SetTemplate(appWord, oMissingExcel, "PASSPORT_NUM", parts.Count() > 1 ? parts[1] : " ");
+                        WordHelper.SetTemplate(appWord, oMissingExcel, "PASSPORT_SERIE", parts.Count() > 1 ? string.Join(" ", parts.Take(parts.Count() - 1)) : parts[0]);
+                        WordHelper.SetTemplate(appWord, oMissingExcel, "PASSPORT_NUM", parts.Count() > 1 ? parts.Last() : " ");
                     }
                     else
                     {
