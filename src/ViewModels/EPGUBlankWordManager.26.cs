@@ -27,10 +27,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // A single space rather than empty is used as the default for every field in these
                 // notices; SetTemplate receives a non-empty value even when the data is missing.
                 var applicantFullName = " ";
-                // The OR binds loosely: a non-empty PhysicalFirstname selects the personal name
-                // even when IsPhysical is false. Only when neither branch matches does the field
-                // keep the single space.
-                if (((statement.IsPhysical && !string.IsNullOrEmpty(statement.PhysicalSurname)) || !string.IsNullOrEmpty(statement.PhysicalFirstname)))
+                if ((statement.IsPhysical && (!string.IsNullOrEmpty(statement.PhysicalSurname) || !string.IsNullOrEmpty(statement.PhysicalFirstname))))
                 {
                     applicantFullName = string.Format("{0} {1} {2}", statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename).Trim();
                 }
@@ -157,7 +154,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     PrintHelper.NotLoadTemplateInOpenOffice(WordHelper.IsService);
                 }
                 var applicantFullName = " ";
-                if (((statement.IsPhysical && !string.IsNullOrEmpty(statement.PhysicalSurname)) || !string.IsNullOrEmpty(statement.PhysicalFirstname)))
+                if ((statement.IsPhysical && (!string.IsNullOrEmpty(statement.PhysicalSurname) || !string.IsNullOrEmpty(statement.PhysicalFirstname))))
                 {
                     applicantFullName = string.Format("{0} {1} {2}", statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename).Trim();
                 }
@@ -437,7 +434,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     PrintHelper.NotLoadTemplateInOpenOffice(WordHelper.IsService);
                 }
                 var applicantFullName = " ";
-                if (((statement.IsPhysical && !string.IsNullOrEmpty(statement.PhysicalSurname)) || !string.IsNullOrEmpty(statement.PhysicalFirstname)))
+                if ((statement.IsPhysical && (!string.IsNullOrEmpty(statement.PhysicalSurname) || !string.IsNullOrEmpty(statement.PhysicalFirstname))))
                 {
                     applicantFullName = string.Format("{0} {1} {2}", statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename).Trim();
                 }
