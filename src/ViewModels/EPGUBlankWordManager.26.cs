@@ -53,10 +53,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else if (!string.IsNullOrEmpty(statement.PhysicalIdentityDocumentNumber))
                 {
-                    // PhysicalIdentityDocumentType.Value throws if the type is null while a
-                    // document number is present, and the outer catch wraps that. An unknown code
-                    // leaves the type name empty, so the line starts with a space.
-                    var iditype = new IdentityDocumentTypeDAO(new UnitOfWork()).GetByCode(statement.PhysicalIdentityDocumentType.Value);
+                    // An empty type or an unknown code leaves the type name empty, so the line
+                    // starts with a space.
+                    var iditype = statement.PhysicalIdentityDocumentType.HasValue ? new IdentityDocumentTypeDAO(new UnitOfWork()).GetByCode(statement.PhysicalIdentityDocumentType.Value) : null;
                     var typename = iditype == null ? "" : iditype.Name;
                     orgInfo = string.Format("{0} {1}, выдан {2:dd.MM.yyyy}", typename, statement.PhysicalIdentityDocumentNumber, statement.PhysicalIdentityDocumentIssueDate);
                 }
@@ -177,7 +176,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else if (!string.IsNullOrEmpty(statement.PhysicalIdentityDocumentNumber))
                 {
-                    var iditype = new IdentityDocumentTypeDAO(new UnitOfWork()).GetByCode(statement.PhysicalIdentityDocumentType.Value);
+                    var iditype = statement.PhysicalIdentityDocumentType.HasValue ? new IdentityDocumentTypeDAO(new UnitOfWork()).GetByCode(statement.PhysicalIdentityDocumentType.Value) : null;
                     var typename = iditype == null ? "" : iditype.Name;
                     orgInfo = string.Format("{0} {1}, выдан {2:dd.MM.yyyy}", typename, statement.PhysicalIdentityDocumentNumber, statement.PhysicalIdentityDocumentIssueDate);
                 }

@@ -22,11 +22,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // trailing space left by an empty middle name, e.g. "Ivanov Ivan " becomes "Ivanov
                 // Ivan".
                 WordHelper.SetTemplate(doc, word, "FULLNAME", (!String.IsNullOrEmpty(statement.PhysicalSurname) || !String.IsNullOrEmpty(statement.PhysicalFirstname)) ? String.Format("{0} {1} {2}", statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename).Trim() : " ");
-                // The lookup runs even when no document number is filled in.
-                // PhysicalIdentityDocumentType.Value throws if the nullable type is empty, and the
-                // catch below then wraps that error. The type name comes back null when the code
-                // is not found, and String.Format prints null as empty text.
-                String identityDocument = new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name;
+                // The lookup runs even when no document number is filled in. The type name comes
+                // back null when the type is empty or its code is not found, and String.Format
+                // prints null as empty text.
+                String identityDocument = statement.PhysicalIdentityDocumentType.HasValue ? new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name : null;
                 // A missing document number leaves the field as a single space, and the issue date
                 // is not shown. With a number, the field reads as type, number and date, e.g.
                 // "<type> 4510 123456, выдан 05.03.2015".
@@ -115,7 +114,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else if (!String.IsNullOrEmpty(statement.PhysicalIdentityDocumentNumber))
                 {
-                    String identifyDocument = new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name;
+                    String identifyDocument = statement.PhysicalIdentityDocumentType.HasValue ? new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name : null;
                     identiffy = String.Format("{0} {1}, выдан {2:dd.MM.yyyy}",
                         identifyDocument,
                         statement.PhysicalIdentityDocumentNumber,
@@ -197,9 +196,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else if (!String.IsNullOrEmpty(statement.PhysicalIdentityDocumentNumber))
                 {
-                    // The same precondition applies as elsewhere. The document type must have a
-                    // value once a document number is present, or .Value throws.
-                    String identifyDocument = new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name;
+                    // As elsewhere, an empty document type prints no type name.
+                    String identifyDocument = statement.PhysicalIdentityDocumentType.HasValue ? new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name : null;
                     identiffy = String.Format("{0} {1}, выдан {2:dd.MM.yyyy}",
                         identifyDocument,
                         statement.PhysicalIdentityDocumentNumber,
@@ -276,7 +274,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else if (!String.IsNullOrEmpty(statement.PhysicalIdentityDocumentNumber))
                 {
-                    String identifyDocument = new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name;
+                    String identifyDocument = statement.PhysicalIdentityDocumentType.HasValue ? new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name : null;
                     identiffy = String.Format("{0} {1}, выдан {2:dd.MM.yyyy}",
                         identifyDocument,
                         statement.PhysicalIdentityDocumentNumber,
@@ -366,9 +364,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // Certificate statements are filled as personal only. There is no organisation
                 // name or OGRN/INN branch, unlike the vehicle notices.
                 WordHelper.SetTemplate(doc, word, "FULLNAME", (!String.IsNullOrEmpty(statement.PhysicalSurname) || !String.IsNullOrEmpty(statement.PhysicalFirstname)) ? String.Format("{0} {1} {2}", statement.PhysicalSurname, statement.PhysicalFirstname, statement.PhysicalMiddlename).Trim() : " ");
-                // The lookup is done before the number check, so PhysicalIdentityDocumentType must
-                // hold a value even when the document number is empty.
-                String identityDocument = new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name;
+                // The lookup is done before the number check; an empty PhysicalIdentityDocumentType
+                // gives no type name.
+                String identityDocument = statement.PhysicalIdentityDocumentType.HasValue ? new DAL.NSI.IdentityDocumentTypeDAO(new DAL.Common.UnitOfWork(false)).GetByCode(statement.PhysicalIdentityDocumentType.Value)?.Name : null;
                 WordHelper.SetTemplate(doc, word, "IDENTITYDOCUMENT", !String.IsNullOrEmpty(statement.PhysicalIdentityDocumentNumber) ? String.Format("{0} {1}, выдан {2:dd.MM.yyyy}", identityDocument, statement.PhysicalIdentityDocumentNumber, statement.PhysicalIdentityDocumentIssueDate) : " ");
                 WordHelper.SetTemplate(doc, word, "PGUID", statement.PguId);
                 WordHelper.SetTemplate(doc, word, "CAUSE", !String.IsNullOrEmpty(status.Note) ? status.Note.Trim() : " ");
