@@ -132,6 +132,21 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void PsmNumberMistypedOrClearedOnAnOpenedApplicationIsTakenWithoutAnError()
+        {
+            var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            OpenRow(form, "2-01-012", dialog =>
+            {
+                Model(dialog).Model.PsmNumber = "12А";
+                Model(dialog).Model.PsmNumber = "";
+                Assert.Equal("", Model(dialog).Model.PsmNumber);
+                dialog.Close();
+            });
+            form.Close();
+        }
+
+        [Fact]
         public void NewApplicationAddedFromTheListIsSavedWithItsOwnershipDocumentsAndTheirChanges()
         {
             var form = MainWinForm.NewCarRegistrationStatementDataWinForm();
