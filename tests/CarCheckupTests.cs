@@ -91,8 +91,8 @@ namespace IS.GTNExpert.Tests
             System.Collections.Generic.List<String> outside = null;
             OpenRow(form, "2-01-022", dialog =>
             {
-                // The machine form as region 48 lays it out, with its year (region 76 hides it, as the code says).
-                IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 48;
+                // The machine form as region 59 lays it out, with its year, factory, colour and engine model (region 76 hides them, as the code says).
+                IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = 59;
                 try { Command(dialog, "Добавить").PerformClick(); }
                 finally { IS.GTNExpert.Platform.DAL.Common.Current.RegionCode = Database.RegionCode; }
                 Dialogs.Find<EditFormButtonsControl>(dialog).btnOk.PerformClick();
@@ -110,6 +110,9 @@ namespace IS.GTNExpert.Tests
                     .Invoke(Dialogs.All(car).Single(c => c.Name == "checkEdit1"), new object[] { new System.ComponentModel.CancelEventArgs() });
                 Type(car, "grzEdit1", "7624 АВ 76");
                 Type(car, "carNumberEdit2", "12210204");
+                Type(car, "dataTextEdit5", "1");
+                Type(car, "dataTextEdit6", "3");
+                Type(car, "dataTextEdit7", "245");
                 Dialogs.Find<EditFormButtonsControl>(car).btnOk.PerformClick();
             });
             Assert.Empty(outside);
@@ -117,7 +120,8 @@ namespace IS.GTNExpert.Tests
             {
                 EPGUCarCheckupStatement saved = context.DbSet<EPGUCarCheckupStatement>().Include("EPGUCheckupCar").Single(x => x.PguId == "2-01-022");
                 Assert.Equal(3, saved.EPGUCheckupCar.Count);
-                Assert.Contains(saved.EPGUCheckupCar, x => x.Grz == "7624 АВ 76" && x.CarName == "Трактор МТЗ-1221" && x.Mark == "МТЗ" && x.IssueYear == "2021" && x.WorkNumber == "12210204");
+                Assert.Contains(saved.EPGUCheckupCar, x => x.Grz == "7624 АВ 76" && x.CarName == "Трактор МТЗ-1221" && x.Mark == "МТЗ" && x.IssueYear == "2021" && x.WorkNumber == "12210204"
+                    && x.OriginFactory == "1" && x.Color == "3" && x.EngineModel == "245");
             }
             form.Close();
         }
