@@ -172,6 +172,35 @@ namespace IS.GTNExpert.Tests
             form.Close();
         }
 
+        [Fact]
+        public void MachinesDeletedAfterOneIsAddedAreTheChosenOnes()
+        {
+            var form = MainWinForm.NewCarCheckupStatementDataWinForm();
+            form.Execute(DataFormExecuteType.Page);
+            String[] shown = null;
+            OpenRow(form, "2-01-022", dialog =>
+            {
+                DataGridView machines = Dialogs.All(dialog).OfType<DataGridView>().First(g => g.Rows.Cast<DataGridViewRow>().Any(r => r.DataBoundItem is EPGUCheckupCarView));
+                machines.CurrentCell = machines.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCheckupCarView)r.DataBoundItem).Grz == "7622 АВ 76").Cells[0];
+                Dialogs.Run(() => Command(dialog, "Удалить").PerformClick(), ListCommandTests.Yes);
+                Dialogs.Run(() => Command(dialog, "Добавить").PerformClick(), car =>
+                {
+                    Type(car, "dataTextEdit1", "Трактор МТЗ-82");
+                    Type(car, "buttonEdit1", "МТЗ");
+                    typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(Dialogs.All(car).Single(c => c.Name == "checkEdit1"), new object[] { new System.ComponentModel.CancelEventArgs() });
+                    Type(car, "grzEdit1", "7626 АВ 76");
+                    Dialogs.Find<EditFormButtonsControl>(car).btnOk.PerformClick();
+                });
+                machines.CurrentCell = machines.Rows.Cast<DataGridViewRow>().First(r => ((EPGUCheckupCarView)r.DataBoundItem).Grz == "7623 АВ 76").Cells[0];
+                Dialogs.Run(() => Command(dialog, "Удалить").PerformClick(), ListCommandTests.Yes);
+                shown = machines.Rows.Cast<DataGridViewRow>().Select(r => ((EPGUCheckupCarView)r.DataBoundItem).Grz).ToArray();
+                dialog.Close();
+            });
+            Assert.Equal(new[] { "7626 АВ 76" }, shown);
+            form.Close();
+        }
+
         /// <summary>
         /// A command of a toolbar of the application's form (its machines' by default).
         /// </summary>
