@@ -1819,6 +1819,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             model.WorkNumber = car.WorkNumber;
             model.OriginFactory = car.OriginFactory;
             model.Color = car.Color;
+            model.EngineModel = _ePGUCarCheckupStatementEditViewModel.EPGUCheckupCarCollection.FirstOrDefault(x => x.DocIndex == car.DocIndex)?.EngineModel;
             model.GrzFromOperation = car.GrzFromOperation;
             return model;
         }
