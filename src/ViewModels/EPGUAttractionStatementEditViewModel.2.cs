@@ -198,27 +198,28 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (executeType == ExecuteType.Create)
             {
                 // New physical-person statements default to a Russian passport, Russian
-                // citizenship, the private-person group and the other-organization activity type.
+                // citizenship, the private-person group and the other-organization activity type
+                // where the person prefill left these empty.
                 // SingleOrDefault returning null on a missing reference entry makes the property
                 // access throw, so these entries must be present in the lookup collections.
                 if (Model.IsPhysical)
                 {
-                    Model.PhysicalIdentityDocumentType =
+                    Model.PhysicalIdentityDocumentType = Model.PhysicalIdentityDocumentType ??
                         IdentityDocumentTypeCollection.SourceCollection.OfType<IdentityDocumentType>().
                             SingleOrDefault(
                                 x =>
                                 x.Id == IdentityDocumentTypeConsts.PassportRF).Code;
-                    Model.PhysicalCitizenship =
+                    Model.PhysicalCitizenship = Model.PhysicalCitizenship ??
                         CountryCollection.SourceCollection.OfType<Country>().SingleOrDefault(
                             x =>
                             x.Id == CitizenshipConst.RussianFederation).CountryCode;
-                    Model.PhysicalPersonGroup =
+                    Model.PhysicalPersonGroup = Model.PhysicalPersonGroup ??
                         PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>().
                             SingleOrDefault(
                                 x =>
                                 x.Id == PhysicalPersonTypeConsts.PrivatePerson).Id;
 
-                    Model.PhysicalActivityType =
+                    Model.PhysicalActivityType = Model.PhysicalActivityType ??
                         PhysicalActivityTypeCollection.SourceCollection.OfType<ActivityType>().SingleOrDefault(
                             x =>
                             x.Id ==

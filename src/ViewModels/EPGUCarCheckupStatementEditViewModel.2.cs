@@ -199,13 +199,14 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 if (Model.IsPhysical)
                 {
-                    // Defaults for a new physical-person statement: Russian passport, Russian
-                    // citizenship, private person and the other-organization activity type.
-                    // SingleOrDefault then .Code throws if a reference row is missing.
-                    Model.PhysicalIdentityDocumentType = IdentityDocumentTypeCollection.SourceCollection.OfType<IdentityDocumentType>().SingleOrDefault(x => x.Id == Core.Data.Consts.IdentityDocumentTypeConsts.PassportRF).Code;
-                    Model.PhysicalCitizenship = CountryCollection.SourceCollection.OfType<Country>().SingleOrDefault(x => x.Id == Core.Data.Consts.CitizenshipConst.RussianFederation).CountryCode;
-                    Model.PhysicalPersonGroup = PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>().SingleOrDefault(x => x.Id == Core.Data.Consts.PhysicalPersonTypeConsts.PrivatePerson).Id;
-                    Model.PhysicalActivityType = PhysicalActivityTypeCollection.SourceCollection.OfType<ActivityType>().SingleOrDefault(x => x.Id == Core.Data.Consts.ActivityTypeConsts.OtherOrganization).Id;
+                    // Defaults for a new physical-person statement, where the person prefill left
+                    // them empty: Russian passport, Russian citizenship, private person and the
+                    // other-organization activity type. SingleOrDefault then .Code throws if a
+                    // reference row is missing.
+                    Model.PhysicalIdentityDocumentType = Model.PhysicalIdentityDocumentType ?? IdentityDocumentTypeCollection.SourceCollection.OfType<IdentityDocumentType>().SingleOrDefault(x => x.Id == Core.Data.Consts.IdentityDocumentTypeConsts.PassportRF).Code;
+                    Model.PhysicalCitizenship = Model.PhysicalCitizenship ?? CountryCollection.SourceCollection.OfType<Country>().SingleOrDefault(x => x.Id == Core.Data.Consts.CitizenshipConst.RussianFederation).CountryCode;
+                    Model.PhysicalPersonGroup = Model.PhysicalPersonGroup ?? PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>().SingleOrDefault(x => x.Id == Core.Data.Consts.PhysicalPersonTypeConsts.PrivatePerson).Id;
+                    Model.PhysicalActivityType = Model.PhysicalActivityType ?? PhysicalActivityTypeCollection.SourceCollection.OfType<ActivityType>().SingleOrDefault(x => x.Id == Core.Data.Consts.ActivityTypeConsts.OtherOrganization).Id;
                 }
             }
             else
