@@ -103,7 +103,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // must contain "[" followed by a four-digit year, or the conversion throws.
                     var year = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
                     if (DateTime.Now.Year != year)
+                    {
                         _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                        OnPropertyChanged(() => UnitNumber);
+                        return;
+                    }
                     else
                     {
                         if (MdiManager.ShowMessage(string.Format("Номер заявления будет пересчитан в соответствии с новым кодом делопроизводства. Для сохранения заявления с новым номером нажмите ДА"), "Внимание!", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
@@ -127,10 +131,15 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             // The saved number becomes the reference for the next renumbering.
                             _oldPguId = PguId;
                         }
+                        else
+                        {
+                            OnPropertyChanged(() => UnitNumber);
+                            return;
+                        }
                     }
                 }
-                // The code is stored even when the year check blocks renumbering or the user
-                // answers No, so the number and the code can then disagree.
+                // The code is stored only when no renumbering is asked or the user accepted it,
+                // so the number and the code agree.
                 _unitNumber = value;
                 OnPropertyChanged(() => UnitNumber);
             }
