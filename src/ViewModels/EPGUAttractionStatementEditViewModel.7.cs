@@ -251,7 +251,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     ((LinkLabel)this._view.GetControlByName("linkLabel1")).LinkColor = Color.LightGray;
                     ((SimpleButton)this._view.GetControlByName("imageStatus1")).Image = Properties.Resources.status4;
                     this._view.ShowMessage("Запрос из ФНС предусмотрен только для ИП", MessageBoxButton.OK, MessageBoxImage.Warning);
-                    if (this.Model.PguId != null)
+                    if (!string.IsNullOrEmpty(this.Model.PguId))
                     {
                         var statement = new EPGUAttractionStatementDAO(this._context).GetByPguId(this.Model.PguId);
                         statement.RequestResultFNS = "Не предусмотрен";
@@ -459,7 +459,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             this._view.GetControlByName("linkLabel1").Text = "Не предусмотрен";
                             ((LinkLabel)this._view.GetControlByName("linkLabel1")).LinkColor = Color.LightGray;
                             ((SimpleButton)this._view.GetControlByName("imageStatus1")).Image = Properties.Resources.status4;
-                            if (this.Model.PguId != null)
+                            if (!string.IsNullOrEmpty(this.Model.PguId))
                             {
                                 var statement = new EPGUAttractionStatementDAO(this._context).GetByPguId(this.Model.PguId);
                                 statement.RequestResultFNS = "Не предусмотрен";

@@ -424,7 +424,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     _view.ShowMessage("Запрос из ФНС предусмотрен только для ИП", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                     // This branch has no try. Any failure in the lookup or the save reaches the
                     // caller.
-                    if (Model.PguId != null)
+                    if (!string.IsNullOrEmpty(Model.PguId))
                     {
                         var dao = new EPGUCarCheckupStatementDAO(_context as UnitOfWorkBase);
                         var expertiseEntity = dao.GetByPguId(Model.PguId);

@@ -49,7 +49,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 ((SimpleButton)_view.GetControlByName("imageStatus1")).Image = Resources.status4;
                 // A saved application is reloaded by its portal id and the status is written
                 // straight to the database; an unsaved one only has the in-memory model changed.
-                if (Model.PguId != null)
+                if (!string.IsNullOrEmpty(Model.PguId))
                 {
                     var model = new EPGUCarCheckupStatementDAO(_context).GetByPguId(Model.PguId);
                     model.RequestResultFNS = "Не предусмотрен";
