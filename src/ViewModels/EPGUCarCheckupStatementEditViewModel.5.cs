@@ -191,10 +191,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 e.PropertyName == GetPropertyName(x => x.PhysicalIdentityDocumentIssueDate) ||
                 e.PropertyName == GetPropertyName(x => x.PhysicalIdentityDocumentNumber))
             {
-                if (Model != null && _view != null)
+                if (Model != null && _view != null && Model.PhysicalIdentityDocumentType.HasValue)
                 {
-                    // Any change of type, issuer, date or number reapplies the mask. The cast to
-                    // int throws if the document type has no value.
+                    // Any change of type, issuer, date or number reapplies the mask, once the
+                    // document type has a value.
                     _view.UpdateMaskIdentityDocument((int)Model.PhysicalIdentityDocumentType);
                 }
             }

@@ -101,9 +101,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 e.PropertyName == GetPropertyName<DateTime?>(x => x.PhysicalIdentityDocumentIssueDate) ||
                  e.PropertyName == GetPropertyName(x => x.PhysicalIdentityDocumentNumber))
             {
-                // Type, issuer, date or number changes all rebuild the input mask.
-                // PhysicalIdentityDocumentType.Value throws if the type is still null.
-                if (Model != null && _view != null)
+                // Type, issuer, date or number changes all rebuild the input mask, once the
+                // type has a value.
+                if (Model != null && _view != null && Model.PhysicalIdentityDocumentType.HasValue)
                     _view.UpdateMaskIdentityDocument(Model.PhysicalIdentityDocumentType.Value);
             }
             if (e.PropertyName == GetPropertyName<int?>(x => x.EmpoweredIdentityDocumentType) ||
