@@ -30,11 +30,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
             if (e.PropertyName == GetPropertyName<int?>(x => x.Inspectorate) && Model != null)
             {
-                // Assumes the code maps to an inspectorate. A null result throws on
-                // inspectorate.Id.
                 Inspectorate inspectorate = GetDAO<InspectorateDAO>().GetByCode(Model.Inspectorate);
 
-                EPGUOfficeWorkCollection = new ListCollectionView(GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList());
+                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new System.Collections.Generic.List<EPGUOfficeWork>());
                 // Cleared while UnitNumber is set by code and restored before the notifications
                 // below. This separates programmatic selection from a user's choice.
                 _initialized = false;
