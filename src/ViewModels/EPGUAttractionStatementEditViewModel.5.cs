@@ -52,7 +52,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                         // If no main office exists, or it has no unit number, the first office in
                         // sorted order is used instead.
-                        if (UnitNumber == null)
+                        if (epgu == null || epgu.UnitNumber == null)
                         {
                             UnitNumber = ((EPGUOfficeWork)(EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault())).UnitNumber;
                         }
