@@ -60,7 +60,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else
                 {
-                    if (EPGUOfficeWorkCollection.Count > 0)
+                    if (EPGUOfficeWorkCollection.Count > 0 && Model.PguId != null && Model.PguId.LastIndexOf("-") > Model.PguId.IndexOf("-"))
                     {
                         // This takes the text between the first and the last hyphen of PguId. For
                         // example, "X-0123-Y" gives "0123". The result is used as a fragment of an

@@ -139,12 +139,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 }
                 else
                 {
-                    if (EPGUOfficeWorkCollection.Count > 0)
+                    if (EPGUOfficeWorkCollection.Count > 0 && Model.PguId != null && Model.PguId.LastIndexOf("-") > Model.PguId.IndexOf("-"))
                     {
                         // The unit number is the text between the first and the last hyphen of
                         // PguId; for example, "12-345-678" gives "345", and "1-2-3-4" gives "2-3".
-                        // PguId needs at least two hyphens here, otherwise the computed length is
-                        // negative or the text taken is not a middle part.
+                        // A PguId with fewer than two hyphens has no unit number and keeps the
+                        // unit.
                         var modelUnitNumber = Model.PguId.Substring(Model.PguId.IndexOf("-") + 1, Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-") - 1);
                         // This is a substring match rather than equality, so the first office unit
                         // whose number contains the extracted part is chosen. The order by

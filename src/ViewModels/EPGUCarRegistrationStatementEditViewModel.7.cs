@@ -54,11 +54,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         }
                     }
                 }
-                else if (EPGUOfficeWorkCollection.Count > 0)
+                else if (EPGUOfficeWorkCollection.Count > 0 && Model.PguId != null && Model.PguId.LastIndexOf("-") > Model.PguId.IndexOf("-"))
                 {
                     // Takes the text between the first and last '-' of PguId as the unit number.
-                    // For "A-123-B" that is "123". PguId must contain at least one '-'. With a
-                    // single '-' the length goes negative and Substring throws.
+                    // For "A-123-B" that is "123". A PguId with fewer than two '-' has no unit
+                    // number and keeps the unit.
                     string modelUnitNumber = Model.PguId.Substring(Model.PguId.IndexOf("-") + 1, Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-") - 1);
                     // Matches with Contains rather than equality, so the first office whose unit
                     // number includes the fragment wins.
