@@ -147,7 +147,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                                     1);
                         var workMain =
                             EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(
-                                x => x.UnitNumber.Contains(modelUnitNumber));
+                                x => x.UnitNumber != null && x.UnitNumber.Contains(modelUnitNumber));
                         if (workMain != null)
                         {
                             UnitNumber = workMain.UnitNumber;
@@ -463,7 +463,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                                 1);
                             var workMain =
                                 EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(
-                                    x => x.UnitNumber.Contains(modelUnitNumber));
+                                    x => x.UnitNumber != null && x.UnitNumber.Contains(modelUnitNumber));
                             if (workMain != null)
                             {
                                 UnitNumber = workMain.UnitNumber;

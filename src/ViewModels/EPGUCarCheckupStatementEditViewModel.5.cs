@@ -149,7 +149,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // This is a substring match rather than equality, so the first office unit
                         // whose number contains the extracted part is chosen. The order by
                         // UnitNumber set above decides which unit wins when several match.
-                        var founded = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber.Contains(modelUnitNumber));
+                        var founded = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber != null && x.UnitNumber.Contains(modelUnitNumber));
                         if (founded != null)
                             UnitNumber = founded.UnitNumber;
                     }

@@ -62,7 +62,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     string modelUnitNumber = Model.PguId.Substring(Model.PguId.IndexOf("-") + 1, Model.PguId.LastIndexOf("-") - Model.PguId.IndexOf("-") - 1);
                     // Matches with Contains rather than equality, so the first office whose unit
                     // number includes the fragment wins.
-                    var currentWork = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber.Contains(modelUnitNumber));
+                    var currentWork = EPGUOfficeWorkCollection.SourceCollection.OfType<EPGUOfficeWork>().FirstOrDefault(x => x.UnitNumber != null && x.UnitNumber.Contains(modelUnitNumber));
                     if (currentWork != null)
                         UnitNumber = currentWork.UnitNumber;
                 }
