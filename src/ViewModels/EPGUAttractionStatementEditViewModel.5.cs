@@ -273,7 +273,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     _view.GetControlByName("btnFinish").Visible = AllowSmev;
                 }
             }
-            else
+            else if (_view != null)
             {
                 if (((e.PropertyName == "AllowSmev") && AllowSmev))
                 {
