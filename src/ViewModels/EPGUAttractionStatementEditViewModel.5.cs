@@ -146,9 +146,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // The handler is detached while registry values are copied in. Otherwise,
                         // setting AttractionOriginFactory would rerun the certificate lookup below
                         // and overwrite the AttractionCertificate just taken from the ride. It
-                        // must be reattached at the end, or later edits stop reaching this
-                        // handler.
+                        // is reattached at the end, also when the fill throws.
                         Model.PropertyChanged -= Model_PropertyChanged;
+                        try
+                        {
 
                         Model.AttractionMark = atraction.AttractionMark;
                         Model.AttractionMarkGroup = atraction.AttractionMarkGroup;
@@ -200,9 +201,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             }
                         }
 
-                        // This reattaches the handler detached above. Any early exit added between
-                        // the two lines would leave the model unobserved.
+                        }
+                        finally
+                        {
+                        // This reattaches the handler detached above, also when the fill throws.
                         Model.PropertyChanged += Model_PropertyChanged;
+                        }
                     }
                 }
             }

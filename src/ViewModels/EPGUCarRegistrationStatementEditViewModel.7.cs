@@ -337,6 +337,8 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     if (_view.ShowMessage("Машина с таким заводским номером найдена в архиве. Заполнить заявление информацией из нее?", System.Windows.MessageBoxButton.YesNo, MessageBoxImage.Warning) == System.Windows.MessageBoxResult.Yes)
                     {
                         Model.PropertyChanged -= Model_PropertyChanged;
+                        try
+                        {
                         FillModelOnCarOperationId(((CarView)id).Id);
                         // Same rule as for the PSM archive fill, but this list also includes
                         // CarRegistrationDuplicateGRZ.
@@ -358,7 +360,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 FillJuridicalByPerson(GetDAO<JuridicalPersonDAO>().GetById(person.Id));
                             }
                         }
+                        }
+                        finally
+                        {
                         Model.PropertyChanged += Model_PropertyChanged;
+                        }
                     }
                 }
             }
