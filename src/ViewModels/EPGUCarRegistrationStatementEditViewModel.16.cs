@@ -958,8 +958,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                                                      0,
                                                                                      Model.RequestResultDeclaration.
                                                                                          IndexOf("#"))
-                                                                                 : Model.RequestResultDeclaration.
-                                                                                       Substring(0, 60) + "...";
+                                                                                 : Model.RequestResultDeclaration.Length > 60
+                                                                                       ? Model.RequestResultDeclaration.Substring(0, 60) + "..."
+                                                                                       : Model.RequestResultDeclaration;
                                                                          ((LinkLabel)
                                                                           _view.GetControlByName("linkLabel4")).
                                                                              LinkColor = Color.Red;
@@ -1409,7 +1410,9 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                             Model.RequestResultFnsDivisionDeregistration.IndexOf("#") != -1
                                                 ? Model.RequestResultFnsDivisionDeregistration.Substring(0,
                                                         Model.RequestResultFnsDivisionDeregistration.IndexOf("#"))
-                                                : Model.RequestResultFnsDivisionDeregistration.Substring(0, 60) + "...";
+                                                : Model.RequestResultFnsDivisionDeregistration.Length > 60
+                                                    ? Model.RequestResultFnsDivisionDeregistration.Substring(0, 60) + "..."
+                                                    : Model.RequestResultFnsDivisionDeregistration;
                                         ((LinkLabel)_view.GetControlByName("lStatusFnsDivisionDeregistration")).LinkColor =
                                             Color.Red;
                                     }
