@@ -734,8 +734,8 @@ namespace IS.GTNExpert.UI.EPGU.WinForms
             // for region 76 repeat registration on CarRegistrationMain.
             if (layoutControlItem91.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always)
             {
-                // SelectedItem must be non-null here; ToString on a cleared selection throws.
-                setPurchaseType(comboBoxEdit.SelectedItem.ToString());
+                // A cleared selection passes null, which setPurchaseType passes over.
+                setPurchaseType(comboBoxEdit.SelectedItem?.ToString());
             }
         }
     }
