@@ -586,6 +586,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 { }
             });
             _timer.Change(10000, 10000);
+            ((System.Windows.Forms.Form)_view).FormClosed += (s, e) => _timer.Dispose();
             // Change handlers are attached only after all initial values are set, so the setup
             // assignments above do not trigger them.
             Model.PropertyChanged += Model_PropertyChanged;

@@ -835,6 +835,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 });
 
             _timer.Change(10000, 10000);
+            ((System.Windows.Forms.Form)_view).FormClosed += (s, e) => _timer.Dispose();
 
 
             // Handlers are attached only after all the initial and copied values are assigned, so
