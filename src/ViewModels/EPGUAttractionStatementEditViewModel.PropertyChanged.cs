@@ -32,7 +32,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 IS.GTNExpert.Platform.Core.Data.Inspectorate inspector = GetDAO<InspectorateDAO>().GetByCode(Model.Inspectorate);
                 // The office list is rebuilt whenever the inspectorate code changes. It is sorted
                 // by UnitNumber, so "first" below means the lowest unit number.
-                EPGUOfficeWorkCollection = new ListCollectionView(inspector != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspector.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
+                EPGUOfficeWorkCollection = new ListCollectionView(inspector != null ? GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspector.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
                 // _initialized is held false while UnitNumber is set from the freshly loaded
                 // office list. It goes back to true before the collection and UnitNumber
                 // notifications are raised.

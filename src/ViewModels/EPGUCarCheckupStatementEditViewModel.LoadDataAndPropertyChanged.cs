@@ -115,7 +115,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (e.PropertyName == GetPropertyName(x => x.Inspectorate) && Model != null)
             {
                 var inspectorate = GetDAO<Platform.DAL.Common.InspectorateDAO>().GetByCode(Model.Inspectorate);
-                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
+                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
                 // The initialized flag stays false while the office list and UnitNumber are
                 // rebuilt. This keeps DoGISGMPPaymentRequest from sending a request against a
                 // half-set unit, and the flag is set back to true once the unit is picked.

@@ -32,7 +32,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 Inspectorate inspectorate = GetDAO<InspectorateDAO>().GetByCode(Model.Inspectorate);
 
-                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new System.Collections.Generic.List<EPGUOfficeWork>());
+                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new System.Collections.Generic.List<EPGUOfficeWork>());
                 // Cleared while UnitNumber is set by code and restored before the notifications
                 // below. This separates programmatic selection from a user's choice.
                 _initialized = false;

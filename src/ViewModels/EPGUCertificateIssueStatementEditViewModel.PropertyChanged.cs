@@ -32,7 +32,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // A cleared code finds no inspectorate, and the list of units is then empty.
                 var inspectorate = GetDAO<InspectorateDAO>().GetByCode(Model.Inspectorate);
 
-                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
+                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
                 // Cleared while UnitNumber is reassigned for the new inspectorate, and set again
                 // before the change notifications go out.
                 _initialized = false;

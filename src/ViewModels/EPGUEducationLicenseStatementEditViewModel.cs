@@ -1278,7 +1278,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 {
                     var tmpInspectorate = GetDAO<InspectorateDAO>().GetByCode(Model.Inspectorate);
 
-                    EPGUOfficeWorkCollection = new ListCollectionView(tmpInspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(tmpInspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
+                    EPGUOfficeWorkCollection = new ListCollectionView(tmpInspectorate != null ? GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(tmpInspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
 
                     // Cleared while UnitNumber is reassigned, so the change does not prompt for
                     // renumbering of an existing statement.

@@ -176,7 +176,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // Units are sorted by UnitNumber, so "first" in both branches means the lowest
                 // number.
                 EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ?
-                    (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
+                    GetDAO<EPGUOfficeWorkDAO>().GetByInspectorateId(inspectorate.Id).OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
                 // The flag stays false while the unit list is rebuilt and UnitNumber is
                 // reassigned, and it is set back to true only after that. Code that reads it can
                 // therefore tell a rebuild apart from a user's choice.

@@ -1318,7 +1318,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             if (e.PropertyName == GetPropertyName<EPGUTempCertificateIssueStatement>(x => x.Inspectorate) && Model != null)
             {
                 var inspectorate = GetDAO<InspectorateDAO>().GetByCode(Model.Inspectorate);
-                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>()
+                EPGUOfficeWorkCollection = new ListCollectionView(inspectorate != null ? GetDAO<EPGUOfficeWorkDAO>()
                     .GetByInspectorateId(inspectorate.Id)
                     .OrderBy(x => x.UnitNumber)
                     .ToList() : new List<EPGUOfficeWork>());

@@ -904,7 +904,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                 EPGUOfficeWorkCollection = new
                     ListCollectionView(
-                    inspectorate != null ? (System.Collections.IList)GetDAO<EPGUOfficeWorkDAO>()
+                    inspectorate != null ? GetDAO<EPGUOfficeWorkDAO>()
                         .GetByInspectorateId(inspectorate.Id)
                         .OrderBy(x => x.UnitNumber).ToList() : new List<EPGUOfficeWork>());
                 // _initialized is cleared so that assigning UnitNumber here does not ask to
