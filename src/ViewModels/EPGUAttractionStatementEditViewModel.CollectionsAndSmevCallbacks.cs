@@ -116,7 +116,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 							{
 								((LinkLabel)_view.GetControlByName("linkLabel1")).LinkColor = System.Drawing.Color.Green;
 								((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus1")).Image = Properties.Resources.status2;
-								if (Model.PguId != null)
+								if (!string.IsNullOrEmpty(Model.PguId))
 								{
 									// The record is written only when the text or the status code
 									// differs from what the model already holds. Repeated
@@ -145,7 +145,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 							{
 								((LinkLabel)_view.GetControlByName("linkLabel1")).LinkColor = System.Drawing.Color.Red;
 								((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus1")).Image = Properties.Resources.status3;
-								if (Model.PguId != null)
+								if (!string.IsNullOrEmpty(Model.PguId))
 								{
 									if (Model.RequestResultFNS != "Данные не найдены#" + FNS.Id || Model.RequestStatusCodeFNS != 3)
 									{
@@ -172,7 +172,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 							{
 								((LinkLabel)_view.GetControlByName("linkLabel1")).LinkColor = System.Drawing.Color.Red;
 								((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus1")).Image = Properties.Resources.status3;
-								if (Model.PguId != null)
+								if (!string.IsNullOrEmpty(Model.PguId))
 								{
 									// With Id 0 there is no stored inquiry to point to, so the
 									// reply text, passed through EPGUHelper.SetResultText900, is
@@ -198,7 +198,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 							{
 								((LinkLabel)_view.GetControlByName("linkLabel1")).LinkColor = System.Drawing.Color.SandyBrown;
 								((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus1")).Image = Properties.Resources.status1;
-								if (Model.PguId != null)
+								if (!string.IsNullOrEmpty(Model.PguId))
 								{
 									if (Model.RequestResultFNS != "Запрос принят в обработку#" + FNS.Id || Model.RequestStatusCodeFNS != 1)
 									{
@@ -286,7 +286,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 							if (GISGMPPaymentSMEVQuestion.ShortResultText.Contains("Загружено"))
 							{
 								((LinkLabel)_view.GetControlByName("linkLabel2")).LinkColor = System.Drawing.Color.Green;
-								if (Model.PguId != null)
+								if (!string.IsNullOrEmpty(Model.PguId))
 								{
 									if (Model.RequestResultGISGMP != "Платежи загружены#" + GISGMPPaymentSMEVQuestion.Id || Model.RequestStatusCodeGISGMP != 2)
 									{
@@ -306,7 +306,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 							else if (GISGMPPaymentSMEVQuestion.ShortResultText.Contains("Данные отсутствуют"))
 							{
 								((LinkLabel)_view.GetControlByName("linkLabel2")).LinkColor = System.Drawing.Color.Red;
-								if (Model.PguId != null)
+								if (!string.IsNullOrEmpty(Model.PguId))
 								{
 									if (Model.RequestResultGISGMP != "Данные отсутствуют#" + GISGMPPaymentSMEVQuestion.Id || Model.RequestStatusCodeGISGMP != 3)
 									{
@@ -329,7 +329,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 							if (GISGMPPaymentSMEVQuestion.ShortResultText.Contains("Ошибка"))
 							{
 								((LinkLabel)_view.GetControlByName("linkLabel2")).LinkColor = System.Drawing.Color.Red;
-								if (Model.PguId != null)
+								if (!string.IsNullOrEmpty(Model.PguId))
 								{
 									if (Model.RequestResultGISGMP != "Ошибка" + (GISGMPPaymentSMEVQuestion.Id == 0 ? ": " + EPGUHelper.SetResultText900(GISGMPPaymentSMEVQuestion.ResultText) : "#" + GISGMPPaymentSMEVQuestion.Id) || Model.RequestStatusCodeGISGMP != 3)
 									{
@@ -349,7 +349,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 							else
 							{
 								((LinkLabel)_view.GetControlByName("linkLabel2")).LinkColor = System.Drawing.Color.SandyBrown;
-								if (Model.PguId != null)
+								if (!string.IsNullOrEmpty(Model.PguId))
 								{
 									if (Model.RequestResultGISGMP != "Запрос принят в обработку#" + GISGMPPaymentSMEVQuestion.Id || Model.RequestStatusCodeGISGMP != 1)
 									{
@@ -414,7 +414,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 								{
 									result = "Платежи отсутствуют";
 									((LinkLabel)_view.GetControlByName("linkLabel2")).LinkColor = System.Drawing.Color.Red;
-									if (Model.PguId != null)
+									if (!string.IsNullOrEmpty(Model.PguId))
 									{
 										if (Model.RequestResultGISGMP != "Платежи отсутствуют" || Model.RequestStatusCodeGISGMP != 3)
 										{
@@ -442,7 +442,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 									string message = "#";
 									foreach (GISGMPPayment payment in GISGMPPayment)
 										message += payment.Id.ToString() + "&";
-									if (Model.PguId != null)
+									if (!string.IsNullOrEmpty(Model.PguId))
 									{
 										if (Model.RequestResultGISGMP != "Платежи найдены. Количество: " + GISGMPPayment.Count + message || Model.RequestStatusCodeGISGMP != 2)
 										{
@@ -468,7 +468,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 						}
 						else
 						{
-							if (Model.PguId != null)
+							if (!string.IsNullOrEmpty(Model.PguId))
 							{
 								// Only the text is compared here, so a record that already holds
 								// this text keeps its stored status code.

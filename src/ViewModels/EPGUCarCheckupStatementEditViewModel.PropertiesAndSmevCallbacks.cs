@@ -242,7 +242,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                            (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.Green;
                            (_view.GetControlByName("imageStatus1") as DevExpress.XtraEditors.SimpleButton).Image =
                                Properties.Resources.status2;
-                           if (Model.PguId != null)
+                           if (!string.IsNullOrEmpty(Model.PguId))
                            {
                                // The stored statement is written only when its text or status
                                // differs, so repeated calls for the same result cause no further
@@ -270,7 +270,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                            (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.Red;
                            (_view.GetControlByName("imageStatus1") as DevExpress.XtraEditors.SimpleButton).Image =
                                Properties.Resources.status3;
-                           if (Model.PguId != null)
+                           if (!string.IsNullOrEmpty(Model.PguId))
                            {
                                if (Model.RequestResultFNS != "Данные не найдены#" + FNS.Id
                                    || Model.RequestStatusCodeFNS != (int) TRequestStatusSMEV.FNS.RequestError)
@@ -296,7 +296,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                            (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.Red;
                            (_view.GetControlByName("imageStatus1") as DevExpress.XtraEditors.SimpleButton).Image =
                                Properties.Resources.status3;
-                           if (Model.PguId != null)
+                           if (!string.IsNullOrEmpty(Model.PguId))
                            {
                                // A request id of 0 stores the processed error text instead of
                                // "#id", so the comparison must build the same string as the
@@ -323,7 +323,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                            (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.SandyBrown;
                            (_view.GetControlByName("imageStatus1") as DevExpress.XtraEditors.SimpleButton).Image =
                                Properties.Resources.status1;
-                           if (Model.PguId != null)
+                           if (!string.IsNullOrEmpty(Model.PguId))
                            {
                                if (Model.RequestResultFNS != "Запрос принят в обработку#" + FNS.Id
                                    || Model.RequestStatusCodeFNS !=
@@ -405,7 +405,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                        (_view.GetControlByName("linkLabel7") as LinkLabel).LinkColor = Color.Red;
                        (_view.GetControlByName("linkLabel7") as LinkLabel).Text = "Машина найдена в реестре угона (" + isClearWithId.String + ")";
                        (_view.GetControlByName("imageStatus4") as DevExpress.XtraEditors.SimpleButton).Image = Properties.Resources.status3;
-                       if (Model.PguId != null)
+                       if (!string.IsNullOrEmpty(Model.PguId))
                        {
                            if (Model.RequestResultStealing != "Машина найдена в реестре угона#" + isClearWithId.Long + "?" + isClearWithId.String
                                || Model.RequestStatusCodeStealing != (int)TRequestStatusSMEV.Stealing.RequestError)
@@ -427,7 +427,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                        (_view.GetControlByName("linkLabel7") as LinkLabel).LinkColor = Color.Green;
                        (_view.GetControlByName("linkLabel7") as LinkLabel).Text = "Машины отсутствуют в реестре угона";
                        (_view.GetControlByName("imageStatus4") as DevExpress.XtraEditors.SimpleButton).Image = global::IS.GTNExpert.UI.EPGU.Properties.Resources.status2;
-                       if (Model.PguId != null)
+                       if (!string.IsNullOrEmpty(Model.PguId))
                        {
                            // A clean result has no id in its stored text, so the comparison is
                            // against the bare text.
@@ -490,7 +490,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                        (_view.GetControlByName("linkLabel8") as LinkLabel).Text = "ПСМ найден в реестре похищенной спецпродукции (" + isClearWithId.String + ")";
                        (_view.GetControlByName("imageStatus5") as DevExpress.XtraEditors.SimpleButton).Image =
                                Properties.Resources.status3;
-                       if (Model.PguId != null)
+                       if (!string.IsNullOrEmpty(Model.PguId))
                        {
                            if (Model.RequestResultStealingPsm !=
                                    "ПСМ найден в реестре похищенной спецпродукции#" + isClearWithId.Long + "?" +
@@ -515,7 +515,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                        (_view.GetControlByName("linkLabel8") as LinkLabel).Text = "ПСМ машин отсутствует в реестре похищенной спецпродукции";
                        (_view.GetControlByName("imageStatus5") as DevExpress.XtraEditors.SimpleButton).Image =
                                Properties.Resources.status2;
-                       if (Model.PguId != null)
+                       if (!string.IsNullOrEmpty(Model.PguId))
                        {
                            if (Model.RequestResultStealingPsm !=
                                    "ПСМ машин отсутствует в реестре похищенной спецпродукции"

@@ -396,7 +396,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // Once the statement has a PguId, the pending status is written to the
                         // stored entity found by that id and saved at once. Without a PguId it
                         // lives only on the unsaved model.
-                        if (Model.PguId != null)
+                        if (!string.IsNullOrEmpty(Model.PguId))
                         {
                             var dao = new EPGUCarCheckupStatementDAO(_context as UnitOfWorkBase);
                             // GetByPguId may return nothing for a PguId not yet stored. Here that
@@ -461,7 +461,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // the label.
                         _view.GetControlByName("linkLabel1").Text = "Запрос принят в обработку";
                         (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.SandyBrown;
-                        if (Model.PguId != null)
+                        if (!string.IsNullOrEmpty(Model.PguId))
                         {
                             var dao = new EPGUCarCheckupStatementDAO(_context as UnitOfWorkBase);
                             var expertiseEntity = dao.GetByPguId(Model.PguId);
@@ -553,7 +553,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 (_view.GetControlByName("imageStatus4") as SimpleButton).Image = Resources.status1;
                 // The pending status for the stolen-vehicle check is saved through the stored
                 // entity when a PguId exists. None of these steps is wrapped in a try.
-                if (Model.PguId != null)
+                if (!string.IsNullOrEmpty(Model.PguId))
                 {
                     var dao = new EPGUCarCheckupStatementDAO(_context as UnitOfWorkBase);
                     var expertiseEntity = dao.GetByPguId(Model.PguId);
@@ -596,7 +596,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 (_view.GetControlByName("imageStatus5") as SimpleButton).Image = Resources.status1;
                 // The status is saved the same way as in StealingRequest, and the void-PSM fields
                 // are kept separate from the other checks.
-                if (Model.PguId != null)
+                if (!string.IsNullOrEmpty(Model.PguId))
                 {
                     var dao = new EPGUCarCheckupStatementDAO(_context as UnitOfWorkBase);
                     var expertiseEntity = dao.GetByPguId(Model.PguId);
@@ -639,7 +639,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 (_view.GetControlByName("imageStatus6") as SimpleButton).Image = Resources.status1;
                 // The pending status of the registration-certificate check is saved when a PguId
                 // exists. Otherwise it stays on the model.
-                if (Model.PguId != null)
+                if (!string.IsNullOrEmpty(Model.PguId))
                 {
                     var dao = new EPGUCarCheckupStatementDAO(_context as UnitOfWorkBase);
                     var expertiseEntity = dao.GetByPguId(Model.PguId);
@@ -673,7 +673,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     {
                         _view.GetControlByName("linkLabel2").Text = "Запрос принят в обработку";
                         (_view.GetControlByName("linkLabel2") as LinkLabel).LinkColor = Color.SandyBrown;
-                        if (Model.PguId != null)
+                        if (!string.IsNullOrEmpty(Model.PguId))
                         {
                             var dao = new EPGUCarCheckupStatementDAO(_context as UnitOfWorkBase);
                             var expertiseEntity = dao.GetByPguId(Model.PguId);

@@ -61,7 +61,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // When the statement has a portal id, the result is written to the record
                         // loaded by that id and saved at once; otherwise it is only set on the
                         // in-memory model and is stored when the model itself is saved.
-                        if (Model.PguId != null) // Если копию не создавали
+                        if (!string.IsNullOrEmpty(Model.PguId)) // Если копию не создавали
                         {
                             // Skips the database write when the stored text and status code
                             // already match, so repeated callbacks with the same result do not
@@ -96,7 +96,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         ((LinkLabel) _view.GetControlByName("linkLabel9")).Text = "СВР машин отсутствует в реестре похищенной спецпродукции";
                         ((SimpleButton) _view.GetControlByName("imageStatus6")).Image = Properties.Resources.status2;
 
-                        if (Model.PguId != null) // Если копию не создавали
+                        if (!string.IsNullOrEmpty(Model.PguId)) // Если копию не создавали
                         {
                             if (Model.RequestResultStealingSvr != "СВР машин отсутствует в реестре похищенной спецпродукции" ||
                                 Model.RequestStatusCodeStealingSvr != 2)
@@ -207,7 +207,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         if (GISGMPPaymentSMEVQuestion.ShortResultText.Contains("Загружено"))
                         {
                             ((LinkLabel) _view.GetControlByName("linkLabel2")).LinkColor = Color.Green;
-                            if (Model.PguId != null) // Если копию не создавали
+                            if (!string.IsNullOrEmpty(Model.PguId)) // Если копию не создавали
                             {
                                 if (Model.RequestResultGISGMP != "Данные найдены#" +
                                     GISGMPPaymentSMEVQuestion.Id || Model.RequestStatusCodeGISGMP != 2)
@@ -228,7 +228,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         else if (GISGMPPaymentSMEVQuestion.ShortResultText.Contains("Данные отсутствуют"))
                         {
                             ((LinkLabel) _view.GetControlByName("linkLabel2")).LinkColor = Color.Red;
-                            if (Model.PguId != null) // Если копию не создавали
+                            if (!string.IsNullOrEmpty(Model.PguId)) // Если копию не создавали
                             {
                                 if (Model.RequestResultGISGMP != "Данные отсутствуют#" +
                                     GISGMPPaymentSMEVQuestion.Id || Model.RequestStatusCodeGISGMP != 3)
@@ -257,7 +257,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             string errorResult = "Ошибка" + (GISGMPPaymentSMEVQuestion.Id == 0
                                 ? ": " + EPGUHelper.SetResultText900(GISGMPPaymentSMEVQuestion.ResultText)
                                 : "#" + GISGMPPaymentSMEVQuestion.Id);
-                            if (Model.PguId != null) // Если копию не создавали
+                            if (!string.IsNullOrEmpty(Model.PguId)) // Если копию не создавали
                             {
                                 if (Model.RequestResultGISGMP != errorResult || Model.RequestStatusCodeGISGMP != 3)
                                 {
@@ -276,7 +276,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         else
                         {
                             ((LinkLabel) _view.GetControlByName("linkLabel2")).LinkColor = Color.SandyBrown;
-                            if (Model.PguId != null) // Если копию не создавали
+                            if (!string.IsNullOrEmpty(Model.PguId)) // Если копию не создавали
                             {
                                 if (Model.RequestResultGISGMP != "Запрос принят в обработку#" +
                                     GISGMPPaymentSMEVQuestion.Id || Model.RequestStatusCodeGISGMP != 1)
@@ -349,7 +349,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 str = "Платежи отсутствуют";
                                 ((LinkLabel) _view.GetControlByName("linkLabel2")).LinkColor = Color.Red;
 
-                                if (Model.PguId != null) // Если копию не создавали
+                                if (!string.IsNullOrEmpty(Model.PguId)) // Если копию не создавали
                                 {
                                     if (Model.RequestResultGISGMP != "Платежи отсутствуют" ||
                                         Model.RequestStatusCodeGISGMP != 3)
@@ -380,7 +380,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                 }
 
                                 
-                                if (Model.PguId != null) // Если копию не создавали
+                                if (!string.IsNullOrEmpty(Model.PguId)) // Если копию не создавали
                                 {
                                     if (Model.RequestResultGISGMP != "Платежи найдены. Количество: " + carGISGMPPayments.Count + tmp ||
                                         Model.RequestStatusCodeGISGMP != 2)
@@ -402,7 +402,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     }
                     else
                     {
-                        if (Model.PguId != null) // Если копию не создавали
+                        if (!string.IsNullOrEmpty(Model.PguId)) // Если копию не создавали
                         {
                             // Unlike the other branches, this check compares only the text, so a
                             // matching text with a different status code is not rewritten.

@@ -46,7 +46,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                             // A statement with a PguId already exists in the database, so the
                             // status is persisted at once. Without a PguId, only Model is changed
                             // and the value is saved together with it.
-                            if (Model.PguId != null)
+                            if (!string.IsNullOrEmpty(Model.PguId))
                             {
                                 // Writes only when the stored text or code differs. Repeated
                                 // callbacks with the same question therefore do not issue another
@@ -75,7 +75,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             ((LinkLabel)_view.GetControlByName("linkLabel2")).LinkColor = Color.Red;
 
-                            if (Model.PguId != null)
+                            if (!string.IsNullOrEmpty(Model.PguId))
                             {
                                 if (Model.RequestResultEducationLicense != "Данные отсутствуют#" + EducationLicense.Id ||
                                     Model.RequestStatusCodeEducationLicense != 3)
@@ -103,7 +103,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             ((LinkLabel)_view.GetControlByName("linkLabel2")).LinkColor = Color.Red;
 
-                            if (Model.PguId != null)
+                            if (!string.IsNullOrEmpty(Model.PguId))
                             {
                                 // With Id 0 the error text comes from EPGUHelper.SetResultText900
                                 // after ": ". Otherwise it is "#" plus the Id, so the label split
@@ -128,7 +128,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             ((LinkLabel)_view.GetControlByName("linkLabel2")).LinkColor = Color.SandyBrown;
 
-                            if (Model.PguId != null)
+                            if (!string.IsNullOrEmpty(Model.PguId))
                             {
                                 if (Model.RequestResultEducationLicense != "Запрос принят в обработку#" + EducationLicense.Id ||
                                     Model.RequestStatusCodeEducationLicense != 1)
@@ -340,7 +340,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                             ((LinkLabel)_view.GetControlByName("linkLabel3")).LinkColor = Color.Green;
 
-                            if (Model.PguId != null)
+                            if (!string.IsNullOrEmpty(Model.PguId))
                             {
                                 if (Model.RequestResultGISGMP != "Платежи загружены#" + GISGMPPaymentSMEVQuestion.Id ||
                                     Model.RequestStatusCodeGISGMP != 2)
@@ -361,7 +361,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             ((LinkLabel)_view.GetControlByName("linkLabel3")).LinkColor = Color.Red;
 
-                            if (Model.PguId != null)
+                            if (!string.IsNullOrEmpty(Model.PguId))
                             {
                                 if (Model.RequestResultGISGMP != "Данные отсутствуют#" + GISGMPPaymentSMEVQuestion.Id ||
                                     Model.RequestStatusCodeGISGMP != 3)
@@ -385,7 +385,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             ((LinkLabel)_view.GetControlByName("linkLabel3")).LinkColor = Color.Red;
 
-                            if (Model.PguId != null)
+                            if (!string.IsNullOrEmpty(Model.PguId))
                             {
                                 if (Model.RequestResultGISGMP != "Ошибка" + (GISGMPPaymentSMEVQuestion.Id == 0 ? ": " + EPGUHelper.SetResultText900(GISGMPPaymentSMEVQuestion.ResultText) : "#" + GISGMPPaymentSMEVQuestion.Id) ||
                                     Model.RequestStatusCodeGISGMP != 3)
@@ -410,7 +410,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         {
                             ((LinkLabel)_view.GetControlByName("linkLabel3")).LinkColor = Color.SandyBrown;
 
-                            if (Model.PguId != null)
+                            if (!string.IsNullOrEmpty(Model.PguId))
                             {
                                 if (Model.RequestResultGISGMP != "Запрос принят в обработку#" + GISGMPPaymentSMEVQuestion.Id ||
                                     Model.RequestStatusCodeGISGMP != 1)

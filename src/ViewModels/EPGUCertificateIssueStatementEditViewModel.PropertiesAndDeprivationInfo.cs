@@ -724,7 +724,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.Green;
                                     (_view.GetControlByName("imageStatus1") as SimpleButton).Image =
                                         Resources.status2;
-                                    if (Model.PguId != null)
+                                    if (!string.IsNullOrEmpty(Model.PguId))
                                     {
                                         // The row is written only when the text or the code
                                         // differs from what Model already holds. If the same
@@ -756,7 +756,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.Red;
                                     (_view.GetControlByName("imageStatus1") as SimpleButton).Image =
                                         Resources.status3;
-                                    if (Model.PguId != null)
+                                    if (!string.IsNullOrEmpty(Model.PguId))
                                     {
                                         if (Model.RequestResultDeprivation != ("Действующее лишение#" + DeprivationInfo.Id) ||
                                             Model.RequestStatusCodeDeprivation != 3)
@@ -778,7 +778,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.Red;
                                     (_view.GetControlByName("imageStatus1") as SimpleButton).Image =
                                         Resources.status3;
-                                    if (Model.PguId != null)
+                                    if (!string.IsNullOrEmpty(Model.PguId))
                                     {
                                         if (Model.RequestResultDeprivation != ("При запросе возникла ошибка#" + DeprivationInfo.Id)||
                                             Model.RequestStatusCodeDeprivation != 3)
@@ -806,7 +806,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.Red;
                                     (_view.GetControlByName("imageStatus1") as SimpleButton).Image =
                                         Resources.status3;
-                                    if (Model.PguId != null)
+                                    if (!string.IsNullOrEmpty(Model.PguId))
                                     {
                                         // The stored text depends on Id. When Id is 0 the error
                                         // text is appended after ": ", for example "Ошибка:
@@ -847,7 +847,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     (_view.GetControlByName("linkLabel1") as LinkLabel).LinkColor = Color.SandyBrown;
                                     (_view.GetControlByName("imageStatus1") as SimpleButton).Image =
                                         Resources.status1;
-                                    if (Model.PguId != null)
+                                    if (!string.IsNullOrEmpty(Model.PguId))
                                     {
                                         if (Model.RequestResultDeprivation != ("Запрос принят в обработку#" + DeprivationInfo.Id) ||
                                             Model.RequestStatusCodeDeprivation != 1)

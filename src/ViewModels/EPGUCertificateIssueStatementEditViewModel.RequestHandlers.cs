@@ -62,7 +62,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         // pending state is saved immediately. The reloaded object may be a
                         // different instance from Model, so Model's own fields are not updated on
                         // this branch.
-                        if (Model.PguId != null)
+                        if (!string.IsNullOrEmpty(Model.PguId))
                         {
                             EPGUCertificateIssueStatement obj =
                                 new EPGUCertificateIssueStatementDAO(_context).GetByPguId(Model.PguId);
@@ -197,7 +197,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         System.Drawing.Color.SandyBrown;
                     ((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus1")).Image =
                         IS.GTNExpert.UI.EPGU.Properties.Resources.status1;
-                    if (Model.PguId != null)
+                    if (!string.IsNullOrEmpty(Model.PguId))
                     {
                         EPGUCertificateIssueStatement obj =
                             new EPGUCertificateIssueStatementDAO(_context).GetByPguId(Model.PguId);
@@ -260,7 +260,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                         _view.GetControlByName("linkLabel2").Text = "Запрос принят в обработку";
                         ((System.Windows.Forms.LinkLabel)_view.GetControlByName("linkLabel2")).LinkColor =
                          System.Drawing.Color.SandyBrown;
-                        if (Model.PguId != null)
+                        if (!string.IsNullOrEmpty(Model.PguId))
                         {
                             EPGUCertificateIssueStatement obj =
                                 new EPGUCertificateIssueStatementDAO(_context).GetByPguId(Model.PguId);
@@ -360,7 +360,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     ((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus4")).Image =
                         IS.GTNExpert.UI.EPGU.Properties.Resources.status1;
 
-                    if (Model.PguId != null)
+                    if (!string.IsNullOrEmpty(Model.PguId))
                     {
                         EPGUCertificateIssueStatement obj =
                             new EPGUCertificateIssueStatementDAO(_context).GetByPguId(Model.PguId);
@@ -509,7 +509,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     System.Drawing.Color.LightGray;
                 ((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus4")).Image =
                     IS.GTNExpert.UI.EPGU.Properties.Resources.status4;
-                if (Model.PguId != null)
+                if (!string.IsNullOrEmpty(Model.PguId))
                 {
                     EPGUCertificateIssueStatement obj =
                         new EPGUCertificateIssueStatementDAO(_context).GetByPguId(Model.PguId);
@@ -571,7 +571,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 ((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus5")).Image =
                     IS.GTNExpert.UI.EPGU.Properties.Resources.status1;
 
-                if (Model.PguId != null)
+                if (!string.IsNullOrEmpty(Model.PguId))
                 {
                     EPGUCertificateIssueStatement obj =
                         new EPGUCertificateIssueStatementDAO(_context).GetByPguId(Model.PguId);
@@ -641,7 +641,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 ((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus6")).Image =
                     IS.GTNExpert.UI.EPGU.Properties.Resources.status1;
 
-                if (Model.PguId != null)
+                if (!string.IsNullOrEmpty(Model.PguId))
                 {
                     EPGUCertificateIssueStatement obj =
                         new EPGUCertificateIssueStatementDAO(_context).GetByPguId(Model.PguId);
@@ -714,7 +714,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 ((DevExpress.XtraEditors.SimpleButton)_view.GetControlByName("imageStatus2")).Image =
                     IS.GTNExpert.UI.EPGU.Properties.Resources.status1;
 
-                if (Model.PguId != null)
+                if (!string.IsNullOrEmpty(Model.PguId))
                 {
                     EPGUCertificateIssueStatement obj =
                         new EPGUCertificateIssueStatementDAO(_context).GetByPguId(Model.PguId);
