@@ -256,6 +256,9 @@ namespace IS.GTNExpert.Tests
         {
             AddCertificate("2800000035", 7);
             Current.RegionCode = 35;
+            // The status service's address (region option 76) points at this machine, so the status
+            // goes to the service with the charges' UINs and sums instead of being kept locally.
+            StatusFormTests.SetOption(76, "http://127.0.0.1:8090/GtnOrderService");
             try
             {
                 var form = MainWinForm.OpenCertificateIssueStatements();
@@ -266,14 +269,20 @@ namespace IS.GTNExpert.Tests
                     ClickLink(charges, "btnGostaxCreate");
                     ClickLink(charges, "btnTaxCreate");
                     Send(charges);
-                }, SaveCharge(purposes), SaveCharge(purposes), box => { message = Dialogs.Message(box); box.Close(); });
+                }, charge => { Dialogs.Find<TextBox>(charge, "BillTotalAmount").Text = "2000.50"; SaveCharge(purposes)(charge); },
+                    SaveCharge(purposes), box => { message = Dialogs.Message(box); box.Close(); });
                 Assert.Equal(new[] { "Госпошлина за выдачу удостоверения тракториста-машиниста", "Сбор за приём экзамена" }, purposes);
                 Assert.Contains("Статус успешно отправлен на портал", message);
                 Assert.Equal("Ожидает оплаты", StatusName("2800000035"));
+                // The sums go in roubles with their kopecks.
+                String sent = System.Xml.Linq.XDocument.Load(IS.GTNExpert.DAL.GISGMP.GtnOrderServiceReference.GtnOrderServiceClient.StorePath).Root.Elements()
+                    .Last(x => (String)x.Attribute("applicationId") == "2800000035").Attribute("requestId").Value;
+                Assert.Contains("&2000.50", sent);
                 form.Close();
             }
             finally
             {
+                StatusFormTests.SetOption(76, "LOCALSTATUS");
                 Current.RegionCode = Database.RegionCode;
             }
         }

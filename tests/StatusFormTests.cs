@@ -189,7 +189,7 @@ namespace IS.GTNExpert.Tests
             }
         }
 
-        private static void SetOption(Int64 code, String value)
+        internal static void SetOption(Int64 code, String value)
         {
             using (UnitOfWork context = new UnitOfWork())
             {
