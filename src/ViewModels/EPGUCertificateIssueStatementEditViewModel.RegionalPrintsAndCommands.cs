@@ -474,12 +474,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
             // The USMT message is appended last, on a new line when earlier messages exist. The
             // warning shows only when the collected text is not whitespace.
-            if (MessageCommon != null)
-            {
-                if (!string.IsNullOrWhiteSpace(sb.ToString()))
-                    sb.Append(Environment.NewLine);
-                sb.Append(MessageCommon);
-            }
+            AppendRequestMessage(sb, MessageCommon);
 
             if (!string.IsNullOrWhiteSpace(sb.ToString()))
                 _view.ShowMessage(sb.ToString(), System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);

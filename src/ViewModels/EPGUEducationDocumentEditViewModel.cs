@@ -103,10 +103,12 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
         {
 
         }
+
         private bool HasCategory(string token)
         {
             return Model.Categories != null && Model.Categories.Split(',').Any(x => x.Trim() == token);
         }
+
         #region Minor models
         public ImageControlViewModel ImageControlModel { get; set; }
         #endregion

@@ -211,15 +211,15 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         #region Получение документа, выданного образовательным учреждением
 
-        /// <summary>
-        /// These flags back the category check boxes. They are set from Model.Categories in the
-        /// constructor, and they are kept in step with it through the setters below.
-        /// </summary>
         private bool HasCategory(string code)
         {
             return Model.Categories != null && Model.Categories.Split(',').Any(x => x.Trim() == code);
         }
 
+        /// <summary>
+        /// These flags back the category check boxes. They are set from Model.Categories in the
+        /// constructor, and they are kept in step with it through the setters below.
+        /// </summary>
         private bool _AI;
         private bool _AII;
         private bool _AIII;
