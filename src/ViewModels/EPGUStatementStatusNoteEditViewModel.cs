@@ -38,10 +38,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // field stays editable.
                 if (properties[0] != null && (Int64)properties[0] != 0)
                 {
-                    // The status code is used as an Id for the status lookup and also for the
-                    // status list through GetForServiceType.
-                    Model.EPGUStatementStatusType = GetDAO<EPGUStatementStatusTypeDAO>().GetById((Int64)properties[0]);
-                    EPGUStatementStatusTypeCollection = new ListCollectionView(GetDAO<EPGUStatementStatusTypeDAO>().GetForServiceType((Int64)properties[0], Current.RegionCode));
+                    // The status is found by its code; its locked field offers that status alone
+                    // until a service gives the list.
+                    Model.EPGUStatementStatusType = GetDAO<EPGUStatementStatusTypeDAO>().GetStatementStatusByCode((Int64)properties[0]);
+                    EPGUStatementStatusTypeCollection = new ListCollectionView(new[] { Model.EPGUStatementStatusType });
                     _view.DisableStatusType();
                 }
 
