@@ -69,6 +69,7 @@ namespace IS.GTNExpert.Tests
             Assert.Contains("Reason1: Не приложена квитанция об\n", text);
             Assert.Contains("Reason2: оплате государственной пошлины", text);
             Assert.Contains("INSPECTOR: Кузнецов И.П.", text);
+            Assert.Contains("ServiceName: Приём экзаменов на право управления самоходными машинами", text);
             Assert.Contains("SITEURL: http://", text);
         }
 

@@ -170,7 +170,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
         /// <summary>
         /// Fills the notice for a certificate-issue statement. The steps, template choice and field
-        /// rules match PrintMFCCarCheckup, including the ServiceName text written below.
+        /// rules match PrintMFCCarCheckup; the ServiceName text is the certificate service's.
         /// </summary>
         public static void PrintMFCCertificate(EPGUCertificateIssueStatement statement, EPGUStatementStatus status, byte currentRegionCode, Inspector inspector, Inspectorate inspectorate, bool? isCorrect, bool isFailureOfService, string templatesType)
         {
@@ -274,7 +274,7 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
             {
                 WordHelper.SetTemplate(file, doc, "INSPECTORPOST", string.Format("{0}", inspector.Post));
             }
-            WordHelper.SetTemplate(file, doc, "ServiceName", "Технический осмотр самоходных машин и других видов техники");
+            WordHelper.SetTemplate(file, doc, "ServiceName", "Приём экзаменов на право управления самоходными машинами и выдача удостоверений тракториста-машиниста (тракториста)");
             // Region 48 receives a contact address or site text; other regions blank these fields.
             if (currentRegionCode == 48)
             {
