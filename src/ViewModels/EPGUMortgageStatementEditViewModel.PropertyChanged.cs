@@ -335,15 +335,15 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                                     newCar.CarName = car.CarName;
                                     // A checkup serial of exactly 9 characters is split into a
-                                    // 2-character series and a 6-character number; the 9th
-                                    // character is not copied. For "AB1234567" this gives series
-                                    // "AB" and number "123456". Any other length leaves all
-                                    // checkup fields empty.
+                                    // 2-character series and the 6-digit number after the
+                                    // separator. For "AB 123456" this gives series "AB" and
+                                    // number "123456". Any other length leaves all checkup
+                                    // fields empty.
                                     if ((!String.IsNullOrEmpty(car.CheckupSerieNumber)) && (car.CheckupSerieNumber.Length == 9))
                                     {
                                         newCar.CheckupIssueDate = car.CheckupDate;
                                         newCar.CheckupSerie = car.CheckupSerieNumber.Substring(0, 2);
-                                        newCar.CheckupNumber = car.CheckupSerieNumber.Substring(2, 6);
+                                        newCar.CheckupNumber = car.CheckupSerieNumber.Substring(3, 6);
                                         newCar.CheckupIssued = car.Inspectorate;
                                     }
                                     newCar.Color = car.Color;

@@ -220,13 +220,13 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 };
 
                 // The checkup value is split only when it is exactly 9 characters long: the first
-                // 2 are the serie and the next 6 are the number, so the ninth character is not
-                // kept. Any other length leaves the checkup fields empty.
+                // 2 are the serie and the 6 after the separator are the number. Any other length
+                // leaves the checkup fields empty.
                 if (!string.IsNullOrEmpty(car.CheckupSerieNumber) && car.CheckupSerieNumber.Length == 9)
                 {
                     item.CheckupIssueDate = car.CheckupDate;
                     item.CheckupSerie = car.CheckupSerieNumber.Substring(0, 2);
-                    item.CheckupNumber = car.CheckupSerieNumber.Substring(2, 6);
+                    item.CheckupNumber = car.CheckupSerieNumber.Substring(3, 6);
                     item.CheckupIssued = car.Inspectorate;
                 }
 
