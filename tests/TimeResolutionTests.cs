@@ -122,6 +122,23 @@ namespace IS.GTNExpert.Tests
         }
 
         [Fact]
+        public void NewOfficeCodeOfANumberWithoutAYearIsRefusedAsOfAnotherYear()
+        {
+            var form = MainWinForm.OpenTimeResolutionStatements();
+            Select(form, "2-01-07/2");
+            String refused = null;
+            Dialogs.Run(() => Dialogs.Click(form, "Изменить"), dialog =>
+            {
+                Dialogs.Run(() => Dialogs.Find<DevExpress.XtraEditors.LookUpEdit>(dialog, "dataLookUpEdit10").EditValue = "02", ListCommandTests.Yes, box => { refused = Dialogs.Message(box); box.Close(); });
+                Dialogs.Find<EditFormButtonsControl>(dialog).btnCancel.PerformClick();
+            });
+            form.Close();
+            Assert.Contains("сделано в другом году", refused);
+            using (UnitOfWork context = new UnitOfWork())
+                Assert.Equal(1, context.DbSet<EPGUTimeResolutionIssueStatement>().Count(x => x.PguId == "2-01-07/2"));
+        }
+
+        [Fact]
         public void AddedStatementIsNumberedByOfficeWorkAndGetsItsFirstStatuses()
         {
             String expected = "2-01-07/" + (NumberedByOfficeWork() + 1);

@@ -811,10 +811,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                                    MessageBoxButton.YesNo, MessageBoxImage.Question);
                             if (result == MessageBoxResult.Yes)
                             {
-                                // The creation year is read as the four characters right after the
-                                // first "[" in PguId. For example, "…[2023…" gives 2023. If there
-                                // is no "[" then IndexOf returns -1 and reading starts at index 0.
-                                Int32 createdYear = Convert.ToInt32(PguId.Substring(PguId.IndexOf(@"[") + 1, 4));
+                                // The year is read from the four characters right after the first
+                                // "[" in PguId; a number without a year there reads as 0, that is,
+                                // as made in another year.
+                                Int32 createdYear;
+                                Int32.TryParse(PguId.Substring(PguId.IndexOf(@"[") + 1, 4), out createdYear);
                                 // Renumbering is allowed only in the year the application was
                                 // created, so numbering sequences from other years are not
                                 // touched.
