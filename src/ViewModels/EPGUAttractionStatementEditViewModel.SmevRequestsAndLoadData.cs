@@ -127,9 +127,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 					if (_initialized && _executeType == ExecuteType.Command_Execute)
 					{
 
-						// The year is the four characters right after the first "[" in PguId. If
-						// there is no "[", IndexOf gives -1 and the read starts at index 0.
-						int year = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
+						// The year is read from the four characters right after the first "[" in
+						// PguId; a number without a year there reads as 0, that is, as made in
+						// another year.
+						int year;
+						int.TryParse(PguId.Substring(PguId.IndexOf("[") + 1, 4), out year);
 						if (DateTime.Now.Year != year)
 						{
 							_view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Warning);

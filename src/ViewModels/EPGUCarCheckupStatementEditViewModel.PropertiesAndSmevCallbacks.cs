@@ -68,10 +68,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // loading, so values set while filling the form never trigger it.
                     if (_initialized && _executeType == ExecuteType.Update)
                     {
-                        // The four characters right after the first "[" in PguId are read as the
-                        // application year; this throws if there is no "[" followed by four
-                        // digits, and with no "[" IndexOf gives -1 so the read starts at index 0.
-                        int yearPGU = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
+                        // The year is read from the four characters right after the first "[" in
+                        // PguId; a number without a year there reads as 0, that is, as made in
+                        // another year.
+                        int yearPGU;
+                        int.TryParse(PguId.Substring(PguId.IndexOf("[") + 1, 4), out yearPGU);
                         if (DateTime.Now.Year != yearPGU)
                         {
                             ((IView)_view).ShowMessage(

@@ -99,9 +99,10 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                 // during loading or creation the value is just stored.
                 if (_initialized && _executeType == IS.GTNExpert.Platform.Core.Data.Enum.ExecuteType.Edit)
                 {
-                    // The year is the four characters right after the first "[" in PguId, so PguId
-                    // must contain "[" followed by a four-digit year, or the conversion throws.
-                    var year = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
+                    // The year is read from the four characters right after the first "[" in PguId;
+                    // a number without a year there reads as 0, that is, as made in another year.
+                    int year;
+                    int.TryParse(PguId.Substring(PguId.IndexOf("[") + 1, 4), out year);
                     if (DateTime.Now.Year != year)
                     {
                         _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Exclamation);

@@ -253,9 +253,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // while loading, the value is just stored.
                     if (_initialized && _executeType == ExecuteType.Update)
                     {
-                        // The year is read as the four characters after the first "[" in PguId; a
-                        // PguId without that layout makes the conversion throw.
-                        var yearInPguId = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
+                        // The year is read from the four characters right after the first "[" in
+                        // PguId; a number without a year there reads as 0, that is, as made in
+                        // another year.
+                        int yearInPguId;
+                        int.TryParse(PguId.Substring(PguId.IndexOf("[") + 1, 4), out yearInPguId);
                         // An application from another year keeps both its number and its code.
                         if (DateTime.Now.Year != yearInPguId)
                         {

@@ -1223,10 +1223,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
 
                         if (MdiManager.ShowMessage(string.Format("Номер заявления будет пересчитан в соответствии с новым кодом делопроизводства. Для сохранения заявления с новым номером нажмите ДА") , "Внимание!", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                         {
-                            // The year is read from the four characters right after the first '['
-                            // in the statement number. If there is no '[', IndexOf returns -1 and
-                            // reading starts at position 0.
-                            int year = Convert.ToInt32(this.PguId.Substring(this.PguId.IndexOf("[") + 1, 4));
+                            // The year is read from the four characters right after the first "["
+                            // in PguId; a number without a year there reads as 0, that is, as made
+                            // in another year.
+                            int year;
+                            int.TryParse(this.PguId.Substring(this.PguId.IndexOf("[") + 1, 4), out year);
                             if (DateTime.Now.Year != year)
                             {
                                 _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Warning);

@@ -681,10 +681,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // set, and in Add mode are stored without this step.
                     if (_initialized && _executeType == ExecuteType.Edit)
                     {
-                        // The year is read from the four characters after the first "[" in the
-                        // statement number. A number without "[" reads from position 0, and text
-                        // that is not a number makes Convert.ToInt32 throw out of the setter.
-                        var modelYear = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
+                        // The year is read from the four characters right after the first "[" in
+                        // PguId; a number without a year there reads as 0, that is, as made in
+                        // another year.
+                        int modelYear;
+                        int.TryParse(PguId.Substring(PguId.IndexOf("[") + 1, 4), out modelYear);
                         // A statement from a different calendar year keeps both its number and
                         // its office code.
                         if (DateTime.Now.Year != modelYear)

@@ -342,11 +342,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                                     $"Номер заявления будет пересчитан в соответствии с новым кодом делопроизводства. Для сохранения заявления с новым номером нажмите ДА", "Внимание!",
                                     MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                             {
-                                // Takes the four characters after the first "[" in PguId as the
-                                // year; for example "...[2024..." gives 2024. If PguId has no "[",
-                                // IndexOf returns -1 and the year is read from the start of the
-                                // string.
-                                var year = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));//достаем год из номера
+                                // The year is read from the four characters right after the first
+                                // "[" in PguId; a number without a year there reads as 0, that is,
+                                // as made in another year.
+                                int year;
+                                int.TryParse(PguId.Substring(PguId.IndexOf("[") + 1, 4), out year);//достаем год из номера
                                 // The request number is recalculated only within the year it was
                                 // made in; requests from an earlier year keep their number.
                                 if (DateTime.Now.Year != year)

@@ -798,11 +798,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // dialog or save.
                     if (_initialized && _executeType == ExecuteType.Edit)
                     {
-                        // The year is read from the four characters right after the first '['. For
-                        // example, a PguId containing "[2024" gives 2024. If there is no '[',
-                        // IndexOf returns -1 and the read starts at index 0. A non-numeric slice
-                        // makes Convert throw.
-                        int year = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
+                        // The year is read from the four characters right after the first "[" in
+                        // PguId; a number without a year there reads as 0, that is, as made in
+                        // another year.
+                        int year;
+                        int.TryParse(PguId.Substring(PguId.IndexOf("[") + 1, 4), out year);
                         // Statements from an earlier calendar year keep both their number and
                         // their unit number.
                         if (DateTime.Now.Year != year)

@@ -767,10 +767,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                     // number.
                     if (_initialized && _executeType == ExecuteType.Update)
                     {
-                        // Reads the four digits right after '[' in PguId as the year. If there is
-                        // no '[', IndexOf returns -1 and the year is read from the start of the
-                        // string.
-                        int year = Convert.ToInt32(PguId.Substring(PguId.IndexOf("[") + 1, 4));
+                        // The year is read from the four characters right after the first "[" in
+                        // PguId; a number without a year there reads as 0, that is, as made in
+                        // another year.
+                        int year;
+                        int.TryParse(PguId.Substring(PguId.IndexOf("[") + 1, 4), out year);
                         if (DateTime.Now.Year != year)
                         {
                             _view.ShowMessage("Заявление было сделано в другом году, редактирование кода делопроизводства запрещено.", MessageBoxButton.OK, MessageBoxImage.Warning);

@@ -1217,10 +1217,11 @@ namespace IS.GTNExpert.UI.EPGU.ViewModels
                              "Внимание!", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                         {
 
-                            // The year is read from the four characters after the first "[" in
-                            // PguId. If there is no "[", IndexOf is -1, so the first four
-                            // characters are read instead.
-                            int year = Convert.ToInt32(this.PguId.Substring(this.PguId.IndexOf("[") + 1, 4));
+                            // The year is read from the four characters right after the first "["
+                            // in PguId; a number without a year there reads as 0, that is, as made
+                            // in another year.
+                            int year;
+                            int.TryParse(this.PguId.Substring(this.PguId.IndexOf("[") + 1, 4), out year);
                             // Numbers issued in an earlier year keep their office-work code, and
                             // the field keeps its value.
                             if (DateTime.Now.Year != year)
